@@ -1,0 +1,847 @@
+using System;
+using System.IO;
+using System.Net;
+using System.Security.Cryptography;
+
+
+internal class GC_Hosting_Client_Http : GC_Hosting_Client
+{
+    private static System.String AP_HTTP_Pass = "<AP_HTTP_PASSWORD>";
+    private static System.String AP_HTTP_URL_Upload = "http://hosting.example/hosting/ap_upload.php";
+    private static System.String AP_HTTP_URL_List = "http://hosting.example/hosting/ap_list.php";
+    private static System.String AP_HTTP_URL_Delete = "http://hosting.example/hosting/ap_delete.php";
+
+    public GC_Hosting_Client_Http()
+    {
+
+    }
+
+
+
+    /// <summary>
+    /// Login succeeds only when base.LogIn leaves a non-empty HttpRoot, since uploads and listings
+    /// for registered users build their paths from it.
+    /// </summary>
+    public override bool LogIn()
+    {
+        base.LogIn();
+
+        string root = this.HttpRoot;
+        // An empty root counts as a failed login, but the error state set by base.LogIn is kept.
+        if (root != null && root.Length > 0)
+        {
+            this.Set_No_Error();
+            return true;
+        }
+
+        return false;
+
+    }
+
+    public override bool IsLoged()
+    {
+        return base.IsLoged();
+    }
+
+    public override string UploadFile(string fileName, string SubDir, string ServerFileName, bool Overwrite)
+    {
+        this.UploadedBytes = 0;
+
+        // A failed login check logs the client out before reporting, so a half-initialised session
+        // is not reused on the next call.
+        if (!this.IsLoged())
+        {
+            this.LogOut();
+            this.Hosting_Client_Error(E_Hosting_Client_Error_Mode.NotLogedIn);
+            return null;
+        }
+
+        this.Set_No_Error();
+
+        RALVORIA_Server_Communication_Response Response = null;
+
+        // This null check comes after Set_No_Error, so a null ServerFileName returns null with no
+        // error recorded, and callers cannot tell it apart from an upload that produced no URL.
+        if (ServerFileName == null) return null;
+
+        switch (this.ServerAccount)
+        {
+            case Enum_Hosting_ServerAccount.HttpAnonymouse:
+
+                // The anonymous upload always goes to the client's configured SubDir; the SubDir
+                // argument is used only by the user-account branch.
+                string FullDirHttp = this.Get_Full_Dir_HTTP(this.SubDir);
+
+                Response = RALVORIA_Server_Communication.Hosting_Upload_Anonymouse(fileName, FullDirHttp, ServerFileName, this.Login, this.Password);
+
+                break;
+
+            case Enum_Hosting_ServerAccount.RALVORIA_User:
+
+                string root = this.HttpRoot;
+
+                Response = RALVORIA_Server_Communication.Hosting_Upload_User(fileName, root, SubDir, ServerFileName, Login, Password, Overwrite, this.AddTimeStamp);
+                break;
+        }
+
+        // Response stays null when the account type matches neither case, so an unknown account is
+        // reported as a connection error.
+        if (Response == null)
+        {
+            this.Hosting_Client_Error(E_Hosting_Client_Error_Mode.Connect_Error, "Błąd połączenia z serwerem");
+            return null;
+        }
+
+        if (Response.Error_ID != RALVORIA_Server_Communication_Response.Error.OK)
+        {
+            this.Hosting_Client_Error(E_Hosting_Client_Error_Mode.Hst_Upload_Return_Error, Response.Error_Message, Response);
+            return null;
+        }
+
+        // On success the result is the public HTTP address of the stored file as reported by the
+        // server, not the local path.
+        return Response.GetParam_Value(RALVORIA_Server_Communication_Response.ParamsName.Uploaded_HTTP_File);
+
+    }
+
+    public override string UploadFile_URL(string SourceURL, string SubDir, string ServerFileName, bool Overwrite)
+    {
+        this.UploadedBytes = 0;
+
+        if (!this.IsLoged())
+        {
+            this.LogOut();
+            this.Hosting_Client_Error(E_Hosting_Client_Error_Mode.NotLogedIn);
+            return null;
+        }
+
+        this.Set_No_Error();
+
+        RALVORIA_Server_Communication_Response Response = null;
+
+        // URL-to-server transfer exists only for registered accounts; the default case turns
+        // anonymous and other accounts away before any request is sent.
+        switch (this.ServerAccount)
+        {
+
+            case Enum_Hosting_ServerAccount.RALVORIA_User:
+
+                string root = this.HttpRoot;
+
+                Response = RALVORIA_Server_Communication.Hosting_Upload_User_URL(SourceURL, root, SubDir, ServerFileName, this.Login, this.Password, Overwrite, AddTimeStamp);
+                break;
+
+            default:
+                this.Hosting_Client_Error(E_Hosting_Client_Error_Mode.Unsupported_Method, "Nie obsługiwana metoda. Nie można migrować plików z serwera na konto ogólne.");
+                return null;
+        }
+
+        if (Response == null)
+        {
+            this.Hosting_Client_Error(E_Hosting_Client_Error_Mode.Connect_Error, "Błąd połączenia z serwerem");
+            return null;
+        }
+
+        if (Response.Error_ID != RALVORIA_Server_Communication_Response.Error.OK)
+        {
+            this.Hosting_Client_Error(E_Hosting_Client_Error_Mode.Hst_Upload_Return_Error, Response.Error_Message, Response);
+            return null;
+        }
+
+        return Response.GetParam_Value(RALVORIA_Server_Communication_Response.ParamsName.Uploaded_HTTP_File);
+
+    }
+
+
+    public override GC_List_Uniqe<GC_HostingItemInfo> List(string InSubDir, bool ListDir, bool ListFiles)
+    {
+
+        this.Set_No_Error();
+
+        // The account's listing permission is checked before the flag and login checks, so a
+        // client that cannot list gets this error even when both flags are false.
+        if (this.Can_List() == false)
+        {
+            this.Hosting_Client_Error(E_Hosting_Client_Error_Mode.No_Acces_To_List, "Nie można wyświetlić plików na wybranym koncie hostingowym. Proszę zmienić w ustawieniach hostingu - Serwer/Konto hostingowe.");
+            return null;
+        }
+
+        // Asking for neither files nor directories returns null with no error set.
+        if (ListDir == false && ListFiles == false) return null;
+
+        if (!this.IsLoged())
+        {
+            this.LogOut();
+            this.Hosting_Client_Error(E_Hosting_Client_Error_Mode.NotLogedIn);
+            return null;
+        }
+
+
+        // Compare against the client's own SubDir before resolving the path: only a listing of
+        // that root replaces the cached Files or Directories below, so listings of other folders
+        // leave the cache untouched.
+        bool Listing_SubDir_HTTPRoot = (InSubDir == this.SubDir);
+
+        string FullDirHttp = this.Get_Full_Dir_HTTP(InSubDir);
+
+        // A null path means no listing is possible; it returns null with the error state left
+        // cleared.
+        if (FullDirHttp == null) return null;
+
+        RALVORIA_Server_Communication_Response Result = null;
+
+        switch (this.ServerAccount)
+        {
+            case Enum_Hosting_ServerAccount.HttpAnonymouse:
+
+                this.Hosting_Client_Error(E_Hosting_Client_Error_Mode.No_Acces_To_List, "Nie można wyświetlić plików na wybranym koncie hostingowym. Proszę zmienić w ustawieniach hostingu - Serwer/Konto hostingowe.");
+                return null;
+
+
+            case Enum_Hosting_ServerAccount.RALVORIA_User:
+
+                // When both ListFiles and ListDir are true, the directory request below overwrites
+                // this result, so only directories come back and the file request is wasted.
+                if (ListFiles) Result = RALVORIA_Server_Communication.Hosting_List(FullDirHttp, null, this.Login, this.Password);
+
+                if (ListDir) Result = RALVORIA_Server_Communication.Hosting_List(FullDirHttp, null, this.Login, this.Password, true);
+
+                break;
+
+            default:
+                Hosting_Client_Error(E_Hosting_Client_Error_Mode.No_Acces_To_List, "Nie można wyświetlić plików na wybranym koncie hostingowym. Proszę zmienić w ustawieniach hostingu - Serwer/Konto hostingowe.");
+                return null;
+        }
+
+        if (Result == null)
+        {
+            this.Hosting_Client_Error(E_Hosting_Client_Error_Mode.Connect_Error, "Błąd połączenia z serwerem");
+            return null;
+        }
+
+        if (Result.Error_ID != RALVORIA_Server_Communication_Response.Error.OK)
+        {
+            this.Hosting_Client_Error(E_Hosting_Client_Error_Mode.Hst_List_Return_Error, Result.Error_Message, Result);
+            return null;
+        }
+
+        string ParamName = null;
+
+        // This order must match the requests above: ListDir wins when both flags are set, so the
+        // parameter name agrees with the response that was kept.
+        if (ListFiles) ParamName = RALVORIA_Server_Communication_Response.ParamsName.List_HTTP_File;
+        if (ListDir) ParamName = RALVORIA_Server_Communication_Response.ParamsName.List_HTTP_Dir;
+
+        GC_List_Uniqe<GC_HostingItemInfo> List = this.List_Process(null, Result.Params, ParamName, FullDirHttp);
+
+        // A root listing with both flags set is stored in Files even though it holds directory
+        // entries, because the ListFiles branch returns first.
+        if (Listing_SubDir_HTTPRoot)
+        {
+            if (ListFiles)
+            {
+                this.Files = List;
+                return List;
+            }
+
+            if (ListDir)
+            {
+                this.Directories = List;
+                return List;
+            }
+        }
+
+
+        return List;
+
+    }
+
+    public override bool CreateDir(string CustomSubDir)
+    {
+        // A null or empty name returns false without clearing or setting the error state, so an
+        // earlier error stays visible to the caller.
+        if (CustomSubDir != null && CustomSubDir.Length > 0)
+        {
+            this.Set_No_Error();
+
+            switch (this.ServerAccount)
+            {
+                case Enum_Hosting_ServerAccount.HttpAnonymouse:
+
+                    this.Hosting_Client_Error(E_Hosting_Client_Error_Mode.Hst_CreateDir_No_Acces, "Nie można utowrzyć katalogu na wybranym koncie hostingowym. Proszę zmienić ustawienia hostingu.");
+                    return false;
+
+                case Enum_Hosting_ServerAccount.RALVORIA_User:
+
+                    // Only the folder name and credentials are sent; the server places it, and
+                    // HttpRoot is not prepended here.
+                    RALVORIA_Server_Communication_Response Result = RALVORIA_Server_Communication.Hosting_Directory_Create(CustomSubDir, this.Login, this.Password);
+
+                    if (Result == null)
+                    {
+                        this.Hosting_Client_Error(E_Hosting_Client_Error_Mode.Connect_Error, "Błąd połączenia z serwerem");
+                        return false;
+                    }
+
+                    if (Result.Error_ID != RALVORIA_Server_Communication_Response.Error.OK)
+                    {
+                        this.Hosting_Client_Error(E_Hosting_Client_Error_Mode.Hst_CreateDir, Result.Error_Message, Result);
+                        return false;
+                    }
+
+                    return true;
+
+
+                default:
+
+                    this.Hosting_Client_Error(E_Hosting_Client_Error_Mode.Hst_CreateDir_No_Acces, "Nie można utowrzyć katalogu na wybranym koncie hostingowym. Proszę zmienić ustawienia hostingu.");
+                    return false;
+            }
+        }
+
+        return false;
+    }
+
+    public override bool DeleteDir(string CustomSubDir)
+    {
+        if (CustomSubDir != null && CustomSubDir.Length > 0)
+        {
+            this.Set_No_Error();
+
+            switch (this.ServerAccount)
+            {
+                case Enum_Hosting_ServerAccount.HttpAnonymouse:
+
+                    this.Hosting_Client_Error(E_Hosting_Client_Error_Mode.Hst_DeleteDir_No_Acces, "Nie można usuwać katalogu na wybranym koncie hostingowym. Proszę zmienić ustawienia hostingu.");
+                    return false;
+
+                case Enum_Hosting_ServerAccount.RALVORIA_User:
+
+                    RALVORIA_Server_Communication_Response Result = RALVORIA_Server_Communication.Hosting_Directory_Delete(CustomSubDir, this.Login, this.Password);
+
+                    if (Result == null)
+                    {
+                        this.Hosting_Client_Error(E_Hosting_Client_Error_Mode.Connect_Error, "Błąd połączenia z serwerem");
+                        return false;
+                    }
+
+                    if (Result.Error_ID != RALVORIA_Server_Communication_Response.Error.OK)
+                    {
+                        this.Hosting_Client_Error(E_Hosting_Client_Error_Mode.Hst_DeleteDir, Result.Error_Message, Result);
+                        return false;
+                    }
+
+                    return true;
+
+
+                default:
+
+                    this.Hosting_Client_Error(E_Hosting_Client_Error_Mode.Hst_DeleteDir_No_Acces, "Nie można usuwać katalogu na wybranym koncie hostingowym. Proszę zmienić ustawienia hostingu.");
+                    return false;
+            }
+        }
+
+        return false;
+    }
+
+    public override bool DeleteFile(string fileName)
+    {
+        // The file is resolved against the configured SubDir, not a path chosen by the caller.
+        string FullDirHttp = this.Get_Full_Dir_HTTP(this.SubDir);
+
+        return DeleteFile_Url(Path.Combine(FullDirHttp, fileName));
+    }
+
+
+    public override bool Variant_Add(string Http_FileName, string Http_FileName_Variant_tmp, string VariantID, string Description)
+    {
+        // Names of four characters or fewer are rejected silently, with no error state change. The
+        // same length rule applies to every variant method below and to DeleteFile_Url.
+        if (Http_FileName != null && Http_FileName.Length > 4)
+        {
+            this.Set_No_Error();
+
+            switch (this.ServerAccount)
+            {
+                case Enum_Hosting_ServerAccount.HttpAnonymouse:
+
+                    this.Hosting_Client_Error(E_Hosting_Client_Error_Mode.Unsupported_Method, "Nie można tworzyć wariantów na wybranym koncie hostingowym. Proszę zmienić ustawienia hostingu.");
+                    return false;
+
+                case Enum_Hosting_ServerAccount.RALVORIA_User:
+
+                    RALVORIA_Server_Communication_Response Result = RALVORIA_Server_Communication.Hosting_ImageVariant_Add(this.Login, this.Password, Http_FileName, Http_FileName_Variant_tmp, VariantID, Description);
+
+                    if (Result == null)
+                    {
+                        this.Hosting_Client_Error(E_Hosting_Client_Error_Mode.Connect_Error, "Błąd połączenia z serwerem");
+                        return false;
+                    }
+
+                    if (Result.Error_ID != RALVORIA_Server_Communication_Response.Error.OK)
+                    {
+                        this.Hosting_Client_Error(E_Hosting_Client_Error_Mode.Hst_Correspondence_Return_Error, Result.Error_Message, Result);
+                        return false;
+                    }
+
+                    return true;
+
+
+                default:
+
+                    this.Hosting_Client_Error(E_Hosting_Client_Error_Mode.Unsupported_Method, "Nie można tworzyć wariantów na wybranym koncie hostingowym. Proszę zmienić ustawienia hostingu.");
+                    return false;
+            }
+        }
+
+        return false;
+    }
+
+    public override bool Variant_Remove(string Http_FileName, string VariantID)
+    {
+        if (Http_FileName != null && Http_FileName.Length > 4)
+        {
+            this.Set_No_Error();
+
+            switch (this.ServerAccount)
+            {
+                case Enum_Hosting_ServerAccount.HttpAnonymouse:
+
+                    this.Hosting_Client_Error(E_Hosting_Client_Error_Mode.Unsupported_Method, "Nie można usuwać wariantów na wybranym koncie hostingowym. Proszę zmienić ustawienia hostingu.");
+                    return false;
+
+                case Enum_Hosting_ServerAccount.RALVORIA_User:
+
+                    RALVORIA_Server_Communication_Response Result = RALVORIA_Server_Communication.Hosting_ImageVariant_Remove(this.Login, this.Password, Http_FileName, VariantID);
+
+                    if (Result == null)
+                    {
+                        this.Hosting_Client_Error(E_Hosting_Client_Error_Mode.Connect_Error, "Błąd połączenia z serwerem");
+                        return false;
+                    }
+
+                    if (Result.Error_ID != RALVORIA_Server_Communication_Response.Error.OK)
+                    {
+                        this.Hosting_Client_Error(E_Hosting_Client_Error_Mode.Hst_Correspondence_Return_Error, Result.Error_Message, Result);
+                        return false;
+                    }
+
+                    return true;
+
+
+                default:
+
+                    this.Hosting_Client_Error(E_Hosting_Client_Error_Mode.Unsupported_Method, "Nie można usuwać wariantów na wybranym koncie hostingowym. Proszę zmienić ustawienia hostingu.");
+                    return false;
+            }
+        }
+
+        return false;
+    }
+
+    public override bool Variant_RemoveAll(string Http_FileName)
+    {
+        if (Http_FileName != null && Http_FileName.Length > 4)
+        {
+            this.Set_No_Error();
+
+            switch (this.ServerAccount)
+            {
+                case Enum_Hosting_ServerAccount.HttpAnonymouse:
+
+                    this.Hosting_Client_Error(E_Hosting_Client_Error_Mode.Unsupported_Method, "Nie można usuwać wariantów na wybranym koncie hostingowym. Proszę zmienić ustawienia hostingu.");
+                    return false;
+
+                case Enum_Hosting_ServerAccount.RALVORIA_User:
+
+                    RALVORIA_Server_Communication_Response Result = RALVORIA_Server_Communication.Hosting_ImageVariant_RemoveAll(this.Login, this.Password, Http_FileName);
+
+                    if (Result == null)
+                    {
+                        this.Hosting_Client_Error(E_Hosting_Client_Error_Mode.Connect_Error, "Błąd połączenia z serwerem");
+                        return false;
+                    }
+
+                    if (Result.Error_ID != RALVORIA_Server_Communication_Response.Error.OK)
+                    {
+                        this.Hosting_Client_Error(E_Hosting_Client_Error_Mode.Hst_Correspondence_Return_Error, Result.Error_Message, Result);
+                        return false;
+                    }
+
+                    return true;
+
+
+                default:
+
+                    this.Hosting_Client_Error(E_Hosting_Client_Error_Mode.Unsupported_Method, "Nie można usuwać wariantów na wybranym koncie hostingowym. Proszę zmienić ustawienia hostingu.");
+                    return false;
+            }
+        }
+
+        return false;
+    }
+
+    public override bool Variant_SetVariant(string Http_FileName, string VariantID)
+    {
+        if (Http_FileName != null && Http_FileName.Length > 4)
+        {
+            this.Set_No_Error();
+
+            switch (this.ServerAccount)
+            {
+                case Enum_Hosting_ServerAccount.HttpAnonymouse:
+
+                    this.Hosting_Client_Error(E_Hosting_Client_Error_Mode.Unsupported_Method, "Nie można ustawiać wariantów na wybranym koncie hostingowym. Proszę zmienić ustawienia hostingu.");
+                    return false;
+
+                case Enum_Hosting_ServerAccount.RALVORIA_User:
+
+                    RALVORIA_Server_Communication_Response Result = RALVORIA_Server_Communication.Hosting_ImageVariant_SetVariant(this.Login, this.Password, Http_FileName, VariantID);
+
+                    if (Result == null)
+                    {
+                        this.Hosting_Client_Error(E_Hosting_Client_Error_Mode.Connect_Error, "Błąd połączenia z serwerem");
+                        return false;
+                    }
+
+                    if (Result.Error_ID != RALVORIA_Server_Communication_Response.Error.OK)
+                    {
+                        this.Hosting_Client_Error(E_Hosting_Client_Error_Mode.Hst_Correspondence_Return_Error, Result.Error_Message, Result);
+                        return false;
+                    }
+
+                    return true;
+
+
+                default:
+
+                    this.Hosting_Client_Error(E_Hosting_Client_Error_Mode.Unsupported_Method, "Nie można ustawiać wariantów na wybranym koncie hostingowym. Proszę zmienić ustawienia hostingu.");
+                    return false;
+            }
+        }
+
+        return false;
+    }
+
+    public override bool Variant_SetOryginal(string Http_FileName)
+    {
+        if (Http_FileName != null && Http_FileName.Length > 4)
+        {
+            this.Set_No_Error();
+
+            switch (this.ServerAccount)
+            {
+                case Enum_Hosting_ServerAccount.HttpAnonymouse:
+
+                    this.Hosting_Client_Error(E_Hosting_Client_Error_Mode.Unsupported_Method, "Nie można ustawiać wariantów na wybranym koncie hostingowym. Proszę zmienić ustawienia hostingu.");
+                    return false;
+
+                case Enum_Hosting_ServerAccount.RALVORIA_User:
+
+                    RALVORIA_Server_Communication_Response Result = RALVORIA_Server_Communication.Hosting_ImageVariant_SetOryginal(this.Login, this.Password, Http_FileName);
+
+                    if (Result == null)
+                    {
+                        this.Hosting_Client_Error(E_Hosting_Client_Error_Mode.Connect_Error, "Błąd połączenia z serwerem");
+                        return false;
+                    }
+
+                    if (Result.Error_ID != RALVORIA_Server_Communication_Response.Error.OK)
+                    {
+                        this.Hosting_Client_Error(E_Hosting_Client_Error_Mode.Hst_Correspondence_Return_Error, Result.Error_Message, Result);
+                        return false;
+                    }
+
+                    return true;
+
+
+                default:
+
+                    this.Hosting_Client_Error(E_Hosting_Client_Error_Mode.Unsupported_Method, "Nie można ustawiać wariantów na wybranym koncie hostingowym. Proszę zmienić ustawienia hostingu.");
+                    return false;
+            }
+        }
+
+        return false;
+    }
+
+
+    /// <summary>
+    /// Deletes by full HTTP address, which is the form that UploadFile returns and that List stores
+    /// as HttpRoot plus Name.
+    /// </summary>
+    public bool DeleteFile_Url(string HttpFile)
+    {
+        if (HttpFile != null && HttpFile.Length > 4)
+        {
+            this.Set_No_Error();
+
+            switch (this.ServerAccount)
+            {
+                case Enum_Hosting_ServerAccount.HttpAnonymouse:
+
+                    // Anonymous accounts get the directory-delete "no access" code and message
+                    // even though a file is being deleted.
+                    this.Hosting_Client_Error(E_Hosting_Client_Error_Mode.Hst_DeleteDir_No_Acces, "Nie można usuwać katalogu na wybranym koncie hostingowym. Proszę zmienić ustawienia hostingu.");
+                    return false;
+
+                case Enum_Hosting_ServerAccount.RALVORIA_User:
+
+                    // Only the full address is passed; the two null arguments mean no separate
+                    // directory or file name is given.
+                    RALVORIA_Server_Communication_Response Result = RALVORIA_Server_Communication.Hosting_DeleteFile(HttpFile, null, null, this.Login, this.Password);
+
+                    if (Result == null)
+                    {
+                        this.Hosting_Client_Error(E_Hosting_Client_Error_Mode.Connect_Error, "Błąd połączenia z serwerem");
+                        return false;
+                    }
+
+                    if (Result.Error_ID != RALVORIA_Server_Communication_Response.Error.OK)
+                    {
+                        this.Hosting_Client_Error(E_Hosting_Client_Error_Mode.Hst_DeleteFile, Result.Error_Message, Result);
+                        return false;
+                    }
+
+                    return true;
+
+
+                default:
+
+                    this.Hosting_Client_Error(E_Hosting_Client_Error_Mode.Hst_DeleteDir_No_Acces, "Nie można usuwać katalogu na wybranym koncie hostingowym. Proszę zmienić ustawienia hostingu.");
+                    return false;
+            }
+        }
+
+        return false;
+    }
+
+    /// <summary>
+    /// Flattens a nested server response into one list. Each item is added, then its own children
+    /// under the same parameter name are walked with a path extended by the item name, so entries
+    /// from deeper folders carry their full HTTP directory in HttpRoot.
+    /// </summary>
+    private GC_List_Uniqe<GC_HostingItemInfo> List_Process(GC_List_Uniqe<GC_HostingItemInfo> ToList, GC_Item_Pair_List ServerResponse_Params, string ParamsName, string FullDirHttp)
+    {
+        // The top-level call passes null and the recursive calls pass the same list, so every
+        // level appends into one collection.
+        if (ToList == null) ToList = new GC_List_Uniqe<GC_HostingItemInfo>();
+
+
+        if (ServerResponse_Params != null  && ParamsName != null && ParamsName.Length > 0)
+        {
+            System.Collections.Generic.List<GC_Item_Pair_List> ItemList = ServerResponse_Params.GetParam_Params(ParamsName);
+
+            if (ItemList != null)
+            {
+
+                foreach (GC_Item_Pair_List Item in ItemList)
+                {
+                    GC_HostingItemInfo Info = new GC_HostingItemInfo();
+
+                    Info.Name = Item.Name;
+                    Info.HttpRoot = FullDirHttp;
+
+                    // An item with no variant block keeps Variants unset and CurrentVariant empty;
+                    // Variants is created only when at least one variant entry exists.
+                    GC_Item_Pair_List VarAttr = Item.GetParam(RALVORIA_Server_Communication_Response.ParamsName.ImageVariants);
+
+                    // Loading Variant
+                    if (VarAttr != null)
+                    {
+                        Info.CurrentVariant = VarAttr.GetParam_Value(RALVORIA_Server_Communication_Response.ParamsName.CurrentVariant);
+
+                        System.Collections.Generic.List<GC_Item_Pair_List> VariantItems = VarAttr.GetParam_Params(RALVORIA_Server_Communication_Response.ParamsName.ImageVariants);
+
+                        if (VariantItems != null && VariantItems.Count > 0)
+                        {
+
+                            Info.Variants = new System.Collections.Generic.List<GC_HostingItemInfo.GC_HostingFileVariantInfo>();
+
+                            foreach (GC_Item_Pair_List VariantItem in VariantItems)
+                            {
+                                GC_HostingItemInfo.GC_HostingFileVariantInfo VariantInfo = new GC_HostingItemInfo.GC_HostingFileVariantInfo();
+
+                                // The variant ID comes from the entry's name and its description
+                                // from the entry's value.
+                                VariantInfo.VariantID = VariantItem.Name;
+                                VariantInfo.Description = VariantItem.Value;
+                                Info.Variants.Add(VariantInfo);
+                            }
+
+                        }
+                    }
+
+                    ToList.Add(Info);
+
+                    string subDirHttp;
+
+                    if (FullDirHttp != null) subDirHttp = FullDirHttp.TrimEnd(new Char[] { '/' }) + "/" + Item.Name;
+                    else subDirHttp = Item.Name;
+
+                    // Recursion stops at items that have no children under ParamsName, because
+                    // GetParam_Params then yields null or an empty list.
+                    List_Process(ToList, Item, ParamsName, subDirHttp);
+                }
+            }
+        }
+
+        return ToList;
+    }
+
+}
+
+internal class GC_Hosting_Client_NetFramework : GC_Hosting_Client
+{
+    private NetworkCredential NC_Authentication;
+
+    public GC_Hosting_Client_NetFramework()
+    {
+        this.NC_Authentication = null;
+    }
+
+    public override void LogOut()
+    {
+        if (this.NC_Authentication != null)
+        {
+            // The credential is dropped before base.LogOut runs, so IsLoged sees a logged-out
+            // client even if the base logout fails part way.
+            if (this.NC_Authentication is IDisposable) ((IDisposable)this.NC_Authentication).Dispose();
+            this.NC_Authentication = null;
+        }
+
+        base.LogOut();
+    }
+    public override bool IsLoged()
+    {
+        // A NotLogedIn error mode overrides a held credential, and any negative check also runs
+        // LogOut to clear leftover state.
+        if (this.NC_Authentication != null && _Error_Mode != E_Hosting_Client_Error_Mode.NotLogedIn)
+        {
+            return true;
+        }
+
+        this.LogOut();
+        return false;
+    }
+
+    public override bool CreateDir(string CustomSubDir)
+    {
+        return this.CreateFTPDir(CustomSubDir);
+    }
+
+
+}
+
+internal class GC_Hosting_Client_edtFtpNet : GC_Hosting_Client
+{
+    private EnterpriseDT.Net.Ftp.FTPClient edtFTPnet;
+
+    public GC_Hosting_Client_edtFtpNet()
+    {
+        edtFTPnet = null;
+    }
+
+    /// <summary>
+    /// Quit is sent before Dispose so the server sees an orderly end of session; the field is then
+    /// nulled so IsLoged reports false.
+    /// </summary>
+    public override void LogOut()
+    {
+        if (edtFTPnet != null)
+        {
+            edtFTPnet.Quit();
+            if (edtFTPnet is IDisposable) ((IDisposable)edtFTPnet).Dispose();
+            edtFTPnet = null;
+        }
+
+        base.LogOut();
+    }
+
+    public override bool IsLoged()
+    {
+        if (edtFTPnet != null && _Error_Mode != E_Hosting_Client_Error_Mode.NotLogedIn)
+        {
+            // A dropped connection is not reported as logged out: IsLoged attempts a fresh LogIn
+            // and returns its result, so a call that only checks state can cause network traffic.
+            if (edtFTPnet.Connected && edtFTPnet.IsConnected && CheckConnection()) return true;
+            else return this.LogIn();
+        }
+
+        LogOut();
+        return false;
+    }
+
+    public override bool CreateDir(string CustomSubDir)
+    {
+        return this.CreateFTPDir(CustomSubDir);
+    }
+
+    /// <summary>
+    /// Sends an FTP NOOP to prove the control connection still answers. Any exception, from the
+    /// library or otherwise, counts as dead rather than being passed on.
+    /// </summary>
+    public bool CheckConnection()
+    {
+        if (edtFTPnet != null && edtFTPnet.Connected)
+        {
+            try
+            {
+                edtFTPnet.NoOperation();
+                return true;
+            }
+            catch (EnterpriseDT.Net.Ftp.FTPException)
+            {
+                return false;
+            }
+            catch (Exception)
+            {
+                return false;
+            }
+        }
+
+        return false;
+    }
+
+}
+
+
+
+internal class GC_Hosting_Client_ImagesHack : GC_Hosting_Client
+{
+    private static System.String UploadUrl = "http://www.imageshack.us/upload_api.php";
+
+    public GC_Hosting_Client_ImagesHack()
+    {
+
+    }
+
+    /// <summary>
+    /// No authentication happens for this service; login always succeeds and clears the error.
+    /// </summary>
+    public override bool LogIn()
+    {
+        this.Set_No_Error();
+        return true;
+    }
+
+    public override bool IsLoged()
+    {
+        return base.IsLoged();
+    }
+
+    /// <summary>
+    /// Upload performs no transfer and always returns null; only the uploaded byte counter is
+    /// reset.
+    /// </summary>
+    public override string UploadFile(string fileName, string SubDir, string ServerFileName, bool Overwrite)
+    {
+        this.UploadedBytes = 0;
+
+        if (ServerFileName == null) return null;
+
+        return null;
+
+    }
+
+}
