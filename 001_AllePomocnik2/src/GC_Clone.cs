@@ -1,7 +1,5 @@
 using System;
 using System.Net.NetworkInformation;
-using Newtonsoft.Json;
-using Newtonsoft.Json.Linq;
 
 /// <summary>
 /// Deep-copy base; a derived class passes itself as its type argument so Clone returns that type.

@@ -4,6 +4,7 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
+namespace AllePomocnik2;
 
 /// <summary>
 /// DataGridView subclass that saves and restores column layout and sort, adds a right-click header

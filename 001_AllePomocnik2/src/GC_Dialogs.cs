@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using System.IO;
 using AllePomocnik2;
+namespace AllePomocnik2;
 
 class GC_Dialogs
 {

@@ -3,6 +3,7 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Windows.Forms;
+using AllePomocnik_2.KompositPresentationLayer;
 
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;

@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Windows;
-using System.Windows.Threading;
+using AllePomocnik_2.KompositPresentationLayer;
 
 /// <summary>
 /// Binding list that gives each item a unique ID on Add and can raise its change events on a chosen

@@ -11,7 +11,6 @@ using System.Threading;
 using System.Windows;
 
 using Microsoft.VisualBasic;
-using Allegro.AllegroWebAPI_v022;
 using AllePomocnik2;
 
 /// <summary>

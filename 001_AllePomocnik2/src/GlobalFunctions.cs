@@ -13,7 +13,7 @@ using System.Runtime.InteropServices;
 using System.Web.Services.Protocols;
 using System.Windows.Forms;
 
-internal static partial class GlobalFunctions
+internal static partial class Module1
 {
     [FixedAddressValueType]
     internal static AllePomocnik2.ErrorLog ErrorLogInstance;

@@ -4,6 +4,7 @@ using System.ComponentModel;
 using System.Runtime.ExceptionServices;
 using System.Windows.Forms;
 using System.Drawing;
+namespace AllePomocnik2;
 
 #endregion
 

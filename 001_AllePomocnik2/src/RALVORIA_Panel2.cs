@@ -5,6 +5,7 @@ using System.Collections;
 using System.Linq;
 using System.Xml.Serialization;
 using MSHTML;
+using AllePomocnik2;
 
 
 [Serializable()]

@@ -5,6 +5,7 @@ using System.Windows.Forms;
 using System.ComponentModel;
 
 using System.Reflection;
+namespace AllePomocnik2;
 
 //the GC_DataGridViewColumnHeaderCell class inherits from the DataGridViewColumnHeaderCell class
 class GC_DataGridViewColumnHeaderCell : System.Windows.Forms.DataGridViewColumnHeaderCell {

@@ -1,5 +1,4 @@
 using System;
-using AllegroWebApi;
 using System.Windows.Forms;
 
 namespace AllePomocnik

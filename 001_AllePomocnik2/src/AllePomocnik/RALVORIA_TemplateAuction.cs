@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using AllegroWebApi;
 using System.Windows.Forms;
 using System.Xml.Serialization;
 using System.Drawing;
@@ -9,7 +8,6 @@ using Newtonsoft.Json;
 
 using pl_allegrowebapi;
 using System.Runtime.Serialization;
-using static AllePomocnik.PageAuctionTemplates;
 
 namespace AllePomocnik
 {

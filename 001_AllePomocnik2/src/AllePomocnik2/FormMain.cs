@@ -1,7 +1,3 @@
-using dEdjINE_Net;
-using Microsoft.TeamFoundation.Client;
-using Newtonsoft.Json;
-using NHunspell;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -10,6 +6,7 @@ using System.Security.Cryptography;
 using System.Text;
 using System.Threading;
 using System.Windows.Forms;
+using AllePomocnik;
 
 namespace AllePomocnik2
 {

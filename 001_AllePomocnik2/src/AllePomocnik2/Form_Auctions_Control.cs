@@ -1,4 +1,3 @@
-using TidyNet;
 using System;
 using System.Xml.Xsl;
 using System.Web;
@@ -12,21 +11,14 @@ using System.Windows.Forms;
 using System.Data.OleDb;
 using System.Runtime.InteropServices;
 using System.Security.Cryptography;
-using Newtonsoft.Json;
-using Allegro;
-using Allegro_API;
 using System.Runtime.CompilerServices;
 using System.Runtime.ExceptionServices;
 using Microsoft.VisualBasic;
-using GC_Controls;
+using AllePomocnik;
 using System.ServiceModel;
 using System.ServiceModel.Channels;
-using GC_DataGridView;
-using GC_ImageViewer;
-using MSDN.Html.Editor;
 
 
-using gcAllegro;
 namespace AllePomocnik2;
 
 public partial class Form_Auctions_Control : System.Windows.Forms.UserControl

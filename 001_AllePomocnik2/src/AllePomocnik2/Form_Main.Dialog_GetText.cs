@@ -3,13 +3,11 @@ using System.Drawing;
 using System.ComponentModel;
 using System.ComponentModel.Design;
 using System.Windows;
-using System.Windows.Media.Animation;
 using System.Windows.Forms;
 using System.Data.OleDb;
 using Microsoft.VisualBasic.CompilerServices;
 using Microsoft.VisualBasic;
 using Microsoft;
-using System.Windows.Media;
 
 namespace AllePomocnik2
 {

@@ -2,7 +2,6 @@ using System;
 using System.Drawing;
 using System.Collections.Generic;
 using System.ComponentModel;
-using System.Windows.Media.Animation;
 using System.Windows.Forms;
 using Microsoft.VisualBasic.CompilerServices;
 using Microsoft.VisualBasic;

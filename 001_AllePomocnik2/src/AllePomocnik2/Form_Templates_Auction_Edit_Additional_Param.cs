@@ -8,6 +8,7 @@ using System.Runtime.ExceptionServices;
 using System.Runtime.InteropServices;
 using System.Data;
 using pl_allegrowebapi;
+using AllePomocnik;
 
 namespace AllePomocnik2 {
     public class Form_Templates_Auction_Edit_Additional_Param : UserControl {

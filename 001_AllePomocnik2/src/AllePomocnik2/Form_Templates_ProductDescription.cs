@@ -1,6 +1,5 @@
 namespace AllePomocnik2 {
-    using GC;
-    using GC_UserSettings_UI;
+    using static GC_UserSettings_UI;
     using System;
     using System.Collections.Generic;
     using System.ComponentModel;

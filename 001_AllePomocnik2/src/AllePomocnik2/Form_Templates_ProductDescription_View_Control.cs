@@ -3,6 +3,7 @@ using System.Windows.Forms;
 using System.Drawing;
 using System.ComponentModel;
 using System.Threading;
+using AllePomocnik;
 
 namespace AllePomocnik2 {
     #region "AP_AbstractViewControl"

@@ -3,6 +3,7 @@ using System.IO;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.Data;
+using AllePomocnik_2.KompositPresentationLayer;
 
 /// <summary>
 /// Holds every loaded image and a filtered view of it; the view is rebuilt by each call to

@@ -3,12 +3,10 @@ using System.Collections.Generic;
 using System.Linq;
 using System.IO;
 using System.Windows.Forms;
+using AllePomocnik;
 using System.Security.Cryptography;
 using System.Web;
 using System.Xml.Schema;
-using AllePomocnik2.Log;
-using AllePomocnik2.Hosting.GC_AukcjaTablePro;
-using AllePomocnik2.Serializers;
 
 
 namespace AllePomocnik2 

@@ -8,7 +8,6 @@ using System.Web.Services.Configuration;
 using System.Windows;
 
 using Microsoft.VisualBasic;
-using Allegro.AllegroWebAPI_v022;
 
 namespace AllePomocnik2
 {
