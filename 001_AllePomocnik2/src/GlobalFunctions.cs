@@ -36,6 +36,57 @@ internal static partial class Module1
         return GC_Error_Log_SaveToLog(s, Information, e, null);
     }
 
+    /// <summary>
+    /// Appends one entry (time, Information, exception type, message, stack and the details that
+    /// the GC_Error_Log_WriteException_* writers know) to the log; into w when given, else to
+    /// FileNames.GetErrorLogFile(). Returns false when nothing could be written.
+    /// </summary>
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static unsafe bool GC_Error_Log_SaveToLog(AllePomocnik2.ErrorLog* s, string Information, Exception e, StreamWriter w)
+    {
+        StreamWriter streamWriter = w;
+        try
+        {
+            if (streamWriter == null)
+            {
+                streamWriter = System.IO.File.AppendText(FileNames.GetErrorLogFile());
+            }
+            streamWriter.WriteLine("####################################");
+            streamWriter.WriteLine("DateTime: {0}", DateTime.Now);
+            if (Information != null)
+            {
+                streamWriter.WriteLine("Information: {0}", Information);
+            }
+            for (Exception ex = e; ex != null; ex = ex.InnerException)
+            {
+                streamWriter.WriteLine("Exception->Type: {0}", ex.GetType().FullName);
+                streamWriter.WriteLine("Exception->Message: {0}", ex.Message);
+                if (!GC_Error_Log_WriteException_WebException(s, streamWriter, ex) &&
+                    !GC_Error_Log_WriteException_SoapException(s, streamWriter, ex) &&
+                    !GC_Error_Log_WriteException_ProtocolViolationException(s, streamWriter, ex) &&
+                    !GC_Error_Log_WriteException_Exception_UsersManager_LoadSave_User_Fail(s, streamWriter, ex) &&
+                    !GC_Error_Log_WriteException_ApplicationException(s, streamWriter, ex))
+                {
+                    GC_Error_Log_WriteException_SystemException(s, streamWriter, ex);
+                }
+                streamWriter.WriteLine("Exception->StackTrace: {0}", ex.StackTrace);
+            }
+            streamWriter.Flush();
+            return true;
+        }
+        catch (Exception)
+        {
+            return false;
+        }
+        finally
+        {
+            if (w == null && streamWriter != null)
+            {
+                streamWriter.Close();
+            }
+        }
+    }
+
     internal static unsafe AllePomocnik2.ErrorLog* GC_Error_Log_GetInstance(AllePomocnik2.ErrorLog* s)
     {
         return s;
@@ -1778,5 +1829,16 @@ internal static partial class Module1
             return 0;
         }
         return iHTMLDOMChildrenCollection.length;
+    }
+}
+
+namespace AllePomocnik2
+{
+    /// <summary>
+    /// Handle of the error log that the Module1.GC_Error_Log_* functions take; the log itself is
+    /// the file FileNames.GetErrorLogFile(), so the handle carries no state.
+    /// </summary>
+    internal struct ErrorLog
+    {
     }
 }
