@@ -46,7 +46,7 @@ public class GC_User_Session : GC_User_AuctionsManager
 
         // A response counts as success only when it exists and carries no error code; in that case
         // the marketplace keys are replaced with the ones the server returned.
-        if (response != null && response.Error_ID == RALVORIA_Server_Communication.ResponseError.NULL)
+        if (response != null && response.Error_ID == RALVORIA_Server_Communication_Response.RALVORIA_Server_Communication_Response_Error_ID.NO_ERROR)
         {
             if (this.UserSettings_Allegro != null)
             {
@@ -190,7 +190,7 @@ public class GC_User_Session : GC_User_AuctionsManager
 
         // Only a reply to a USER_LOGIN query counts; an error-free reply to any other query still
         // means not logged in.
-        if (Response.Query_ID == RALVORIA_Server_Communication_Query.RALVORIA_Server_Communication_Query_ID.USER_LOGIN && Response.Error_ID == RALVORIA_Server_Communication.ResponseError.NULL)
+        if (Response.Query_ID == RALVORIA_Server_Communication_Query.RALVORIA_Server_Communication_Query_ID.USER_LOGIN && Response.Error_ID == RALVORIA_Server_Communication_Response.RALVORIA_Server_Communication_Response_Error_ID.NO_ERROR)
         {
 
 

@@ -77,6 +77,7 @@ public class GC_User_Task : GC_User_Session
         {
             this.Task_Thread_Live = true;
             this.Task_Thread = new Thread(Task_Thread_Func);
+            this.Task_Thread.IsBackground = true;
             this.Task_Thread.Start();
         }
     }
@@ -86,13 +87,15 @@ public class GC_User_Task : GC_User_Session
     {
         this.Task_Thread_Live = false;
 
-        if (this.Task_Thread != null)
+        // A local copy, because the worker clears Task_Thread when it ends.
+        Thread Thread = this.Task_Thread;
+        if (Thread != null)
         {
             // Waits in steps of 1 s and pumps Windows messages between them, so the UI thread
             // keeps processing messages while it waits.
-            while (this.Task_Thread.IsAlive == true)
+            while (Thread.IsAlive == true)
             {
-                if (!this.Task_Thread.Join(1000))
+                if (!Thread.Join(1000))
                 {
                     System.Windows.Forms.Application.DoEvents();
                 }

@@ -1,6 +1,7 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
+using AllePomocnik_2.KompositPresentationLayer;
 
 using System.ComponentModel;
 
@@ -629,12 +630,12 @@ class GC_DataGridViewColumnHeaderCell : System.Windows.Forms.DataGridViewColumnH
                 // DropDownMenu_Closed drops them afterwards.
                 this.tscb_FilterOperator = new ToolStripComboBox();
                 this.tscb_FilterOperator.DropDownStyle = ComboBoxStyle.DropDownList;
-                this.tscb_FilterOperator.Items.Add(new GC_SortableFiltered_BindingList<Object>.FilterOperator_Item(IGC_SortableFiltered_BindingList.FilterOperator.IsNotNull));
-                this.tscb_FilterOperator.Items.Add(new GC_SortableFiltered_BindingList<Object>.FilterOperator_Item(IGC_SortableFiltered_BindingList.FilterOperator.IsNull));
-                this.tscb_FilterOperator.Items.Add(new GC_SortableFiltered_BindingList<Object>.FilterOperator_Item(IGC_SortableFiltered_BindingList.FilterOperator.Like));
-                this.tscb_FilterOperator.Items.Add(new GC_SortableFiltered_BindingList<Object>.FilterOperator_Item(IGC_SortableFiltered_BindingList.FilterOperator.NotLike));
+                this.tscb_FilterOperator.Items.Add(new GC_SortableFiltered_BindingList<Object>.FilterOperator_Item(IGC_SortableFiltered_BindingList.FilterOperator.STARTS_WITH));
+                this.tscb_FilterOperator.Items.Add(new GC_SortableFiltered_BindingList<Object>.FilterOperator_Item(IGC_SortableFiltered_BindingList.FilterOperator.ENDS_WITH));
+                this.tscb_FilterOperator.Items.Add(new GC_SortableFiltered_BindingList<Object>.FilterOperator_Item(IGC_SortableFiltered_BindingList.FilterOperator.CONTAINS));
+                this.tscb_FilterOperator.Items.Add(new GC_SortableFiltered_BindingList<Object>.FilterOperator_Item(IGC_SortableFiltered_BindingList.FilterOperator.DOESNT_CONTAIN));
                 this.tscb_FilterOperator.Items.Add(new GC_SortableFiltered_BindingList<Object>.FilterOperator_Item(IGC_SortableFiltered_BindingList.FilterOperator.EqualTo));
-                this.tscb_FilterOperator.Items.Add(new GC_SortableFiltered_BindingList<Object>.FilterOperator_Item(IGC_SortableFiltered_BindingList.FilterOperator.NotEqual));
+                this.tscb_FilterOperator.Items.Add(new GC_SortableFiltered_BindingList<Object>.FilterOperator_Item(IGC_SortableFiltered_BindingList.FilterOperator.NOT_EqualTo));
                 this.tscb_FilterOperator.Items.Add(new GC_SortableFiltered_BindingList<Object>.FilterOperator_Item(IGC_SortableFiltered_BindingList.FilterOperator.GreaterThan));
                 this.tscb_FilterOperator.Items.Add(new GC_SortableFiltered_BindingList<Object>.FilterOperator_Item(IGC_SortableFiltered_BindingList.FilterOperator.LessThan));
                 if (resSet != null) {
@@ -676,7 +677,7 @@ class GC_DataGridViewColumnHeaderCell : System.Windows.Forms.DataGridViewColumnH
                     }
                     //check the selection
                     if (this.tscb_FilterOperator.SelectedIndex < 0) {
-                        // Item 0, IsNotNull, is the default operator when this column has no
+                        // Item 0, STARTS_WITH, is the default operator when this column has no
                         // matching filter.
                         this.tscb_FilterOperator.SelectedIndex = 0;
                     }

@@ -26,11 +26,9 @@ namespace AllePomocnik2
         {
             InitializeComponent();
 
-            // Init runs before the startup project path is stored, so the path is still empty
-            // while Init executes.
-            Init();
-
             _StartupOpenProject = StartupOpenProject;
+
+            Init();
 
         }
 

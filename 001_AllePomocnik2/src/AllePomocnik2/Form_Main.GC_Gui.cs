@@ -166,6 +166,31 @@ namespace AllePomocnik2
                 toolStripComboBox_In.ComboBox.DataSource = _DGV.Columns;
             }
         }
+        /// <summary>
+        /// Filtruje listę grida (IBindingListView, np. GC_SortableFiltered_BindingList) wpisem
+        /// "kolumna='tekst'"; przy wyłączonym wyszukiwaniu lub pustym tekście zdejmuje filtr.
+        /// </summary>
+        public void Filter()
+        {
+            if (_DGV == null)
+                return;
+
+            var DataSource = (_DGV.DataSource is BindingSource BS) ? BS.List : _DGV.DataSource;
+            var List = DataSource as System.ComponentModel.IBindingListView;
+            if (List == null || !List.SupportsFiltering)
+                return;
+
+            string Column = toolStripComboBox_In.ComboBox.SelectedValue as string;
+            string Text = toolStripTextBox_Find.Text;
+            if (toolStripButton_Enabled.Checked && Column != null && Column.Length > 0 && Text != null && Text.Length > 0)
+            {
+                List.Filter = Column + "='" + Text + "'";
+            }
+            else
+            {
+                List.RemoveFilter();
+            }
+        }
         public void Find_TextChanged()
         {
             // zawieś wyszukiwanie

@@ -127,7 +127,7 @@ namespace AllePomocnik2
                         RALVORIA_Server_Communication_Response nResponse = RALVORIA_Server_Communication.User_Create(New_User_Login, New_User_EMail, New_User_Password, New_User_Name, New_User_Surname, New_User_Bill_Need, New_User_Bill_Owners);
                         // A null response counts as a failure. Then only the fixed text is shown,
                         // because there is no server message to add.
-                        if (nResponse != null && nResponse.Error_ID == RALVORIA_Server_Communication_Response.ErrorIDs.OK)
+                        if (nResponse != null && nResponse.Error_ID == RALVORIA_Server_Communication_Response.RALVORIA_Server_Communication_Response_Error_ID.NO_ERROR)
                         {
                             // After a successful create, the new login and password are copied
                             // into the main login fields, so later server calls use the new
@@ -202,7 +202,7 @@ namespace AllePomocnik2
             }
 
             nResponse = RALVORIA_Server_Communication.User_Update(New_User_Login, New_User_EMail, New_User_PWD, RALVORIA_User_Update_User_Name.Text, RALVORIA_User_Update_User_Surname.Text, New_User_Bill_Need, New_User_Bill_Owners);
-            if (nResponse != null && nResponse.Error_ID == RALVORIA_Server_Communication_Response.ErrorIDs.OK)
+            if (nResponse != null && nResponse.Error_ID == RALVORIA_Server_Communication_Response.RALVORIA_Server_Communication_Response_Error_ID.NO_ERROR)
             {
 
                 System.Windows.Forms.MessageBox.Show("Pomyślnie zaktualizowano dane.", "AllePomocnik",
@@ -235,7 +235,7 @@ namespace AllePomocnik2
 
             RALVORIA_Server_Communication_Response nResponse;
             nResponse = RALVORIA_Server_Communication.User_Login(RALVORIA_User_User_Login.Text, null, RALVORIA_User_User_Pass.Text);
-            if (nResponse != null && nResponse.Error_ID == RALVORIA_Server_Communication_Response.ErrorIDs.OK)
+            if (nResponse != null && nResponse.Error_ID == RALVORIA_Server_Communication_Response.RALVORIA_Server_Communication_Response_Error_ID.NO_ERROR)
             {
                 // The login field is overwritten with the server's own value. It can differ from
                 // the local text, for example in letter case.
@@ -303,7 +303,7 @@ namespace AllePomocnik2
                         // The e-mail argument is passed as null, so the server identifies the
                         // account by login alone.
                         nResponse = RALVORIA_Server_Communication.User_Password_Change(New_User_Login, null, Old_Password, New_User_Password);
-                        if (nResponse != null && nResponse.Error_ID == RALVORIA_Server_Communication_Response.ErrorIDs.OK)
+                        if (nResponse != null && nResponse.Error_ID == RALVORIA_Server_Communication_Response.RALVORIA_Server_Communication_Response_Error_ID.NO_ERROR)
                         {
                             System.Windows.Forms.MessageBox.Show("Pomyślnie zmieniono hasło.", "AllePomocnik",
                                 System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Asterisk);
@@ -386,7 +386,7 @@ namespace AllePomocnik2
             }
 
             nResponse = RALVORIA_Server_Communication.User_Password_Reset(User_Login, User_Email);
-            if (nResponse != null && nResponse.Error_ID == RALVORIA_Server_Communication_Response.ErrorIDs.OK)
+            if (nResponse != null && nResponse.Error_ID == RALVORIA_Server_Communication_Response.RALVORIA_Server_Communication_Response_Error_ID.NO_ERROR)
             {
                 // The address shown is the one the server returns, not the one typed, because a
                 // reset by login has no typed address.
@@ -457,6 +457,23 @@ namespace AllePomocnik2
         }
 
         /// <summary>
+        /// Opis klucza zaznaczonego w drzewie; bez zaznaczenia wszystkie pola pokazują "---".
+        /// </summary>
+        private void Keys_Refresh_Info()
+        {
+            GC_Registration_Key nKey = (treeView_Keys.SelectedNode != null) ? treeView_Keys.SelectedNode.Tag as GC_Registration_Key : null;
+
+            Key_Info_RALVORIA_Key.Text = (nKey != null) ? nKey.RALVORIA_Key : "---";
+            Key_Info_Statute.Text = (nKey != null) ? nKey.Statute_Description : "---";
+            Key_Info_AuctionService.Text = (nKey != null) ? nKey.AuctionService : "---";
+            Key_Info_AuctionLogin.Text = (nKey != null) ? nKey.AuctionLogin : "---";
+            Key_Info_OrderSymbol.Text = (nKey != null) ? nKey.OrderSymbol : "---";
+            Key_Info_DateGeneration.Text = (nKey != null) ? nKey.DateGeneration.ToString() : "---";
+            Key_Info_DateActivation.Text = (nKey != null) ? nKey.DateActivation.ToString() : "---";
+            Key_Info_DateExpired.Text = (nKey != null) ? nKey.DateExpired.ToString() : "---";
+        }
+
+        /// <summary>
         /// Aktywacja klucza na serwerze AllePomocnik.
         /// </summary>
         private void Key_Activate()
@@ -471,7 +488,7 @@ namespace AllePomocnik2
                     GC_Registration_Key nKey = (GC_Registration_Key)nTreeNode.Tag;
                     RALVORIA_Server_Communication_Response Response;
                     Response = RALVORIA_Server_Communication.Key_Activate(nKey.RALVORIA_Key);
-                    if (Response != null && Response.Error_ID == RALVORIA_Server_Communication_Response.ErrorIDs.OK)
+                    if (Response != null && Response.Error_ID == RALVORIA_Server_Communication_Response.RALVORIA_Server_Communication_Response_Error_ID.NO_ERROR)
                     {
                         System.Windows.Forms.MessageBox.Show("Pomyślnie aktywowano klucz.", "AllePomocnik",
                             System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Asterisk);

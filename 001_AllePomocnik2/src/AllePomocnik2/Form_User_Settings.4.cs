@@ -91,7 +91,7 @@ namespace AllePomocnik2
 		{
 			// Only this refresh asks for a remote check; the other callers use the default
 			// argument.
-			Check_AuctionService(remote: true);
+			Check_AuctionService(true);
 		}
 
 		private void Key_Activate_Click(object sender, EventArgs e)
@@ -263,7 +263,7 @@ namespace AllePomocnik2
 
 		private void button_Allegro_Check_LoginPassword_Click(object sender, EventArgs e)
 		{
-			IsValid_Allegro_LoginPassword(return_AuctionServiceData: true);
+			IsValid_Allegro_LoginPassword(true);
 		}
 
 		private void textBox_Allegro_Password_TextChanged(object sender, EventArgs e)

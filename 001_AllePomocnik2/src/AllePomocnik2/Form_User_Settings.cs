@@ -239,7 +239,7 @@ namespace AllePomocnik2
             {
                 var Allegro = new GC_AllegroSOAP();
                 Allegro.Set_UserSettings(User_Registration.UserSettings_Allegro);
-                User_Registration.Set_AllegroSOAP(Allegro);
+                ((GC_User)User_Registration).Set_AllegroSOAP(Allegro);
 
                 User_Registration.Registration_Update(false);
             }

@@ -84,6 +84,7 @@ namespace AllePomocnik2
                     // handed to the user before LogIn, so the user's login can use it.
                     Get_AllegroSOAP();
                     _CurrentUser.Set_AllegroSOAP(AllegroSOAP);
+                    _CurrentUser.SynchronizationContext_Main_UI = System.Threading.SynchronizationContext.Current;
                     _CurrentUser.LogIn();
                     return true;
                 }

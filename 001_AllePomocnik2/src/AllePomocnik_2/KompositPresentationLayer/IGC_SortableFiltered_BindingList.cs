@@ -10,6 +10,14 @@ namespace AllePomocnik_2.KompositPresentationLayer
     {
         bool IsFiltered(string property);
 
+        bool SupportsFiltering { get; }
+        void AddFilter(string PropertyName, string PropertyValue, FilterOperator Operator);
+        object GetFilter_Value(string PropertyName);
+        FilterOperator GetFilter_FilterOperator(string PropertyName);
+        void RemoveFilter();
+        void RemoveFilter(String PropertyName);
+        void ApplyFilters();
+
         /// <summary>
         /// Comparison operators; each value is the character code of its symbol.
         /// </summary>
