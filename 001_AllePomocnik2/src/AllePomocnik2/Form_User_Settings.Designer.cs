@@ -221,7 +221,7 @@ namespace AllePomocnik2
             // 
             // imageList_Keys
             // 
-            this.imageList_Keys.ImageStream = ((System.Windows.Forms.ImageListStreamer)(resources.GetObject("imageList_Keys.ImageStream")));
+            this.imageList_Keys.Images.AddRange(new System.Drawing.Image[] { (System.Drawing.Image)resources.GetObject("Gwiazda_22x22_-_01.png"), (System.Drawing.Image)resources.GetObject("Ok_16x16_-_01.png"), (System.Drawing.Image)resources.GetObject("Stop_24x24_-_01.png"), (System.Drawing.Image)resources.GetObject("Zegar_22x22_-_01.png") });
             this.imageList_Keys.TransparentColor = System.Drawing.Color.Transparent;
             this.imageList_Keys.Images.SetKeyName(0, "Gwiazda_22x22_-_01.png");
             this.imageList_Keys.Images.SetKeyName(1, "Ok_16x16_-_01.png");
@@ -2122,7 +2122,7 @@ namespace AllePomocnik2
             // 
             // imageList_AS
             // 
-            this.imageList_AS.ImageStream = ((System.Windows.Forms.ImageListStreamer)(resources.GetObject("imageList_AS.ImageStream")));
+            this.imageList_AS.Images.AddRange(new System.Drawing.Image[] { (System.Drawing.Image)resources.GetObject("1378758968_button_cancel.png"), (System.Drawing.Image)resources.GetObject("1373166411_button_ok.png") });
             this.imageList_AS.TransparentColor = System.Drawing.Color.Transparent;
             this.imageList_AS.Images.SetKeyName(0, "1378758968_button_cancel.png");
             this.imageList_AS.Images.SetKeyName(1, "1373166411_button_ok.png");
