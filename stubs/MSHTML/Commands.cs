@@ -156,17 +156,8 @@ namespace MSHTML
         /// <summary>Splits text nodes at the selection ends and returns those inside it.</summary>
         List<IText> SplitSelection()
         {
-            int s = Selected.Start, e = Selected.End, at = 0;
-            var result = new List<IText>();
-            if (s >= e) return result;
-            foreach (var t in Texts())
-            {
-                int a = at, b = at += t.Length;
-                if (b <= s || a >= e) continue;
-                var node = s > a ? t.Split(s - a) : t;
-                if (e < b) node.Split(e - Math.Max(a, s));
-                result.Add(node);
-            }
+            int s = Selected.Start, e = Selected.End;
+            var result = SplitTexts(s, e);
             Selected = new HTMLTxtRangeClass(this, s, e);
             return result;
         }

@@ -174,17 +174,41 @@ namespace MSHTML
         internal static int TextLength(INode node) =>
             node is IText t ? t.Length : node is IHtmlScriptElement || node is IHtmlStyleElement ? 0 : node.ChildNodes.Sum(TextLength);
 
-        /// <summary>Removes the characters from..to and returns the point where they were.</summary>
+        /// <summary>Splits text nodes at from and to and returns those between.</summary>
+        internal List<IText> SplitTexts(int from, int to)
+        {
+            int at = 0;
+            var result = new List<IText>();
+            foreach (var t in from < to ? Texts() : new List<IText>())
+            {
+                int a = at, b = at += t.Length;
+                if (b <= from || a >= to) continue;
+                var node = from > a ? t.Split(from - a) : t;
+                if (to < b) node.Split(to - Math.Max(a, from));
+                result.Add(node);
+            }
+            return result;
+        }
+
+        /// <summary>Removes the characters from..to, the nodes wholly between them and the inline elements left empty;
+        /// returns the point where they were.</summary>
         internal (INode node, int offset) Delete(int from, int to)
         {
-            if (from >= to) return At(from, from == 0);
-            var a = At(from, true);
-            var b = At(to, false);
-            var range = Dom.CreateRange();
-            range.StartWith(a.node, a.offset);
-            range.EndWith(b.node, b.offset);
-            range.ClearContent();
-            return (range.Head, range.Start);
+            var texts = SplitTexts(from, to);
+            if (texts.Count == 0) return At(from, from == 0);
+            IText first = texts[0], last = texts[texts.Count - 1];
+            var marker = Dom.CreateComment("");
+            first.Parent.InsertBefore(marker, first);
+            var doomed = Dom.Body.Descendants<INode>().Where(n => n == first || n == last ||
+                (first.CompareDocumentPosition(n).HasFlag(DocumentPositions.Following) && last.CompareDocumentPosition(n).HasFlag(DocumentPositions.Preceding)
+                 && !n.Contains(last))).ToList();
+            foreach (var n in doomed.Where(n => !doomed.Contains(n.Parent))) n.Parent.RemoveChild(n);
+            while (marker.Parent is IElement box && !blockTags.Contains(box.TagName) && box.ChildNodes.All(c => c == marker))
+                box.Parent.ReplaceChild(marker, box);
+            var parent = marker.Parent;
+            int index = parent.ChildNodes.Index(marker);
+            parent.RemoveChild(marker);
+            return (parent, index);
         }
 
         /// <summary>Puts nodes at a point, splitting a text node there.</summary>
@@ -354,11 +378,9 @@ namespace MSHTML
 
         public IHTMLElement parentElement()
         {
-            var range = doc.Dom.CreateRange();
-            range.StartWith(start.node, start.offset);
-            range.EndWith(end.node, end.offset);
-            var common = range.CommonAncestor as IElement ?? range.CommonAncestor?.ParentElement ?? doc.Dom.Body;
-            return (IHTMLElement)doc.Wrap(common);
+            var common = start.node as IElement ?? start.node.ParentElement;
+            while (common != null && common != end.node && !common.Contains(end.node)) common = common.ParentElement;
+            return (IHTMLElement)doc.Wrap(common ?? doc.Dom.Body);
         }
 
         /// <summary>Only "word": widens to whole words and the spaces after them.</summary>

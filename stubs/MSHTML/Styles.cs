@@ -28,7 +28,7 @@ namespace MSHTML
         {
             var map = new Dictionary<string, string>();
             foreach (var f in typeof(AngleSharp.Css.PropertyNames).GetFields())
-                if (f.IsLiteral && f.GetValue(null) is string css)
+                if (f.IsStatic && f.GetValue(null) is string css)
                     map[css.Replace("-", "").ToLowerInvariant()] = css;
             map["stylefloat"] = map["cssfloat"] = "float";
             return map;
