@@ -130,9 +130,14 @@ namespace MSHTML
 
             public Formatter(HTMLDocumentClass doc) { this.doc = doc; }
 
-            public override string LiteralText(ICharacterData text) =>
-                text.Parent is IHtmlStyleElement style && style.Sheet is ICssStyleSheet sheet && doc.changedSheets.Contains(sheet)
-                    ? doc.Wrap(sheet).cssText : base.LiteralText(text);
+            string Rules(INode style) =>
+                style is IHtmlStyleElement e && e.Sheet is ICssStyleSheet sheet && doc.changedSheets.Contains(sheet) ? doc.Wrap(sheet).cssText : null;
+
+            public override string LiteralText(ICharacterData text) => Rules(text.Parent) ?? base.LiteralText(text);
+
+            /// <summary>An empty STYLE whose sheet got rules has no text to rewrite: the rules go before its end tag.</summary>
+            public override string CloseTag(IElement element, bool selfClosing) =>
+                (element.HasChildNodes ? null : Rules(element)) + base.CloseTag(element, selfClosing);
         }
 
         #endregion
