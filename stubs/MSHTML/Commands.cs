@@ -3,7 +3,6 @@
 // clipboard, delete, select all, and undo/redo over snapshots of the body.
 using System;
 using System.Collections.Generic;
-using System.Globalization;
 using System.Linq;
 using System.Net;
 using System.Windows.Forms;

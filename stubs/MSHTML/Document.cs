@@ -145,8 +145,18 @@ namespace MSHTML
         #region Text positions
 
         /// <summary>Text nodes of the body in document order (not inside SCRIPT or STYLE).</summary>
-        internal List<IText> Texts() => Dom.Body == null ? new List<IText>() :
-            Dom.Body.Descendants<IText>().Where(t => t.Length > 0 && !t.Ancestors<IElement>().Any(a => a is IHtmlScriptElement || a is IHtmlStyleElement)).ToList();
+        internal List<IText> Texts()
+        {
+            var texts = new List<IText>();
+            void Walk(INode parent)
+            {
+                foreach (var child in parent.ChildNodes)
+                    if (child is IText t) { if (t.Length > 0) texts.Add(t); }
+                    else if (!(child is IHtmlScriptElement || child is IHtmlStyleElement)) Walk(child);
+            }
+            if (Dom.Body != null) Walk(Dom.Body);
+            return texts;
+        }
 
         internal string AllText => string.Concat(Texts().Select(t => t.Data));
 

@@ -8,7 +8,6 @@ using System.Linq;
 using System.Text.RegularExpressions;
 using AngleSharp.Css.Dom;
 using AngleSharp.Dom;
-using AngleSharp.Html.Dom;
 
 namespace MSHTML
 {
