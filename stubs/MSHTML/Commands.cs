@@ -125,14 +125,15 @@ namespace MSHTML
 
         public bool queryCommandEnabled(string cmdID)
         {
-            switch ((cmdID ?? "").ToLowerInvariant())
+            string c = (cmdID ?? "").ToLowerInvariant();
+            switch (c)
             {
                 case "undo": return undo.Count > 0;
                 case "redo": return redo.Count > 0;
                 case "cut": case "copy": return Selected.Start < Selected.End;
                 case "paste": try { return Clipboard.ContainsText(); } catch (Exception) { return false; }
                 case "selectall": case "delete": case "indent": case "outdent": case "createlink": return Dom.Body != null;
-                default: string c = cmdID.ToLowerInvariant(); return Dom.Body != null && (inlineTags.ContainsKey(c) || fontAttrs.ContainsKey(c) || aligns.ContainsKey(c) || lists.ContainsKey(c));
+                default: return Dom.Body != null && (inlineTags.ContainsKey(c) || fontAttrs.ContainsKey(c) || aligns.ContainsKey(c) || lists.ContainsKey(c));
             }
         }
 
