@@ -340,7 +340,7 @@ namespace pl_allegrowebapi
 
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("#doLoginEnc", RequestElementName="DoLoginEncRequest", RequestNamespace="https://webapi.allegro.pl/service.php", ResponseNamespace="https://webapi.allegro.pl/service.php", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("sessionHandlePart")]
-        public string doLoginEnc(string userLogin, string userHashPassword, int countryCode, string webapiKey, long localVersion, ref long userId, ref long serverTime) {
+        public string doLoginEnc(string userLogin, string userHashPassword, int countryCode, string webapiKey, long localVersion, out long userId, out long serverTime) {
             // This mirrors doLogin but sends userHashPassword in the password slot. As with
             // doLogin, userId and serverTime are not sent and are only filled from the reply.
             object[] results = this.Invoke("doLoginEnc", new object[] {
@@ -349,7 +349,7 @@ namespace pl_allegrowebapi
                         countryCode,
                         webapiKey,
                         localVersion});
-            // Index 1 is userId and index 2 is serverTime, following the order of the ref
+            // Index 1 is userId and index 2 is serverTime, following the order of the out
             // parameters after the return value at index 0.
             userId = ((long)(results[1]));
             serverTime = ((long)(results[2]));
@@ -366,7 +366,7 @@ namespace pl_allegrowebapi
                         localVersion}, callback, asyncState);
         }
         
-        public string EnddoLoginEnc(System.IAsyncResult asyncResult, ref long userId, ref long serverTime) {
+        public string EnddoLoginEnc(System.IAsyncResult asyncResult, out long userId, out long serverTime) {
             // EndInvoke waits for the matching BegindoLoginEnc call and returns its result array.
             object[] results = this.EndInvoke(asyncResult);
             userId = ((long)(results[1]));

@@ -104,17 +104,17 @@ namespace pl_allegrowebapi {
         /// </summary>
         private void OndoMyContactOperationCompleted(object arg) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            if ((this.doMyContactCompleted != null)) {
+            if ((this.jc != null)) {
                 // The event args get the raw results array, the error and the cancelled flag.
                 // Reading the result when Error is set or Cancelled is true throws from the
                 // event-args accessor, so handlers should check those first.
-                this.doMyContactCompleted(this, new doMyContactCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.jc(this, new doMyContactCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("#doNewAuctionExt", RequestElementName="DoNewAuctionExtRequest", RequestNamespace="https://webapi.allegro.pl/service.php", ResponseNamespace="https://webapi.allegro.pl/service.php", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("itemId")]
-        public long doNewAuctionExt(string sessionHandle, [System.Xml.Serialization.XmlArrayItemAttribute("item", IsNullable=false)] FieldsValue[] fields, int itemTemplateId, [System.Xml.Serialization.XmlIgnoreAttribute()] bool itemTemplateIdSpecified, int localId, [System.Xml.Serialization.XmlIgnoreAttribute()] bool localIdSpecified, ItemTemplateCreateStruct itemTemplateCreate, [System.Xml.Serialization.XmlArrayItemAttribute("item", IsNullable=false)] VariantStruct[] variants, [System.Xml.Serialization.XmlArrayItemAttribute("item", IsNullable=false)] TagNameStruct[] tags, AfterSalesServiceConditionsStruct afterSalesServiceConditions, ref string itemInfo, ref int itemIsAllegroStandard) {
+        public long doNewAuctionExt(string sessionHandle, [System.Xml.Serialization.XmlArrayItemAttribute("item", IsNullable=false)] FieldsValue[] fields, int itemTemplateId, [System.Xml.Serialization.XmlIgnoreAttribute()] bool itemTemplateIdSpecified, int localId, [System.Xml.Serialization.XmlIgnoreAttribute()] bool localIdSpecified, ItemTemplateCreateStruct itemTemplateCreate, [System.Xml.Serialization.XmlArrayItemAttribute("item", IsNullable=false)] VariantStruct[] variants, [System.Xml.Serialization.XmlArrayItemAttribute("item", IsNullable=false)] TagNameStruct[] tags, AfterSalesServiceConditionsStruct afterSalesServiceConditions, out string itemInfo, out int itemIsAllegroStandard) {
             // itemTemplateIdSpecified and localIdSpecified decide whether itemTemplateId and
             // localId are written at all. Passing false sends the request without those elements,
             // whatever number the int holds.
@@ -130,7 +130,7 @@ namespace pl_allegrowebapi {
                         tags,
                         afterSalesServiceConditions});
             // The response elements arrive in order: itemId, then itemInfo, then
-            // itemIsAllegroStandard, so indexes 1 and 2 fill the ref parameters and index 0 is
+            // itemIsAllegroStandard, so indexes 1 and 2 fill the out parameters and index 0 is
             // returned.
             itemInfo = ((string)(results[1]));
             // Unboxing with a direct int cast throws if the slot does not hold a boxed int, so the
@@ -154,11 +154,11 @@ namespace pl_allegrowebapi {
         }
         
         /// <summary>
-        /// The ref parameters exist only here and not on BegindoNewAuctionExt, because their values
+        /// The out parameters exist only here and not on BegindoNewAuctionExt, because their values
         /// come back with the response. A caller using the Begin/End pair reads them when it calls
         /// End.
         /// </summary>
-        public long EnddoNewAuctionExt(System.IAsyncResult asyncResult, ref string itemInfo, ref int itemIsAllegroStandard) {
+        public long EnddoNewAuctionExt(System.IAsyncResult asyncResult, out string itemInfo, out int itemIsAllegroStandard) {
             // EndInvoke blocks until the call finishes and rethrows any SOAP fault or transport
             // error from the request, so the casts below run only on a completed response.
             object[] results = this.EndInvoke(asyncResult);
@@ -190,8 +190,8 @@ namespace pl_allegrowebapi {
         
         private void OndoNewAuctionExtOperationCompleted(object arg) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            if ((this.doNewAuctionExtCompleted != null)) {
-                this.doNewAuctionExtCompleted(this, new doNewAuctionExtCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            if ((this.jd != null)) {
+                this.jd(this, new doNewAuctionExtCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -236,14 +236,14 @@ namespace pl_allegrowebapi {
         
         private void OndoQueryAllSysStatusOperationCompleted(object arg) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            if ((this.doQueryAllSysStatusCompleted != null)) {
-                this.doQueryAllSysStatusCompleted(this, new doQueryAllSysStatusCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            if ((this.je != null)) {
+                this.je(this, new doQueryAllSysStatusCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("#doQuerySysStatus", RequestElementName="DoQuerySysStatusRequest", RequestNamespace="https://webapi.allegro.pl/service.php", ResponseNamespace="https://webapi.allegro.pl/service.php", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("info")]
-        public string doQuerySysStatus(int sysvar, int countryId, string webapiKey, ref long verKey) {
+        public string doQuerySysStatus(int sysvar, int countryId, string webapiKey, out long verKey) {
             object[] results = this.Invoke("doQuerySysStatus", new object[] {
                         sysvar,
                         countryId,
@@ -262,10 +262,10 @@ namespace pl_allegrowebapi {
         }
         
         /// <summary>
-        /// Like doNewAuctionExt, the ref output moves from Begin to End, because it is only known
+        /// Like doNewAuctionExt, the out parameter moves from Begin to End, because it is only known
         /// once the response has arrived.
         /// </summary>
-        public string EnddoQuerySysStatus(System.IAsyncResult asyncResult, ref long verKey) {
+        public string EnddoQuerySysStatus(System.IAsyncResult asyncResult, out long verKey) {
             object[] results = this.EndInvoke(asyncResult);
             verKey = ((long)(results[1]));
             return ((string)(results[0]));
@@ -287,8 +287,8 @@ namespace pl_allegrowebapi {
         
         private void OndoQuerySysStatusOperationCompleted(object arg) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            if ((this.doQuerySysStatusCompleted != null)) {
-                this.doQuerySysStatusCompleted(this, new doQuerySysStatusCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            if ((this.jf != null)) {
+                this.jf(this, new doQuerySysStatusCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -332,8 +332,8 @@ namespace pl_allegrowebapi {
         
         private void OndoRemoveFromBlackListOperationCompleted(object arg) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            if ((this.doRemoveFromBlackListCompleted != null)) {
-                this.doRemoveFromBlackListCompleted(this, new doRemoveFromBlackListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            if ((this.jg != null)) {
+                this.jg(this, new doRemoveFromBlackListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -377,8 +377,8 @@ namespace pl_allegrowebapi {
         
         private void OndoRemoveItemTemplatesOperationCompleted(object arg) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            if ((this.doRemoveItemTemplatesCompleted != null)) {
-                this.doRemoveItemTemplatesCompleted(this, new doRemoveItemTemplatesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            if ((this.jh != null)) {
+                this.jh(this, new doRemoveItemTemplatesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -424,8 +424,8 @@ namespace pl_allegrowebapi {
         
         private void OndoRequestCancelBidOperationCompleted(object arg) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            if ((this.doRequestCancelBidCompleted != null)) {
-                this.doRequestCancelBidCompleted(this, new doRequestCancelBidCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            if ((this.ji != null)) {
+                this.ji(this, new doRequestCancelBidCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -465,8 +465,8 @@ namespace pl_allegrowebapi {
         
         private void OndoRequestPayoutOperationCompleted(object arg) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            if ((this.doRequestPayoutCompleted != null)) {
-                this.doRequestPayoutCompleted(this, new doRequestPayoutCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            if ((this.jj != null)) {
+                this.jj(this, new doRequestPayoutCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -517,16 +517,16 @@ namespace pl_allegrowebapi {
         
         private void OndoRequestSurchargeOperationCompleted(object arg) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            if ((this.doRequestSurchargeCompleted != null)) {
-                this.doRequestSurchargeCompleted(this, new doRequestSurchargeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            if ((this.jk != null)) {
+                this.jk(this, new doRequestSurchargeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("#doSellSomeAgain", RequestElementName="DoSellSomeAgainRequest", RequestNamespace="https://webapi.allegro.pl/service.php", ResponseNamespace="https://webapi.allegro.pl/service.php", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlArrayAttribute("itemsSellAgain")]
         [return: System.Xml.Serialization.XmlArrayItemAttribute("item", IsNullable=false)]
-        public StructSellAgain[] doSellSomeAgain(string sessionHandle, [System.Xml.Serialization.XmlArrayItemAttribute("item", IsNullable=false)] long[] sellItemsArray, long sellStartingTime, [System.Xml.Serialization.XmlIgnoreAttribute()] bool sellStartingTimeSpecified, int sellAuctionDuration, int sellOptions, [System.Xml.Serialization.XmlIgnoreAttribute()] bool sellOptionsSpecified, [System.Xml.Serialization.XmlArrayItemAttribute("item", IsNullable=false)] int[] localIds, int sellProlongOptions, [System.Xml.Serialization.XmlIgnoreAttribute()] bool sellProlongOptionsSpecified, [System.Xml.Serialization.XmlArrayItemAttribute("item", IsNullable=false)] ref StructSellFailed[] itemsSellFailed, [System.Xml.Serialization.XmlArrayItemAttribute("item", IsNullable=false)] ref long[] itemsSellNotFound) {
-            // The ten entries must line up with the method's non-ref parameters in order. The ref
+        public StructSellAgain[] doSellSomeAgain(string sessionHandle, [System.Xml.Serialization.XmlArrayItemAttribute("item", IsNullable=false)] long[] sellItemsArray, long sellStartingTime, [System.Xml.Serialization.XmlIgnoreAttribute()] bool sellStartingTimeSpecified, int sellAuctionDuration, int sellOptions, [System.Xml.Serialization.XmlIgnoreAttribute()] bool sellOptionsSpecified, [System.Xml.Serialization.XmlArrayItemAttribute("item", IsNullable=false)] int[] localIds, int sellProlongOptions, [System.Xml.Serialization.XmlIgnoreAttribute()] bool sellProlongOptionsSpecified, [System.Xml.Serialization.XmlArrayItemAttribute("item", IsNullable=false)] out StructSellFailed[] itemsSellFailed, [System.Xml.Serialization.XmlArrayItemAttribute("item", IsNullable=false)] out long[] itemsSellNotFound) {
+            // The ten entries must line up with the method's non-out parameters in order. The out
             // arrays are deliberately absent because they are only read back.
             object[] results = this.Invoke("doSellSomeAgain", new object[] {
                         sessionHandle,
@@ -550,7 +550,7 @@ namespace pl_allegrowebapi {
         }
         
         /// <summary>
-        /// The Begin form takes no ref arrays. The failed and not-found lists become available only
+        /// The Begin form takes no out arrays. The failed and not-found lists become available only
         /// from the response once the call completes.
         /// </summary>
         public System.IAsyncResult BegindoSellSomeAgain(string sessionHandle, long[] sellItemsArray, long sellStartingTime, bool sellStartingTimeSpecified, int sellAuctionDuration, int sellOptions, bool sellOptionsSpecified, int[] localIds, int sellProlongOptions, bool sellProlongOptionsSpecified, System.AsyncCallback callback, object asyncState) {
@@ -565,6 +565,67 @@ namespace pl_allegrowebapi {
                         localIds,
                         sellProlongOptions,
                         sellProlongOptionsSpecified}, callback, asyncState);
+        }
+        
+        public StructSellAgain[] EnddoSellSomeAgain(System.IAsyncResult asyncResult, out StructSellFailed[] itemsSellFailed, out long[] itemsSellNotFound) {
+            object[] results = this.EndInvoke(asyncResult);
+            itemsSellFailed = ((StructSellFailed[])(results[1]));
+            itemsSellNotFound = ((long[])(results[2]));
+            return ((StructSellAgain[])(results[0]));
+        }
+        
+        /// <summary>
+        /// Public data of the user named by userLogin (or by userId when userIdSpecified is true).
+        /// userId, userIdSpecified and userLogin are sent and come back filled from the response.
+        /// </summary>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("#doShowUser", RequestElementName="DoShowUserRequest", RequestNamespace="https://webapi.allegro.pl/service.php", ResponseNamespace="https://webapi.allegro.pl/service.php", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [return: System.Xml.Serialization.XmlElementAttribute("userCountry")]
+        public int doShowUser(string webapiKey, int countryId, ref long userId, [System.Xml.Serialization.XmlIgnoreAttribute()] ref bool userIdSpecified, ref string userLogin, out long userCreateDate, out long userLoginDate, out int userRating, out int userIsNewUser, out int userNotActivated, out int userClosed, out int userBlocked, out int userTerminated, out int userHasPage, out int userIsSseller, out int userIsEco, out ShowUserFeedbacks userPositiveFeedback, out ShowUserFeedbacks userNegativeFeedback, out ShowUserFeedbacks userNeutralFeedback, out int userJuniorStatus, out int userHasShop, out int userCompanyIcon, out int userSellRatingCount, [System.Xml.Serialization.XmlArrayItemAttribute("item", IsNullable=false)] out SellRatingAverageStruct[] userSellRatingAverage, out int userIsAllegroStandard, out int userIsB2cSeller) {
+            object[] results = this.Invoke("doShowUser", new object[] {
+                        webapiKey,
+                        countryId,
+                        userId,
+                        userIdSpecified,
+                        userLogin});
+            userId = ((long)(results[1]));
+            userIdSpecified = ((bool)(results[2]));
+            userLogin = ((string)(results[3]));
+            userCreateDate = ((long)(results[4]));
+            userLoginDate = ((long)(results[5]));
+            userRating = ((int)(results[6]));
+            userIsNewUser = ((int)(results[7]));
+            userNotActivated = ((int)(results[8]));
+            userClosed = ((int)(results[9]));
+            userBlocked = ((int)(results[10]));
+            userTerminated = ((int)(results[11]));
+            userHasPage = ((int)(results[12]));
+            userIsSseller = ((int)(results[13]));
+            userIsEco = ((int)(results[14]));
+            userPositiveFeedback = ((ShowUserFeedbacks)(results[15]));
+            userNegativeFeedback = ((ShowUserFeedbacks)(results[16]));
+            userNeutralFeedback = ((ShowUserFeedbacks)(results[17]));
+            userJuniorStatus = ((int)(results[18]));
+            userHasShop = ((int)(results[19]));
+            userCompanyIcon = ((int)(results[20]));
+            userSellRatingCount = ((int)(results[21]));
+            userSellRatingAverage = ((SellRatingAverageStruct[])(results[22]));
+            userIsAllegroStandard = ((int)(results[23]));
+            userIsB2cSeller = ((int)(results[24]));
+            return ((int)(results[0]));
+        }
+        
+        /// <summary>
+        /// Looks up the item created with the given localId (doNewAuctionExt, doSellSomeAgain).
+        /// </summary>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("#doVerifyItem", RequestElementName="DoVerifyItemRequest", RequestNamespace="https://webapi.allegro.pl/service.php", ResponseNamespace="https://webapi.allegro.pl/service.php", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [return: System.Xml.Serialization.XmlElementAttribute("itemId")]
+        public long doVerifyItem(string sessionHandle, int localId, out int itemListed, out long itemStartingTime) {
+            object[] results = this.Invoke("doVerifyItem", new object[] {
+                        sessionHandle,
+                        localId});
+            itemListed = ((int)(results[1]));
+            itemStartingTime = ((long)(results[2]));
+            return ((long)(results[0]));
         }
     }
 }

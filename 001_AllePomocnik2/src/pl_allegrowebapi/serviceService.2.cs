@@ -6,6 +6,39 @@ namespace pl_allegrowebapi
     using System.Runtime.CompilerServices;
 
     public partial class serviceService : System.Web.Services.Protocols.SoapHttpClientProtocol {
+
+        // Handler lists behind the completion events below (their add/remove accessors and raise_ methods).
+        private doGetArchiveRefundsListCompletedEventHandler gi;
+        private doGetBidItem2CompletedEventHandler gj;
+        private doGetBlackListUsersCompletedEventHandler gk;
+        private doGetCategoryPathCompletedEventHandler gl;
+        private doGetCatsDataCompletedEventHandler gm;
+        private doGetCatsDataCountCompletedEventHandler gn;
+        private doGetCatsDataLimitCompletedEventHandler go;
+        private doGetCountriesCompletedEventHandler gp;
+        private doGetDealsCompletedEventHandler gq;
+        private doGetFilledPostBuyFormsCompletedEventHandler gr;
+        private doGetFreeDeliveryAmountCompletedEventHandler gs;
+        private doGetItemFieldsCompletedEventHandler gt;
+        private doGetItemTemplatesCompletedEventHandler gu;
+        private doGetItemsImagesCompletedEventHandler gv;
+        private doGetItemsInfoCompletedEventHandler gw;
+        private doGetItemsListCompletedEventHandler gx;
+        private doGetMessageToBuyerCompletedEventHandler gy;
+        private doGetMyAddressesCompletedEventHandler gz;
+        private doGetMyBidItemsCompletedEventHandler ha;
+        private doGetMyCurrentShipmentPriceTypeCompletedEventHandler hb;
+        private doGetMyDataCompletedEventHandler hc;
+        private doGetMyFutureItemsCompletedEventHandler hd;
+        private doGetMyIncomingPaymentsCompletedEventHandler he;
+        private doGetMyIncomingPaymentsRefundsCompletedEventHandler hf;
+        private doGetMyNotSoldItemsCompletedEventHandler hg;
+        private doGetMyNotWonItemsCompletedEventHandler hh;
+        private doGetMyPaymentsCompletedEventHandler hi;
+        private doGetMyPaymentsInfoCompletedEventHandler hj;
+        private doGetMyPaymentsRefundsCompletedEventHandler hk;
+        private doGetMyPayoutsCompletedEventHandler hl;
+        private doGetMyPayoutsDetailsCompletedEventHandler hm;
         
 
         /// <remarks/>

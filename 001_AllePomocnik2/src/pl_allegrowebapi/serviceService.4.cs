@@ -8,6 +8,34 @@ namespace pl_allegrowebapi {
 
     public partial class serviceService : System.Web.Services.Protocols.SoapHttpClientProtocol {
 
+        // Handler lists behind the completion events below (their add/remove accessors and raise_ methods).
+        private doLoginEncCompletedEventHandler iw;
+        private doLoginWithAccessTokenCompletedEventHandler ix;
+        private doMyAccount2CompletedEventHandler iy;
+        private doMyAccountItemsCountCompletedEventHandler iz;
+        private doMyBillingCompletedEventHandler ja;
+        private doMyBillingItemCompletedEventHandler jb;
+        private doMyContactCompletedEventHandler jc;
+        private doNewAuctionExtCompletedEventHandler jd;
+        private doQueryAllSysStatusCompletedEventHandler je;
+        private doQuerySysStatusCompletedEventHandler jf;
+        private doRemoveFromBlackListCompletedEventHandler jg;
+        private doRemoveItemTemplatesCompletedEventHandler jh;
+        private doRequestCancelBidCompletedEventHandler ji;
+        private doRequestPayoutCompletedEventHandler jj;
+        private doRequestSurchargeCompletedEventHandler jk;
+        private doSellSomeAgainCompletedEventHandler jl;
+        private doSellSomeAgainInShopCompletedEventHandler jm;
+        private doSendEmailToUserCompletedEventHandler jn;
+        private doSendPostBuyFormCompletedEventHandler jo;
+        private doSendRefundFormCompletedEventHandler jp;
+        private doSetFreeDeliveryAmountCompletedEventHandler jq;
+        private doSetShipmentPriceTypeCompletedEventHandler jr;
+        private doSetUserLicenceDateCompletedEventHandler js;
+        private doShowItemInfoExtCompletedEventHandler jt;
+        private doShowUserCompletedEventHandler ju;
+        private doVerifyItemCompletedEventHandler jv;
+
         /// <summary>
         /// Subscribers receive completions of the matching async login call. The add and remove
         /// accessors below share one locking pattern, and that pattern is repeated for every event

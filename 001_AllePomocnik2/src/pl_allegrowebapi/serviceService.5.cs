@@ -1,9 +1,5 @@
 namespace pl_allegrowebapi {
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.3038")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="serviceBinding", Namespace="https://webapi.allegro.pl/service.php")]
     public partial class serviceService : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
         private System.Threading.SendOrPostCallback doBidItemOperationCompleted;

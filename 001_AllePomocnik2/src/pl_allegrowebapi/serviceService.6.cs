@@ -12,10 +12,10 @@ namespace pl_allegrowebapi {
 		/// <remarks/>
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("#doCheckNewAuctionExt", RequestElementName="DoCheckNewAuctionExtRequest", RequestNamespace="https://webapi.allegro.pl/service.php", ResponseNamespace="https://webapi.allegro.pl/service.php", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("itemPrice")]
-        public string doCheckNewAuctionExt(string sessionHandle, [System.Xml.Serialization.XmlArrayItemAttribute("item", IsNullable=false)] FieldsValue[] fields, [System.Xml.Serialization.XmlArrayItemAttribute("item", IsNullable=false)] VariantStruct[] variants, [System.Xml.Serialization.XmlArrayItemAttribute("item", IsNullable=false)] TagNameStruct[] tags, AfterSalesServiceConditionsStruct afterSalesServiceConditions, ref string itemPriceDesc, ref int itemIsAllegroStandard) {
+        public string doCheckNewAuctionExt(string sessionHandle, [System.Xml.Serialization.XmlArrayItemAttribute("item", IsNullable=false)] FieldsValue[] fields, [System.Xml.Serialization.XmlArrayItemAttribute("item", IsNullable=false)] VariantStruct[] variants, [System.Xml.Serialization.XmlArrayItemAttribute("item", IsNullable=false)] TagNameStruct[] tags, AfterSalesServiceConditionsStruct afterSalesServiceConditions, out string itemPriceDesc, out int itemIsAllegroStandard) {
             // Invoke serializes the arguments in this array order into the wrapped
             // DoCheckNewAuctionExtRequest element, so the order must match the parameter list of
-            // the SOAP operation. The two ref parameters are not sent; they are filled only from
+            // the SOAP operation. The two out parameters are not sent; they are filled only from
             // the response.
             object[] results = this.Invoke("doCheckNewAuctionExt", new object[] {
                         sessionHandle,
@@ -24,8 +24,8 @@ namespace pl_allegrowebapi {
                         tags,
                         afterSalesServiceConditions});
             // With a wrapped response, results[0] is the element named by the return attribute
-            // (itemPrice) and the following entries are the ref values in declaration order.
-            // Reordering the ref parameters without keeping this mapping would cast the wrong
+            // (itemPrice) and the following entries are the out values in declaration order.
+            // Reordering the out parameters without keeping this mapping would cast the wrong
             // element.
             itemPriceDesc = ((string)(results[1]));
             // A cast from object to int unboxes, so it throws if the service omits this element
@@ -45,13 +45,13 @@ namespace pl_allegrowebapi {
         }
         
         /// <remarks/>
-        public string EnddoCheckNewAuctionExt(System.IAsyncResult asyncResult, ref string itemPriceDesc, ref int itemIsAllegroStandard) {
+        public string EnddoCheckNewAuctionExt(System.IAsyncResult asyncResult, out string itemPriceDesc, out int itemIsAllegroStandard) {
             // EndInvoke blocks until the call finishes and rethrows any SOAP fault or transport
             // error from the call started by BegindoCheckNewAuctionExt. Each IAsyncResult may be
             // ended only once.
             object[] results = this.EndInvoke(asyncResult);
             // Same result layout as the synchronous call: index 0 is the price, 1 and 2 are the
-            // ref values.
+            // out values.
             itemPriceDesc = ((string)(results[1]));
             itemIsAllegroStandard = ((int)(results[2]));
             return ((string)(results[0]));
@@ -228,10 +228,9 @@ namespace pl_allegrowebapi {
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("#doFinishItems", RequestElementName="DoFinishItemsRequest", RequestNamespace="https://webapi.allegro.pl/service.php", ResponseNamespace="https://webapi.allegro.pl/service.php", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlArrayAttribute("finishItemsSucceed")]
         [return: System.Xml.Serialization.XmlArrayItemAttribute("item", IsNullable=false)]
-        public long[] doFinishItems(string sessionHandle, [System.Xml.Serialization.XmlArrayItemAttribute("item", IsNullable=false)] FinishItemsStruct[] finishItemsList, [System.Xml.Serialization.XmlArrayItemAttribute("item", IsNullable=false)] ref FinishFailureStruct[] finishItemsFailed) {
-            // finishItemsFailed is ref only so it can receive output; its incoming value is never
-            // sent. The ids in the returned array succeeded, and the failures come back
-            // separately, so one call can partly succeed.
+        public long[] doFinishItems(string sessionHandle, [System.Xml.Serialization.XmlArrayItemAttribute("item", IsNullable=false)] FinishItemsStruct[] finishItemsList, [System.Xml.Serialization.XmlArrayItemAttribute("item", IsNullable=false)] out FinishFailureStruct[] finishItemsFailed) {
+            // finishItemsFailed is an output only and is not sent. The ids in the returned array
+            // succeeded, and the failures come back separately, so one call can partly succeed.
             object[] results = this.Invoke("doFinishItems", new object[] {
                         sessionHandle,
                         finishItemsList});
@@ -253,7 +252,7 @@ namespace pl_allegrowebapi {
         }
         
         /// <remarks/>
-        public long[] EnddoFinishItems(System.IAsyncResult asyncResult, ref FinishFailureStruct[] finishItemsFailed) {
+        public long[] EnddoFinishItems(System.IAsyncResult asyncResult, out FinishFailureStruct[] finishItemsFailed) {
             // Rethrows the fault or transport error of this call.
             object[] results = this.EndInvoke(asyncResult);
             // The same null-or-array rule for failures as in doFinishItems.
@@ -402,10 +401,10 @@ namespace pl_allegrowebapi {
         /// Does nothing when no handler is subscribed.
         /// </summary>
         private void OndoGetArchiveRefundsListOperationCompleted(object arg) {
-            if ((this.doGetArchiveRefundsListCompleted != null)) {
+            if ((this.gi != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // The event args expose Results and Error unchanged.
-                this.doGetArchiveRefundsListCompleted(this, new doGetArchiveRefundsListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.gi(this, new doGetArchiveRefundsListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -459,10 +458,10 @@ namespace pl_allegrowebapi {
         /// Does nothing when no handler is subscribed.
         /// </summary>
         private void OndoGetBidItem2OperationCompleted(object arg) {
-            if ((this.doGetBidItem2Completed != null)) {
+            if ((this.gj != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // The event args expose Results and Error unchanged.
-                this.doGetBidItem2Completed(this, new doGetBidItem2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.gj(this, new doGetBidItem2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -513,10 +512,10 @@ namespace pl_allegrowebapi {
         /// Does nothing when no handler is subscribed.
         /// </summary>
         private void OndoGetBlackListUsersOperationCompleted(object arg) {
-            if ((this.doGetBlackListUsersCompleted != null)) {
+            if ((this.gk != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // The event args expose Results and Error unchanged.
-                this.doGetBlackListUsersCompleted(this, new doGetBlackListUsersCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.gk(this, new doGetBlackListUsersCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -570,10 +569,10 @@ namespace pl_allegrowebapi {
         /// Does nothing when no handler is subscribed.
         /// </summary>
         private void OndoGetCategoryPathOperationCompleted(object arg) {
-            if ((this.doGetCategoryPathCompleted != null)) {
+            if ((this.gl != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // The event args expose Results and Error unchanged.
-                this.doGetCategoryPathCompleted(this, new doGetCategoryPathCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.gl(this, new doGetCategoryPathCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -581,7 +580,7 @@ namespace pl_allegrowebapi {
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("#doGetCatsData", RequestElementName="DoGetCatsDataRequest", RequestNamespace="https://webapi.allegro.pl/service.php", ResponseNamespace="https://webapi.allegro.pl/service.php", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlArrayAttribute("catsList")]
         [return: System.Xml.Serialization.XmlArrayItemAttribute("item", IsNullable=false)]
-        public CatInfoType[] doGetCatsData(int countryId, long localVersion, [System.Xml.Serialization.XmlIgnoreAttribute()] bool localVersionSpecified, string webapiKey, bool onlyLeaf, [System.Xml.Serialization.XmlIgnoreAttribute()] bool onlyLeafSpecified, ref long verKey, ref string verStr) {
+        public CatInfoType[] doGetCatsData(int countryId, long localVersion, [System.Xml.Serialization.XmlIgnoreAttribute()] bool localVersionSpecified, string webapiKey, bool onlyLeaf, [System.Xml.Serialization.XmlIgnoreAttribute()] bool onlyLeafSpecified, out long verKey, out string verStr) {
             // No session handle; this call authenticates with webapiKey. localVersionSpecified and
             // onlyLeafSpecified are XmlIgnore flags that decide whether localVersion and onlyLeaf
             // are serialized, so with a flag false that value is left out whatever it holds.
@@ -614,7 +613,7 @@ namespace pl_allegrowebapi {
         }
         
         /// <remarks/>
-        public CatInfoType[] EnddoGetCatsData(System.IAsyncResult asyncResult, ref long verKey, ref string verStr) {
+        public CatInfoType[] EnddoGetCatsData(System.IAsyncResult asyncResult, out long verKey, out string verStr) {
             // Rethrows the fault or transport error of this call.
             object[] results = this.EndInvoke(asyncResult);
             // Same layout as the synchronous call: the list at index 0, then verKey and verStr.
@@ -649,10 +648,10 @@ namespace pl_allegrowebapi {
         /// Does nothing when no handler is subscribed.
         /// </summary>
         private void OndoGetCatsDataOperationCompleted(object arg) {
-            if ((this.doGetCatsDataCompleted != null)) {
+            if ((this.gm != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // The event args expose Results and Error unchanged.
-                this.doGetCatsDataCompleted(this, new doGetCatsDataCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.gm(this, new doGetCatsDataCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     }

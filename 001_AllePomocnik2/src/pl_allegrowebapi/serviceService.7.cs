@@ -100,12 +100,12 @@ namespace pl_allegrowebapi {
         /// silently, including any error.
         /// </summary>
         private void OndoGetCatsDataCountOperationCompleted(object arg) {
-            if ((this.doGetCatsDataCountCompleted != null)) {
+            if ((this.gn != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Errors and cancellation are not thrown here. A handler must check Error and
                 // Cancelled before reading Result, because the event args throw on result access
                 // when either is set.
-                this.doGetCatsDataCountCompleted(this, new doGetCatsDataCountCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.gn(this, new doGetCatsDataCountCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -190,9 +190,9 @@ namespace pl_allegrowebapi {
         /// args so the handler can read the category array and the version outputs.
         /// </summary>
         private void OndoGetCatsDataLimitOperationCompleted(object arg) {
-            if ((this.doGetCatsDataLimitCompleted != null)) {
+            if ((this.go != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.doGetCatsDataLimitCompleted(this, new doGetCatsDataLimitCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.go(this, new doGetCatsDataLimitCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -232,9 +232,9 @@ namespace pl_allegrowebapi {
         }
         
         private void OndoGetCountriesOperationCompleted(object arg) {
-            if ((this.doGetCountriesCompleted != null)) {
+            if ((this.gp != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.doGetCountriesCompleted(this, new doGetCountriesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.gp(this, new doGetCountriesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -278,9 +278,9 @@ namespace pl_allegrowebapi {
         }
         
         private void OndoGetDealsOperationCompleted(object arg) {
-            if ((this.doGetDealsCompleted != null)) {
+            if ((this.gq != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.doGetDealsCompleted(this, new doGetDealsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.gq(this, new doGetDealsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -338,9 +338,9 @@ namespace pl_allegrowebapi {
         }
         
         private void OndoGetFilledPostBuyFormsOperationCompleted(object arg) {
-            if ((this.doGetFilledPostBuyFormsCompleted != null)) {
+            if ((this.gr != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.doGetFilledPostBuyFormsCompleted(this, new doGetFilledPostBuyFormsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.gr(this, new doGetFilledPostBuyFormsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -393,9 +393,9 @@ namespace pl_allegrowebapi {
         }
         
         private void OndoGetFreeDeliveryAmountOperationCompleted(object arg) {
-            if ((this.doGetFreeDeliveryAmountCompleted != null)) {
+            if ((this.gs != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.doGetFreeDeliveryAmountCompleted(this, new doGetFreeDeliveryAmountCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.gs(this, new doGetFreeDeliveryAmountCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -442,9 +442,9 @@ namespace pl_allegrowebapi {
         }
         
         private void OndoGetItemFieldsOperationCompleted(object arg) {
-            if ((this.doGetItemFieldsCompleted != null)) {
+            if ((this.gt != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.doGetItemFieldsCompleted(this, new doGetItemFieldsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.gt(this, new doGetItemFieldsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -483,9 +483,9 @@ namespace pl_allegrowebapi {
         }
         
         private void OndoGetItemTemplatesOperationCompleted(object arg) {
-            if ((this.doGetItemTemplatesCompleted != null)) {
+            if ((this.gu != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.doGetItemTemplatesCompleted(this, new doGetItemTemplatesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.gu(this, new doGetItemTemplatesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

@@ -349,7 +349,7 @@ namespace pl_allegrowebapi {
 
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("#doGetMyNotSoldItems", RequestElementName="DoGetMyNotSoldItemsRequest", RequestNamespace="https://webapi.allegro.pl/service.php", ResponseNamespace="https://webapi.allegro.pl/service.php", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("notSoldItemsCounter")]
-        public int doGetMyNotSoldItems(string sessionId, SortOptionsStruct sortOptions, NotSoldFilterOptionsStruct filterOptions, string searchValue, int categoryId, [System.Xml.Serialization.XmlIgnoreAttribute()] bool categoryIdSpecified, [System.Xml.Serialization.XmlArrayItemAttribute("item", IsNullable=false)] long[] itemIds, int pageSize, [System.Xml.Serialization.XmlIgnoreAttribute()] bool pageSizeSpecified, int pageNumber, [System.Xml.Serialization.XmlIgnoreAttribute()] bool pageNumberSpecified, [System.Xml.Serialization.XmlArrayItemAttribute("item", IsNullable=false)] ref NotSoldItemStruct[] notSoldItemsList) {
+        public int doGetMyNotSoldItems(string sessionId, SortOptionsStruct sortOptions, NotSoldFilterOptionsStruct filterOptions, string searchValue, int categoryId, [System.Xml.Serialization.XmlIgnoreAttribute()] bool categoryIdSpecified, [System.Xml.Serialization.XmlArrayItemAttribute("item", IsNullable=false)] long[] itemIds, int pageSize, [System.Xml.Serialization.XmlIgnoreAttribute()] bool pageSizeSpecified, int pageNumber, [System.Xml.Serialization.XmlIgnoreAttribute()] bool pageNumberSpecified, [System.Xml.Serialization.XmlArrayItemAttribute("item", IsNullable=false)] out NotSoldItemStruct[] notSoldItemsList) {
             object[] results = this.Invoke("doGetMyNotSoldItems", new object[] {
                         sessionId,
                         sortOptions,
@@ -387,7 +387,7 @@ namespace pl_allegrowebapi {
         /// This needs the IAsyncResult from BegindoGetMyNotSoldItems, and it rethrows any fault
         /// from that call.
         /// </summary>
-        public int EnddoGetMyNotSoldItems(System.IAsyncResult asyncResult, ref NotSoldItemStruct[] notSoldItemsList) {
+        public int EnddoGetMyNotSoldItems(System.IAsyncResult asyncResult, out NotSoldItemStruct[] notSoldItemsList) {
             object[] results = this.EndInvoke(asyncResult);
             notSoldItemsList = ((NotSoldItemStruct[])(results[1]));
             return ((int)(results[0]));

@@ -16,24 +16,6 @@ namespace pl_allegrowebapi {
         
         private System.Threading.SendOrPostCallback doAddToBlackListOperationCompleted;
         
-        private System.Threading.SendOrPostCallback doBidItemOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback doCancelBidItemOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback doCancelRefundFormOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback doCancelRefundWarningOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback doCancelTransactionOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback doChangeItemFieldsOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback doChangePriceItemOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback doChangeQuantityItemOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback doCheckItemDescriptionOperationCompleted;
-        
         private System.Threading.SendOrPostCallback doCheckNewAuctionExtOperationCompleted;
         
         private System.Threading.SendOrPostCallback doCreateItemTemplateOperationCompleted;
@@ -54,34 +36,6 @@ namespace pl_allegrowebapi {
         
         private System.Threading.SendOrPostCallback doGetCatsDataOperationCompleted;
         
-        private System.Threading.SendOrPostCallback doGetCatsDataCountOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback doGetCatsDataLimitOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback doGetCountriesOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback doGetDealsOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback doGetFilledPostBuyFormsOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback doGetFreeDeliveryAmountOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback doGetItemFieldsOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback doGetItemTemplatesOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback doGetItemsImagesOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback doGetItemsInfoOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback doGetItemsListOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback doGetMessageToBuyerOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback doGetMyAddressesOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback doGetMyBidItemsOperationCompleted;
-        
         private System.Threading.SendOrPostCallback doGetMyCurrentShipmentPriceTypeOperationCompleted;
         
         private System.Threading.SendOrPostCallback doGetMyDataOperationCompleted;
@@ -93,16 +47,6 @@ namespace pl_allegrowebapi {
         private System.Threading.SendOrPostCallback doGetMyIncomingPaymentsRefundsOperationCompleted;
         
         private System.Threading.SendOrPostCallback doGetMyNotSoldItemsOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback doGetMyNotWonItemsOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback doGetMyPaymentsOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback doGetMyPaymentsInfoOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback doGetMyPaymentsRefundsOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback doGetMyPayoutsOperationCompleted;
         
         private System.Threading.SendOrPostCallback doGetMyPayoutsDetailsOperationCompleted;
         
@@ -117,44 +61,6 @@ namespace pl_allegrowebapi {
         private System.Threading.SendOrPostCallback doGetPaymentMethodsOperationCompleted;
         
         private System.Threading.SendOrPostCallback doGetPostBuyDataOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback doGetPostBuyFormsDataForBuyersOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback doGetPostBuyFormsDataForSellersOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback doGetPostBuyFormsIdsOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback doGetPostBuyItemInfoOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback doGetRefundsDealsOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback doGetRefundsListOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback doGetRefundsReasonsOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback doGetRelatedItemsOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback doGetSellFormFieldsForCategoryOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback doGetSessionHandleForWidgetOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback doGetShipmentDataOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback doGetShipmentDataForRelatedItemsOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback doGetShipmentPriceTypesOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback doGetShopsTagsOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback doGetSiteJournalOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback doGetSiteJournalDealsOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback doGetSiteJournalDealsInfoOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback doGetSiteJournalInfoOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback doGetStatesInfoOperationCompleted;
         
         private System.Threading.SendOrPostCallback doGetSystemTimeOperationCompleted;
         
@@ -179,24 +85,6 @@ namespace pl_allegrowebapi {
         private System.Threading.SendOrPostCallback doMyBillingOperationCompleted;
         
         private System.Threading.SendOrPostCallback doMyBillingItemOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback doMyContactOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback doNewAuctionExtOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback doQueryAllSysStatusOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback doQuerySysStatusOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback doRemoveFromBlackListOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback doRemoveItemTemplatesOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback doRequestCancelBidOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback doRequestPayoutOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback doRequestSurchargeOperationCompleted;
         
         private System.Threading.SendOrPostCallback doSellSomeAgainOperationCompleted;
         
@@ -251,5 +139,19 @@ namespace pl_allegrowebapi {
         public event doFinishItemsCompletedEventHandler doFinishItemsCompleted;
         
         public event doGetAdminUserLicenceDateCompletedEventHandler doGetAdminUserLicenceDateCompleted;
+        
+        protected void raise_doAddPackageInfoToPostBuyFormCompleted(object sender, doAddPackageInfoToPostBuyFormCompletedEventArgs e) {
+            doAddPackageInfoToPostBuyFormCompletedEventHandler handler = this.doAddPackageInfoToPostBuyFormCompleted;
+            if (handler != null) {
+                handler(sender, e);
+            }
+        }
+        
+        protected void raise_doAddToBlackListCompleted(object sender, doAddToBlackListCompletedEventArgs e) {
+            doAddToBlackListCompletedEventHandler handler = this.doAddToBlackListCompleted;
+            if (handler != null) {
+                handler(sender, e);
+            }
+        }
     }
 }
