@@ -24,16 +24,15 @@ public partial class GC_AllegroSOAP_Client : GC_AllegroSOAP_Data
         SessionDateTime = null;
     }
     /// <summary>
-    /// Reuses the current session when a live client exists, a session handle is held and
-    /// IsSessionDateTimeValid accepts the last activity time. In that case it returns an empty,
-    /// non-failed result. Otherwise a full login runs through GC_doLoginEnc.
+    /// Reuses the current session when the client of the current mode (live or sandbox) exists, a
+    /// session handle is held and IsSessionDateTimeValid accepts the last activity time. In that
+    /// case it returns an empty, non-failed result. Otherwise a full login runs through
+    /// GC_doLoginEnc, which also creates the client.
     /// </summary>
     public Result_doLoginEnc LogIn()
     {
-        if (AllegroClient != null)
+        if ((UserSettings_Allegro != null) && ((UserSettings_Allegro.Allegro_SandBox ? AllegroClient_SandBox : AllegroClient) != null))
         {
-            // This test only reads AllegroClient, the live client, never the sandbox one. In
-            // sandbox mode this branch is skipped and every call goes through GC_doLoginEnc.
             if (SessionHandlePart != null && IsSessionDateTimeValid())
             {
                 return new Result_doLoginEnc();
@@ -51,6 +50,94 @@ public partial class GC_AllegroSOAP_Client : GC_AllegroSOAP_Data
         SessionHandlePart = null;
         SessionDateTime = null;
     }
+
+    /// <summary>
+    /// Full login. The password typed into the password dialog wins over the stored one; it is
+    /// sent as base64 of its SHA-256 hash, with the WebAPI version key from doQuerySysStatus. On
+    /// success the session handle is kept and stamped, and the login error state is cleared. On
+    /// failure the ErrorLogin_ fields are filled and On_LogIn_Fail gives the result (the UI layer
+    /// asks for the password and logs in again).
+    /// </summary>
+    private Result_doLoginEnc GC_doLoginEnc()
+    {
+        LogOut();
+
+        Result_doLoginEnc Result = new Result_doLoginEnc();
+
+        if (AllegroClient_Create() == false)
+        {
+            Show_AllegroSOAP_Error_NoActivatedKey();
+            Result.Fail = true;
+            Result.AllegroErrorMessage = "Nie utworzono klienta SOAP Allegro.";
+            return Result;
+        }
+
+        GC_UserSettings_Allegro X;
+        X = UserSettings_Allegro;
+
+        string Password = UserSettings_Allegro_Password;
+        if (Password == null)
+        {
+            Password = X.Password;
+        }
+        if (Password == null)
+        {
+            Result.Fail = true;
+            Result.AllegroErrorMessage = "Nie podano hasła do serwisu Grupy Allegro.";
+            ErrorLogin_Result = Result;
+            ErrorLogin_Counter++;
+            return On_LogIn_Fail(Result);
+        }
+
+        string PasswordHash;
+        using (System.Security.Cryptography.SHA256 Sha = System.Security.Cryptography.SHA256.Create())
+        {
+            PasswordHash = Convert.ToBase64String(Sha.ComputeHash(System.Text.Encoding.UTF8.GetBytes(Password)));
+        }
+
+        long localVersion = Get_LocalVersion_WebAPI();
+
+        try
+        {
+            long userId;
+            long serverTime;
+
+            if (X.Allegro_SandBox)
+            {
+                SessionHandlePart = AllegroClient_SandBox.doLoginEnc(X.Login, PasswordHash, (int)X.Allegro_COUNTRY, CurrentAllegroKey, localVersion,
+                    out userId, out serverTime);
+            }
+            else
+            {
+                SessionHandlePart = AllegroClient.doLoginEnc(X.Login, PasswordHash, (int)X.Allegro_COUNTRY, CurrentAllegroKey, localVersion,
+                    out userId, out serverTime);
+            }
+            SessionDateTime = DateTime.Now;
+
+            ErrorLogin_Result = null;
+            ErrorLogin_Counter = 0;
+            ErrorLogin_PasswordHash = null;
+            return Result;
+        }
+        catch (Exception E)
+        {
+            Result.Fail = true;
+            Result.AllegroErrorMessage = E.Message;
+            ErrorLogin_Result = Result;
+            ErrorLogin_Counter++;
+            ErrorLogin_PasswordHash = PasswordHash;
+            return On_LogIn_Fail(Result);
+        }
+    }
+
+    /// <summary>
+    /// A session handle is reused only within Session_Timeout of the last successful call.
+    /// </summary>
+    private bool IsSessionDateTimeValid()
+    {
+        return (SessionDateTime != null) && ((DateTime.Now - SessionDateTime.Value) < Session_Timeout);
+    }
+    private static readonly TimeSpan Session_Timeout = TimeSpan.FromMinutes(30);
 
     /// <summary>
     /// Installs settings and chooses the key for later calls. CurrentAllegroKey is reset first, so
@@ -156,9 +243,9 @@ public partial class GC_AllegroSOAP_Client : GC_AllegroSOAP_Data
 
     /// <summary>
     /// Async callback for the category download. The client instance comes back through AsyncState.
-    /// On success the result is stored in CatsData and CatsData_verKey, and the in-flight marker is
-    /// cleared so another download may start. Errors go to SOAP_Exception, and nothing is returned
-    /// to the caller.
+    /// On success the result is stored in CatsData and CatsData_verKey. Errors go to SOAP_Exception,
+    /// and nothing is returned to the caller. Either way the in-flight marker is cleared so another
+    /// download may start.
     /// </summary>
     public static void GC_doGetCatsData_Completed(IAsyncResult AsyncResult)
     {
@@ -190,15 +277,12 @@ public partial class GC_AllegroSOAP_Client : GC_AllegroSOAP_Data
 
                         GC_AllegroSOAP_Client_From_State.CatsData = Result.catsList;
                         GC_AllegroSOAP_Client_From_State.CatsData_verKey = verKey;
-                        // The marker is cleared only on success. After an exception it stays set,
-                        // and GC_doGetCatsData_Async then returns null without starting a new
-                        // call.
-                        GC_AllegroSOAP_Client_From_State.AsyncResult_doGetCatsData = null;
                     }
                     catch (Exception E)
                     {
                         GC_AllegroSOAP_Client_From_State.SOAP_Exception(E, Result, "GC_doGetCatsData_Completed");
                     }
+                    GC_AllegroSOAP_Client_From_State.AsyncResult_doGetCatsData = null;
                 }
             }
         }
@@ -229,9 +313,7 @@ public partial class GC_AllegroSOAP_Client : GC_AllegroSOAP_Data
             Result_AllegroWebApi_Base Result = new Result_AllegroWebApi_Base();
             Result.Fail = true;
             Result.AllegroErrorMessage = "Nie utworzono klienta SOAP Allegro.";
-            // Result is built as the base type, so this cast to Result_doGetCatsData depends on
-            // what SOAP_Exception returns.
-            return (Result_doGetCatsData)SOAP_Exception(null, Result, "GC_doGetCatsData_Async");
+            return SOAP_Exception(null, Result, "GC_doGetCatsData_Async");
         }
 
         try
@@ -256,7 +338,7 @@ public partial class GC_AllegroSOAP_Client : GC_AllegroSOAP_Data
         }
         catch (Exception E)
         {
-            return (Result_doGetCatsData)SOAP_Exception(E, null, "GC_doGetCatsData_Async");
+            return SOAP_Exception(E, null, "GC_doGetCatsData_Async");
         }
 
         return null;
@@ -412,11 +494,6 @@ public partial class GC_AllegroSOAP_Client : GC_AllegroSOAP_Data
     {
         Result_doShowUser Result = new Result_doShowUser();
 
-        ZalroRo.ShowUserFeedbacks userNegativeFeedback = null;
-        ZalroRo.ShowUserFeedbacks userNeutralFeedback = null;
-        ZalroRo.ShowUserFeedbacks userPositiveFeedback = null;
-        ZalroRo.SellRatingAverageStruct[] userSellRatingAverage = null;
-
         if (!AllegroClient_Create())
         {
             Show_AllegroSOAP_Error_NoActivatedKey();
@@ -428,30 +505,25 @@ public partial class GC_AllegroSOAP_Client : GC_AllegroSOAP_Data
             GC_UserSettings_Allegro X;
             X = UserSettings_Allegro;
 
-            // In sandbox mode the feedback and rating arrays are only received and then dropped.
-            // They are not converted, so those result fields stay unset.
+            // The user is named by the login from the settings (userId is not sent); the service
+            // returns the user's id and login with the rest.
             if (X.Allegro_SandBox)
             {
-                userNegativeFeedback = null;
-                userNeutralFeedback = null;
-                userPositiveFeedback = null;
-                userSellRatingAverage = null;
-
                 bool dummy_userId = false;
 
                 Result.userCountry = AllegroClient_SandBox.doShowUser(CurrentAllegroKey, (int)X.Allegro_COUNTRY,
-                    out Result.userId, out dummy_userId, out X.Login, out Result.userCreateDate, out Result.userLoginDate, out Result.userRating,
+                    ref Result.userId, ref dummy_userId, ref X.Login, out Result.userCreateDate, out Result.userLoginDate, out Result.userRating,
                     out Result.userIsNewUser, out Result.userNotActivated, out Result.userClosed, out Result.userBlocked, out Result.userTerminated,
-                    out Result.userHasPage, out Result.userIsSseller, out Result.userIsEco, out userNegativeFeedback, out userNeutralFeedback,
-                    out userPositiveFeedback, out Result.userJuniorStatus, out Result.userHasShop, out Result.userCompanyIcon, out Result.userSellRatingCount,
-                    out userSellRatingAverage, out Result.userIsAllegroStandard, out Result.userIsB2cSeller);
+                    out Result.userHasPage, out Result.userIsSseller, out Result.userIsEco, out Result.userPositiveFeedback, out Result.userNegativeFeedback,
+                    out Result.userNeutralFeedback, out Result.userJuniorStatus, out Result.userHasShop, out Result.userCompanyIcon, out Result.userSellRatingCount,
+                    out Result.userSellRatingAverage, out Result.userIsAllegroStandard, out Result.userIsB2cSeller);
             }
             else
             {
                 bool dummy_userId = false;
 
                 Result.userCountry = AllegroClient.doShowUser(CurrentAllegroKey, (int)X.Allegro_COUNTRY,
-                    out Result.userId, out dummy_userId, out X.Login, out Result.userCreateDate, out Result.userLoginDate, out Result.userRating,
+                    ref Result.userId, ref dummy_userId, ref X.Login, out Result.userCreateDate, out Result.userLoginDate, out Result.userRating,
                     out Result.userIsNewUser, out Result.userNotActivated, out Result.userClosed, out Result.userBlocked, out Result.userTerminated,
                     out Result.userHasPage, out Result.userIsSseller, out Result.userIsEco, out Result.userPositiveFeedback, out Result.userNegativeFeedback,
                     out Result.userNeutralFeedback, out Result.userJuniorStatus, out Result.userHasShop, out Result.userCompanyIcon, out Result.userSellRatingCount,
@@ -515,10 +587,9 @@ public partial class GC_AllegroSOAP_Client : GC_AllegroSOAP_Data
                 {
                     if (UserSettings_Allegro.Allegro_SandBox)
                     {
-                        System.Collections.Generic.List<ZalroRo.FieldsValue> FieldsValue_SandBox = Convert_Type_Allegro_To_AllegroSandBox(Allegro_FieldsValue);
+                        System.Collections.Generic.List<pl_allegrowebapi.FieldsValue> FieldsValue_SandBox = Convert_Type_Allegro_To_AllegroSandBox(Allegro_FieldsValue);
 
-                        // An empty variant list is sent as null, not as an empty array. The
-                        // sandbox path does the same before conversion.
+                        // An empty variant list is sent as null, not as an empty array.
                         pl_allegrowebapi.VariantStruct[] Allegro_VariantStruct_Array = null;
                         if (Allegro_VariantStruct != null)
                         {
@@ -527,14 +598,11 @@ public partial class GC_AllegroSOAP_Client : GC_AllegroSOAP_Data
                                 Allegro_VariantStruct_Array = Allegro_VariantStruct.ToArray();
                             }
                         }
-                        ZalroRo.VariantStruct[] VariantStruct_SandBox = Convert_Type_Allegro_To_AllegroSandBox(Allegro_VariantStruct_Array);
+                        pl_allegrowebapi.VariantStruct[] VariantStruct_SandBox = Convert_Type_Allegro_To_AllegroSandBox(Allegro_VariantStruct_Array);
 
-                        ZalroRo.AfterSalesServiceConditionsStruct AfterSalesServiceConditions_SandBox =
+                        pl_allegrowebapi.AfterSalesServiceConditionsStruct AfterSalesServiceConditions_SandBox =
                             Convert_Type_Allegro_To_AllegroSandBox(Allegro_afterSalesServiceConditions);
 
-                        // In sandbox mode the fields, variants and after-sales conditions are
-                        // converted through XML first. A conversion that yields null for the
-                        // fields makes ToArray throw, and the catch then reports it.
                         Result.itemPrice = AllegroClient_SandBox.doCheckNewAuctionExt(SessionHandlePart, FieldsValue_SandBox.ToArray(), VariantStruct_SandBox, null,
                             AfterSalesServiceConditions_SandBox, out Result.itemPriceDesc, out Result.itemIsAllegroStandard);
                     }
@@ -652,7 +720,7 @@ public partial class GC_AllegroSOAP_Client : GC_AllegroSOAP_Data
                 {
                     if (UserSettings_Allegro.Allegro_SandBox)
                     {
-                        System.Collections.Generic.List<ZalroRo.FieldsValue> FieldsValue_SandBox = Convert_Type_Allegro_To_AllegroSandBox(Allegro_FieldsValue);
+                        System.Collections.Generic.List<pl_allegrowebapi.FieldsValue> FieldsValue_SandBox = Convert_Type_Allegro_To_AllegroSandBox(Allegro_FieldsValue);
 
                         pl_allegrowebapi.VariantStruct[] Allegro_VariantStruct_Array = null;
                         if (Allegro_VariantStruct != null)
@@ -662,9 +730,9 @@ public partial class GC_AllegroSOAP_Client : GC_AllegroSOAP_Data
                                 Allegro_VariantStruct_Array = Allegro_VariantStruct.ToArray();
                             }
                         }
-                        ZalroRo.VariantStruct[] VariantStruct_SandBox = Convert_Type_Allegro_To_AllegroSandBox(Allegro_VariantStruct_Array);
+                        pl_allegrowebapi.VariantStruct[] VariantStruct_SandBox = Convert_Type_Allegro_To_AllegroSandBox(Allegro_VariantStruct_Array);
 
-                        ZalroRo.AfterSalesServiceConditionsStruct AfterSalesServiceConditions_SandBox =
+                        pl_allegrowebapi.AfterSalesServiceConditionsStruct AfterSalesServiceConditions_SandBox =
                             Convert_Type_Allegro_To_AllegroSandBox(Allegro_afterSalesServiceConditions);
 
                         // The two leading option arguments are sent as 0 with their flag false,
@@ -730,9 +798,7 @@ public partial class GC_AllegroSOAP_Client : GC_AllegroSOAP_Data
         {
             if (UserSettings_Allegro.Allegro_SandBox)
             {
-                ZalroRo.SellItemStruct[] sellItemsList = null;
-                // The sandbox list is converted to live types after the call. A null list stays
-                // null.
+                pl_allegrowebapi.SellItemStruct[] sellItemsList = null;
                 Result.sellItemsCounter = AllegroClient_SandBox.doGetMySellItems(SessionHandlePart, null, null, null, 0, false, null, PageSize, true, PageNumber, true, out sellItemsList);
                 Result.sellItemsList = Convert_Type_AllegroSandBox_To_Allegro(sellItemsList);
             }
@@ -809,9 +875,9 @@ public partial class GC_AllegroSOAP_Client : GC_AllegroSOAP_Data
                     }
                 }
 
-                // The loop ends only when the total reported by the last page is at or below
-                // Start. If that total keeps growing faster than paging, the loop keeps going.
-                if (Result_one.sellItemsCounter <= Start)
+                // The loop ends when the total reported by the last page is at or below Start, or
+                // on a page without items.
+                if ((Result_one.sellItemsCounter <= Start) || (sellItemsList == null) || (sellItemsList.Length == 0))
                 {
                     break;
                 }
@@ -850,7 +916,7 @@ public partial class GC_AllegroSOAP_Client : GC_AllegroSOAP_Data
         {
             if (UserSettings_Allegro.Allegro_SandBox)
             {
-                ZalroRo.SoldItemStruct[] soldItemsList = null;
+                pl_allegrowebapi.SoldItemStruct[] soldItemsList = null;
                 Result.soldItemsCounter = AllegroClient_SandBox.doGetMySoldItems(SessionHandlePart, null, null, null, 0, false, null, PageSize, true, PageNumber, true, out soldItemsList);
                 Result.soldItemsList = Convert_Type_AllegroSandBox_To_Allegro(soldItemsList);
             }
@@ -922,9 +988,9 @@ public partial class GC_AllegroSOAP_Client : GC_AllegroSOAP_Data
                         Result.soldItemsCounter = Result_one.soldItemsCounter;
                     }
                 }
-                // The stop test uses the total from the latest page. A page with no list but a
-                // total above Start makes the loop ask for the next page.
-                if (Result_one.soldItemsCounter <= Start)
+                // The stop test uses the total from the latest page; a page without items also
+                // ends the loop.
+                if ((Result_one.soldItemsCounter <= Start) || (soldItemsList == null) || (soldItemsList.Length == 0))
                 {
                     break;
                 }
@@ -960,7 +1026,7 @@ public partial class GC_AllegroSOAP_Client : GC_AllegroSOAP_Data
         {
             if (UserSettings_Allegro.Allegro_SandBox)
             {
-                ZalroRo.NotSoldItemStruct[] notSoldItemsList = null;
+                pl_allegrowebapi.NotSoldItemStruct[] notSoldItemsList = null;
                 Result.notSoldItemsCounter = AllegroClient_SandBox.doGetMyNotSoldItems(SessionHandlePart, null, null, null, 0, false, null, PageSize, true, PageNumber, true,
                     out notSoldItemsList);
                 Result.notSoldItemsList = Convert_Type_AllegroSandBox_To_Allegro(notSoldItemsList);
@@ -1034,8 +1100,9 @@ public partial class GC_AllegroSOAP_Client : GC_AllegroSOAP_Data
                         Result.notSoldItemsCounter = Result_one.notSoldItemsCounter;
                     }
                 }
-                // The stop test uses the total the service reports on each page.
-                if (Result_one.notSoldItemsCounter <= Start)
+                // The stop test uses the total the service reports on each page; a page without
+                // items also ends the loop.
+                if ((Result_one.notSoldItemsCounter <= Start) || (notSoldItemsList == null) || (notSoldItemsList.Length == 0))
                 {
                     break;
                 }
@@ -1049,7 +1116,7 @@ public partial class GC_AllegroSOAP_Client : GC_AllegroSOAP_Data
 
     /// <summary>
     /// Looks up an offer by the LocalID given when it was created. The int itemListed value is
-    /// copied into the result.
+    /// copied into the result as E_Listed.
     /// </summary>
     public Result_doVerifyItem GC_doVerifyItem(int LocalID)
     {
@@ -1077,7 +1144,7 @@ public partial class GC_AllegroSOAP_Client : GC_AllegroSOAP_Data
                                                                         LocalID,
                                                                         out itemListedInt32,
                                                                         out Result.itemStartingTime);
-                Result.itemListed = itemListedInt32;
+                Result.itemListed = (Result_doVerifyItem.E_Listed)itemListedInt32;
             }
             else
             {
@@ -1086,7 +1153,7 @@ public partial class GC_AllegroSOAP_Client : GC_AllegroSOAP_Data
                                                                 LocalID,
                                                                 out itemListedInt32,
                                                                 out Result.itemStartingTime);
-                Result.itemListed = itemListedInt32;
+                Result.itemListed = (Result_doVerifyItem.E_Listed)itemListedInt32;
             }
             SessionDateTime = DateTime.Now;
         }
@@ -1132,10 +1199,8 @@ public partial class GC_AllegroSOAP_Client : GC_AllegroSOAP_Data
         {
             if (UserSettings_Allegro.Allegro_SandBox)
             {
-                ZalroRo.StructSellFailed[] itemsSellFailed = null;
+                pl_allegrowebapi.StructSellFailed[] itemsSellFailed = null;
 
-                // Only the sell-again and failed lists are converted. itemsSellNotFound is filled
-                // straight from the sandbox call.
                 Result.itemsSellAgain = Convert_Type_AllegroSandBox_To_Allegro(AllegroClient_SandBox.doSellSomeAgain(
                                                                                 SessionHandlePart,
                                                                                 sellItemsArray,
@@ -1261,9 +1326,9 @@ public partial class GC_AllegroSOAP_Client : GC_AllegroSOAP_Data
         {
             if (UserSettings_Allegro.Allegro_SandBox)
             {
-                ZalroRo.FinishFailureStruct[] finishItemsFailed = null;
+                pl_allegrowebapi.FinishFailureStruct[] finishItemsFailed = null;
 
-                System.Collections.Generic.List<ZalroRo.FinishItemsStruct> finishItemsList_SandBox = Convert_Type_Allegro_To_AllegroSandBox(Allegro_finishItemsList);
+                System.Collections.Generic.List<pl_allegrowebapi.FinishItemsStruct> finishItemsList_SandBox = Convert_Type_Allegro_To_AllegroSandBox(Allegro_finishItemsList);
                 Result.finishItemsSucceed = AllegroClient_SandBox.doFinishItems(SessionHandlePart, finishItemsList_SandBox.ToArray(), out finishItemsFailed);
                 Result.finishItemsFailed = Convert_Type_AllegroSandBox_To_Allegro(finishItemsFailed);
             }
@@ -1310,7 +1375,7 @@ public partial class GC_AllegroSOAP_Client : GC_AllegroSOAP_Data
                 {
                     if (UserSettings_Allegro.Allegro_SandBox)
                     {
-                        ZalroRo.ItemInfoStruct[] ArrayItemListInfo = null;
+                        pl_allegrowebapi.ItemInfoStruct[] ArrayItemListInfo = null;
                         // Each option is sent as 1 or 0 together with a "specified" flag set to
                         // true. The last three option slots are sent as not specified.
                         ArrayItemListInfo = AllegroClient_SandBox.doGetItemsInfo(SessionHandlePart, itemsIdArray,
@@ -1605,7 +1670,9 @@ public partial class GC_AllegroSOAP_Client : GC_AllegroSOAP_Data
 
     /// <summary>
     /// Creates only the client for the current mode, once, and keeps it for later calls. It returns
-    /// false only when no settings are installed. In that case no client is made.
+    /// false only when no settings are installed. In that case no client is made. Both modes use the
+    /// same proxy; the sandbox one only talks to the sandbox Url. Each Url is read from its
+    /// environment variable, defaulting to the service's address.
     /// </summary>
     private bool AllegroClient_Create()
     {
@@ -1615,12 +1682,14 @@ public partial class GC_AllegroSOAP_Client : GC_AllegroSOAP_Data
             {
                 if (AllegroClient_SandBox == null)
                 {
-                    AllegroClient_SandBox = new ZalroRo.serviceService();
+                    AllegroClient_SandBox = new pl_allegrowebapi.serviceService();
+                    AllegroClient_SandBox.Url = Environment.GetEnvironmentVariable("ALLEPOMOCNIK_WEBAPI_SANDBOX_URL") ?? "https://webapi.allegro.pl.webapisandbox.pl/service.php";
                 }
             }
             else if (AllegroClient == null)
             {
                 AllegroClient = new pl_allegrowebapi.serviceService();
+                AllegroClient.Url = Environment.GetEnvironmentVariable("ALLEPOMOCNIK_WEBAPI_URL") ?? AllegroClient.Url;
             }
             return true;
         }
@@ -1630,6 +1699,41 @@ public partial class GC_AllegroSOAP_Client : GC_AllegroSOAP_Data
     private Result_AllegroWebApi_Base SOAP_Exception(Exception e, Result_AllegroWebApi_Base Result)
     {
         return SOAP_Exception(e, Result, null);
+    }
+
+    /// <summary>
+    /// Marks Result as failed (a new base result when it is null) and returns that same object, so
+    /// callers may cast it back. The message is the service's fault text (SoapException) or the
+    /// exception's message; without an exception the caller's message stays. A lost or expired
+    /// session is dropped, so the next LogIn logs in again. The result becomes Error_Result and is
+    /// shown through Show_AllegroSOAP_Error, titled with Function when given.
+    /// </summary>
+    private Result_AllegroWebApi_Base SOAP_Exception(Exception e, Result_AllegroWebApi_Base Result, string Function)
+    {
+        if (Result == null)
+        {
+            Result = new Result_AllegroWebApi_Base();
+        }
+        Result.Fail = true;
+
+        if (e != null)
+        {
+            Result.AllegroErrorMessage = e.Message;
+
+            System.Web.Services.Protocols.SoapException SoapError = e as System.Web.Services.Protocols.SoapException;
+            if ((SoapError != null) && (SoapError.Code != null))
+            {
+                string Code = SoapError.Code.Name;
+                if ((Code == AllePomocnik2.GC_AllegroSOAP_Client_Errors.ERR_NO_SESSION) || (Code == AllePomocnik2.GC_AllegroSOAP_Client_Errors.ERR_SESSION_EXPIRED))
+                {
+                    LogOut();
+                }
+            }
+        }
+
+        Error_Result = Result;
+        Show_AllegroSOAP_Error(Result, (Function != null) ? ("AllePomocnik - Błąd serwisu aukcyjnego (" + Function + ")") : null);
+        return Result;
     }
 
     /// <summary>
@@ -1644,206 +1748,16 @@ public partial class GC_AllegroSOAP_Client : GC_AllegroSOAP_Data
     private IAsyncResult AsyncResult_doGetCatsData;
 
     /// <summary>
-    /// These two namespace strings are the only link between the sandbox and live type sets in the
-    /// converters. They must match the XML the serializer writes, character for character.
+    /// The sandbox client is the same proxy as the live one, so values pass between the two modes
+    /// unchanged.
     /// </summary>
-    private static string Convert_xmlns_AllegroSandBox = "xmlns=\"urn:SandboxWebApi\"";
-    private static string Convert_xmlns_Allegro = "xmlns=\"https://webapi.allegro.pl/service.php\"";
-    private ZalroRo.AfterSalesServiceConditionsStruct Convert_Type_Allegro_To_AllegroSandBox
-        (pl_allegrowebapi.AfterSalesServiceConditionsStruct SourceData)
+    private T Convert_Type_Allegro_To_AllegroSandBox<T>(T SourceData)
     {
-        object DataObject = Convert_Type_Allegro_To_AllegroSandBox(SourceData, typeof(ZalroRo.AfterSalesServiceConditionsStruct));
-        if (DataObject != null)
-        {
-            return (ZalroRo.AfterSalesServiceConditionsStruct)DataObject;
-        }
-        return null;
+        return SourceData;
     }
-    private ZalroRo.VariantStruct[] Convert_Type_Allegro_To_AllegroSandBox
-        (pl_allegrowebapi.VariantStruct[] SourceData)
+    private T Convert_Type_AllegroSandBox_To_Allegro<T>(T SourceData)
     {
-        object DataObject = Convert_Type_Allegro_To_AllegroSandBox(SourceData, typeof(ZalroRo.VariantStruct[]));
-        if (DataObject != null)
-        {
-            return (ZalroRo.VariantStruct[])DataObject;
-        }
-        return null;
-    }
-    private List<ZalroRo.FinishItemsStruct> Convert_Type_Allegro_To_AllegroSandBox(List<pl_allegrowebapi.FinishItemsStruct> SourceData)
-    {
-        object DataObject = Convert_Type_Allegro_To_AllegroSandBox(SourceData, typeof(List<ZalroRo.FinishItemsStruct>));
-        if (DataObject != null)
-        {
-            return (List<ZalroRo.FinishItemsStruct>)DataObject;
-        }
-        return null;
-    }
-    private List<ZalroRo.FieldsValue> Convert_Type_Allegro_To_AllegroSandBox(List<pl_allegrowebapi.FieldsValue> SourceData)
-    {
-        object DataObject = Convert_Type_Allegro_To_AllegroSandBox(SourceData, typeof(List<ZalroRo.FieldsValue>));
-        if (DataObject != null)
-        {
-            return (List<ZalroRo.FieldsValue>)DataObject;
-        }
-        return null;
-    }
-    /// <summary>
-    /// Both service references generate look-alike types that differ in XML namespace. Conversion
-    /// serializes the live-type object to XML and swaps the namespace attribute. It then
-    /// deserializes the text as the sandbox type. A null source, a null target type or a null XML
-    /// string gives null.
-    /// </summary>
-    private object Convert_Type_Allegro_To_AllegroSandBox(object SourceData, Type DestinationType)
-    {
-        if (SourceData != null)
-        {
-            if (DestinationType != null)
-            {
-                string xml = GC_Serializer.SerializeXML_ToString(SourceData);
-                if (xml != null)
-                {
-                    // The string match must be exact, quotes included. If either namespace
-                    // constant stops matching the serializer's output, nothing is replaced and
-                    // deserializing into the other type gets a namespace the type does not
-                    // declare.
-                    xml = xml.Replace(Convert_xmlns_Allegro, Convert_xmlns_AllegroSandBox);
-                    return GC_Serializer.DeSerializeXML(xml, DestinationType);
-                }
-            }
-        }
-        return null;
-    }
-
-    private pl_allegrowebapi.SellFormFieldsForCategoryStruct Convert_Type_AllegroSandBox_To_Allegro(ZalroRo.SellFormFieldsForCategoryStruct SourceData)
-    {
-        object DataObject = Convert_Type_AllegroSandBox_To_Allegro(SourceData, typeof(pl_allegrowebapi.SellFormFieldsForCategoryStruct));
-        if (DataObject != null)
-        {
-            return (pl_allegrowebapi.SellFormFieldsForCategoryStruct)DataObject;
-        }
-        return null;
-    }
-    private pl_allegrowebapi.ItemDescriptionStruct Convert_Type_AllegroSandBox_To_Allegro(ZalroRo.ItemDescriptionStruct SourceData)
-    {
-        object DataObject = Convert_Type_AllegroSandBox_To_Allegro(SourceData, typeof(pl_allegrowebapi.ItemDescriptionStruct));
-        if (DataObject != null)
-        {
-            return (pl_allegrowebapi.ItemDescriptionStruct)DataObject;
-        }
-        return null;
-    }
-    private pl_allegrowebapi.ItemInfoStruct[] Convert_Type_AllegroSandBox_To_Allegro(ZalroRo.ItemInfoStruct[] SourceData)
-    {
-        object DataObject = Convert_Type_AllegroSandBox_To_Allegro(SourceData, typeof(pl_allegrowebapi.ItemInfoStruct[]));
-        if (DataObject != null)
-        {
-            return (pl_allegrowebapi.ItemInfoStruct[])DataObject;
-        }
-        return null;
-    }
-    private pl_allegrowebapi.CountryInfoType[] Convert_Type_AllegroSandBox_To_Allegro(ZalroRo.CountryInfoType[] SourceData)
-    {
-        object DataObject = Convert_Type_AllegroSandBox_To_Allegro(SourceData, typeof(pl_allegrowebapi.CountryInfoType[]));
-        if (DataObject != null)
-        {
-            return (pl_allegrowebapi.CountryInfoType[])DataObject;
-        }
-        return null;
-    }
-    private pl_allegrowebapi.StructSellFailed[] Convert_Type_AllegroSandBox_To_Allegro(ZalroRo.StructSellFailed[] SourceData)
-    {
-        object DataObject = Convert_Type_AllegroSandBox_To_Allegro(SourceData, typeof(pl_allegrowebapi.StructSellFailed[]));
-        if (DataObject != null)
-        {
-            return (pl_allegrowebapi.StructSellFailed[])DataObject;
-        }
-        return null;
-    }
-    private pl_allegrowebapi.StructSellAgain[] Convert_Type_AllegroSandBox_To_Allegro(ZalroRo.StructSellAgain[] SourceData)
-    {
-        object DataObject = Convert_Type_AllegroSandBox_To_Allegro(SourceData, typeof(pl_allegrowebapi.StructSellAgain[]));
-        if (DataObject != null)
-        {
-            return (pl_allegrowebapi.StructSellAgain[])DataObject;
-        }
-        return null;
-    }
-    private pl_allegrowebapi.FinishFailureStruct[] Convert_Type_AllegroSandBox_To_Allegro(ZalroRo.FinishFailureStruct[] SourceData)
-    {
-        object DataObject = Convert_Type_AllegroSandBox_To_Allegro(SourceData, typeof(pl_allegrowebapi.FinishFailureStruct[]));
-        if (DataObject != null)
-        {
-            return (pl_allegrowebapi.FinishFailureStruct[])DataObject;
-        }
-        return null;
-    }
-    private pl_allegrowebapi.SoldItemStruct[] Convert_Type_AllegroSandBox_To_Allegro(ZalroRo.SoldItemStruct[] SourceData)
-    {
-        object DataObject = Convert_Type_AllegroSandBox_To_Allegro(SourceData, typeof(pl_allegrowebapi.SoldItemStruct[]));
-        if (DataObject != null)
-        {
-            return (pl_allegrowebapi.SoldItemStruct[])DataObject;
-        }
-        return null;
-    }
-    private pl_allegrowebapi.SellItemStruct[] Convert_Type_AllegroSandBox_To_Allegro(ZalroRo.SellItemStruct[] SourceData)
-    {
-        object DataObject = Convert_Type_AllegroSandBox_To_Allegro(SourceData, typeof(pl_allegrowebapi.SellItemStruct[]));
-        if (DataObject != null)
-        {
-            return (pl_allegrowebapi.SellItemStruct[])DataObject;
-        }
-        return null;
-    }
-    private pl_allegrowebapi.NotSoldItemStruct[] Convert_Type_AllegroSandBox_To_Allegro(ZalroRo.NotSoldItemStruct[] SourceData)
-    {
-        object DataObject = Convert_Type_AllegroSandBox_To_Allegro(SourceData, typeof(pl_allegrowebapi.NotSoldItemStruct[]));
-        if (DataObject != null)
-        {
-            return (pl_allegrowebapi.NotSoldItemStruct[])DataObject;
-        }
-        return null;
-    }
-    private pl_allegrowebapi.SellFormType[] Convert_Type_AllegroSandBox_To_Allegro(ZalroRo.SellFormType[] SourceData)
-    {
-        object DataObject = Convert_Type_AllegroSandBox_To_Allegro(SourceData, typeof(pl_allegrowebapi.SellFormType[]));
-        if (DataObject != null)
-        {
-            return (pl_allegrowebapi.SellFormType[])DataObject;
-        }
-        return null;
-    }
-    private pl_allegrowebapi.CatInfoType[] Convert_Type_AllegroSandBox_To_Allegro(ZalroRo.CatInfoType[] SourceData)
-    {
-        object DataObject = Convert_Type_AllegroSandBox_To_Allegro(SourceData, typeof(pl_allegrowebapi.CatInfoType[]));
-        if (DataObject != null)
-        {
-            return (pl_allegrowebapi.CatInfoType[])DataObject;
-        }
-        return null;
-    }
-    /// <summary>
-    /// This is the reverse of the live-to-sandbox conversion. Sandbox results are turned into live
-    /// types this way, so callers always see live-service types whichever mode is active.
-    /// </summary>
-    private object Convert_Type_AllegroSandBox_To_Allegro(object SourceData, Type DestinationType)
-    {
-        if (SourceData != null)
-        {
-            if (DestinationType != null)
-            {
-                string xml = GC_Serializer.SerializeXML_ToString(SourceData);
-                if (xml != null)
-                {
-                    // The replace runs sandbox to live here, the opposite way from the other
-                    // converter. Swapping the two arguments would leave the XML in the wrong
-                    // namespace.
-                    xml = xml.Replace(Convert_xmlns_AllegroSandBox, Convert_xmlns_Allegro);
-                    return GC_Serializer.DeSerializeXML(xml, DestinationType);
-                }
-            }
-        }
-        return null;
+        return SourceData;
     }
     public int Get_Country()
     {
@@ -1863,7 +1777,7 @@ public partial class GC_AllegroSOAP_Client : GC_AllegroSOAP_Data
     [NonSerialized]
     private pl_allegrowebapi.serviceService AllegroClient;               // moj SOAP
     [NonSerialized]
-    private ZalroRo.serviceService AllegroClient_SandBox;  // moj SOAP do Sandbox
+    private pl_allegrowebapi.serviceService AllegroClient_SandBox;  // moj SOAP do Sandbox
 
     // uywane login data dla SessionHandlePart
     [NonSerialized]

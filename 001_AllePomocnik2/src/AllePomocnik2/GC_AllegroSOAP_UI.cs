@@ -59,15 +59,14 @@ namespace AllePomocnik2 {
 						Dialog.SetPasswordMode();
 						if (Dialog.ShowDialog(Dialog_Owner) == DialogResult.OK) {
 							String S_New_Password = Dialog.GetText();
-							// The entered text is stored before validation, so even a rejected
-							// password replaces the setting.
-							UserSettings_Allegro_Password = S_New_Password;
 							// Accepted length is 6 to 16 characters; 5 or 17 shows a message and
-							// returns the original failed result.
+							// returns the original failed result. Only an accepted password
+							// replaces the one used for logging in.
 							if ((S_New_Password != null) && (S_New_Password.Length >= 6)) {
-								if ((UserSettings_Allegro_Password != null) && (UserSettings_Allegro_Password.Length > 16)) {
+								if (S_New_Password.Length > 16) {
 									Show_AllegroSOAP_Error("Podano za długie hasło do serwisu Grupy Allegro. Maksymalne hasło akceptowalne przez Allegro to 16 znaków. Jeśli jest dłuższe to proszę je zmienić na stronie Allegro.pl", null);
 								} else {
+									UserSettings_Allegro_Password = S_New_Password;
 									// Retrying may fail again and re-enter this method, asking
 									// once more until Cancel or success.
 									return this.LogIn();

@@ -37,6 +37,9 @@ namespace pl_allegrowebapi {
         public int sellFormResType;
         public int sellFormOpt;
         public int sellFormLength;
+        public string sellFormDesc;
+        public string sellFormOptsValues;
+        public string sellFormFieldDesc;
         public string sellFormUnit;
         public int sellFormParamId;
         public int sellFormParentId;
