@@ -201,4 +201,19 @@ public class RALVORIA_Server_Communication_Query
             Params.Add(nItem);
         }
     }
+
+    // 
+    // Description:
+    // dodaje kazda pare slownika jako parametr ParamName[klucz]
+    // 
+    public void AddParam(string ParamName, Dictionary<string, string> ParamValues)
+    {
+        if (ParamValues != null)
+        {
+            foreach (KeyValuePair<string, string> nPair in ParamValues)
+            {
+                AddParam(ParamName + "[" + nPair.Key + "]", nPair.Value);
+            }
+        }
+    }
 }

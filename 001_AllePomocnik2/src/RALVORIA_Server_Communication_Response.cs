@@ -9,7 +9,7 @@ using static Module1;
 // Odpowiedź serwera
 //##################################################################################
 [Serializable()]
-public class RALVORIA_Server_Communication_Response
+public partial class RALVORIA_Server_Communication_Response
 {
     public static string RALVORIA_ResponseHeader = "RALVORIA-ServerResponse-v1.0:";
 
@@ -27,7 +27,7 @@ public class RALVORIA_Server_Communication_Response
         {
             try
             {
-                string XML_Crypt = RALVORIA_Crypt.FromBase64(XML_Crypt_Base64);
+                byte[] XML_Crypt = RALVORIA_Crypt.FromBase64(XML_Crypt_Base64);
                 string XML = RALVORIA_Crypt.DeCrypt_ToString(XML_Crypt, "YOUR_COMMUNICATION_KEY");
                 RALVORIA_Server_Communication_Response r = (RALVORIA_Server_Communication_Response)GC_Serializer.DeSerializeXML(XML, typeof(RALVORIA_Server_Communication_Response));
                 return r;

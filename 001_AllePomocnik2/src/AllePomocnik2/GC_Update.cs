@@ -127,6 +127,26 @@ namespace AllePomocnik2
             return (xRALVORIA_Server_Communication_Response.Error_ID == RALVORIA_Server_Communication_Response.RALVORIA_Server_Communication_Response_Error_ID.NO_ERROR)? true : false;
         }
 
+        /// <summary>
+        /// Pyta serwer o najnowszą wersję; true gdy serwer odpowiedział bez błędu.
+        /// </summary>
+        [return: MarshalAs(UnmanagedType.U1)]
+        public bool UpdateCheck()
+        {
+            Server_Response = RALVORIA_Server_Communication.AllePomocnik_Update_Check(Local_Version);
+            if (!Is_Server_Response_Success()) return false;
+
+            Latest_Version = Server_Response.GetParam_Value(RALVORIA_Server_Communication_Query.ParamsName.AllePomocnik_Latest_Version);
+            Latest_Version_Description = Server_Response.GetParam_Value(RALVORIA_Server_Communication_Query.ParamsName.AllePomocnik_Latest_Version_Description);
+            Latest_Version_Link = Server_Response.GetParam_Value(RALVORIA_Server_Communication_Query.ParamsName.AllePomocnik_Latest_Version_Link);
+            Latest_Version_Date = Server_Response.GetParam_Value(RALVORIA_Server_Communication_Query.ParamsName.AllePomocnik_Latest_Version_Date);
+            AllePomocnik_Can_ErrorLog = Server_Response.GetParam_Value_Bool(RALVORIA_Server_Communication_Query.ParamsName.AllePomocnik_Can_ErrorLog);
+            NeedUpdate = Server_Response.GetParam_Value_Bool(RALVORIA_Server_Communication_Query.ParamsName.AllePomocnik_Need_Update)
+                || CompareVersionString(Latest_Version, Local_Version) > 0;
+
+            return true;
+        }
+
         [return: MarshalAs(UnmanagedType.U1)]
         public bool GoToWWW_Update_Link()
         {

@@ -92,7 +92,7 @@ namespace AllePomocnik2
 
 
     /// <summary>
-    /// Replaces all keys with those returned by the server, indexed List_UserKey0, List_UserKey1...
+    /// Replaces all keys with those returned by the server, indexed List_UserKey_0, List_UserKey_1...
     /// until the first missing index. Returns true only on success. A failed login clears keys and
     /// state; other errors keep the old keys. Response_Error is set only on failure, because Clear
     /// resets it on success.
@@ -108,7 +108,7 @@ namespace AllePomocnik2
         switch (yResponce.Error_ID)
           {
           // kompletujemy klucze
-          case RALVORIA_Server_Communication_Response.RALVORIA_Server_Communication_Response_Error_ID.NONE: 
+          case RALVORIA_Server_Communication_Response.RALVORIA_Server_Communication_Response_Error_ID.NO_ERROR: 
                                                                                                      {
                                                                                                      DateTime yDateTime;
                                                                                                      int yIndex = 0;
@@ -162,6 +162,13 @@ namespace AllePomocnik2
           }  // switch
 
         }  // if;
+      else  // brak odpowiedzi serwera
+        {
+        yResponce = new RALVORIA_Server_Communication_Response();
+        yResponce.Query_ID = RALVORIA_Server_Communication_Query.RALVORIA_Server_Communication_Query_ID.USER_GET_KEYS;
+        yResponce.Error_ID = RALVORIA_Server_Communication_Response.RALVORIA_Server_Communication_Response_Error_ID.ERROR_CONNECT;
+        yResponce.Error_Message = "Brak połączenia z serwerem AllePomocnik.";
+        }  // else
 
       Response_Error = yResponce;
 

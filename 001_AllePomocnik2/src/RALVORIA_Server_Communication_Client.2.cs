@@ -1,0 +1,115 @@
+using System;
+using System.Collections.Specialized;
+using System.IO;
+using System.Net;
+using System.Text;
+
+internal partial class RALVORIA_Server_Communication_Client
+{
+    /// <summary>
+    /// Czas oczekiwania na serwer [ms]; krótki, bo zapytania idą też z wątku okna.
+    /// </summary>
+    private const int ServerQuery_Timeout = 5000;
+
+    /// <summary>
+    /// Nazwa pola formularza z zapytaniem (metoda 3).
+    /// </summary>
+    private const string ServerQuery_FormField = "Query";
+
+    //##################################################################################
+    /// <summary>
+    /// Wysyła zaszyfrowane zapytanie z nagłówkiem i odczytuje odpowiedź; null gdy serwer nie odpowiedział.
+    /// </summary>
+    public static RALVORIA_Server_Communication_Response ServerQuery_POST(string url, RALVORIA_Server_Communication_Query Query)
+    {
+        string Response = ServerQuery_POST(url, RALVORIA_Server_Communication_Query.RALVORIA_RequestHeader_v10 + Query.Create_Query_XML_Crypt_Base64());
+        if (Response == null) return null;
+
+        return RALVORIA_Server_Communication_Response.Create_Response_From_XML_Crypt_Base64(Response);
+    }
+
+    /// <summary>
+    /// Metoda 1: HttpWebRequest, zapytanie jako treść POST; null przy błędzie.
+    /// </summary>
+    private static string ServerQuery_POST_m1(string url, string Params)
+    {
+        try
+        {
+            HttpWebRequest Request = (HttpWebRequest)WebRequest.Create(url);
+            Request.Method = "POST";
+            Request.ContentType = "text/plain; charset=utf-8";
+            Request.Timeout = ServerQuery_Timeout;
+            ServerQuery_SetHeaders(Request.Headers);
+
+            byte[] Body = Encoding.UTF8.GetBytes(Params);
+            Request.ContentLength = Body.Length;
+            using (Stream RequestStream = Request.GetRequestStream())
+                RequestStream.Write(Body, 0, Body.Length);
+
+            using (WebResponse Response = Request.GetResponse())
+            using (StreamReader Reader = new StreamReader(Response.GetResponseStream(), Encoding.UTF8))
+                return Reader.ReadToEnd();
+        }
+        catch (Exception) { }
+
+        return null;
+    }
+
+    /// <summary>
+    /// Metoda 2: WebClient.UploadString; null przy błędzie.
+    /// </summary>
+    private static string ServerQuery_POST_m2(string url, string Params)
+    {
+        try
+        {
+            using (GC_ServerQuery_WebClient Client = new GC_ServerQuery_WebClient())
+            {
+                Client.Encoding = Encoding.UTF8;
+                ServerQuery_SetHeaders(Client.Headers);
+                return Client.UploadString(url, Params);
+            }
+        }
+        catch (Exception) { }
+
+        return null;
+    }
+
+    /// <summary>
+    /// Metoda 3: zapytanie jako pole formularza (application/x-www-form-urlencoded); null przy błędzie.
+    /// </summary>
+    private static string ServerQuery_POST_m3(string url, string Params)
+    {
+        try
+        {
+            using (GC_ServerQuery_WebClient Client = new GC_ServerQuery_WebClient())
+            {
+                ServerQuery_SetHeaders(Client.Headers);
+                NameValueCollection Form = new NameValueCollection();
+                Form.Add(ServerQuery_FormField, Params);
+                return Encoding.UTF8.GetString(Client.UploadValues(url, Form));
+            }
+        }
+        catch (Exception) { }
+
+        return null;
+    }
+
+    private static void ServerQuery_SetHeaders(WebHeaderCollection Headers)
+    {
+        Headers[RALVORIA_RequestHeader_AllePomocnik_Local_Version] = AllePomocnik2.GC_Update.Local_Version;
+        Headers[RALVORIA_RequestHeader_ServerRequest_Version] = RALVORIA_Server_Communication_Query.RALVORIA_RequestHeader_v10;
+    }
+
+    /// <summary>
+    /// WebClient z krótkim czasem oczekiwania.
+    /// </summary>
+    private class GC_ServerQuery_WebClient : WebClient
+    {
+        protected override WebRequest GetWebRequest(Uri address)
+        {
+            WebRequest Request = base.GetWebRequest(address);
+            Request.Timeout = ServerQuery_Timeout;
+            return Request;
+        }
+    }
+}
