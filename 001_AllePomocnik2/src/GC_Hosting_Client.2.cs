@@ -92,7 +92,7 @@ internal class GC_Hosting_Client_Http : GC_Hosting_Client
             return null;
         }
 
-        if (Response.Error_ID != RALVORIA_Server_Communication_Response.Error.OK)
+        if (Response.Error_ID != RALVORIA_Server_Communication_Response.RALVORIA_Server_Communication_Response_Error_ID.NO_ERROR)
         {
             this.Hosting_Client_Error(E_Hosting_Client_Error_Mode.Hst_Upload_Return_Error, Response.Error_Message, Response);
             return null;
@@ -142,7 +142,7 @@ internal class GC_Hosting_Client_Http : GC_Hosting_Client
             return null;
         }
 
-        if (Response.Error_ID != RALVORIA_Server_Communication_Response.Error.OK)
+        if (Response.Error_ID != RALVORIA_Server_Communication_Response.RALVORIA_Server_Communication_Response_Error_ID.NO_ERROR)
         {
             this.Hosting_Client_Error(E_Hosting_Client_Error_Mode.Hst_Upload_Return_Error, Response.Error_Message, Response);
             return null;
@@ -219,7 +219,7 @@ internal class GC_Hosting_Client_Http : GC_Hosting_Client
             return null;
         }
 
-        if (Result.Error_ID != RALVORIA_Server_Communication_Response.Error.OK)
+        if (Result.Error_ID != RALVORIA_Server_Communication_Response.RALVORIA_Server_Communication_Response_Error_ID.NO_ERROR)
         {
             this.Hosting_Client_Error(E_Hosting_Client_Error_Mode.Hst_List_Return_Error, Result.Error_Message, Result);
             return null;
@@ -283,7 +283,7 @@ internal class GC_Hosting_Client_Http : GC_Hosting_Client
                         return false;
                     }
 
-                    if (Result.Error_ID != RALVORIA_Server_Communication_Response.Error.OK)
+                    if (Result.Error_ID != RALVORIA_Server_Communication_Response.RALVORIA_Server_Communication_Response_Error_ID.NO_ERROR)
                     {
                         this.Hosting_Client_Error(E_Hosting_Client_Error_Mode.Hst_CreateDir, Result.Error_Message, Result);
                         return false;
@@ -325,7 +325,7 @@ internal class GC_Hosting_Client_Http : GC_Hosting_Client
                         return false;
                     }
 
-                    if (Result.Error_ID != RALVORIA_Server_Communication_Response.Error.OK)
+                    if (Result.Error_ID != RALVORIA_Server_Communication_Response.RALVORIA_Server_Communication_Response_Error_ID.NO_ERROR)
                     {
                         this.Hosting_Client_Error(E_Hosting_Client_Error_Mode.Hst_DeleteDir, Result.Error_Message, Result);
                         return false;
@@ -378,7 +378,7 @@ internal class GC_Hosting_Client_Http : GC_Hosting_Client
                         return false;
                     }
 
-                    if (Result.Error_ID != RALVORIA_Server_Communication_Response.Error.OK)
+                    if (Result.Error_ID != RALVORIA_Server_Communication_Response.RALVORIA_Server_Communication_Response_Error_ID.NO_ERROR)
                     {
                         this.Hosting_Client_Error(E_Hosting_Client_Error_Mode.Hst_Correspondence_Return_Error, Result.Error_Message, Result);
                         return false;
@@ -420,7 +420,7 @@ internal class GC_Hosting_Client_Http : GC_Hosting_Client
                         return false;
                     }
 
-                    if (Result.Error_ID != RALVORIA_Server_Communication_Response.Error.OK)
+                    if (Result.Error_ID != RALVORIA_Server_Communication_Response.RALVORIA_Server_Communication_Response_Error_ID.NO_ERROR)
                     {
                         this.Hosting_Client_Error(E_Hosting_Client_Error_Mode.Hst_Correspondence_Return_Error, Result.Error_Message, Result);
                         return false;
@@ -462,7 +462,7 @@ internal class GC_Hosting_Client_Http : GC_Hosting_Client
                         return false;
                     }
 
-                    if (Result.Error_ID != RALVORIA_Server_Communication_Response.Error.OK)
+                    if (Result.Error_ID != RALVORIA_Server_Communication_Response.RALVORIA_Server_Communication_Response_Error_ID.NO_ERROR)
                     {
                         this.Hosting_Client_Error(E_Hosting_Client_Error_Mode.Hst_Correspondence_Return_Error, Result.Error_Message, Result);
                         return false;
@@ -504,7 +504,7 @@ internal class GC_Hosting_Client_Http : GC_Hosting_Client
                         return false;
                     }
 
-                    if (Result.Error_ID != RALVORIA_Server_Communication_Response.Error.OK)
+                    if (Result.Error_ID != RALVORIA_Server_Communication_Response.RALVORIA_Server_Communication_Response_Error_ID.NO_ERROR)
                     {
                         this.Hosting_Client_Error(E_Hosting_Client_Error_Mode.Hst_Correspondence_Return_Error, Result.Error_Message, Result);
                         return false;
@@ -546,7 +546,7 @@ internal class GC_Hosting_Client_Http : GC_Hosting_Client
                         return false;
                     }
 
-                    if (Result.Error_ID != RALVORIA_Server_Communication_Response.Error.OK)
+                    if (Result.Error_ID != RALVORIA_Server_Communication_Response.RALVORIA_Server_Communication_Response_Error_ID.NO_ERROR)
                     {
                         this.Hosting_Client_Error(E_Hosting_Client_Error_Mode.Hst_Correspondence_Return_Error, Result.Error_Message, Result);
                         return false;
@@ -597,7 +597,7 @@ internal class GC_Hosting_Client_Http : GC_Hosting_Client
                         return false;
                     }
 
-                    if (Result.Error_ID != RALVORIA_Server_Communication_Response.Error.OK)
+                    if (Result.Error_ID != RALVORIA_Server_Communication_Response.RALVORIA_Server_Communication_Response_Error_ID.NO_ERROR)
                     {
                         this.Hosting_Client_Error(E_Hosting_Client_Error_Mode.Hst_DeleteFile, Result.Error_Message, Result);
                         return false;

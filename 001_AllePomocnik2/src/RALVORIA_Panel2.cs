@@ -317,7 +317,7 @@ public class RALVORIA_Panel2
             FillUserParams(Params);
 
             RALVORIA_Server_Communication_Response Response = RALVORIA_Server_Communication.Panel2_Create(Params);
-            if (Response != null && Response.Error_ID == RALVORIA_Server_Communication_Response.ErrorIDs.NoError)
+            if (Response != null && Response.Error_ID == RALVORIA_Server_Communication_Response.RALVORIA_Server_Communication_Response_Error_ID.NO_ERROR)
             {
                 // On success the server's copy overwrites the local data, which is how a new panel
                 // receives its _Panel_ID and dates.
@@ -346,7 +346,7 @@ public class RALVORIA_Panel2
             FillUserParams(Params);
 
             RALVORIA_Server_Communication_Response Response = RALVORIA_Server_Communication.Panel2_Modify(Params);
-            if (Response != null && Response.Error_ID == RALVORIA_Server_Communication_Response.ErrorIDs.NoError)
+            if (Response != null && Response.Error_ID == RALVORIA_Server_Communication_Response.RALVORIA_Server_Communication_Response_Error_ID.NO_ERROR)
             {
                 ParamsToPanel(Response.Params, Panel_Data);
                 return true;
@@ -371,7 +371,7 @@ public class RALVORIA_Panel2
             FillUserParams(Params);
 
             RALVORIA_Server_Communication_Response Response = RALVORIA_Server_Communication.Panel2_Preview(Params);
-            if (Response != null && Response.Error_ID == RALVORIA_Server_Communication_Response.ErrorIDs.NoError)
+            if (Response != null && Response.Error_ID == RALVORIA_Server_Communication_Response.RALVORIA_Server_Communication_Response_Error_ID.NO_ERROR)
             {
                 ParamsToPanel(Response.Params, Panel_Data);
                 return true;
@@ -392,7 +392,7 @@ public class RALVORIA_Panel2
         if (_User != null)
         {
             RALVORIA_Server_Communication_Response Response = RALVORIA_Server_Communication.Panel2_List(_User.User_Login, _User.User_Pass);
-            if (Response != null && Response.Error_ID == RALVORIA_Server_Communication_Response.ErrorIDs.NoError)
+            if (Response != null && Response.Error_ID == RALVORIA_Server_Communication_Response.RALVORIA_Server_Communication_Response_Error_ID.NO_ERROR)
             {
                 // The target is cleared only after a successful response; on failure the caller's
                 // list keeps its old contents.
@@ -433,7 +433,7 @@ public class RALVORIA_Panel2
         if (_User != null && _User.UserSettings_Allegro != null)
         {
             RALVORIA_Server_Communication_Response Response = RALVORIA_Server_Communication.Panel2_Delete(_User.User_Login, _User.User_Pass, Panel_ID);
-            if (Response != null && Response.Error_ID == RALVORIA_Server_Communication_Response.ErrorIDs.NoError)
+            if (Response != null && Response.Error_ID == RALVORIA_Server_Communication_Response.RALVORIA_Server_Communication_Response_Error_ID.NO_ERROR)
             {
                 return true;
             }
@@ -452,7 +452,7 @@ public class RALVORIA_Panel2
     public bool Panel2_List_Templates()
     {
         RALVORIA_Server_Communication_Response Response = RALVORIA_Server_Communication.Panel2_List_Templates();
-        if (Response != null && Response.Error_ID == RALVORIA_Server_Communication_Response.ErrorIDs.NoError)
+        if (Response != null && Response.Error_ID == RALVORIA_Server_Communication_Response.RALVORIA_Server_Communication_Response_Error_ID.NO_ERROR)
         {
             _Templates_ItemDrawParams = null;
             _Templates_Fonts = null;

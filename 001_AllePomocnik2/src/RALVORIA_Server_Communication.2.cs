@@ -3,14 +3,6 @@ using System.Collections.Generic;
 
 partial class RALVORIA_Server_Communication
 {
-    /// <summary>
-    /// Kod odpowiedzi serwera "bez błędu" (sesja użytkownika).
-    /// </summary>
-    public static class ResponseError
-    {
-        public const RALVORIA_Server_Communication_Response.RALVORIA_Server_Communication_Response_Error_ID NULL = RALVORIA_Server_Communication_Response.RALVORIA_Server_Communication_Response_Error_ID.NO_ERROR;
-    }
-
     #region Helpers
     /// <summary>
     /// Adds every pair of the dictionary as a query param

@@ -168,37 +168,6 @@ namespace AllePomocnik2
             Label_StartPage_Err_NoAuctionServiceLogin.Visible = (Login == null || Login.Trim().Length <= 0);
         }
 
-        /// <summary>
-        /// Wysyła końcówkę dziennika błędów na serwer; po przyjęciu przenosi dziennik do Error_Old.log.
-        /// Pusty dziennik to sukces.
-        /// </summary>
-        unsafe bool Error_Log_Server()
-        {
-            byte[] Log = Module1.GC_Error_Log_LoadLogFile_Last(null);
-            if (Log == null)
-                return true;
-
-            GC_User User = UsersManager.CurrentUser;
-            RALVORIA_Server_Communication_Response Response = RALVORIA_Server_Communication.AllePomocnik_AllePomocnik_Error_Log((User != null) ? User.User_Login : null, Log);
-            if (Response == null || Response.Error_ID != RALVORIA_Server_Communication_Response.RALVORIA_Server_Communication_Response_Error_ID.NO_ERROR)
-                return false;
-
-            return Module1.GC_Error_Log_CopyLogToOldError(null);
-        }
-
-        private void timer_Registration_Check_Tick(object sender, EventArgs e)
-        {
-            GC_User User = UsersManager.CurrentUser;
-            if (User == null)
-                return;
-
-            toolStripMenuItem_Login_Fail.Visible = !User.Is_Logged_Server();
-
-            string Expired = UsersManager.Registration_DaysToRegistrationExpiredDescription();
-            toolStripMenuItem_Registration_Expired.Visible = (Expired != null && Expired.Length > 0);
-            toolStripMenuItem_Registration_Expired.ToolTipText = Expired;
-        }
-
         private void użytkownicyToolStripMenuItem_Click(object sender, EventArgs e)
         {
             using (Form_Users Dlg = new Form_Users())
@@ -217,12 +186,6 @@ namespace AllePomocnik2
 
             Result_doLoginEnc Result = AllegroSOAP.LogIn();
             MessageBox.Show((Result == null || Result.Fail) ? "Logowanie nie powiodło się. " + Result?.AllegroErrorMessage : "Zalogowano.", "AllePomocnik", MessageBoxButtons.OK, MessageBoxIcon.Information);
-        }
-
-        private void TESTregistrationUpdateToolStripMenuItem_Click(object sender, EventArgs e)
-        {
-            UsersManager.Registration_Update(true);
-            timer_Registration_Check_Tick(sender, e);
         }
 
         private void tESTDoGetMySellItemsToolStripMenuItem_Click(object sender, EventArgs e)

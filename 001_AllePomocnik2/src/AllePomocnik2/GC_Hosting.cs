@@ -155,7 +155,7 @@ namespace AllePomocnik2
                 return false;
             }
 
-            if (SCR.Error_ID != E_Hosting_Server_Error_Codes.Ok)
+            if (SCR.Error_ID != RALVORIA_Server_Communication_Response.RALVORIA_Server_Communication_Response_Error_ID.NO_ERROR)
             {
                 string Error_Message = SCR.Error_Message;
 

@@ -231,7 +231,7 @@ namespace AllePomocnik2
             // list and template texts; on failure the response, which may be null, is kept in
             // Response_Error.
             RALVORIA_Server_Communication_Response Response = RALVORIA_Server_Communication.Gallery_Create(DataArray);
-            if (Response != null && Response.Error_ID == RALVORIA_Server_Communication_Response.ErrorEnum.ok)
+            if (Response != null && Response.Error_ID == RALVORIA_Server_Communication_Response.RALVORIA_Server_Communication_Response_Error_ID.NO_ERROR)
             {
                 Gallery_FromParams(Response.Params, Gallery_Data);
 
@@ -258,7 +258,7 @@ namespace AllePomocnik2
             this.User_FillLoginParams(DataArray);
 
             RALVORIA_Server_Communication_Response Response = RALVORIA_Server_Communication.Gallery_Modify(DataArray);
-            if (Response != null && Response.Error_ID == RALVORIA_Server_Communication_Response.ErrorEnum.ok)
+            if (Response != null && Response.Error_ID == RALVORIA_Server_Communication_Response.RALVORIA_Server_Communication_Response_Error_ID.NO_ERROR)
             {
                 Gallery_FromParams(Response.Params, Gallery_Data);
 
@@ -285,7 +285,7 @@ namespace AllePomocnik2
             this.User_FillLoginParams(DataArray);
 
             RALVORIA_Server_Communication_Response Response = RALVORIA_Server_Communication.Gallery_Preview(DataArray);
-            if (Response != null && Response.Error_ID == RALVORIA_Server_Communication_Response.ErrorEnum.ok)
+            if (Response != null && Response.Error_ID == RALVORIA_Server_Communication_Response.RALVORIA_Server_Communication_Response_Error_ID.NO_ERROR)
             {
                 Gallery_FromParams(Response.Params, Gallery_Data);
 
@@ -306,7 +306,7 @@ namespace AllePomocnik2
 
             RALVORIA_Server_Communication_Response Response = RALVORIA_Server_Communication.Gallery_List(this.User_Login, this.User_Pass);
 
-            if (Response != null && Response.Error_ID == RALVORIA_Server_Communication_Response.ErrorEnum.ok)
+            if (Response != null && Response.Error_ID == RALVORIA_Server_Communication_Response.RALVORIA_Server_Communication_Response_Error_ID.NO_ERROR)
             {
                 // The list is cleared only after the server answered with success, so a failed
                 // request leaves the caller's previous contents untouched.
@@ -346,7 +346,7 @@ namespace AllePomocnik2
             // PoŁącz się i zleć usunięcie galerii..
             {
                 RALVORIA_Server_Communication_Response Response = RALVORIA_Server_Communication.Gallery_Delete(this.User_Login, this.User_Pass, Gallery_ID);
-                if (Response != null && Response.Error_ID == RALVORIA_Server_Communication_Response.ErrorEnum.ok)
+                if (Response != null && Response.Error_ID == RALVORIA_Server_Communication_Response.RALVORIA_Server_Communication_Response_Error_ID.NO_ERROR)
                 {
                     return true;
                 }
@@ -363,7 +363,7 @@ namespace AllePomocnik2
         {
             RALVORIA_Server_Communication_Response Response = RALVORIA_Server_Communication.Gallery_List_Templates();
 
-            if (Response != null && Response.Error_ID == RALVORIA_Server_Communication_Response.ErrorEnum.ok)
+            if (Response != null && Response.Error_ID == RALVORIA_Server_Communication_Response.RALVORIA_Server_Communication_Response_Error_ID.NO_ERROR)
             {
                 GC_Gallery_Template Template;
                 // Templates are reset before reading, so a successful reply with no template list
