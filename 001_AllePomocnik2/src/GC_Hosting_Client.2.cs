@@ -66,7 +66,7 @@ internal class GC_Hosting_Client_Http : GC_Hosting_Client
 
         switch (this.ServerAccount)
         {
-            case Enum_Hosting_ServerAccount.HttpAnonymouse:
+            case Enum_Hosting_ServerAccount.RALVORIA_Anonymouse:
 
                 // The anonymous upload always goes to the client's configured SubDir; the SubDir
                 // argument is used only by the user-account branch.
@@ -192,7 +192,7 @@ internal class GC_Hosting_Client_Http : GC_Hosting_Client
 
         switch (this.ServerAccount)
         {
-            case Enum_Hosting_ServerAccount.HttpAnonymouse:
+            case Enum_Hosting_ServerAccount.RALVORIA_Anonymouse:
 
                 this.Hosting_Client_Error(E_Hosting_Client_Error_Mode.No_Acces_To_List, "Nie można wyświetlić plików na wybranym koncie hostingowym. Proszę zmienić w ustawieniach hostingu - Serwer/Konto hostingowe.");
                 return null;
@@ -266,7 +266,7 @@ internal class GC_Hosting_Client_Http : GC_Hosting_Client
 
             switch (this.ServerAccount)
             {
-                case Enum_Hosting_ServerAccount.HttpAnonymouse:
+                case Enum_Hosting_ServerAccount.RALVORIA_Anonymouse:
 
                     this.Hosting_Client_Error(E_Hosting_Client_Error_Mode.Hst_CreateDir_No_Acces, "Nie można utowrzyć katalogu na wybranym koncie hostingowym. Proszę zmienić ustawienia hostingu.");
                     return false;
@@ -275,7 +275,7 @@ internal class GC_Hosting_Client_Http : GC_Hosting_Client
 
                     // Only the folder name and credentials are sent; the server places it, and
                     // HttpRoot is not prepended here.
-                    RALVORIA_Server_Communication_Response Result = RALVORIA_Server_Communication.Hosting_Directory_Create(CustomSubDir, this.Login, this.Password);
+                    RALVORIA_Server_Communication_Response Result = RALVORIA_Server_Communication.Hosting_Directory_Create(CustomSubDir.Replace("\\", "/").Trim('/'), this.Login, this.Password);
 
                     if (Result == null)
                     {
@@ -310,14 +310,14 @@ internal class GC_Hosting_Client_Http : GC_Hosting_Client
 
             switch (this.ServerAccount)
             {
-                case Enum_Hosting_ServerAccount.HttpAnonymouse:
+                case Enum_Hosting_ServerAccount.RALVORIA_Anonymouse:
 
                     this.Hosting_Client_Error(E_Hosting_Client_Error_Mode.Hst_DeleteDir_No_Acces, "Nie można usuwać katalogu na wybranym koncie hostingowym. Proszę zmienić ustawienia hostingu.");
                     return false;
 
                 case Enum_Hosting_ServerAccount.RALVORIA_User:
 
-                    RALVORIA_Server_Communication_Response Result = RALVORIA_Server_Communication.Hosting_Directory_Delete(CustomSubDir, this.Login, this.Password);
+                    RALVORIA_Server_Communication_Response Result = RALVORIA_Server_Communication.Hosting_Directory_Delete(CustomSubDir.Replace("\\", "/").Trim('/'), this.Login, this.Password);
 
                     if (Result == null)
                     {
@@ -349,7 +349,7 @@ internal class GC_Hosting_Client_Http : GC_Hosting_Client
         // The file is resolved against the configured SubDir, not a path chosen by the caller.
         string FullDirHttp = this.Get_Full_Dir_HTTP(this.SubDir);
 
-        return DeleteFile_Url(Path.Combine(FullDirHttp, fileName));
+        return DeleteFile_Url(GC_Hosting_ImageList.CombineUrl(FullDirHttp, fileName));
     }
 
 
@@ -363,7 +363,7 @@ internal class GC_Hosting_Client_Http : GC_Hosting_Client
 
             switch (this.ServerAccount)
             {
-                case Enum_Hosting_ServerAccount.HttpAnonymouse:
+                case Enum_Hosting_ServerAccount.RALVORIA_Anonymouse:
 
                     this.Hosting_Client_Error(E_Hosting_Client_Error_Mode.Unsupported_Method, "Nie można tworzyć wariantów na wybranym koncie hostingowym. Proszę zmienić ustawienia hostingu.");
                     return false;
@@ -405,7 +405,7 @@ internal class GC_Hosting_Client_Http : GC_Hosting_Client
 
             switch (this.ServerAccount)
             {
-                case Enum_Hosting_ServerAccount.HttpAnonymouse:
+                case Enum_Hosting_ServerAccount.RALVORIA_Anonymouse:
 
                     this.Hosting_Client_Error(E_Hosting_Client_Error_Mode.Unsupported_Method, "Nie można usuwać wariantów na wybranym koncie hostingowym. Proszę zmienić ustawienia hostingu.");
                     return false;
@@ -447,7 +447,7 @@ internal class GC_Hosting_Client_Http : GC_Hosting_Client
 
             switch (this.ServerAccount)
             {
-                case Enum_Hosting_ServerAccount.HttpAnonymouse:
+                case Enum_Hosting_ServerAccount.RALVORIA_Anonymouse:
 
                     this.Hosting_Client_Error(E_Hosting_Client_Error_Mode.Unsupported_Method, "Nie można usuwać wariantów na wybranym koncie hostingowym. Proszę zmienić ustawienia hostingu.");
                     return false;
@@ -489,7 +489,7 @@ internal class GC_Hosting_Client_Http : GC_Hosting_Client
 
             switch (this.ServerAccount)
             {
-                case Enum_Hosting_ServerAccount.HttpAnonymouse:
+                case Enum_Hosting_ServerAccount.RALVORIA_Anonymouse:
 
                     this.Hosting_Client_Error(E_Hosting_Client_Error_Mode.Unsupported_Method, "Nie można ustawiać wariantów na wybranym koncie hostingowym. Proszę zmienić ustawienia hostingu.");
                     return false;
@@ -531,7 +531,7 @@ internal class GC_Hosting_Client_Http : GC_Hosting_Client
 
             switch (this.ServerAccount)
             {
-                case Enum_Hosting_ServerAccount.HttpAnonymouse:
+                case Enum_Hosting_ServerAccount.RALVORIA_Anonymouse:
 
                     this.Hosting_Client_Error(E_Hosting_Client_Error_Mode.Unsupported_Method, "Nie można ustawiać wariantów na wybranym koncie hostingowym. Proszę zmienić ustawienia hostingu.");
                     return false;
@@ -578,7 +578,7 @@ internal class GC_Hosting_Client_Http : GC_Hosting_Client
 
             switch (this.ServerAccount)
             {
-                case Enum_Hosting_ServerAccount.HttpAnonymouse:
+                case Enum_Hosting_ServerAccount.RALVORIA_Anonymouse:
 
                     // Anonymous accounts get the directory-delete "no access" code and message
                     // even though a file is being deleted.
@@ -730,7 +730,243 @@ internal class GC_Hosting_Client_NetFramework : GC_Hosting_Client
         return this.CreateFTPDir(CustomSubDir);
     }
 
+    /// <summary>
+    /// Logowanie: sprawdza połączenie z serwerem FTP listując katalog główny konta.
+    /// </summary>
+    public override bool LogIn()
+    {
+        base.LogIn();
 
+        if (this.FTP_Server == null || this.FTP_Server.Length <= 0)
+        {
+            this.Hosting_Client_Error(E_Hosting_Client_Error_Mode.Connect_Error, "Nie podano adresu serwera FTP.");
+            return false;
+        }
+
+        this.NC_Authentication = new NetworkCredential(this.Login, this.Password);
+        try
+        {
+            using (FtpWebResponse Response = (FtpWebResponse)this.CreateFTPRequest(this.FTP_Server, WebRequestMethods.Ftp.ListDirectory).GetResponse()) { }
+        }
+        catch (Exception ex)
+        {
+            this.NC_Authentication = null;
+            this.Hosting_Client_Error(E_Hosting_Client_Error_Mode.Connect_Error, "Błąd połączenia z serwerem FTP: " + ex.Message);
+            return false;
+        }
+
+        this.Set_No_Error();
+        return true;
+    }
+
+    public override string UploadFile(string fileName, string SubDir, string ServerFileName, bool Overwrite)
+    {
+        this.UploadedBytes = 0;
+
+        if (!this.IsLoged())
+        {
+            this.Hosting_Client_Error(E_Hosting_Client_Error_Mode.NotLogedIn);
+            return null;
+        }
+
+        this.Set_No_Error();
+        if (ServerFileName == null) return null;
+        if (SubDir == null) SubDir = this.SubDir;
+
+        if (!this.CreateFTPDir(SubDir)) return null;
+
+        // Bez nadpisywania: istniejący plik dostaje znacznik czasu albo upload jest przerywany.
+        if (!Overwrite)
+        {
+            ServerFileName = this.Pre_UploadFile_AddTimeStamp(ServerFileName, SubDir);
+            if (ServerFileName == null) return null;
+        }
+
+        try
+        {
+            FtpWebRequest Request = this.CreateFTPRequest(this.Get_Full_Dir_FTP(SubDir).TrimEnd('/') + "/" + ServerFileName, WebRequestMethods.Ftp.UploadFile);
+            using (FileStream Source = File.OpenRead(fileName))
+            using (Stream Destination = Request.GetRequestStream())
+            {
+                byte[] Buffer = new byte[32768];
+                int Read;
+                while ((Read = Source.Read(Buffer, 0, Buffer.Length)) > 0)
+                {
+                    Destination.Write(Buffer, 0, Read);
+                    this.UploadedBytes += Read;
+                }
+            }
+            using (Request.GetResponse()) { }
+        }
+        catch (Exception ex)
+        {
+            this.Hosting_Client_Error(E_Hosting_Client_Error_Mode.Hst_Upload_Return_Error, "Błąd wysyłania pliku na serwer FTP: " + ex.Message);
+            return null;
+        }
+
+        // Adres HTTP wysłanego pliku (jak Uploaded_HTTP_File w trybie HTTP).
+        return GC_Hosting_ImageList.CombineUrl(this.Get_Full_Dir_HTTP(SubDir), ServerFileName);
+    }
+
+    public override GC_List_Uniqe<GC_HostingItemInfo> List(string InSubDir, bool ListDir, bool ListFiles)
+    {
+        this.Set_No_Error();
+
+        if (this.Can_List() == false)
+        {
+            this.Hosting_Client_Error(E_Hosting_Client_Error_Mode.No_Acces_To_List, "Nie można wyświetlić plików na wybranym koncie hostingowym. Proszę zmienić w ustawieniach hostingu - Serwer/Konto hostingowe.");
+            return null;
+        }
+
+        if (ListDir == false && ListFiles == false) return null;
+
+        if (!this.IsLoged())
+        {
+            this.Hosting_Client_Error(E_Hosting_Client_Error_Mode.NotLogedIn);
+            return null;
+        }
+
+        string FullDirFtp = this.Get_Full_Dir_FTP(InSubDir);
+        if (FullDirFtp == null) return null;
+
+        GC_List_Uniqe<GC_HostingItemInfo> List = new GC_List_Uniqe<GC_HostingItemInfo>();
+        string HttpRoot = this.Get_Full_Dir_HTTP(InSubDir);
+        try
+        {
+            using (FtpWebResponse Response = (FtpWebResponse)this.CreateFTPRequest(FullDirFtp.TrimEnd('/') + "/", WebRequestMethods.Ftp.ListDirectoryDetails).GetResponse())
+            using (StreamReader Reader = new StreamReader(Response.GetResponseStream()))
+            {
+                string Line;
+                while ((Line = Reader.ReadLine()) != null)
+                {
+                    bool IsDir = this.Is_Directory_From_FTP_ListDetail(Line);
+                    if ((IsDir && !ListDir) || (!IsDir && (!ListFiles || !this.Is_File_From_FTP_ListDetail(Line)))) continue;
+
+                    string Name = this.Get_Name_From_FTP_ListDetail(Line);
+                    if (Name == null || Name == "." || Name == "..") continue;
+
+                    GC_HostingItemInfo Info = new GC_HostingItemInfo();
+                    Info.Name = Name;
+                    Info.HttpRoot = HttpRoot;
+                    List.Add(Info);
+                }
+            }
+        }
+        catch (Exception ex)
+        {
+            this.Hosting_Client_Error(E_Hosting_Client_Error_Mode.Hst_List_Return_Error, "Błąd listowania katalogu na serwerze FTP: " + ex.Message);
+            return null;
+        }
+
+        // Jak w kliencie HTTP: tylko listing bieżącego katalogu trafia do pamięci podręcznej.
+        if (InSubDir == this.SubDir)
+        {
+            if (ListFiles && !ListDir) this.Files = List;
+            if (ListDir && !ListFiles) this.Directories = List;
+        }
+
+        return List;
+    }
+
+    public override bool DeleteFile(string fileName)
+    {
+        if (!this.IsLoged())
+        {
+            this.Hosting_Client_Error(E_Hosting_Client_Error_Mode.NotLogedIn);
+            return false;
+        }
+
+        this.Set_No_Error();
+        try
+        {
+            using (this.CreateFTPRequest(this.Get_Full_Dir_FTP(this.SubDir).TrimEnd('/') + "/" + fileName, WebRequestMethods.Ftp.DeleteFile).GetResponse()) { }
+        }
+        catch (Exception ex)
+        {
+            this.Hosting_Client_Error(E_Hosting_Client_Error_Mode.Hst_DeleteFile, "Błąd usuwania pliku z serwera FTP: " + ex.Message);
+            return false;
+        }
+
+        return true;
+    }
+
+    public override bool DeleteDir(string CustomSubDir)
+    {
+        if (CustomSubDir == null || CustomSubDir.Replace("\\", "/").Trim('/').Length <= 0) return false;
+
+        if (!this.IsLoged())
+        {
+            this.Hosting_Client_Error(E_Hosting_Client_Error_Mode.NotLogedIn);
+            return false;
+        }
+
+        this.Set_No_Error();
+        try
+        {
+            using (this.CreateFTPRequest(this.Get_Full_Dir_FTP(CustomSubDir.Replace("\\", "/").Trim('/')), WebRequestMethods.Ftp.RemoveDirectory).GetResponse()) { }
+        }
+        catch (Exception ex)
+        {
+            this.Hosting_Client_Error(E_Hosting_Client_Error_Mode.Hst_DeleteDir, "Błąd usuwania katalogu z serwera FTP: " + ex.Message);
+            return false;
+        }
+
+        return true;
+    }
+
+    /// <summary>
+    /// Tworzy katalog (z katalogami nadrzędnymi) na serwerze FTP; pusty katalog to katalog główny konta.
+    /// </summary>
+    public bool CreateFTPDir(string CustomSubDir)
+    {
+        if (CustomSubDir == null) return true;
+        CustomSubDir = CustomSubDir.Replace("\\", "/").Trim('/');
+        if (CustomSubDir.Length <= 0) return true;
+
+        if (!this.IsLoged())
+        {
+            this.Hosting_Client_Error(E_Hosting_Client_Error_Mode.NotLogedIn);
+            return false;
+        }
+
+        string Dir = null;
+        foreach (string Part in CustomSubDir.Split('/'))
+        {
+            Dir = (Dir == null) ? Part : Dir + "/" + Part;
+            try
+            {
+                using (this.CreateFTPRequest(this.Get_Full_Dir_FTP(Dir), WebRequestMethods.Ftp.MakeDirectory).GetResponse()) { }
+            }
+            catch (WebException)
+            {
+                // Katalog już istnieje (550) - sprawdzane poniżej przez listowanie.
+            }
+        }
+
+        try
+        {
+            using (this.CreateFTPRequest(this.Get_Full_Dir_FTP(CustomSubDir) + "/", WebRequestMethods.Ftp.ListDirectory).GetResponse()) { }
+        }
+        catch (Exception ex)
+        {
+            this.Hosting_Client_Error(E_Hosting_Client_Error_Mode.Hst_CreateDir, "Błąd tworzenia katalogu na serwerze FTP: " + ex.Message);
+            return false;
+        }
+
+        return true;
+    }
+
+    private FtpWebRequest CreateFTPRequest(string Url, string Method)
+    {
+        FtpWebRequest Request = (FtpWebRequest)WebRequest.Create(Url);
+        Request.Method = Method;
+        Request.Credentials = this.NC_Authentication;
+        Request.UseBinary = true;
+        Request.UsePassive = true;
+        Request.KeepAlive = false;
+        this.SetTimeOut(Request);
+        return Request;
+    }
 }
 
 internal class GC_Hosting_Client_edtFtpNet : GC_Hosting_Client
@@ -801,6 +1037,224 @@ internal class GC_Hosting_Client_edtFtpNet : GC_Hosting_Client
         }
 
         return false;
+    }
+
+    /// <summary>
+    /// Łączy się z serwerem z adresu FTP_Server (host i port) i loguje; transfer binarny.
+    /// </summary>
+    public override bool LogIn()
+    {
+        base.LogIn();
+
+        if (this.FTP_Server == null || this.FTP_Server.Length <= 0)
+        {
+            this.Hosting_Client_Error(E_Hosting_Client_Error_Mode.Connect_Error, "Nie podano adresu serwera FTP.");
+            return false;
+        }
+
+        try
+        {
+            Uri Server = new Uri(this.FTP_Server);
+            edtFTPnet = new EnterpriseDT.Net.Ftp.FTPClient();
+            edtFTPnet.RemoteHost = Server.Host;
+            edtFTPnet.ControlPort = Server.Port;
+            edtFTPnet.Connect();
+            edtFTPnet.Login(this.Login, this.Password);
+            edtFTPnet.TransferType = EnterpriseDT.Net.Ftp.FTPTransferType.BINARY;
+        }
+        catch (Exception ex)
+        {
+            if (edtFTPnet != null) edtFTPnet.Dispose();
+            edtFTPnet = null;
+            this.Hosting_Client_Error(E_Hosting_Client_Error_Mode.Connect_Error, "Błąd połączenia z serwerem FTP: " + ex.Message);
+            return false;
+        }
+
+        this.Set_No_Error();
+        return true;
+    }
+
+    public override string UploadFile(string fileName, string SubDir, string ServerFileName, bool Overwrite)
+    {
+        this.UploadedBytes = 0;
+
+        if (!this.IsLoged())
+        {
+            this.Hosting_Client_Error(E_Hosting_Client_Error_Mode.NotLogedIn);
+            return null;
+        }
+
+        this.Set_No_Error();
+        if (ServerFileName == null) return null;
+        if (SubDir == null) SubDir = this.SubDir;
+
+        if (!this.CreateFTPDir(SubDir)) return null;
+
+        if (!Overwrite)
+        {
+            ServerFileName = this.Pre_UploadFile_AddTimeStamp(ServerFileName, SubDir);
+            if (ServerFileName == null) return null;
+        }
+
+        try
+        {
+            edtFTPnet.Put(fileName, this.RemotePath(SubDir, ServerFileName));
+            this.UploadedBytes = (int)new FileInfo(fileName).Length;
+        }
+        catch (Exception ex)
+        {
+            this.Hosting_Client_Error(E_Hosting_Client_Error_Mode.Hst_Upload_Return_Error, "Błąd wysyłania pliku na serwer FTP: " + ex.Message);
+            return null;
+        }
+
+        return GC_Hosting_ImageList.CombineUrl(this.Get_Full_Dir_HTTP(SubDir), ServerFileName);
+    }
+
+    public override GC_List_Uniqe<GC_HostingItemInfo> List(string InSubDir, bool ListDir, bool ListFiles)
+    {
+        this.Set_No_Error();
+
+        if (this.Can_List() == false)
+        {
+            this.Hosting_Client_Error(E_Hosting_Client_Error_Mode.No_Acces_To_List, "Nie można wyświetlić plików na wybranym koncie hostingowym. Proszę zmienić w ustawieniach hostingu - Serwer/Konto hostingowe.");
+            return null;
+        }
+
+        if (ListDir == false && ListFiles == false) return null;
+
+        if (!this.IsLoged())
+        {
+            this.Hosting_Client_Error(E_Hosting_Client_Error_Mode.NotLogedIn);
+            return null;
+        }
+
+        GC_List_Uniqe<GC_HostingItemInfo> List = new GC_List_Uniqe<GC_HostingItemInfo>();
+        string HttpRoot = this.Get_Full_Dir_HTTP(InSubDir);
+        try
+        {
+            foreach (EnterpriseDT.Net.Ftp.FTPFile File in edtFTPnet.DirDetails(this.RemotePath(InSubDir, null)))
+            {
+                if (File == null || File.Name == null || File.Name == "." || File.Name == "..") continue;
+                if ((File.Dir && !ListDir) || (!File.Dir && !ListFiles)) continue;
+
+                GC_HostingItemInfo Info = new GC_HostingItemInfo();
+                Info.Name = File.Name;
+                Info.HttpRoot = HttpRoot;
+                List.Add(Info);
+            }
+        }
+        catch (Exception ex)
+        {
+            this.Hosting_Client_Error(E_Hosting_Client_Error_Mode.Hst_List_Return_Error, "Błąd listowania katalogu na serwerze FTP: " + ex.Message);
+            return null;
+        }
+
+        if (InSubDir == this.SubDir)
+        {
+            if (ListFiles && !ListDir) this.Files = List;
+            if (ListDir && !ListFiles) this.Directories = List;
+        }
+
+        return List;
+    }
+
+    public override bool DeleteFile(string fileName)
+    {
+        if (!this.IsLoged())
+        {
+            this.Hosting_Client_Error(E_Hosting_Client_Error_Mode.NotLogedIn);
+            return false;
+        }
+
+        this.Set_No_Error();
+        try
+        {
+            edtFTPnet.Delete(this.RemotePath(this.SubDir, fileName));
+        }
+        catch (Exception ex)
+        {
+            this.Hosting_Client_Error(E_Hosting_Client_Error_Mode.Hst_DeleteFile, "Błąd usuwania pliku z serwera FTP: " + ex.Message);
+            return false;
+        }
+
+        return true;
+    }
+
+    public override bool DeleteDir(string CustomSubDir)
+    {
+        if (CustomSubDir == null || CustomSubDir.Replace("\\", "/").Trim('/').Length <= 0) return false;
+
+        if (!this.IsLoged())
+        {
+            this.Hosting_Client_Error(E_Hosting_Client_Error_Mode.NotLogedIn);
+            return false;
+        }
+
+        this.Set_No_Error();
+        try
+        {
+            edtFTPnet.RmDir(this.RemotePath(CustomSubDir, null));
+        }
+        catch (Exception ex)
+        {
+            this.Hosting_Client_Error(E_Hosting_Client_Error_Mode.Hst_DeleteDir, "Błąd usuwania katalogu z serwera FTP: " + ex.Message);
+            return false;
+        }
+
+        return true;
+    }
+
+    /// <summary>
+    /// Tworzy katalog (z katalogami nadrzędnymi) na serwerze FTP; pusty katalog to katalog główny konta.
+    /// </summary>
+    public bool CreateFTPDir(string CustomSubDir)
+    {
+        if (CustomSubDir == null) return true;
+        CustomSubDir = CustomSubDir.Replace("\\", "/").Trim('/');
+        if (CustomSubDir.Length <= 0) return true;
+
+        if (!this.IsLoged())
+        {
+            this.Hosting_Client_Error(E_Hosting_Client_Error_Mode.NotLogedIn);
+            return false;
+        }
+
+        string Dir = null;
+        foreach (string Part in CustomSubDir.Split('/'))
+        {
+            Dir = (Dir == null) ? Part : Dir + "/" + Part;
+            try
+            {
+                edtFTPnet.MkDir(this.RemotePath(Dir, null));
+            }
+            catch (EnterpriseDT.Net.Ftp.FTPException)
+            {
+                // Katalog już istnieje - sprawdzane poniżej przez listowanie.
+            }
+        }
+
+        try
+        {
+            edtFTPnet.DirDetails(this.RemotePath(CustomSubDir, null));
+        }
+        catch (Exception ex)
+        {
+            this.Hosting_Client_Error(E_Hosting_Client_Error_Mode.Hst_CreateDir, "Błąd tworzenia katalogu na serwerze FTP: " + ex.Message);
+            return false;
+        }
+
+        return true;
+    }
+
+    /// <summary>
+    /// Ścieżka na serwerze względem katalogu logowania: ścieżka z FTP_Server + podkatalog (+ plik).
+    /// </summary>
+    private string RemotePath(string CustomSubDir, string FileName)
+    {
+        string Path = (Uri.UnescapeDataString(new Uri(this.FTP_Server).AbsolutePath).Trim('/') + "/" + (CustomSubDir ?? "").Replace("\\", "/").Trim('/')).Trim('/');
+        if (FileName != null)
+            Path = (Path.Length > 0) ? Path + "/" + FileName : FileName;
+        return Path;
     }
 
 }

@@ -1,3 +1,4 @@
+using AllePomocnik_2.KompositPresentationLayer;
 using EnterpriseDT.Net.Ftp;
 using Newtonsoft.Json;
 using System;
@@ -151,6 +152,7 @@ public partial class GC_Hosting_Client
 
         public virtual string UploadFile_URL(string SourceURL, string SubDir, string ServerFileName, bool Overwrite) 
         {
+            Hosting_Client_Error(E_Hosting_Client_Error_Mode.Unsupported_Method, "Nie obsługiwana metoda. Nie można migrować plików z serwera przy wybranym połączeniu z hostingiem.");
             return null;
         }
 
@@ -308,26 +310,31 @@ public partial class GC_Hosting_Client
         //To totalnie opcjonalne
         public virtual  bool Variant_Add(string Http_FileName, string Http_FileName_Variant_tmp, string VariantID, string Description)
         {
+            Hosting_Client_Error(E_Hosting_Client_Error_Mode.Unsupported_Method, "Nie można zmieniać wariantów zdjęć przy wybranym połączeniu z hostingiem. Proszę zmienić ustawienia hostingu.");
             return false;
         }
 
         public virtual bool Variant_Remove(string Http_FileName, string VariantID)
         {
+            Hosting_Client_Error(E_Hosting_Client_Error_Mode.Unsupported_Method, "Nie można zmieniać wariantów zdjęć przy wybranym połączeniu z hostingiem. Proszę zmienić ustawienia hostingu.");
             return false;
         }
 
         public virtual bool Variant_RemoveAll(string Http_FileName) 
         {
+            Hosting_Client_Error(E_Hosting_Client_Error_Mode.Unsupported_Method, "Nie można zmieniać wariantów zdjęć przy wybranym połączeniu z hostingiem. Proszę zmienić ustawienia hostingu.");
             return false;
         }
 		
         public virtual bool Variant_SetVariant(string Http_FileName, string VariantID) 
         {
+			Hosting_Client_Error(E_Hosting_Client_Error_Mode.Unsupported_Method, "Nie można zmieniać wariantów zdjęć przy wybranym połączeniu z hostingiem. Proszę zmienić ustawienia hostingu.");
 			return false;			
         }
 
         public virtual bool Variant_SetOryginal(string Http_FileName) 
         {
+			Hosting_Client_Error(E_Hosting_Client_Error_Mode.Unsupported_Method, "Nie można zmieniać wariantów zdjęć przy wybranym połączeniu z hostingiem. Proszę zmienić ustawienia hostingu.");
 			return false;
         }
 
@@ -391,7 +398,7 @@ public partial class GC_Hosting_Client
 			string replace = "ąćęłńóśżźĄĆĘŁŃÓŚŻŹ @#$%^&~`'"+@"\";
 			// The final "/" pairs with the backslash in replace, so Windows path separators become
 			// forward slashes before the allowed-character filter runs.
-			string newChar = "acelnoszxACELNOSZX__________"+"/";
+			string newChar = "acelnoszzACELNOSZZ__________"+"/";
 
 			string allowedChars = "1234567890-_,.abcdefghijklmnopqrstuvwxyzABCDEFGHIJKLMNOPQRSTUVWXYZ";
             // Only with AllowDirSlash does "/" survive. Without it, a backslash mapped to "/" is
@@ -1000,6 +1007,30 @@ public partial class GC_Hosting_Client
 
 			if (ErorEvent != null)
 				ErorEvent(this, EventArgs.Empty, Error_Mode, Error_Message, Error_Server_Communication_Response);
+        }
+
+        protected void Hosting_Client_Error(E_Hosting_Client_Error_Mode Error_Mode, string Error_Message)
+        {
+            Hosting_Client_Error(Error_Mode, Error_Message, null);
+        }
+
+        /// <summary>
+        /// Błąd bez własnego komunikatu (np. NotLogedIn)
+        /// </summary>
+        protected void Hosting_Client_Error(E_Hosting_Client_Error_Mode Error_Mode)
+        {
+            Hosting_Client_Error(Error_Mode, Error_Mode == E_Hosting_Client_Error_Mode.NotLogedIn ? "Nie zalogowano do serwera hostingu." : null, null);
+        }
+
+        /// <summary>
+        /// Wstawia znacznik czasu (z milisekundami) przed rozszerzenie: "a.jpg" -> "a_20240131235959123.jpg"
+        /// </summary>
+        public static string AddTimeStampToFileName(string FileName)
+        {
+            if (FileName == null)
+                return null;
+
+            return Path.GetFileNameWithoutExtension(FileName) + "_" + DateTime.Now.ToString("yyyyMMddHHmmssfff") + Path.GetExtension(FileName);
         }
 
         protected void SetTimeOut(WebRequest Request)

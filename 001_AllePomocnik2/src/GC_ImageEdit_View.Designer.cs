@@ -152,7 +152,7 @@ public class GC_ImageEdit_View : UserControl
 				Bitmap BackgroundBitmap;
 				Graphics BackgroundGraphics;
 				ImgView_With_Background = BackgroundBitmap = new Bitmap(ImgView);
-				BackgroundBitmap.SetResolution(ImgView.HorizontalResolution, ImgView.VerticalResolution);
+				GC_ImageTransform.CopyResolution(BackgroundBitmap, ImgView);
 				BackgroundGraphics = Graphics.FromImage(ImgView_With_Background);
 				BackgroundGraphics.FillRectangle(BackgroundBrush, 0, 0, ImgView_With_Background.Width, ImgView_With_Background.Height);
 				BackgroundGraphics.DrawImage(ImgView, 0, 0);

@@ -100,7 +100,7 @@ partial class GC_ImageTransform
             // The pixel format is the source's, which keeps the bit depth. Graphics.FromImage
             // throws for indexed formats, and that exception becomes the null return.
             Bitmap imgCropped = new Bitmap(RectangleCrop.Width, RectangleCrop.Height, imgToCrop.PixelFormat);
-            imgCropped.SetResolution(imgToCrop.HorizontalResolution, imgToCrop.VerticalResolution);
+            CopyResolution(imgCropped, imgToCrop);
 
             using (Graphics g = Graphics.FromImage(imgCropped))
             {
@@ -196,7 +196,7 @@ partial class GC_ImageTransform
             Uri ImageURI = new Uri(FileName);
             // Accepts file URIs or absolute paths through Uri. Relative paths make Uri throw and
             // fall through to the URL loader.
-            FileStream fs = new FileStream(ImageURI.LocalPath, FileMode.Open);
+            FileStream fs = new FileStream(ImageURI.LocalPath, FileMode.Open, FileAccess.Read, FileShare.Read);
             Image image = Image.FromStream(fs);
 
             // The image is copied so that the file stream can be closed. Image.FromStream needs
@@ -433,7 +433,7 @@ partial class GC_ImageTransform
         if (CreateNewImage)
         {
             Bmp = new Bitmap(Img);
-            Bmp.SetResolution(Img.HorizontalResolution, Img.VerticalResolution);
+            CopyResolution(Bmp, Img);
         }
 
         Graphics g = Graphics.FromImage(Bmp);
@@ -720,7 +720,7 @@ partial class GC_ImageTransform
         if (CreateNewImage)
         {
             ImageDrawOn_Bmp = new Bitmap(ImageDrawOn);
-            ImageDrawOn_Bmp.SetResolution(ImageDrawOn.HorizontalResolution, ImageDrawOn.VerticalResolution);
+            CopyResolution(ImageDrawOn_Bmp, ImageDrawOn);
         }
 
         Graphics g = Graphics.FromImage(ImageDrawOn_Bmp);
@@ -975,10 +975,9 @@ partial class GC_ImageTransform
         }
 
         Image Img;
-        // The resize runs only when both width and height changed. If only one dimension differs,
-        // for example when integer percent math leaves a small side unchanged, the source image is
-        // returned unresized.
-        if ((W != ImgSrc.Width) && (H != ImgSrc.Height))
+        // The resize runs when either width or height changed; otherwise the source image is
+        // returned as it is.
+        if ((W != ImgSrc.Width) || (H != ImgSrc.Height))
             Img = ResizeImage(ImgSrc, W, H);
         else
             Img = ImgSrc;

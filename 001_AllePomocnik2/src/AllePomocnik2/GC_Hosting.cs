@@ -4,6 +4,7 @@ using System.Collections.Generic;
 using System.Threading;
 using System.Windows.Forms;
 using System.Collections;
+using AllePomocnik_2.KompositPresentationLayer;
 
 namespace AllePomocnik2
 {
@@ -192,7 +193,7 @@ namespace AllePomocnik2
                         
                         // In Http mode the client logs in with the user's own account. The FTP
                         // modes use the FTP credentials returned by the server instead.
-                        if(Settings.Connection_Mode == GC_Hosting_Client.Enum_Hosting_Connection_Mode.Http  )   
+                        if(Settings.Connection_Mode == GC_Hosting_Client.Enum_Hosting_Connection_Mode.HTTP  )   
                             HostingClient.Set_Login(User_Login, User_Pass);
                         else
                             HostingClient.Set_Login(SCR.GetParam_Value(RALVORIA_Server_Communication_Response.ParamsName.FTP_User), SCR.GetParam_Value(RALVORIA_Server_Communication_Response.ParamsName.FTP_Password));
@@ -220,7 +221,7 @@ namespace AllePomocnik2
                         HostingClient.Set_HttpRoot(SCR.GetParam_Value(RALVORIA_Server_Communication_Response.ParamsName.RALVORIA_Anonymouse_HTTP_Root));
                         HostingClient.Set_FTP_Server(SCR.GetParam_Value(RALVORIA_Server_Communication_Response.ParamsName.RALVORIA_Anonymouse_FTP_Server));
 
-                        if (Settings.Connection_Mode == GC_Hosting_Client.Enum_Hosting_Connection_Mode.Http)
+                        if (Settings.Connection_Mode == GC_Hosting_Client.Enum_Hosting_Connection_Mode.HTTP)
                             HostingClient.Set_Login(User_Login, User_Pass);
                         else
                             HostingClient.Set_Login(SCR.GetParam_Value(RALVORIA_Server_Communication_Response.ParamsName.RALVORIA_Anonymouse_FTP_User), SCR.GetParam_Value(RALVORIA_Server_Communication_Response.ParamsName.RALVORIA_Anonymouse_FTP_Password));
@@ -286,6 +287,19 @@ namespace AllePomocnik2
             Thread_Background.Start();
 
             return true;
+        }
+
+        /// <summary>
+        /// Wątek wysyłania: wysyła wszystkie pliki, zeruje flagę życia wątku i powiadamia o końcu.
+        /// </summary>
+        private void UploadAllFiles_Thread()
+        {
+            UploadAllFiles();
+
+            Thread_Background_Live = false;
+
+            if (FileUpload_Progress != null)
+                FileUpload_Progress(this, EventArgs.Empty);
         }
 
         /// <summary>

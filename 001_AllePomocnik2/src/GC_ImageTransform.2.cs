@@ -1,0 +1,149 @@
+using System;
+using System.IO;
+using System.Net;
+using System.Drawing;
+using System.Drawing.Drawing2D;
+using System.Drawing.Imaging;
+
+
+/// <summary>
+/// Funkcje do transformacji obrazków: skalowanie, kopiowanie, wczytywanie z URL, zapis JPEG, znak wodny tekstowy
+/// </summary>
+partial class GC_ImageTransform
+{
+    /// <summary>
+    /// Skaluje obrazek do zadanych wymiarów (nowy obrazek)
+    /// </summary>
+    public static Image ResizeImage(Image imgToResize, int Width, int Height)
+    {
+        if ((imgToResize == null) || (Width <= 0) || (Height <= 0))
+            return (null);
+
+        Bitmap Bmp = new Bitmap(Width, Height, PixelFormat.Format32bppArgb);
+        CopyResolution(Bmp, imgToResize);
+
+        using (Graphics g = Graphics.FromImage(Bmp))
+        {
+            g.InterpolationMode = InterpolationMode.HighQualityBicubic;
+            g.SmoothingMode = SmoothingMode.HighQuality;
+            g.PixelOffsetMode = PixelOffsetMode.HighQuality;
+            g.DrawImage(imgToResize, 0, 0, Width, Height);
+        }
+        return (Bmp);
+    }
+
+    /// <summary>
+    /// Kopia obrazka niezależna od strumienia, z którego obrazek wczytano
+    /// </summary>
+    public static Image CopyImage(Image Img)
+    {
+        if (Img == null)
+            return (null);
+
+        Bitmap Bmp = new Bitmap(Img);
+        CopyResolution(Bmp, Img);
+        return (Bmp);
+    }
+
+    /// <summary>
+    /// Przenosi rozdzielczość (dpi) obrazka; obrazek w pamięci może mieć 0 dpi, wtedy zostaje domyślna
+    /// </summary>
+    public static void CopyResolution(Bitmap To, Image From)
+    {
+        if ((To != null) && (From != null) && (From.HorizontalResolution > 0) && (From.VerticalResolution > 0))
+            To.SetResolution(From.HorizontalResolution, From.VerticalResolution);
+    }
+
+    /// <summary>
+    /// Wczytuje obrazek z adresu URL (http, https)
+    /// </summary>
+    public static Image LoadImageURL(string Url)
+    {
+        if ((Url == null) || (Url.Length <= 0))
+            return (null);
+
+        try
+        {
+            using (WebClient Client = new WebClient())
+                return (ImageFromBase(Client.DownloadData(Url)));
+        }
+        catch (Exception)
+        {
+        }
+        return (null);
+    }
+
+    /// <summary>
+    /// Zapis obrazka w formacie JPEG z zadaną jakością (1..100)
+    /// </summary>
+    public static bool SaveAsJpeg(Stream ToStream, Image Img, int Quality)
+    {
+        if ((ToStream == null) || (Img == null))
+            return (false);
+
+        try
+        {
+            using (EncoderParameters Params = new EncoderParameters(1))
+            {
+                Params.Param[0] = new EncoderParameter(System.Drawing.Imaging.Encoder.Quality, (long)Quality);
+                Img.Save(ToStream, GetEncoderInfo(ImageFormat.Jpeg), Params);
+            }
+            return (true);
+        }
+        catch (Exception)
+        {
+        }
+        return (false);
+    }
+
+    /// <summary>
+    /// Zapis obrazka do pliku JPEG z zadaną jakością (1..100)
+    /// </summary>
+    public static bool SaveAsJpeg(string FileName, Image Img, int Quality)
+    {
+        if ((FileName == null) || (Img == null))
+            return (false);
+
+        try
+        {
+            using (FileStream fs = new FileStream(FileName, FileMode.Create, FileAccess.Write))
+                return (SaveAsJpeg(fs, Img, Quality));
+        }
+        catch (Exception)
+        {
+        }
+        return (false);
+    }
+
+    /// <summary>
+    /// Rysuje tekst znaku wodnego: przezroczystość Alpha (0..1), obrót o Angle wokół środka prostokąta.
+    /// Szerokość lub wysokość 0 - prostokąt o wymiarach tekstu.
+    /// </summary>
+    public static void WatherMark(Graphics g, string StampString, int PosX, int PosY, int Width, int Height, float Alpha, Font TextFont, System.ValueType TextColor, float Angle)
+    {
+        if ((g == null) || (StampString == null) || (StampString.Length <= 0) || (TextFont == null))
+            return;
+
+        if (Width <= 0 || Height <= 0)
+        {
+            SizeF Measure = MeasureString(StampString, TextFont, Angle);
+            if (Width <= 0)
+                Width = (int)Measure.Width;
+            if (Height <= 0)
+                Height = (int)Measure.Height;
+        }
+
+        Color Color_ = (TextColor is Color) ? (Color)TextColor : Color.Black;
+        int A = (int)(Math.Max(0f, Math.Min(1f, Alpha)) * Color_.A);
+        SizeF Size = g.MeasureString(StampString, TextFont);
+
+        GraphicsState State = g.Save();
+        g.SmoothingMode = SmoothingMode.AntiAlias;
+        g.TextRenderingHint = System.Drawing.Text.TextRenderingHint.AntiAlias;
+        g.TranslateTransform(PosX + Width / 2f, PosY + Height / 2f);
+        g.RotateTransform(Angle);
+        using (SolidBrush Brush = new SolidBrush(Color.FromArgb(A, Color_)))
+            g.DrawString(StampString, TextFont, Brush, -Size.Width / 2f, -Size.Height / 2f);
+        g.Restore(State);
+    }
+}
