@@ -398,7 +398,7 @@ public class RALVORIA_Panel2
                 // list keeps its old contents.
                 ToList.Clear();
                 int i = 0;
-                // The server numbers list entries List_UserPanel0, List_UserPanel1, and so on.
+                // The server numbers list entries List_UserPanel_0, List_UserPanel_1, and so on.
                 // Reading stops at the first missing index, so a gap in the numbering hides every
                 // later panel.
                 GC_Item_Pair_List ItemPairList = Response.GetParam(RALVORIA_Server_Communication_Response.ParamsName.List_UserPanel + i.ToString());
@@ -502,7 +502,7 @@ public class RALVORIA_Panel2
         {
             if (_User != null)
             {
-                List<RALVORIA_Panel2_Data> Panels2 = _User.Panels2;
+                List<RALVORIA_Panel2_Data> Panels2 = (_User as GC_User_Data)?.Panels2;
                 if (Panels2 != null && Panels2.Count > 0)
                 {
                     RALVORIA_HtmlDocument doc = new RALVORIA_HtmlDocument();

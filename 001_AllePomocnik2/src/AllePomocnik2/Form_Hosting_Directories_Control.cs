@@ -402,9 +402,7 @@ namespace AllePomocnik2
 				{
 					this.CurrentSelected_FullPath = null;
 				}
-				// This is reached before any null check on _Hosting, so a selection change before
-				// Set_Hosting would throw.
-				this._Hosting.Set_SubDir(this.Get_Current_SubDir());
+				this._Hosting?.Set_SubDir(this.Get_Current_SubDir());
 				if (this.AfterSelect_Directories != null)
 				{
 					this.AfterSelect_Directories(sender, e);

@@ -322,7 +322,7 @@ namespace AllePomocnik2
                     foreach (var ParamsItem in Params)
                     {
                         Tmp = new GC_Gallery();
-                        this.Gallery_FromParams(ParamsItem, Tmp);
+                        Gallery_FromParams(ParamsItem, Tmp);
 
                         ToList.Add(Tmp);
                     }
@@ -413,6 +413,29 @@ namespace AllePomocnik2
             // Jeśli nie udało się odczytać szablonów z serwera to odczylane z dysku.
             //
             return this.LoadTemplates(FileNames.GetTemplateGalleryFileName());
+        }
+
+        /// <summary>
+        /// Szablony galerii z pliku (lista GC_Gallery_Template zapisana przez GC_Serializer).
+        /// </summary>
+        private Boolean LoadTemplates(String FileName)
+        {
+            if (FileName == null || !File.Exists(FileName))
+                return false;
+
+            try
+            {
+                using (FileStream Stream = File.OpenRead(FileName))
+                {
+                    this.Templates = GC_Serializer.DeSerialize(Stream) as List<GC_Gallery_Template>;
+                }
+            }
+            catch (Exception)
+            {
+                this.Templates = null;
+            }
+
+            return this.Templates != null;
         }
 
         /// <summary>
@@ -638,7 +661,7 @@ namespace AllePomocnik2
             // stays.
             if (DateTime.TryParse(Params.GetParam_Value(RALVORIA_DataSet_Table_Galleries.DateCreate), out dateval))
             {
-                Gallery_Data.DateCreate = dateval;
+                Gallery_Data.DateCreate_Ticks = dateval.Ticks;
             }
 
             // Image and thumbnail lists are parsed together; a count mismatch or a missing list
@@ -841,7 +864,7 @@ namespace AllePomocnik2
 
             switch(this.Gallery_Settings.Thumbs_Storage_Place)
             {
-                case GC_UserSettings_Gallery.Enum_Thumbs_Storage_Place.Document_Dir_Thumbinals:
+                case GC_UserSettings_Gallery.Enum_Thumbs_Storage_Place.Windows_User_Documents:
                     Result = FileNames.GetUserDocumentsThumbinalsDirectory();
                     break;
 

@@ -84,6 +84,18 @@ namespace AllePomocnik2
         public long DateUpdate_Ticks;
         public long DateShow_Ticks;
 
+        /// <summary>
+        /// Daty jako DateTime (null - brak daty), przechowywane w polach *_Ticks
+        /// </summary>
+        public DateTime? DateCreate { get { return Ticks_ToDate(DateCreate_Ticks); } set { DateCreate_Ticks = value.HasValue ? value.Value.Ticks : 0; } }
+        public DateTime? DateUpdate { get { return Ticks_ToDate(DateUpdate_Ticks); } set { DateUpdate_Ticks = value.HasValue ? value.Value.Ticks : 0; } }
+        public DateTime? DateShow { get { return Ticks_ToDate(DateShow_Ticks); } set { DateShow_Ticks = value.HasValue ? value.Value.Ticks : 0; } }
+
+        private static DateTime? Ticks_ToDate(long Ticks)
+        {
+            return (Ticks > 0) ? new DateTime(Ticks) : (DateTime?)null;
+        }
+
         public int Rows;
         public int Colls;
         public E_SortMode SortMode;

@@ -187,7 +187,7 @@ namespace AllePomocnik2 {
 				radioButtonProportinConstHeight.Checked = true;
 			}
 			if (!radioButtonProportinConstHeight.Enabled && radioButtonProportinConstWidth.Enabled) {
-				radioButtonProportinConstHeight.Checked = true;
+				radioButtonProportinConstWidth.Checked = true;
 			}
 		} // end of function ValidateForm
 

@@ -1,0 +1,184 @@
+using System;
+using System.Collections.Generic;
+using System.Drawing;
+using System.IO;
+using System.Windows.Forms;
+
+namespace AllePomocnik2
+{
+    public partial class Form_UploadImages : Form
+    {
+        public Form_UploadImages()
+        {
+            InitializeComponent();
+
+            Hosting = null;
+            NumUploadedFiles = 0;
+        }
+
+        /// <summary>
+        /// Wysyła zaznaczone zdjęcia (pliki i adresy URL) w wątku w tle; postęp i wynik w labelStat.
+        /// </summary>
+        private void UploadClick()
+        {
+            if (Hosting == null) return;
+
+            GC_User User = (Module1.GC_UsersManager_Instance != null) ? Module1.GC_UsersManager_Instance.CurrentUser : null;
+
+            // Zaloguj, gdy wywołujący tego nie zrobił.
+            if (!Hosting.IsLoged() && User != null)
+                Hosting.LogIn(User.User_Login, User.User_Pass, User.Hosting_Settings);
+
+            if (!Hosting.IsLoged())
+            {
+                WaitHide("Nie zalogowano do serwera hostingu zdjęć. " + Hosting.GetErrorMessage());
+                return;
+            }
+
+            if (Hosting.GetNumImages_ToUpload() + Hosting.GetNumImages_ToUpload_URL() <= 0)
+            {
+                WaitHide("Brak zdjęć zaznaczonych do wysłania na serwer.");
+                return;
+            }
+
+            panel1.Enabled = false;
+            WaitShow();
+
+            Hosting.FileUpload_Progress += Hosting_FileUpload_Progress;
+            Hosting.UploadAllFiles_Background();
+        }
+
+        /// <summary>
+        /// Zdarzenie z wątku wysyłania - przekazywane do wątku okna.
+        /// </summary>
+        private void Hosting_FileUpload_Progress(object sender, EventArgs e)
+        {
+            if (IsDisposed || !IsHandleCreated) return;
+
+            BeginInvoke(new MethodInvoker(UploadProgress_Show));
+        }
+
+        private void UploadProgress_Show()
+        {
+            if (Hosting == null) return;
+
+            int Success = Hosting.Thread_Background_FilesUploaded_Success_Count;
+            int Fail = Hosting.Thread_Background_FilesUploaded_Fail_Count;
+            int All = Hosting.Thread_Backgraund_FilesToUpload_Count;
+
+            if (Hosting.Is_SendingThread_Run())
+            {
+                labelStat.Text = "Trwa wysyłanie plików na serwer... proszę czekać!\n" + (Success + Fail).ToString() + " z " + All.ToString() + ": " + Hosting.Thread_Backgraund_CurrentFile_LocalUrl;
+                return;
+            }
+
+            // Koniec wysyłania.
+            Hosting.FileUpload_Progress -= Hosting_FileUpload_Progress;
+            NumUploadedFiles = Success;
+            panel1.Enabled = true;
+            RefreshImageList();
+
+            if (Fail > 0)
+                WaitHide("Wysłano " + Success.ToString() + " z " + All.ToString() + " plików. " + Hosting.GetErrorMessage());
+            else
+                WaitHide("Wysłano " + Success.ToString() + " plików na serwer.");
+
+            if (Fail == 0 && Mode_AutoClose_OnSuccess)
+            {
+                DialogResult = DialogResult.OK;
+                Close();
+            }
+        }
+
+        /// <summary>
+        /// Pomniejsza zdjęcia według ustawień masowej edycji (User.ImageEdit_Batch_Params): kopie JPEG w katalogu tymczasowym
+        /// zastępują pliki do wysłania.
+        /// </summary>
+        private void BatchImageEdit(List<GC_Hosting_ImageList.GC_Image_Item> Items)
+        {
+            if (Items == null) return;
+
+            GC_User User = (Module1.GC_UsersManager_Instance != null) ? Module1.GC_UsersManager_Instance.CurrentUser : null;
+            GC_ImageTransform_ImageEdit_Batch_Params Params = (User != null && User.ImageEdit_Batch_Params != null) ? User.ImageEdit_Batch_Params : new GC_ImageTransform_ImageEdit_Batch_Params();
+
+            // Obraz znaku wodnego nie jest zapisywany w ustawieniach - wczytaj z pliku.
+            if (Params.AddWatherMark && Params.AddWatherMark_Image && Params.WatherMark_Image == null)
+                Params.WatherMark_Image = GC_ImageTransform.LoadImage(Params.WatherMark_Image_FileName);
+
+            string TempDir = (User != null) ? FileNames.GetUser_Temp_Dir(User.PathFileName) : null;
+            if (TempDir == null) TempDir = Path.GetTempPath();
+
+            labelStat.Text = "Trwa pomniejszanie zdjęć... proszę czekać!";
+            Cursor = Cursors.WaitCursor;
+            Application.DoEvents();
+
+            int Done = 0;
+            foreach (GC_Hosting_ImageList.GC_Image_Item Item in Items)
+            {
+                if (Item == null) continue;
+
+                Image Src = GC_ImageTransform.LoadImage(Item.FileLocal);
+                Image Img = GC_ImageTransform.ProcessImage(Src, Params);
+                if (Img != null)
+                {
+                    string TmpFile = Path.Combine(TempDir, FileNames.GenerateNonExistFileName(TempDir, Path.GetFileNameWithoutExtension(Item.FileLocal) + ".jpg"));
+
+                    // Jakość JPEG obniżana, aż plik zmieści się w limicie rozmiaru.
+                    bool Saved = false;
+                    for (int Quality = 100; Quality > 0 && !Saved; Quality--)
+                        Saved = GC_ImageTransform.SaveAsJpeg(TmpFile, Img, Quality) && (!Params.ImageMaxFileSize || new FileInfo(TmpFile).Length / 1024 <= Params.ImageMaxFileSize_kB);
+
+                    if (Saved)
+                    {
+                        Item.FileLocal = TmpFile;
+                        Item.FileSize_kB = (int)(new FileInfo(TmpFile).Length / 1024);
+                        Item.FileSelectedToUpload = true;
+                        Done++;
+                    }
+                }
+
+                if (Img != null && Img != Src) Img.Dispose();
+                if (Src != null) Src.Dispose();
+            }
+
+            RefreshImageList();
+            WaitHide("Pomniejszono " + Done.ToString() + " z " + Items.Count.ToString() + " zdjęć.");
+        }
+
+        private void Form_UploadImages_FormClosed(object sender, FormClosedEventArgs e)
+        {
+            if (Hosting == null) return;
+
+            Hosting.FileUpload_Progress -= Hosting_FileUpload_Progress;
+            Hosting.Stop();
+
+            if (Auto_LogOut)
+                Hosting.LogOut();
+        }
+
+        /// <summary>
+        /// Ustawienia hostingu użytkownika; po zmianie ponowne logowanie i odświeżenie listy katalogów.
+        /// </summary>
+        private void buttonAccountConfigure_Click(object sender, EventArgs e)
+        {
+            GC_User User = (Module1.GC_UsersManager_Instance != null) ? Module1.GC_UsersManager_Instance.CurrentUser : null;
+            if (User == null) return;
+
+            Form_User_Settings Settings = new Form_User_Settings();
+            Settings.Set_User(User);
+            Settings.ShowPage_Hosting();
+
+            if (Settings.ShowDialog(this) == DialogResult.OK)
+            {
+                Settings.ReadFromForm(User);
+
+                if (Hosting != null)
+                {
+                    Hosting.LogOut();
+                    Hosting.LogIn(User.User_Login, User.User_Pass, User.Hosting_Settings);
+                    SetHosting(Hosting);
+                }
+            }
+        }
+    }
+}

@@ -1,0 +1,85 @@
+using System;
+using System.Drawing;
+using System.IO;
+using System.Windows.Forms;
+
+namespace AllePomocnik2
+{
+    public partial class Tool_InsertImageFromServer : Form
+    {
+        /// <summary>
+        /// Logowanie do hostingu kontem bieżącego użytkownika (ustawienia hostingu użytkownika).
+        /// </summary>
+        bool LogIn()
+        {
+            GC_User User = (Module1.GC_UsersManager_Instance != null) ? Module1.GC_UsersManager_Instance.CurrentUser : null;
+            if (User == null)
+                return false;
+
+            return Hosting.LogIn(User.User_Login, User.User_Pass, User.Hosting_Settings);
+        }
+
+        /// <summary>
+        /// Nowy wariant zdjęcia z Tag menu: aktualne zdjęcie z serwera ze znakiem wodnym (tekst lub grafika),
+        /// wysłane jak w Variants_New i dołączone jako wariant.
+        /// </summary>
+        void Variants_New_Text()
+        {
+            if (Hosting == null || contextMenuStrip_Image.Tag == null)
+                return;
+
+            GC_Hosting_Client.GC_HostingItemInfo ItemInfo = contextMenuStrip_Image.Tag as GC_Hosting_Client.GC_HostingItemInfo;
+            if (ItemInfo == null)
+                return;
+
+            string Parent_HttpUrl = GC_Hosting_ImageList.CombineUrl(ItemInfo.HttpRoot, ItemInfo.Name);
+            Image Img = GC_ImageTransform.LoadImage(Parent_HttpUrl);
+            if (Img == null)
+            {
+                MessageBox.Show("Nie można wczytać zdjęcia z serwera:\n" + Parent_HttpUrl, "AllePomocnik", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                return;
+            }
+
+            GC_User User = (Module1.GC_UsersManager_Instance != null) ? Module1.GC_UsersManager_Instance.CurrentUser : null;
+
+            Tool_ImageEdit_WaterMark Dlg = new Tool_ImageEdit_WaterMark();
+            Dlg.SetImage(Img);
+            if (User != null)
+                Dlg.Write_To_Form(User.ImageEdit_Batch_Params);
+
+            if (Dlg.ShowDialog(this) == DialogResult.OK && Dlg.GetImageWithStamp() != null)
+            {
+                string TempDir = (User != null) ? FileNames.GetUser_Temp_Dir(User.PathFileName) : null;
+                if (TempDir == null) TempDir = Path.GetTempPath();
+                string FileName = Path.Combine(TempDir, FileNames.GenerateNonExistFileName(TempDir, Path.GetFileNameWithoutExtension(ItemInfo.Name) + ".jpg"));
+
+                if (GC_ImageTransform.SaveAsJpeg(FileName, Dlg.GetImageWithStamp(), 90))
+                {
+                    var new_image_HttpUrl = Hosting.Add(FileName, false);
+                    if (new_image_HttpUrl != null)
+                    {
+                        Form_UploadImages frm = new Form_UploadImages();
+                        frm.Mode_AutoClose_OnSuccess = true;
+                        frm.Mode_AutoSend = true;
+                        frm.SetHosting(Hosting);
+
+                        frm.ShowDialog(this);
+
+                        string New_HttpUrl = new_image_HttpUrl.HttpUrl;
+                        if (New_HttpUrl != null && New_HttpUrl.Length > 0)
+                        {
+                            string Description = Dlg.IsWaterMark_Text() ? Dlg.GetWaterMark_Text() : Dlg.GetWaterMark_ImageStamp_FileName();
+                            if (Hosting.Variant_Add(Parent_HttpUrl, New_HttpUrl, null, Description))
+                            {
+                                ListFiles();
+                            }
+                        }
+                    }
+                }
+            }
+
+            Dlg.Dispose();
+            Img.Dispose();
+        }
+    }
+}
