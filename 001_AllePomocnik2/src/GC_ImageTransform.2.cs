@@ -116,6 +116,30 @@ partial class GC_ImageTransform
     }
 
     /// <summary>
+    /// ProcessImage dla pliku: wynik zapisany jako JPEG; przy limicie rozmiaru pliku jakość obniżana, aż plik się zmieści.
+    /// </summary>
+    public static bool ProcessImage_File(string FileName, string ToFileName, GC_ImageTransform_ImageEdit_Batch_Params Params)
+    {
+        if ((FileName == null) || (ToFileName == null) || (Params == null))
+            return (false);
+
+        // Obraz znaku wodnego nie jest zapisywany w ustawieniach - wczytywany z pliku.
+        if (Params.AddWatherMark && Params.AddWatherMark_Image && Params.WatherMark_Image == null)
+            Params.WatherMark_Image = LoadImage(Params.WatherMark_Image_FileName);
+
+        Image Src = LoadImage(FileName);
+        Image Img = ProcessImage(Src, Params);
+
+        bool Saved = false;
+        for (int Quality = 100; Img != null && Quality > 0 && !Saved; Quality--)
+            Saved = SaveAsJpeg(ToFileName, Img, Quality) && (!Params.ImageMaxFileSize || new FileInfo(ToFileName).Length / 1024 <= Params.ImageMaxFileSize_kB);
+
+        if (Img != null && Img != Src) Img.Dispose();
+        if (Src != null) Src.Dispose();
+        return (Saved);
+    }
+
+    /// <summary>
     /// Rysuje tekst znaku wodnego: przezroczystość Alpha (0..1), obrót o Angle wokół środka prostokąta.
     /// Szerokość lub wysokość 0 - prostokąt o wymiarach tekstu.
     /// </summary>

@@ -101,10 +101,6 @@ namespace AllePomocnik2
             GC_User User = (Module1.GC_UsersManager_Instance != null) ? Module1.GC_UsersManager_Instance.CurrentUser : null;
             GC_ImageTransform_ImageEdit_Batch_Params Params = (User != null && User.ImageEdit_Batch_Params != null) ? User.ImageEdit_Batch_Params : new GC_ImageTransform_ImageEdit_Batch_Params();
 
-            // Obraz znaku wodnego nie jest zapisywany w ustawieniach - wczytaj z pliku.
-            if (Params.AddWatherMark && Params.AddWatherMark_Image && Params.WatherMark_Image == null)
-                Params.WatherMark_Image = GC_ImageTransform.LoadImage(Params.WatherMark_Image_FileName);
-
             string TempDir = (User != null) ? FileNames.GetUser_Temp_Dir(User.PathFileName) : null;
             if (TempDir == null) TempDir = Path.GetTempPath();
 
@@ -117,28 +113,14 @@ namespace AllePomocnik2
             {
                 if (Item == null) continue;
 
-                Image Src = GC_ImageTransform.LoadImage(Item.FileLocal);
-                Image Img = GC_ImageTransform.ProcessImage(Src, Params);
-                if (Img != null)
+                string TmpFile = Path.Combine(TempDir, FileNames.GenerateNonExistFileName(TempDir, Path.GetFileNameWithoutExtension(Item.FileLocal) + ".jpg"));
+                if (GC_ImageTransform.ProcessImage_File(Item.FileLocal, TmpFile, Params))
                 {
-                    string TmpFile = Path.Combine(TempDir, FileNames.GenerateNonExistFileName(TempDir, Path.GetFileNameWithoutExtension(Item.FileLocal) + ".jpg"));
-
-                    // Jakość JPEG obniżana, aż plik zmieści się w limicie rozmiaru.
-                    bool Saved = false;
-                    for (int Quality = 100; Quality > 0 && !Saved; Quality--)
-                        Saved = GC_ImageTransform.SaveAsJpeg(TmpFile, Img, Quality) && (!Params.ImageMaxFileSize || new FileInfo(TmpFile).Length / 1024 <= Params.ImageMaxFileSize_kB);
-
-                    if (Saved)
-                    {
-                        Item.FileLocal = TmpFile;
-                        Item.FileSize_kB = (int)(new FileInfo(TmpFile).Length / 1024);
-                        Item.FileSelectedToUpload = true;
-                        Done++;
-                    }
+                    Item.FileLocal = TmpFile;
+                    Item.FileSize_kB = (int)(new FileInfo(TmpFile).Length / 1024);
+                    Item.FileSelectedToUpload = true;
+                    Done++;
                 }
-
-                if (Img != null && Img != Src) Img.Dispose();
-                if (Src != null) Src.Dispose();
             }
 
             RefreshImageList();

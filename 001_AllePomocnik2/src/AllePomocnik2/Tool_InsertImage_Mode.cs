@@ -1,0 +1,72 @@
+using System;
+using System.Windows.Forms;
+
+namespace AllePomocnik2
+{
+    /// <summary>
+    /// Wybór separatora wstawianego między kolejne zdjęcia (spacja, nowa linia, inny kod HTML)
+    /// </summary>
+    public partial class Tool_InsertImage_Mode : Form
+    {
+        public Tool_InsertImage_Mode()
+        {
+            InitializeComponent();
+            Set_Separator(null);
+        }
+
+        public void Set_Separator(GC_UserSettings_Image_Separator Separator)
+        {
+            GC_UserSettings_Image_Separator.GC_Image_Separator_Mode Mode = (Separator != null) ? Separator.Mode : GC_UserSettings_Image_Separator.GC_Image_Separator_Mode.Space;
+
+            radioButton_Space.Checked = Mode == GC_UserSettings_Image_Separator.GC_Image_Separator_Mode.Space;
+            radioButton_BR.Checked = Mode == GC_UserSettings_Image_Separator.GC_Image_Separator_Mode.BR;
+            radioButton_HtmlCode.Checked = Mode == GC_UserSettings_Image_Separator.GC_Image_Separator_Mode.HtmlCode;
+            textBox_HtmlCode.Text = (Separator != null) ? Separator.Separator_HtmlCode : "";
+            textBox_HtmlCode.Enabled = radioButton_HtmlCode.Checked;
+        }
+
+        public GC_UserSettings_Image_Separator Get_Separator()
+        {
+            GC_UserSettings_Image_Separator Separator = new GC_UserSettings_Image_Separator();
+
+            if (radioButton_BR.Checked)
+                Separator.Mode = GC_UserSettings_Image_Separator.GC_Image_Separator_Mode.BR;
+            else if (radioButton_HtmlCode.Checked)
+                Separator.Mode = GC_UserSettings_Image_Separator.GC_Image_Separator_Mode.HtmlCode;
+            else
+                Separator.Mode = GC_UserSettings_Image_Separator.GC_Image_Separator_Mode.Space;
+
+            Separator.Separator_HtmlCode = textBox_HtmlCode.Text;
+            return Separator;
+        }
+
+        /// <summary>
+        /// Ukrywa przycisk zapisu separatora jako domyślnego (np. gdy okno otwierają ustawienia użytkownika)
+        /// </summary>
+        public void Hide_Button_SetDefault()
+        {
+            button_SetDefault.Visible = false;
+        }
+
+        private void radioButton_HtmlCode_CheckedChanged(object sender, EventArgs e)
+        {
+            textBox_HtmlCode.Enabled = radioButton_HtmlCode.Checked;
+        }
+
+        /// <summary>
+        /// Zapisuje wybrany separator jako domyślny w ustawieniach bieżącego użytkownika i zamyka okno.
+        /// </summary>
+        private void button_SetDefault_Click(object sender, EventArgs e)
+        {
+            GC_User User = (Module1.GC_UsersManager_Instance != null) ? Module1.GC_UsersManager_Instance.CurrentUser : null;
+            if (User != null)
+            {
+                User.ImageInsert_Separator = Get_Separator();
+                User.ImageInsert_Separator_Enabled = true;
+            }
+
+            DialogResult = DialogResult.OK;
+            Close();
+        }
+    }
+}
