@@ -234,8 +234,12 @@ namespace AllePomocnik2
             return null;
         }
 
+        /// <summary>
+        /// Tylko zdjęcia dostępne w internecie - bez zakładki zdjęć z dysku.
+        /// </summary>
         public void SetMode_OnlyOnline()
         {            
+            button_ImgLocal.Visible = false;
         }
 
         private void LibraryImg_Filter(string Tag)
@@ -751,7 +755,7 @@ namespace AllePomocnik2
             // 
             // imageList_Button_BG
             // 
-            imageList_Button_BG.ImageStream = (System.Windows.Forms.ImageListStreamer)resources.GetObject("imageList_Button_BG.ImageStream");
+            imageList_Button_BG.Images.Add((System.Drawing.Image)resources.GetObject("AP2_UI_Menu_Button_Selected.png"));
             imageList_Button_BG.TransparentColor = System.Drawing.Color.Transparent;
             imageList_Button_BG.Images.SetKeyName(0, "AP2_UI_Menu_Button_Selected.png");
             // 
