@@ -72,8 +72,7 @@ namespace AllePomocnik2
             }
 
 
-            // This local copy is what the link options edit, while the generators below are given
-            // the gallery's unedited item text.
+            // This local copy is what the link options edit; the generators below are given it.
             String Template_Item = Gallery._Gallery_Template_Item;
             // Reached when a template supplied a base but no item text; the base is then used as
             // is for both the online and the offline HTML.
@@ -171,14 +170,14 @@ namespace AllePomocnik2
             Generate_Local.ID = Gallery._Gallery_ID;
 
             Generate_Local.TemplateBase = Gallery._Gallery_Template_Base;
-            Generate_Local.TemplateItem = Gallery._Gallery_Template_Item;
+            Generate_Local.TemplateItem = Template_Item;
             Generate_Local.TemplateParams = Gallery._Gallery_Template_Params;
 
             if(Generate_Online != null)
             {
                 Generate_Online.ID = Gallery._Gallery_ID;
                 Generate_Online.TemplateBase = Gallery._Gallery_Template_Base;
-                Generate_Online.TemplateItem = Gallery._Gallery_Template_Item;
+                Generate_Online.TemplateItem = Template_Item;
                 Generate_Online.TemplateParams = Gallery._Gallery_Template_Params;
             }
 
