@@ -72,8 +72,7 @@ namespace AllePomocnik2
             }
 
 
-            // This local copy is what the link options edit, while the generators below are given
-            // the gallery's unedited item text.
+            // This local copy is what the link options edit; the generators below are given it.
             String Template_Item = Gallery._Gallery_Template_Item;
             // Reached when a template supplied a base but no item text; the base is then used as
             // is for both the online and the offline HTML.
@@ -171,14 +170,14 @@ namespace AllePomocnik2
             Generate_Local.ID = Gallery._Gallery_ID;
 
             Generate_Local.TemplateBase = Gallery._Gallery_Template_Base;
-            Generate_Local.TemplateItem = Gallery._Gallery_Template_Item;
+            Generate_Local.TemplateItem = Template_Item;
             Generate_Local.TemplateParams = Gallery._Gallery_Template_Params;
 
             if(Generate_Online != null)
             {
                 Generate_Online.ID = Gallery._Gallery_ID;
                 Generate_Online.TemplateBase = Gallery._Gallery_Template_Base;
-                Generate_Online.TemplateItem = Gallery._Gallery_Template_Item;
+                Generate_Online.TemplateItem = Template_Item;
                 Generate_Online.TemplateParams = Gallery._Gallery_Template_Params;
             }
 
@@ -322,7 +321,7 @@ namespace AllePomocnik2
                     foreach (var ParamsItem in Params)
                     {
                         Tmp = new GC_Gallery();
-                        this.Gallery_FromParams(ParamsItem, Tmp);
+                        Gallery_FromParams(ParamsItem, Tmp);
 
                         ToList.Add(Tmp);
                     }
@@ -413,6 +412,29 @@ namespace AllePomocnik2
             // Jeśli nie udało się odczytać szablonów z serwera to odczylane z dysku.
             //
             return this.LoadTemplates(FileNames.GetTemplateGalleryFileName());
+        }
+
+        /// <summary>
+        /// Szablony galerii z pliku (lista GC_Gallery_Template zapisana przez GC_Serializer).
+        /// </summary>
+        private Boolean LoadTemplates(String FileName)
+        {
+            if (FileName == null || !File.Exists(FileName))
+                return false;
+
+            try
+            {
+                using (FileStream Stream = File.OpenRead(FileName))
+                {
+                    this.Templates = GC_Serializer.DeSerialize(Stream) as List<GC_Gallery_Template>;
+                }
+            }
+            catch (Exception)
+            {
+                this.Templates = null;
+            }
+
+            return this.Templates != null;
         }
 
         /// <summary>
@@ -638,7 +660,7 @@ namespace AllePomocnik2
             // stays.
             if (DateTime.TryParse(Params.GetParam_Value(RALVORIA_DataSet_Table_Galleries.DateCreate), out dateval))
             {
-                Gallery_Data.DateCreate = dateval;
+                Gallery_Data.DateCreate_Ticks = dateval.Ticks;
             }
 
             // Image and thumbnail lists are parsed together; a count mismatch or a missing list
@@ -841,7 +863,7 @@ namespace AllePomocnik2
 
             switch(this.Gallery_Settings.Thumbs_Storage_Place)
             {
-                case GC_UserSettings_Gallery.Enum_Thumbs_Storage_Place.Document_Dir_Thumbinals:
+                case GC_UserSettings_Gallery.Enum_Thumbs_Storage_Place.Windows_User_Documents:
                     Result = FileNames.GetUserDocumentsThumbinalsDirectory();
                     break;
 
