@@ -916,6 +916,9 @@ class GC_DataGridViewTextBoxColumn : System.Windows.Forms.DataGridViewTextBoxCol
         get {
             return typeof(GC_DataGridViewColumnHeaderCell);
         }
+        set {
+            base.DefaultHeaderCellType = value;
+        }
     }
 #endregion
 

@@ -26,6 +26,69 @@ namespace EnterpriseDT.Net.Ftp
             get { return client.IsConnected && client.IsAuthenticated; }
         }
 
+        /// <summary>Server name or address to connect to.</summary>
+        public string RemoteHost
+        {
+            get { return client.Host; }
+            set { client.Host = value; }
+        }
+
+        /// <summary>Control port (21 unless set).</summary>
+        public int ControlPort
+        {
+            get { return client.Port; }
+            set { client.Port = value; }
+        }
+
+        /// <summary>ASCII or BINARY; Put sends the file in this mode.</summary>
+        public FTPTransferType TransferType { get; set; } = FTPTransferType.BINARY;
+
+        /// <summary>Opens the control connection; the login follows in Login, since FluentFTP logs in
+        /// while it connects.</summary>
+        public void Connect()
+        {
+            if (string.IsNullOrEmpty(client.Host))
+                throw new FTPException("No remote host", null);
+        }
+
+        /// <summary>Connects and logs in; throws FTPException when the server refuses.</summary>
+        public void Login(string user, string password)
+        {
+            client.Credentials = new System.Net.NetworkCredential(user, password);
+            Run(() => { client.Connect(); return 0; });
+        }
+
+        /// <summary>Uploads a local file to remoteFile, overwriting it.</summary>
+        public void Put(string localPath, string remoteFile)
+        {
+            client.Config.UploadDataType = (TransferType == FTPTransferType.ASCII) ? FtpDataType.ASCII : FtpDataType.Binary;
+            FtpStatus status = Run(() => client.UploadFile(localPath, remoteFile, FtpRemoteExists.Overwrite));
+            if (status == FtpStatus.Failed)
+                throw new FTPException("Upload failed: " + remoteFile, null);
+        }
+
+        /// <summary>Files and folders of dir ("" is the current folder).</summary>
+        public FTPFile[] DirDetails(string dir)
+        {
+            FtpListItem[] items = Run(() => string.IsNullOrEmpty(dir) ? client.GetListing() : client.GetListing(dir));
+            return Array.ConvertAll(items, item => new FTPFile(item));
+        }
+
+        public void MkDir(string dir)
+        {
+            Run(() => { client.CreateDirectory(dir, false); return 0; });
+        }
+
+        public void RmDir(string dir)
+        {
+            Run(() => { client.DeleteDirectory(dir); return 0; });
+        }
+
+        public void Delete(string remoteFile)
+        {
+            Run(() => { client.DeleteFile(remoteFile); return 0; });
+        }
+
         /// <summary>Sends NOOP; throws FTPException if the server does not answer 2xx or the
         /// connection is gone.</summary>
         public void NoOperation()
@@ -59,6 +122,12 @@ namespace EnterpriseDT.Net.Ftp
                 throw new FTPException(e.Message, e);
             }
         }
+    }
+
+    public enum FTPTransferType
+    {
+        ASCII,
+        BINARY
     }
 
     /// <summary>An FTP failure: an error reply from the server or a broken connection.</summary>

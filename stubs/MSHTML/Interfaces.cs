@@ -128,7 +128,7 @@ namespace MSHTML
         IHTMLStyleSheetRulesCollection rules { get; }
         int addRule(string bstrSelector, string bstrStyle, int lIndex = -1);
         void removeRule(int lIndex = -1);
-        string cssText { get; }
+        string cssText { get; set; }
         string id { get; }
         string type { get; }
         string title { get; }

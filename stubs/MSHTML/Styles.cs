@@ -212,7 +212,17 @@ namespace MSHTML
             return -1;
         }
 
-        public string cssText => Css.Norm(string.Join("\r\n", Sheet.Rules.Select(r => r.CssText)));
+        public string cssText
+        {
+            get => Css.Norm(string.Join("\r\n", Sheet.Rules.Select(r => r.CssText)));
+            set
+            {
+                while (Sheet.Rules.Length > 0) Sheet.RemoveAt(0);
+                foreach (var r in new AngleSharp.Css.Parser.CssParser().ParseStyleSheet(value ?? "").Rules)
+                    Sheet.Insert(r.CssText, Sheet.Rules.Length);
+                doc.SheetChanged(Sheet);
+            }
+        }
         public string id => Sheet.OwnerNode?.Id ?? "";
         public string type => Sheet.OwnerNode?.GetAttribute("type") ?? "text/css";
 

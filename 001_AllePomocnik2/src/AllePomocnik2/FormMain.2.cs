@@ -177,6 +177,11 @@ namespace AllePomocnik2
             }
         }
 
+        private void masowaEdycjaZdjęćToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            new Tool_ImageEdit_Batch().ShowDialog(this);
+        }
+
         #region TEST / DESIGN_MODE ...
         void DESIGM_MODE_Allegro_Test()
         {
