@@ -8,6 +8,15 @@ public class GC_Item_Pair_Enabled : GC_Item_Pair
 {
     private bool _Enabled;
 
+    public GC_Item_Pair_Enabled()
+    {
+    }
+
+    public GC_Item_Pair_Enabled(string Item_Name, string Item_Value, bool Item_Enabled) : base(Item_Name, Item_Value)
+    {
+        _Enabled = Item_Enabled;
+    }
+
     /// <summary>
     /// Deep copy through GC_Serializer, so the copy shares no references with this pair.
     /// </summary>

@@ -181,7 +181,7 @@ public partial class RALVORIA_TemplateProductDescription : GC_Item_ID
             // The third argument is true here and false in GetHtmlOffline; the online and offline
             // results are cached in separate fields and each is regenerated only when its own
             // field is null.
-            _Html = RALVORIA_AuctionGenerator.GenerateHTML(this, null, true, _AuctionGenerator_Settings);
+            _Html = RALVORIA_AuctionGenerator.GenerateHTML(this, null, true, _AuctionGenerator_Settings ?? _AuctionGenerator_Settings_Generated);
         }
 
         return _Html;
@@ -198,10 +198,30 @@ public partial class RALVORIA_TemplateProductDescription : GC_Item_ID
                 _AuctionGenerator_Settings_Generated.FitLargeElements_Images = _AuctionGenerator_Settings.FitLargeElements_Images;
                 _AuctionGenerator_Settings_Generated.FitLargeElements_Others = _AuctionGenerator_Settings.FitLargeElements_Others;
             }
-            _HtmlOffline = RALVORIA_AuctionGenerator.GenerateHTML(this, null, false, _AuctionGenerator_Settings);
+            _HtmlOffline = RALVORIA_AuctionGenerator.GenerateHTML(this, null, false, _AuctionGenerator_Settings ?? _AuctionGenerator_Settings_Generated);
         }
 
         return _HtmlOffline;
+    }
+    /// <summary>
+    /// Styles and inner body HTML of the online page, shortened for the auction description field.
+    /// </summary>
+    public string GetHtml_InnerAndStyles()
+    {
+        string Html = GetHtml();
+        if (Html == null || Html.Length <= 0) return Html;
+        return RALVORIA_AuctionGenerator.ReduceHtmlCodeSize(Module1.GetStylesAndHtml(Html));
+    }
+    /// <summary>
+    /// Loads the missing template HTML (and the library header) through the shared template
+    /// manager. Without a template name the template HTML set by the caller is kept.
+    /// </summary>
+    private void CheckActualHtmlCode()
+    {
+        if (_TemplateName == null || _TemplateName.Length <= 0) return;
+        if (Module1.GC_TemplateManager_Instance == null) Module1.GC_TemplateManager_Instance = new GC_TemplateManager();
+        if (TemplateHtml == null || TemplateHtmlOffline == null) Module1.GC_TemplateManager_Instance.LoadTemplate(this);
+        if (_ShowHeader && _HeaderMode == Class_HeaderMode.FROM_LIBRARY) Module1.GC_TemplateManager_Instance.LoadHeader(this);
     }
     /// <summary>
     /// Returns the first entry whose ID matches exactly (case-sensitive); null for a null or empty
@@ -224,20 +244,23 @@ public partial class RALVORIA_TemplateProductDescription : GC_Item_ID
     /// <summary>
     /// Returns false and changes nothing when cp or its ID is null or empty. When an entry with the
     /// same ID exists, the new one is inserted at that entry's index, so Get_CustomProperty, which
-    /// returns the first match, finds the new one; otherwise it goes to index 0. CustomProperty
-    /// must not be null here.
+    /// returns the first match, finds the new one, and the old entry is dropped; otherwise it goes
+    /// to index 0. A null CustomProperty list is created.
     /// </summary>
     public bool Set_CustomProperty(RALVORIA_Custom_Property cp)
     {
         if (cp != null && cp.ID != null && cp.ID.Length>0)
         {
             int Pos = 0;
+            if (CustomProperty == null) CustomProperty = new List<RALVORIA_Custom_Property>();
             RALVORIA_Custom_Property cp_old = Get_CustomProperty(cp.ID);
             if(cp_old!=null)
             {
                 Pos = CustomProperty.IndexOf(cp_old);
+                CustomProperty.Remove(cp_old);
             }
             CustomProperty.Insert(Pos, cp);
+            ChangeProperty();
             return true;
         }
         return false;
@@ -324,7 +347,11 @@ public partial class RALVORIA_TemplateProductDescription : GC_Item_ID
         }
         set
         {
-            _Title = value;
+            if (_Title != value)
+            {
+                _Title = value;
+                _IsSaved = false;
+            }
         }
 
     }
@@ -1026,14 +1053,13 @@ public class RALVORIA_TemplateAuction_Sending_Item : GC_Item_Pair_Enabled
             t = this.Value;
             if (t != null)
             {
-                // Dots are turned into commas before parsing, so "12.50" and "12,50" read alike
-                // under a culture that uses a comma as the decimal separator. If parsing fails, or
-                // the value is null, TryParse leaves f at 0, so an empty or unreadable price reads
-                // as 0.
-                t = t.Replace(".", ",");
+                // Commas are turned into dots before parsing with the invariant culture, so
+                // "12.50" and "12,50" read alike under any culture. If parsing fails, or the value
+                // is null, TryParse leaves f at 0, so an empty or unreadable price reads as 0.
+                t = t.Replace(",", ".");
             }
 
-            float.TryParse(t, out f);
+            float.TryParse(t, System.Globalization.NumberStyles.Float, System.Globalization.CultureInfo.InvariantCulture, out f);
 
             return f;
 
@@ -1042,9 +1068,8 @@ public class RALVORIA_TemplateAuction_Sending_Item : GC_Item_Pair_Enabled
         {
             float f = value;
 
-            // Written back with the current culture's formatting, so the stored text may use a
-            // comma as decimal separator.
-            this.Value = f.ToString();
+            // Written back with the invariant culture, so the stored text uses a dot.
+            this.Value = f.ToString(System.Globalization.CultureInfo.InvariantCulture);
 
         }
     }
@@ -1058,12 +1083,12 @@ public class RALVORIA_TemplateAuction_Sending_Item : GC_Item_Pair_Enabled
             t = _Value_Next;
             if (t != null)
             {
-                // Same dot-to-comma rule as Value_Float; a missing or unreadable next-item price
+                // Same comma-to-dot rule as Value_Float; a missing or unreadable next-item price
                 // reads as 0, so use Has_Value_Next to tell "no price" from "price 0".
-                t = t.Replace(".", ",");
+                t = t.Replace(",", ".");
             }
 
-            float.TryParse(t, out f);
+            float.TryParse(t, System.Globalization.NumberStyles.Float, System.Globalization.CultureInfo.InvariantCulture, out f);
 
             return f;
 
@@ -1072,7 +1097,7 @@ public class RALVORIA_TemplateAuction_Sending_Item : GC_Item_Pair_Enabled
         {
             float f = value;
 
-            _Value_Next = f.ToString();
+            _Value_Next = f.ToString(System.Globalization.CultureInfo.InvariantCulture);
 
         }
     }

@@ -85,6 +85,218 @@ namespace AllePomocnik2
             return false;
         }
 
+        /// <summary>
+        /// Reads a version 1 project (DataSet XML of the embedded schema); the title is the file
+        /// name. Null when the file cannot be read or holds no main row.
+        /// </summary>
+        public static RALVORIA_TemplateProductDescription Import_EAP(string FileName)
+        {
+            try
+            {
+                DataSet ds = Create_DataSet_Project_EAP();
+                if (ds == null) return null;
+                ds.ReadXml(FileName, XmlReadMode.IgnoreSchema);
+
+                DataTable dtMain = ds.Tables["Table_Main"];
+                if (dtMain == null || dtMain.Rows.Count <= 0) return null;
+                DataRow dr = dtMain.Rows[0];
+
+                RALVORIA_TemplateProductDescription Item = new RALVORIA_TemplateProductDescription();
+                Item.Title = Path.GetFileNameWithoutExtension(FileName);
+                // Name and layout first: setting them drops the template HTML read further down.
+                Item.TemplateName = Get_DataRow_Cell_String(dr, "ColumnTemplateName");
+                Item.TemplateLayout = Get_DataRow_Cell_String(dr, "ColumnTemplateLayout");
+                Item.TemplateEnabled = !Get_DataRow_Cell_Bool(dr, "TemplateDisabled", false);
+                Item.TemplateHtml = Get_DataRow_Cell_String(dr, "ColumnTemplate");
+                Item.TemplateHtmlOffline = Get_DataRow_Cell_String(dr, "ColumnTemplateOffline");
+                Item.Description = Get_DataRow_Cell_String(dr, "ColumnDescription");
+
+                Item.ShowContacts = Get_DataRow_Cell_Bool(dr, "ColumnShowContacts", true);
+                Item.ShowContactsOther = Get_DataRow_Cell_Bool(dr, "ColumnContactOtherVisible", false);
+                Item.ContactsOtherHtml = Get_DataRow_Cell_String(dr, "ColumnContactOtherValue");
+                Item.ShowSendings = Get_DataRow_Cell_Bool(dr, "ColumnShowSending", true);
+                Item.ShowSendingsOther = Get_DataRow_Cell_Bool(dr, "ColumnSendingOtherVisible", false);
+                Item.SendingsOtherHtml = Get_DataRow_Cell_String(dr, "ColumnSendingOtherValue");
+                Item.ShowPayments = Get_DataRow_Cell_Bool(dr, "ColumnShowBanks", true);
+                Item.ShowPaymentsOther = Get_DataRow_Cell_Bool(dr, "ColumnBanksOtherVisible", false);
+                Item.PaymentsOtherHtml = Get_DataRow_Cell_String(dr, "ColumnBanksOtherValue");
+                Item.ShowStatute = Get_DataRow_Cell_Bool(dr, "ColumnShowStatute", true);
+                Item.StatuteHtml = Get_DataRow_Cell_String(dr, "ColumnStatuteValue");
+                Item.ShowOther = Get_DataRow_Cell_Bool(dr, "ColumnShowOther", false);
+                Item.OtherHtml = Get_DataRow_Cell_String(dr, "ColumnOtherValue");
+                Item.KurJerzy_Visible = Get_DataRow_Cell_Bool(dr, "KurJerzy_Visible", false);
+                Item.KurJerzy_Value = Get_DataRow_Cell_String(dr, "KurJerzy_Value");
+                Item.ShowFoot = Get_DataRow_Cell_Bool(dr, "FootEnabled", false);
+                Item.FootHtml = Get_DataRow_Cell_String(dr, "FootHtml");
+
+                Item.ShowLinks = Get_DataRow_Cell_Bool(dr, "ColumnSellerVisible", true);
+                Item.ShowLinkComments = Get_DataRow_Cell_Bool(dr, "ColumnSellerComment", true);
+                Item.ShowLinkAuctions = Get_DataRow_Cell_Bool(dr, "ColumnSellerAuctions", true);
+                Item.ShowLinkMyPage = Get_DataRow_Cell_Bool(dr, "ColumnSellerMyPage", true);
+                Item.ShowLinkFavourite = Get_DataRow_Cell_Bool(dr, "ColumnSellerFavourite", true);
+                Item.ShowLinkQuestion = Get_DataRow_Cell_Bool(dr, "ColumnSellerQuestion", true);
+
+                Item.ShowHeader = Get_DataRow_Cell_Bool(dr, "HeaderEnabled", true);
+                if (Get_DataRow_Cell_Bool(dr, "HeaderUseUser", false)) Item.HeaderMode = RALVORIA_TemplateProductDescription.Class_HeaderMode.USER_HTML;
+                else if (Get_DataRow_Cell_Bool(dr, "HeaderUseDefault", true)) Item.HeaderMode = RALVORIA_TemplateProductDescription.Class_HeaderMode.DEFAULT;
+                else Item.HeaderMode = RALVORIA_TemplateProductDescription.Class_HeaderMode.FROM_LIBRARY;
+                Item.HeaderLibraryName = Get_DataRow_Cell_String(dr, "HeaderOtherName");
+                Item.HeaderLibraryHtml = Get_DataRow_Cell_String(dr, "HeaderOtherCode");
+                Item.HeaderLibraryHtmlOffline = Get_DataRow_Cell_String(dr, "HeaderOtherCodeOffline");
+                Item.HeaderUseDefaultText = Get_DataRow_Cell_Bool(dr, "HeaderUseDefaultText", true);
+                Item.HeaderHtml = Get_DataRow_Cell_String(dr, "HeaderOtherText");
+
+                Item.Contacts = Create_List_Item_Pair(ds.Tables["Table_Contacts"]);
+                Item.Sendings = Create_List_Item_Pair(ds.Tables["Table_Sending"]);
+                Item.Payments = Create_List_Item_Pair(ds.Tables["Table_Banks"]);
+
+                Item.UserApperance = GC_TemplateManager.CreateUserApperanceFromDataTable(ds.Tables["Table_UserApperance"]);
+                if (Item.UserApperance != null) Item.UserApperance.Enable = Get_DataRow_Cell_Bool(dr, "TemplateUserApperance", false);
+
+                return Item;
+            }
+            catch (Exception)
+            {
+            }
+            return null;
+        }
+
+        /// <summary>
+        /// Version 2 project: the XML serialization of the project. Null when the file cannot be
+        /// read.
+        /// </summary>
+        public static RALVORIA_TemplateProductDescription Import_EAP2(string FileName)
+        {
+            try
+            {
+                using (FileStream Stream = File.OpenRead(FileName))
+                {
+                    return (RALVORIA_TemplateProductDescription)GC_Serializer.DeSerializeXML(Stream, typeof(RALVORIA_TemplateProductDescription));
+                }
+            }
+            catch (Exception)
+            {
+            }
+            return null;
+        }
+
+        /// <summary>
+        /// Writes a version 1 project in the columns Import_EAP reads; the title is not stored.
+        /// </summary>
+        public static bool Export_EAP(string FileName, RALVORIA_TemplateProductDescription Item)
+        {
+            try
+            {
+                DataSet ds = Create_DataSet_Project_EAP();
+                if (ds == null) return false;
+
+                DataTable dtMain = ds.Tables["Table_Main"];
+                DataRow dr = dtMain.NewRow();
+                Set_DataRow_Cell(dr, "ColumnTemplateName", Item.TemplateName);
+                Set_DataRow_Cell(dr, "ColumnTemplateLayout", Item.TemplateLayout);
+                Set_DataRow_Cell(dr, "TemplateDisabled", !Item.TemplateEnabled);
+                Set_DataRow_Cell(dr, "ColumnTemplate", Item.TemplateHtml);
+                Set_DataRow_Cell(dr, "ColumnTemplateOffline", Item.TemplateHtmlOffline);
+                Set_DataRow_Cell(dr, "ColumnDescription", Item.Description);
+
+                Set_DataRow_Cell(dr, "ColumnShowContacts", Item.ShowContacts);
+                Set_DataRow_Cell(dr, "ColumnContactOtherVisible", Item.ShowContactsOther);
+                Set_DataRow_Cell(dr, "ColumnContactOtherValue", Item.ContactsOtherHtml);
+                Set_DataRow_Cell(dr, "ColumnShowSending", Item.ShowSendings);
+                Set_DataRow_Cell(dr, "ColumnSendingOtherVisible", Item.ShowSendingsOther);
+                Set_DataRow_Cell(dr, "ColumnSendingOtherValue", Item.SendingsOtherHtml);
+                Set_DataRow_Cell(dr, "ColumnShowBanks", Item.ShowPayments);
+                Set_DataRow_Cell(dr, "ColumnBanksOtherVisible", Item.ShowPaymentsOther);
+                Set_DataRow_Cell(dr, "ColumnBanksOtherValue", Item.PaymentsOtherHtml);
+                Set_DataRow_Cell(dr, "ColumnShowStatute", Item.ShowStatute);
+                Set_DataRow_Cell(dr, "ColumnStatuteValue", Item.StatuteHtml);
+                Set_DataRow_Cell(dr, "ColumnShowOther", Item.ShowOther);
+                Set_DataRow_Cell(dr, "ColumnOtherValue", Item.OtherHtml);
+                Set_DataRow_Cell(dr, "KurJerzy_Visible", Item.KurJerzy_Visible);
+                Set_DataRow_Cell(dr, "KurJerzy_Value", Item.KurJerzy_Value);
+                Set_DataRow_Cell(dr, "FootEnabled", Item.ShowFoot);
+                Set_DataRow_Cell(dr, "FootHtml", Item.FootHtml);
+
+                Set_DataRow_Cell(dr, "ColumnSellerVisible", Item.ShowLinks);
+                Set_DataRow_Cell(dr, "ColumnSellerComment", Item.ShowLinkComments);
+                Set_DataRow_Cell(dr, "ColumnSellerAuctions", Item.ShowLinkAuctions);
+                Set_DataRow_Cell(dr, "ColumnSellerMyPage", Item.ShowLinkMyPage);
+                Set_DataRow_Cell(dr, "ColumnSellerFavourite", Item.ShowLinkFavourite);
+                Set_DataRow_Cell(dr, "ColumnSellerQuestion", Item.ShowLinkQuestion);
+
+                Set_DataRow_Cell(dr, "HeaderEnabled", Item.ShowHeader);
+                Set_DataRow_Cell(dr, "HeaderUseUser", Item.HeaderMode == RALVORIA_TemplateProductDescription.Class_HeaderMode.USER_HTML);
+                Set_DataRow_Cell(dr, "HeaderUseDefault", Item.HeaderMode == RALVORIA_TemplateProductDescription.Class_HeaderMode.DEFAULT);
+                Set_DataRow_Cell(dr, "HeaderOtherName", Item.HeaderLibraryName);
+                Set_DataRow_Cell(dr, "HeaderOtherCode", Item.HeaderLibraryHtml);
+                Set_DataRow_Cell(dr, "HeaderOtherCodeOffline", Item.HeaderLibraryHtmlOffline);
+                Set_DataRow_Cell(dr, "HeaderUseDefaultText", Item.HeaderUseDefaultText);
+                Set_DataRow_Cell(dr, "HeaderOtherText", Item.HeaderHtml);
+                Set_DataRow_Cell(dr, "TemplateUserApperance", Item.UserApperance != null && Item.UserApperance.Enable);
+                dtMain.Rows.Add(dr);
+
+                Add_List_Item_Pair(ds.Tables["Table_Contacts"], Item.Contacts);
+                Add_List_Item_Pair(ds.Tables["Table_Sending"], Item.Sendings);
+                Add_List_Item_Pair(ds.Tables["Table_Banks"], Item.Payments);
+
+                if (Item.UserApperance != null && Item.UserApperance.Items != null)
+                {
+                    foreach (RALVORIA_TemplateProductDescription_UserApperance_Item UA_Item in Item.UserApperance.Items)
+                    {
+                        if (UA_Item != null && UA_Item.Tag_Name != null)
+                        {
+                            ds.Tables["Table_UserApperance"].Rows.Add(UA_Item.Tag_Name, UA_Item.Tag_Expression, UA_Item.Tag_Value);
+                        }
+                    }
+                }
+
+                ds.WriteXml(FileName);
+                return true;
+            }
+            catch (Exception)
+            {
+            }
+            return false;
+        }
+
+        /// <summary>
+        /// Version 2 project: the XML serialization of the whole project.
+        /// </summary>
+        public static bool Export_EAP2(string FileName, RALVORIA_TemplateProductDescription Item)
+        {
+            try
+            {
+                using (FileStream Stream = File.Create(FileName))
+                {
+                    return GC_Serializer.SerializeXML(Item, Stream) != null;
+                }
+            }
+            catch (Exception)
+            {
+            }
+            return false;
+        }
+
+        /// <summary>
+        /// A null value leaves the column at its schema default.
+        /// </summary>
+        private static void Set_DataRow_Cell(DataRow dr, string CollumnName, object Value)
+        {
+            if (Value != null) dr[CollumnName] = Value;
+        }
+
+        /// <summary>
+        /// Adds one row per pair in the order Create_List_Item_Pair reads: Enabled, Name, Value.
+        /// </summary>
+        private static void Add_List_Item_Pair(DataTable dt, List<GC_Item_Pair_Enabled> Items)
+        {
+            if (dt == null || Items == null) return;
+            foreach (GC_Item_Pair_Enabled xItem in Items)
+            {
+                if (xItem != null) dt.Rows.Add(xItem.Enabled ? "true" : "false", xItem.Name, xItem.Value);
+            }
+        }
+
         
         /// <summary>
         /// Returns null instead of throwing when the index is out of range or the cell is not a

@@ -185,6 +185,227 @@ namespace AllePomocnik2 {
 
 
 
+#region Load
+
+        /// <summary>
+        /// Fills the parallel name and file lists from Template\ in the program folder and from the
+        /// user's template folder in Documents; a template is listed under the name stored in its
+        /// file, the first file of a name wins.
+        /// </summary>
+        private void PopulateTemplates()
+        {
+            PopulateTemplates(FileNames.GetTemplatePath(false), TemplateList, TemplateFileNameList);
+
+            PathUserTemplates = FileNames.GetTemplatePath_User();
+            PopulateTemplates(PathUserTemplates, TemplateList_User, TemplateFileNameList_User);
+        }
+
+        private void PopulateTemplates(string Dir, ArrayList Names, ArrayList Files)
+        {
+            try
+            {
+                if (Dir == null || !System.IO.Directory.Exists(Dir)) return;
+
+                string[] DirFiles = System.IO.Directory.GetFiles(Dir);
+                Array.Sort(DirFiles);
+                foreach (string FileName in DirFiles)
+                {
+                    string Ext = System.IO.Path.GetExtension(FileName);
+                    if (Ext != FileNames.GetTemplateExtV2() && Ext != FileNames.GetTemplateExtV3() && Ext != FileNames.GetTemplateExtV4() && Ext != FileNames.GetTemplateExtV4a()) continue;
+
+                    string Html;
+                    string Name = Read_TemplateFile(FileName, 0, out Html);
+                    if (Name != null && !Names.Contains(Name))
+                    {
+                        Names.Add(Name);
+                        Files.Add(FileName);
+                    }
+                }
+            }
+            catch (Exception)
+            {
+            }
+        }
+
+        /// <summary>
+        /// Reads the header library (Header\Header.eahl, DataSet XML, one row per header) and its
+        /// base template (Header\Header.eah_tb). Missing files leave the library empty.
+        /// </summary>
+        private void PopulateHeaders()
+        {
+            try
+            {
+                if (System.IO.File.Exists(FileNames.Get_LibraryHeaders_Template_Base()))
+                {
+                    Template_Base = System.IO.File.ReadAllText(FileNames.Get_LibraryHeaders_Template_Base());
+                }
+
+                if (System.IO.File.Exists(FileNames.Get_LibraryHeaders()))
+                {
+                    DataSet ds = new DataSet();
+                    ds.ReadXml(FileNames.Get_LibraryHeaders());
+                    foreach (DataTable dt in ds.Tables)
+                    {
+                        foreach (DataRow dr in dt.Rows)
+                        {
+                            Add_Item(Header_Convert_From(dr));
+                        }
+                    }
+                }
+            }
+            catch (Exception)
+            {
+            }
+        }
+
+        /// <summary>
+        /// Reads a template file (DataSet XML as the creator saves it): Html is the first cell of
+        /// row Row of table TemplateBase (row 0 when there is no such row), the result the template
+        /// name, which is the name of the file's other table. Null when the file cannot be read.
+        /// </summary>
+        private static string Read_TemplateFile(string FileName, int Row, out string Html)
+        {
+            Html = null;
+            try
+            {
+                DataSet ds = new DataSet();
+                ds.ReadXml(FileName);
+
+                DataTable dtBase = ds.Tables["TemplateBase"];
+                if (dtBase == null || dtBase.Rows.Count <= 0) return null;
+
+                Html = dtBase.Rows[(Row >= 0 && Row < dtBase.Rows.Count) ? Row : 0][0].ToString();
+
+                foreach (DataTable dt in ds.Tables)
+                {
+                    if (dt != dtBase) return dt.TableName;
+                }
+                return System.IO.Path.GetFileNameWithoutExtension(FileName);
+            }
+            catch (Exception)
+            {
+            }
+            return null;
+        }
+
+        public Boolean LoadTemplateFileName_v2(string FileName, int LayoutV3ID, RALVORIA_TemplateProductDescription_UserApperance UserApperance_Tags)
+        {
+            // Version 2 templates have no appearance tags.
+            return LoadTemplateFileName_v3(FileName, LayoutV3ID, null);
+        }
+
+        /// <summary>
+        /// Version 3 template: the TemplateBase row of the layout (row 0 when the file holds one),
+        /// the user's appearance tags under their version 3 names.
+        /// </summary>
+        public Boolean LoadTemplateFileName_v3(string FileName, int LayoutV3ID, RALVORIA_TemplateProductDescription_UserApperance UserApperance_Tags)
+        {
+            string Html;
+
+            this.TemplateName = null;
+            TemplateOnline = null;
+            TemplateOffline = null;
+
+            string Name = Read_TemplateFile(FileName, LayoutV3ID, out Html);
+            if (Name == null || Html == null) return false;
+
+            this.TemplateName = Name;
+            TemplateOnline = TemplateOffline = Template_FillTags_UserApperance(Html, UserApperance_Tags, true);
+            Template_FillTag_TemplatePath();
+            return true;
+        }
+
+        /// <summary>
+        /// Version 4 template: the user's appearance tags go into the style comments, the layout
+        /// keeps one info box and one links panel, the label and link texts are set and the unused
+        /// tags removed. A layout code that picks neither (the creator's "0") loads the template
+        /// as saved, tags kept. A null TemplateName takes the name stored in the file.
+        /// </summary>
+        public Boolean LoadTemplateFileName_v4(string FileName, string LayoutShortID, string TemplateName, RALVORIA_TemplateProductDescription_UserApperance UserApperance_Tags)
+        {
+            string Html;
+
+            this.TemplateName = null;
+            TemplateOnline = null;
+            TemplateOffline = null;
+
+            string Name = Read_TemplateFile(FileName, 0, out Html);
+            if (Name == null || Html == null) return false;
+
+            if (GetItemInfoBox(LayoutShortID) != null || GetItemLinks(LayoutShortID) != null)
+            {
+                Html = Template_FillTags_UserApperance(Html, UserApperance_Tags, false);
+                Html = TemplateV4_PrepareLayout(Html, LayoutShortID);
+                if (Html == null) return false;
+                Html = TemplateV4_PrepareApperance_Texts(Html, UserApperance_Tags);
+                Html = TemplateV4_ClearNotUsedTags(Html);
+            }
+
+            this.TemplateName = (TemplateName != null) ? TemplateName : Name;
+            TemplateOnline = Html;
+            TemplateOffline = Html;
+            Template_FillTag_TemplatePath();
+            return true;
+        }
+
+        /// <summary>
+        /// With the user's appearance enabled, each tag is replaced by its expression (the item's
+        /// own, else the one from TemplateV4) with the value put in. V3 uses the version 3 names.
+        /// </summary>
+        private string Template_FillTags_UserApperance(string Html, RALVORIA_TemplateProductDescription_UserApperance UserApperance_Tags, bool V3)
+        {
+            if (Html == null || UserApperance_Tags == null || UserApperance_Tags.Enable == false || UserApperance_Tags.Items == null) return Html;
+
+            foreach (RALVORIA_TemplateProductDescription_UserApperance_Item Item in UserApperance_Tags.Items)
+            {
+                string Value = Template_TagValue(Item);
+                if (Value != null)
+                {
+                    Html = Html.Replace(V3 ? Template_Translate_TagName_FromV4ToV3(Item.Tag_Name) : Item.Tag_Name, Value);
+                }
+            }
+            return Html;
+        }
+
+        /// <summary>
+        /// The tag's expression with its value put in; null for an empty name or a null value.
+        /// </summary>
+        private static string Template_TagValue(RALVORIA_TemplateProductDescription_UserApperance_Item Item)
+        {
+            if (Item == null || Item.Tag_Name == null || Item.Tag_Name.Length <= 0 || Item.Tag_Value == null) return null;
+
+            string Expression = (Item.Tag_Expression != null && Item.Tag_Expression.Length > 0) ? Item.Tag_Expression : TemplateV4.GetTag_Expression(Item.Tag_Name);
+            if (Expression == null) return null;
+
+            return Expression.Replace("<!--MelteRen_AP_TP_TAG_VALUE-->", Item.Tag_Value);
+        }
+
+        /// <summary>
+        /// Sets the label and link texts of the user's appearance (tags in HTML comments) into the
+        /// elements found by class id.
+        /// </summary>
+        private string TemplateV4_PrepareApperance_Texts(string Html, RALVORIA_TemplateProductDescription_UserApperance UserApperance_Tags)
+        {
+            if (Html == null || UserApperance_Tags == null || UserApperance_Tags.Enable == false || UserApperance_Tags.Items == null) return Html;
+
+            RALVORIA_HtmlDocument HtmlDoc = new RALVORIA_HtmlDocument();
+            HtmlDoc.Set_HtmlDocument(Module1.GetIHTMLDocument2(Html));
+
+            bool Changed = false;
+            foreach (RALVORIA_TemplateProductDescription_UserApperance_Item Item in UserApperance_Tags.Items)
+            {
+                string Value = Template_TagValue(Item);
+                if (Value != null && Item.Tag_Name.StartsWith("<!--") && TemplateV4_PrepareApperance_ByClassID(HtmlDoc, Item.Tag_Name, Value))
+                {
+                    Changed = true;
+                }
+            }
+
+            return Changed ? Module1.GetStylesAndHtml(HtmlDoc.doc2) : Html;
+        }
+
+#endregion
+
 #region GetData
 
         public ArrayList GetTemplateList()
@@ -410,6 +631,9 @@ namespace AllePomocnik2 {
 
 
             LoadHeader(TemplateProductDescription.HeaderLibraryName);
+            // Library headers point at online images, so the offline variant is the same HTML.
+            HeaderName = TemplateProductDescription.HeaderLibraryName;
+            HeaderOffline = HeaderOnline;
 
 
             TemplateProductDescription.HeaderLibraryHtml = HeaderOnline;
@@ -476,7 +700,7 @@ namespace AllePomocnik2 {
 
             if (strTemplateOnline != null)
             {
-                TemplateOnline = strTemplateOnline.Replace("<!--MelteRen_TemplatePath-->", "http://templates.example/");
+                TemplateOnline = strTemplateOnline.Replace("<!--MelteRen_TemplatePath-->", RALVORIA_AuctionGenerator_Base.TemplatesUrl);
             }
 
             if (TemplateOffline != null)
@@ -570,8 +794,6 @@ namespace AllePomocnik2 {
             GC_Layout_Item InfoBox;
             GC_Layout_Item Links;
 
-            WebBrowser MySpecialBrowser = new WebBrowser();
-
 
             
 
@@ -586,33 +808,15 @@ namespace AllePomocnik2 {
             }
 
 
-            try
-            {
-                // The browser is pointed at a blank page and a new document is opened so that
-                // Document exists before writing. Any failure here is ignored, and the DomDocument
-                // check below is what catches it.
-                MySpecialBrowser.Navigate("about:blank");
-                MySpecialBrowser.Document.OpenNew(false);
-            }
-            catch (Exception)
-            {
-            }
-
-
-            HtmlDoc = (IHTMLDocument2)MySpecialBrowser.Document.DomDocument;
-            if (HtmlDoc == null)
-            {
-                return null;
-            }
-
-
-
-
             // The doctype is set before writing so that the document is parsed in HTML 4.01
             // Transitional mode.
             BaseHtml = RALVORIA_HtmlEdit_Base.Set_Use_DTD_HTML_4_01_Transitional_ToHtml(BaseHtml);
 
-            MySpecialBrowser.Document.Write(BaseHtml);
+            HtmlDoc = Module1.GetIHTMLDocument2(BaseHtml);
+            if (HtmlDoc == null)
+            {
+                return null;
+            }
 
             pDoc3 = (IHTMLDocument3)HtmlDoc;
 

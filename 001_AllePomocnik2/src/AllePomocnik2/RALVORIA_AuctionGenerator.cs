@@ -17,6 +17,99 @@ namespace AllePomocnik2
 
         #region HTML_V4
 
+        /// <summary>
+        /// Builds the description page of the project from its loaded template (online or offline
+        /// variant): tags, info boxes, header, foot and seller links filled, the body background
+        /// moved to a wrapper DIV, large elements fitted, the Allegro reset styles in front. With
+        /// the template switched off the description alone is returned; without template HTML,
+        /// null. The links are made for User (null: the current user).
+        /// </summary>
+        public static string GenerateHTML(RALVORIA_TemplateProductDescription TemplateProductDescription, GC_User User, bool Online, RALVORIA_AuctionGenerator_Settings Settings)
+        {
+            RALVORIA_TemplateProductDescription TPD = TemplateProductDescription;
+            if (TPD == null) return null;
+            if (!TPD.TemplateEnabled) return TPD.Description;
+
+            string Template = Online ? TPD.TemplateHtml : TPD.TemplateHtmlOffline;
+            if (Template == null || Template.Length <= 0) return null;
+
+            string Html = GenerateHTML_Fill_MappingTAGs(Template, TPD);
+            IHTMLDocument2 doc2 = Module1.GetIHTMLDocument2(Html);
+            if (doc2 == null) return null;
+            IHTMLDocument3 doc3 = (IHTMLDocument3)doc2;
+
+            // Templates made in the creator mark the description place by class only.
+            if (!Template.Contains(MappingTAG_RALVORIA_AP_OPIS_PRZEDMIOTU_TEKST))
+                Module1.GC_Set_InnerHtml(Module1.FindHtmlElement_IDClass(doc3.documentElement, "RALVORIA_AP_Content"), AddSpaceBeforeImg(TPD.Description));
+
+            GenerateHTML_V4_FillInfoBox(doc3, "RALVORIA_AP_PanelInfo_Contacts", TPD.ShowContacts, TPD.ShowContactsOther, TPD.ContactsOtherHtml, TPD.Contacts, null);
+            GenerateHTML_V4_FillInfoBox(doc3, "RALVORIA_AP_PanelInfo_Sending", TPD.ShowSendings, TPD.ShowSendingsOther, TPD.SendingsOtherHtml, TPD.Sendings, TPD.KurJerzy_Visible ? TPD.KurJerzy_Value : null);
+            GenerateHTML_V4_FillInfoBox(doc3, "RALVORIA_AP_PanelInfo_Payments", TPD.ShowPayments, TPD.ShowPaymentsOther, TPD.PaymentsOtherHtml, TPD.Payments, null);
+            GenerateHTML_V4_FillInfoBox(doc3, "RALVORIA_AP_PanelInfo_Statute", TPD.ShowStatute, true, TPD.StatuteHtml, null, null);
+            GenerateHTML_V4_FillInfoBox(doc3, "RALVORIA_AP_PanelInfo_Other", TPD.ShowOther, true, TPD.OtherHtml, null, null);
+
+            // Version 3 templates name the header HeaderEnabled, with the text in HeaderDefaultText.
+            if (!GenerateHTML_V4_FillHeader(doc3, "RALVORIA_AP_Header", "RALVORIA_AP_Header_Text", TPD, Online))
+                GenerateHTML_V4_FillHeader(doc3, "HeaderEnabled", "HeaderDefaultText", TPD, Online);
+            GenerateHTML_V4_FillFoot(doc3, "RALVORIA_AP_Foot", "RALVORIA_AP_Foot_Text", TPD);
+
+            string[] Href = GenerateHTML_Get_LinksHref(User);
+            string[] LinkID = { "Comment", "Auctions", "MyPage", "Favourite", "Question" };
+            bool[] LinkVisible = { TPD.ShowLinkComments, TPD.ShowLinkAuctions, TPD.ShowLinkMyPage, TPD.ShowLinkFavourite, TPD.ShowLinkQuestion };
+            string[] LinkText = { MappingTAG_RALVORIA_AP_LINK_MOJEKOMENTARZE_TEKST_default_value, MappingTAG_RALVORIA_AP_LINK_MOJEAUKCJE_TEKST_default_value, MappingTAG_RALVORIA_AP_LINK_STRONAOMNIE_TEKST_default_value, MappingTAG_RALVORIA_AP_LINK_DODAJDOULUBIONYCH_TEKST_default_value, MappingTAG_RALVORIA_AP_LINK_ZADAJPYTANIE_TEKST_default_value };
+            for (int i = 0; i < LinkID.Length; i++)
+            {
+                // Version 3 templates use the ColumnSeller... ids.
+                if (!GenerateHTML_V4_FillLinkItem(doc3, "RALVORIA_AP_LinkAllegroItem_" + LinkID[i], TPD.ShowLinks && LinkVisible[i], Href[i], LinkText[i]))
+                    GenerateHTML_FillLinkItem(doc3, "ColumnSeller" + LinkID[i], null, TPD.ShowLinks && LinkVisible[i], Href[i], LinkText[i]);
+            }
+
+            GenerateHTML_AppyAllegroGalleryContainer(doc3);
+            CleanBodyStyle(doc3);
+            if (Settings != null) Adjust_HtmlElements_Width(doc2, Settings);
+
+            string ResetStyle = GetAllegroResetStyle(Template.Contains("RALVORIA_AP_Template_v4") ? 4 : 3);
+            Html = Module1.GetStylesAndHtml(doc2);
+            if (ResetStyle.Length > 0) Html = "<style type=\"text/css\">" + ResetStyle + "</style>" + Html;
+            if (Online && TPD.TemplateName != null) Html += GetStatCode(TPD.TemplateName);
+
+            return CleanHtmlCode(Html, false);
+        }
+
+        /// <summary>
+        /// Seller link addresses (comments, auctions, about me, favourites, question) for the user's
+        /// auction service, as GC_AuctionServices builds them; Allegro.pl when the service is not
+        /// known.
+        /// </summary>
+        static private string[] GenerateHTML_Get_LinksHref(GC_User User)
+        {
+            GC_UsersManager UM = Module1.GC_UsersManager_Instance;
+            if (User == null && UM != null) User = UM.CurrentUser;
+
+            string Service = (User != null && User.AuctionService != null) ? User.AuctionService.Replace('.', '_') : "";
+            string Key = "Allegro_pl";
+            foreach (string k in new string[] { "Aukro_cz", "Molotok_ru", "Aukro_ua", "TeszVesz_hu", "eBay_pl", "eBay_com", "eBay_de", "eBay_co_uk", "eBay_es", "eBay_be", "Aukcjusz" })
+            {
+                if (Service.IndexOf(k, StringComparison.OrdinalIgnoreCase) >= 0) Key = k;
+            }
+
+            string ID = null;
+            if (User != null && UM != null)
+            {
+                if (Key.StartsWith("eBay")) ID = UM.Get_ServicesAuction_eBay_Login(User);
+                else if (Key == "Aukcjusz") ID = UM.Get_ServicesAuction_Aukcjusz_Login(User);
+                else if (User.UserSettings_Allegro != null) ID = User.UserSettings_Allegro.UserID.ToString();
+            }
+
+            string[] Kind = { "Comment", "Auctions", "MyPage", "Favourite", "Question" };
+            string[] Href = new string[Kind.Length];
+            for (int i = 0; i < Kind.Length; i++)
+            {
+                System.Reflection.MethodInfo mi = typeof(GC_AuctionServices).GetMethod("GetLink_" + Key + "_" + Kind[i]);
+                Href[i] = (mi != null) ? (string)mi.Invoke(null, new object[] { ID }) : null;
+            }
+            return Href;
+        }
 
 
         /// <summary>
@@ -28,38 +121,22 @@ namespace AllePomocnik2
         /// <returns></returns>
         public static string GenerateHTML_Header(string HeaderTemplate, string OtherText, bool WithBody)
         {
-            // A new WebBrowser is created on every call to host a throwaway MSHTML document, and
-            // its text is read back at the end. It has to run on a thread that can host the
-            // control.
-            WebBrowser wb = new WebBrowser();
-            
-
-
-            // Navigate to about:blank creates the Document object that OpenNew and DomDocument
-            // need. Any failure here is ignored, and the next line will then throw if there is
-            // still no document.
-            try
-            {
-                wb.Navigate("about:blank");
-                wb.Document.OpenNew(false);
-            }
-            catch (Exception)
-            {
-            }
-
-            IHTMLDocument2 doc2_desc = (IHTMLDocument2)wb.Document.DomDocument;
+            // A new throwaway document is created on every call, and its text is read back at the
+            // end.
+            IHTMLDocument2 doc2_desc = (IHTMLDocument2)new HTMLDocumentClass();
             // designMode is switched on before the write, so the markup is parsed as editable
             // content.
             doc2_desc.designMode = "On";
             if (WithBody)
             {
                 string t2 = "<html><body margin=0 padding=0>" + HeaderTemplate + "</body></html>";
-                wb.Document.Write(t2);
+                doc2_desc.write(t2);
             }
             else
             {
-                wb.Document.Write(HeaderTemplate);
+                doc2_desc.write(HeaderTemplate);
             }
+            doc2_desc.close();
 
             // The header text replaces the content of the element with id RALVORIA_AP_Header_Text only
             // when that element exists. A null OtherText leaves the template text as it is.
@@ -72,7 +149,7 @@ namespace AllePomocnik2
                 }
             }
 
-            return wb.DocumentText;
+            return ((IHTMLDocument3)doc2_desc).documentElement.outerHTML;
 
         }
 
@@ -109,19 +186,19 @@ namespace AllePomocnik2
             HtmlCode = HtmlCode.Replace("background-image:url(\"\")", "");
             HtmlCode = HtmlCode.Replace("background-image: url()", "");
             HtmlCode = HtmlCode.Replace("background-image:url()", "");
-            HtmlCode = HtmlCode.Replace("background-image:url(none)", "background-image:url(\"http://templates.example/none.jpg\")");
-            HtmlCode = HtmlCode.Replace("background-image: url(none)", "background-image:url(\"http://templates.example/none.jpg\")");
+            HtmlCode = HtmlCode.Replace("background-image:url(none)", "background-image:url(\"" + TemplatesUrl + "none.jpg\")");
+            HtmlCode = HtmlCode.Replace("background-image: url(none)", "background-image:url(\"" + TemplatesUrl + "none.jpg\")");
             // These two patterns include the leading space and replace it, so the declaration is
             // joined directly to whatever came before it.
-            HtmlCode = HtmlCode.Replace(" background-image: url(\"none\")", "background-image:url(\"http://templates.example/none.jpg\")");
-            HtmlCode = HtmlCode.Replace(" background-image:url(\"none\")", "background-image:url(\"http://templates.example/none.jpg\")");
+            HtmlCode = HtmlCode.Replace(" background-image: url(\"none\")", "background-image:url(\"" + TemplatesUrl + "none.jpg\")");
+            HtmlCode = HtmlCode.Replace(" background-image:url(\"none\")", "background-image:url(\"" + TemplatesUrl + "none.jpg\")");
 
             HtmlCode = HtmlCode.Replace("contenteditable=\"false\"", "");
 
             // The document writer escapes & as &amp;, and every later round trip would add another
-            // layer. Unescaping here undoes that, but it also turns a literal "&amp;" written by
-            // the user back into a bare "&".
-            HtmlCode = HtmlCode.Replace("&amp;", "&");
+            // layer. Only that extra layer is undone here; a literal "&amp;" written by the user
+            // stays.
+            HtmlCode = HtmlCode.Replace("&amp;amp;", "&amp;");
 
             return HtmlCode;
         }
@@ -137,12 +214,10 @@ namespace AllePomocnik2
             // "RALVORIA-AP_Gallery" ran first, "RALVORIA-AP_Gallery_Preview_Text" would become
             // "GCSAPG_Preview_Text" and the longer rule would never match.
             HtmlCode = HtmlCode.Replace("RALVORIA-AP_Gallery_Preview_Text", "GCSAPGPT");
+            // Any CSS or script that targets these names has to be shortened the same way.
+            HtmlCode = HtmlCode.Replace("RALVORIA-AP_Gallery_Preview_Item", "GCSAPGPI");
             HtmlCode = HtmlCode.Replace("RALVORIA-AP_Gallery_Preview", "GCSAPGP");
             HtmlCode = HtmlCode.Replace("RALVORIA-AP_Gallery_Thumb_Item", "GCSAPGTI");
-            // This rule never fires, because line 118 has already turned every
-            // "RALVORIA-AP_Gallery_Preview" prefix into "GCSAPGP". Any CSS or script that targets these
-            // names has to be shortened the same way.
-            HtmlCode = HtmlCode.Replace("RALVORIA-AP_Gallery_Preview_Item", "GCSAPGPI");
             HtmlCode = HtmlCode.Replace("RALVORIA-AP_Gallery", "GCSAPG");
 
             HtmlCode = HtmlCode.Replace("RALVORIA_AP_COLLECTIONPRESENTATION_ITEM_FIRST", "GCSAPCPIF");
@@ -151,7 +226,7 @@ namespace AllePomocnik2
             // After this line a non-breaking space is an ordinary space and can be merged by the
             // loop below. Text that relied on &nbsp; to keep several spaces will lose them.
             HtmlCode = HtmlCode.Replace("&nbsp;", " ");
-            HtmlCode = HtmlCode.Replace("&amp;", "&");
+            HtmlCode = HtmlCode.Replace("&amp;amp;", "&amp;");
             HtmlCode = HtmlCode.Replace(System.Environment.NewLine, " ");
 
             for (int i = 0; i < 50; i++)
@@ -814,7 +889,7 @@ namespace AllePomocnik2
             string tmp3, tmp4;
             // The file name is passed through ValidateServerFileName before it is put into the
             // query string of the statistics image.
-            tmp3 = "<img src='http://stats.example/RALVORIA_Stats/RALVORIA_Stats_Template.php?what=" + TemplateName;
+            tmp3 = "<img src='" + (Environment.GetEnvironmentVariable("ALLEPOMOCNIK_STATS_URL") ?? "http://stats.example/RALVORIA_Stats/RALVORIA_Stats_Template.php") + "?what=" + TemplateName;
             tmp4 = "'>";
 
             return tmp3 + tmp4;

@@ -44,6 +44,12 @@ namespace AllePomocnik2
         public static String MappingTAG_RALVORIA_AP_LINK_DODAJDOULUBIONYCH_TEKST_default_value = "Dodaj do ulubionych";
         public static String MappingTAG_RALVORIA_AP_LINK_ZADAJPYTANIE_TEKST_default_value = "Zadaj pytanie";
 
+        /// <summary>
+        /// Web folder of the template files, written into the online HTML; the setting
+        /// ALLEPOMOCNIK_TEMPLATES_URL replaces it.
+        /// </summary>
+        public static String TemplatesUrl = Environment.GetEnvironmentVariable("ALLEPOMOCNIK_TEMPLATES_URL") ?? "http://templates.example/";
+
         public RALVORIA_AuctionGenerator_Base()
         {
         }
