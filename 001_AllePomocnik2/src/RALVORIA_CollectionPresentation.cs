@@ -123,6 +123,7 @@ public class RALVORIA_CollectionPresentation_Template_Params : RALVORIA_Params_D
         RALVORIA_CollectionPresentation_Thumbnail_Rotate_value = null;
         RALVORIA_CollectionPresentation_Thumbnail_Opacity_value = null;
         RALVORIA_CollectionPresentation_Thumbnail_hover_BorderColor_value = null;
+        RALVORIA_CollectionPresentation_Thumbnail_hover_BorderSize_value = null;
         RALVORIA_CollectionPresentation_Thumbnail_hover_BorderRound_value = null;
         RALVORIA_CollectionPresentation_Thumbnail_hover_Shadow_value = null;
         RALVORIA_CollectionPresentation_Thumbnail_hover_Scale_value = null;

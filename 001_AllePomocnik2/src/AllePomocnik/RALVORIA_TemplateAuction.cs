@@ -8,6 +8,7 @@ using Newtonsoft.Json;
 
 using pl_allegrowebapi;
 using System.Runtime.Serialization;
+using static AllePomocnik.PageAuctionTemplates;
 
 namespace AllePomocnik
 {
@@ -87,7 +88,7 @@ namespace AllePomocnik
         public void SaveMemory()
         {
             _NeedReload = true;
-            for (int fid = 16; fid < 23; fid++)
+            for (int fid = 16; fid <= 23; fid++)
             {
                 FieldsValue fv = FindField(fid);
                 if (fv != null)
@@ -285,6 +286,7 @@ namespace AllePomocnik
         }
         public bool SetField(FieldsValue item)
         {
+            if (item != null && Allegro_FieldsValue == null) Allegro_FieldsValue = new List<FieldsValue>();
             if (item != null && Allegro_FieldsValue != null)
             {
                 try
@@ -456,11 +458,16 @@ namespace AllePomocnik
             if (TemplateAuction_Sending != null && TemplateAuction_Sending.Items != null)
             {
                 ClearFields_Sending();
-                for (int i = 0; i < TemplateAuction_Sending.Items.Count; i++)
+                List<RALVORIA_TemplateAuction_Sending_Item> Carriers = new RALVORIA_TemplateAuction_Sending().Items;
+                for (int n = 0; n < TemplateAuction_Sending.Items.Count; n++)
                 {
                     try
                     {
-                        RALVORIA_TemplateAuction_Sending_Item TemplateAuction_SendingItem = TemplateAuction_Sending.Items[i];
+                        RALVORIA_TemplateAuction_Sending_Item TemplateAuction_SendingItem = TemplateAuction_Sending.Items[n];
+                        // The field ids follow the carrier's preset position, found by name, so
+                        // added or removed rows do not move prices onto other carriers.
+                        int i = Carriers.FindIndex(c => c.Name == TemplateAuction_SendingItem.Name);
+                        if (i < 0) continue;
                         TemplateAuction_Sending_Item_To_Allegro_FieldsValue(TemplateAuction_SendingItem,
                             i + (int)Allegro_FieldsID.PaczkaPocztowaEkonomiczna_PierwszaSztuka,
                             i + (int)Allegro_FieldsID.PaczkaPocztowaEkonomiczna_KolejnaSztuka,
@@ -543,7 +550,11 @@ namespace AllePomocnik
             }
             set
             {
-                _Title = value;
+                if (_Title != value)
+                {
+                    _Title = value;
+                    ChangeProperty();
+                }
             }
         }
         public string TemplateProductDescription_ID
@@ -560,6 +571,15 @@ namespace AllePomocnik
                     ChangeProperty();
                 }
             }
+        }
+        /// <summary>
+        /// The current user's project this template uses, or null.
+        /// </summary>
+        public RALVORIA_TemplateProductDescription Find_TemplateProductDescription_ByID()
+        {
+            var UsersManager = Module1.GC_UsersManager_Instance;
+            GC_User User = (UsersManager != null) ? UsersManager.CurrentUser : null;
+            return (User != null) ? User.Find_TemplateProductDescription_ByID(_TemplateProductDescription_ID) : null;
         }
         public string TemplateProductDescription_Title
         {

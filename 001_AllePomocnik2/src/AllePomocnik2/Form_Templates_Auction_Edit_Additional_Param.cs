@@ -31,8 +31,8 @@ namespace AllePomocnik2 {
         }
 
         /// <summary>
-        /// Registers with the container and starts in the saved state. The parameterless
-        /// constructor leaves Saved false and is the one that creates the tooltip.
+        /// Registers with the container; both constructors start in the saved state with the
+        /// tooltip made.
         /// </summary>
         public Form_Templates_Auction_Edit_Additional_Param(IContainer container) {
             bool flag2 = false;
@@ -43,6 +43,8 @@ namespace AllePomocnik2 {
 
                 this.SetSaved(true);
                 AdditionalSellForms = new List<AdditionalSellForm_Item>();
+                this.toolTip = new GC_ToolTip();
+                this.toolTip.AutomaticDelay = 5000;
                 flag2 = true;
             } finally {
                 if (flag2)
@@ -61,6 +63,7 @@ namespace AllePomocnik2 {
                 AdditionalSellForms = new List<AdditionalSellForm_Item>();
                 this.toolTip = new GC_ToolTip();
                 this.toolTip.AutomaticDelay = 5000;
+                this.SetSaved(true);
                 flag2 = true;
             } finally {
                 if (flag2)
@@ -191,23 +194,23 @@ namespace AllePomocnik2 {
                                         decimal num2 = valuable.fvalueInt;
 
 
-                                        // Setting Value outside the control's Minimum..Maximum
-                                        // range throws, and nothing here catches it.
-                                        @decimal.Value = num2;
+                                        // A value outside the control's Minimum..Maximum range is
+                                        // clamped to it.
+                                        Module1.GC_SafeSetValue(@decimal, (int)num2);
                                     }
                                     break;
 
                                 case AllegroSoap_VarietyType.Gen_Number_Int: {
                                     NumericUpDown down2 = (NumericUpDown)item2.formType_Control;
                                     decimal num3 = valuable.fvalueInt;
-                                    down2.Value = num3;
+                                    Module1.GC_SafeSetValue(down2, (int)num3);
                                 }
                                     break;
 
                                 case AllegroSoap_VarietyType.Gen_Number_Float: {
                                     NumericUpDown down = (NumericUpDown)item2.formType_Control;
-                                    decimal num = valuable.fvalueFloat;
-                                    down.Value = num;
+                                    decimal num = (decimal)valuable.fvalueFloat;
+                                    Module1.GC_SafeSetValue(down, (float)num);
                                 }
                                     break;
 
@@ -417,8 +420,8 @@ namespace AllePomocnik2 {
         }
 
         /// <summary>
-        /// Replaces the template's whole variant list with the checked options of this one field.
-        /// Any other variants it held are dropped.
+        /// Replaces the template's variants of this one field with its checked options; variants
+        /// of other fields stay.
         /// </summary>
         public void ReadFromForm_Variant(RALVORIA_TemplateAuction TemplateAuction, AdditionalSellForm_Item item) {
             if (TemplateAuction != null) {
@@ -426,7 +429,7 @@ namespace AllePomocnik2 {
                     TemplateAuction.Allegro_VariantStruct = new List<pl_allegrowebapi.VariantStruct>();
                 }
 
-                TemplateAuction.Allegro_VariantStruct.Clear();
+                TemplateAuction.Allegro_VariantStruct.RemoveAll(v => v == null || (item != null && item.formType != null && v.fid == item.formType.sellFormId));
 
                 if ((item != null) && (item.formType_ControlsVariant_List != null)) {
                     // Fetched again with the same call that built the checkboxes, so options[i]

@@ -217,15 +217,16 @@ namespace AllePomocnik2
                     string str_value = e.FormattedValue.ToString();
                     if (str_value != null)
                     {
-                        // Dots become commas before parsing, so "12.50" and "12,50" give the same
-                        // amount under a comma-decimal culture. An empty cell is accepted as is.
-                        str_value = str_value.Replace(".", ",");
+                        // Commas become dots before parsing with the invariant culture, as
+                        // Value_Float reads it, so "12.50" and "12,50" give the same amount. An
+                        // empty cell is accepted as is.
+                        str_value = str_value.Replace(",", ".");
                     }
                     if (str_value.Length > 0)
                     {
                         // On a failed parse the edit is cancelled so focus stays in the cell, and
                         // RefreshEdit puts the stored value back into the editor.
-                        if (!float.TryParse(str_value, out IntValue))
+                        if (!float.TryParse(str_value, System.Globalization.NumberStyles.Float, System.Globalization.CultureInfo.InvariantCulture, out IntValue))
                         {
                             dataGridView_Items.Rows[e.RowIndex].ErrorText = "Błędny format kwoty";
                             e.Cancel = true;
