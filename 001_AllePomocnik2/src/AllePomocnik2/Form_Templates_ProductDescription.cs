@@ -211,6 +211,198 @@ namespace AllePomocnik2 {
 
         private void TemplatesList_Changed(object sender, ListChangedEventArgs args) { }
 
+        #region Biblioteka projektów
+
+        /// <summary>
+        /// Binds the grid to the current user's projects (an empty list when nobody is logged in);
+        /// each project is generated with the user's fit options.
+        /// </summary>
+        private void Set_Templates_List() {
+            GC_UsersManager UsersManager = Module1.GC_UsersManager_Instance;
+            GC_User User = (UsersManager != null) ? UsersManager.CurrentUser : null;
+            dataGridView_Templates.AutoGenerateColumns = false;
+            if (User != null) {
+                GC_List_Uniqe<RALVORIA_TemplateProductDescription> List = UsersManager.Get_TemplateProductDescription(User);
+                foreach (RALVORIA_TemplateProductDescription Item in List) {
+                    Item._AuctionGenerator_Settings = User.AuctionGenerator_Settings;
+                }
+                bindingSource_Templates.DataSource = List;
+            }
+            else {
+                bindingSource_Templates.DataSource = new List<RALVORIA_TemplateProductDescription>();
+            }
+            dataGridView_Templates.DataSource = bindingSource_Templates;
+            _item_InView = null;
+            dataGridView_Templates_SelectionChanged(this, EventArgs.Empty);
+        }
+
+        public RALVORIA_TemplateProductDescription Get_Current_TemplateProductDescription() {
+            DataGridViewRow Row = dataGridView_Templates.CurrentRow;
+            return (Row != null) ? Row.DataBoundItem as RALVORIA_TemplateProductDescription : null;
+        }
+
+        public List<RALVORIA_TemplateProductDescription> Get_Selected_TemplateProductDescriptions() {
+            List<RALVORIA_TemplateProductDescription> List = new List<RALVORIA_TemplateProductDescription>();
+            foreach (DataGridViewRow Row in dataGridView_Templates.SelectedRows) {
+                RALVORIA_TemplateProductDescription Item = Row.DataBoundItem as RALVORIA_TemplateProductDescription;
+                if (Item != null) {
+                    List.Add(Item);
+                }
+            }
+            return List;
+        }
+
+        /// <summary>
+        /// Copies the project's HTML as it goes into the auction description; without HTML the
+        /// project's check message is shown instead.
+        /// </summary>
+        private void Template_CopyHtmlCode(RALVORIA_TemplateProductDescription Item) {
+            if (Item == null) return;
+            string Html = Item.GetHtml_InnerAndStyles();
+            if (Html == null || Html.Length <= 0) {
+                MessageBox.Show(Item.Validate().Message, "AllePomocnik", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                return;
+            }
+            Clipboard.SetText(Html);
+        }
+
+        private void DeleteSelectedItems() {
+            List<RALVORIA_TemplateProductDescription> List = Get_Selected_TemplateProductDescriptions();
+            if (List.Count <= 0) return;
+            if (MessageBox.Show("Czy na pewno chcesz usunąć zaznaczone projekty opisu aukcji (" + List.Count.ToString() + ")?", "AllePomocnik", MessageBoxButtons.YesNo, MessageBoxIcon.Exclamation, MessageBoxDefaultButton.Button2) != DialogResult.Yes) return;
+
+            foreach (RALVORIA_TemplateProductDescription Item in List) {
+                if (!Module1.GC_UsersManager_Instance.Delete_User_TemplateProductDescription(Item)) {
+                    MessageBox.Show("Usunięcie projektu opisu aukcji nie powiodło się: " + Item.Title, "AllePomocnik", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                }
+            }
+            Set_Templates_List();
+        }
+
+        /// <summary>
+        /// Adds a project file (.eap/.eap2) to the user's library.
+        /// </summary>
+        public bool Import_TemplateProductDescription() {
+            string FileName = GC_Dialogs.OpenFileDialog_Show(null, "Projekt opisu aukcji AllePomocnik (*.eap;*.eap2)|*.eap;*.eap2|Wszystkie pliki (*.*)|*.*");
+            if (FileName == null || FileName.Length <= 0) return false;
+
+            if (Import_TemplateProductDescription(FileName)) {
+                Set_Templates_List();
+                MessageBox.Show("Pomyślnie importowano projekt opisu aukcji.", "AllePomocnik", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                return true;
+            }
+            MessageBox.Show("Import projektu opisu aukcji nie powiódł się! \n" + FileName, "AllePomocnik", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+            return false;
+        }
+
+        /// <summary>
+        /// Adds every project file (.eap/.eap2) of a folder and its subfolders to the library.
+        /// </summary>
+        public bool Import_TemplateProductDescription_FromDir() {
+            string Dir;
+            using (FolderBrowserDialog Dialog = new FolderBrowserDialog()) {
+                Dialog.Description = "Wybierz katalog z projektami opisu aukcji";
+                if (Dialog.ShowDialog(this) != DialogResult.OK) return false;
+                Dir = Dialog.SelectedPath;
+            }
+
+            int Count_OK = 0;
+            List<string> Files_Error = new List<string>();
+            foreach (string FileName in System.IO.Directory.GetFiles(Dir, "*", System.IO.SearchOption.AllDirectories)) {
+                string Ext = System.IO.Path.GetExtension(FileName).ToLower();
+                if (Ext != FileNames.Template_TPD_Ext && Ext != FileNames.Template_TPD_Ext2) continue;
+                if (Import_TemplateProductDescription(FileName)) Count_OK++;
+                else Files_Error.Add(FileName);
+            }
+            Set_Templates_List();
+
+            string Message = "Zaimportowano projektów opisu aukcji: " + Count_OK.ToString();
+            if (Files_Error.Count > 0) {
+                Message += "\nNie udało się zaimportować:\n" + string.Join("\n", Files_Error.ToArray());
+            }
+            MessageBox.Show(Message, "AllePomocnik", MessageBoxButtons.OK, (Files_Error.Count > 0) ? MessageBoxIcon.Exclamation : MessageBoxIcon.Asterisk);
+            return Files_Error.Count <= 0;
+        }
+
+        private bool Import_TemplateProductDescription(string FileName) {
+            RALVORIA_TemplateProductDescription Item = GC_ImportExport.Import_TemplateProductDescription(FileName);
+            if (Item == null || Module1.GC_UsersManager_Instance == null) return false;
+            // The library keeps its own file per project, so the imported one gets a new ID.
+            Item.ID = null;
+            return Module1.GC_UsersManager_Instance.Save_User_TemplateProductDescription(Item);
+        }
+
+        private void Edit_TemplateProductDescription(RALVORIA_TemplateProductDescription Item) {
+            if (Item == null) return;
+            using (Form_Templates_ProductDescription_Edit Form_Edit = new Form_Templates_ProductDescription_Edit()) {
+                Form_Edit.Set_TemplateProductDescription(Item, Form_Templates_ProductDescription_Edit.E_SaveToMode.None);
+                Form_Edit.ShowDialog(this);
+            }
+            Set_Templates_List();
+        }
+
+        private void toolStripButton_New_Click(object sender, EventArgs e) {
+            Edit_TemplateProductDescription(new RALVORIA_TemplateProductDescription());
+        }
+
+        private void toolStripButton_Edit_Click(object sender, EventArgs e) {
+            Edit_TemplateProductDescription(Get_Current_TemplateProductDescription());
+        }
+
+        private void toolStripButton_Copy_Click(object sender, EventArgs e) {
+            RALVORIA_TemplateProductDescription Item = Get_Current_TemplateProductDescription();
+            if (Item == null || Module1.GC_UsersManager_Instance == null) return;
+
+            RALVORIA_TemplateProductDescription Copy = Item.Clone();
+            Copy.ID = null;
+            Copy.Title = Item.Title + " - kopia";
+            if (!Module1.GC_UsersManager_Instance.Save_User_TemplateProductDescription(Copy)) {
+                MessageBox.Show("Kopiowanie projektu opisu aukcji nie powiodło się!", "AllePomocnik", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+            }
+            Set_Templates_List();
+        }
+
+        /// <summary>
+        /// Uploads the local images of all the user's projects to the image hosting, points the
+        /// projects at the hosted addresses and saves them.
+        /// </summary>
+        public void toolStripButton_UploadAllFiles_Click(object sender, EventArgs e) {
+            GC_UsersManager UsersManager = Module1.GC_UsersManager_Instance;
+            GC_User User = (UsersManager != null) ? UsersManager.CurrentUser : null;
+            if (User == null) return;
+
+            GC_List_Uniqe<RALVORIA_TemplateProductDescription> List = UsersManager.Get_TemplateProductDescription(User);
+            GC_Hosting Hosting = new GC_Hosting();
+            Hosting.Scan(List);
+            if (Hosting.GetNumImages_Local() <= 0) {
+                MessageBox.Show("Wszystkie zdjęcia projektów opisu aukcji są dostępne online.", "AllePomocnik", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                return;
+            }
+
+            Hosting.LogIn(User.User_Login, User.User_Pass, User.Hosting_Settings);
+            Form_UploadImages Form_Upload = new Form_UploadImages();
+            Form_Upload.SetHosting(Hosting);
+            Form_Upload.ShowDialog(this);
+
+            Hosting.ReplaceImages_ToHttpUrl(List);
+            UsersManager.Save_User_TemplateProductDescription(User);
+            Set_Templates_List();
+        }
+
+        private void dataGridView_Templates_SelectionChanged(object sender, EventArgs e) {
+            Update_toolStripButtons(Get_NumSelected_TemplateProductDescription());
+            // The preview follows the grid only while the library is shown.
+            if (this.Visible) {
+                Template_ShowInfo(Get_Current_TemplateProductDescription());
+            }
+        }
+
+        private void dataGridView_Templates_DataError(object sender, DataGridViewDataErrorEventArgs e) {
+            e.ThrowException = false;
+        }
+
+        #endregion
+
         private void InitializeComponent() {
             this.components = new Container();
             ComponentResourceManager resources = new ComponentResourceManager(typeof(Form_Templates_ProductDescription));

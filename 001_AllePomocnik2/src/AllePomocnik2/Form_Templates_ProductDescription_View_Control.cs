@@ -259,6 +259,22 @@ namespace AllePomocnik2 {
             return ViewHtml(Html);
         }
 
+        /// <summary>
+        /// Shows the HTML (null: an empty page); a call from another thread, as from the preview
+        /// thread, is handed to the control's thread.
+        /// </summary>
+        public bool ViewHtml(string Html) {
+            if (webBrowser_View.InvokeRequired) {
+                webBrowser_View.BeginInvoke(new Func<string, bool>(ViewHtml), Html);
+                return true;
+            }
+
+            TA = null;
+            webBrowser_View.AllowNavigation = true;
+            webBrowser_View.DocumentText = (Html != null) ? Html : "";
+            return true;
+        }
+
         public bool ViewUrl(string Url) {
             try {
                 webBrowser_View.Navigate(Url);
@@ -289,8 +305,8 @@ namespace AllePomocnik2 {
                     PreviewScale();
 				} else {
 					// Leaving scale mode drops the zoom by replacing the whole body style, keeping
-					// only the fixed width. Document must already be loaded here.
-					webBrowser_View.Document.Body.Style = "width:1200px";
+					// only the fixed width, once a document is loaded.
+					if (webBrowser_View.Document != null && webBrowser_View.Document.Body != null) webBrowser_View.Document.Body.Style = "width:1200px";
                     webBrowser_View.ScrollBarsEnabled = true;
                     label_Stat.Text = "";
 				}

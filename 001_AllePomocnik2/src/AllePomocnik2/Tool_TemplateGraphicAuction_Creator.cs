@@ -509,7 +509,7 @@ namespace AllePomocnik2
             treeNode22.Name = "Node_RALVORIA_AP_PanelInfo_Other";
             treeNode22.Tag = "RALVORIA_AP_PanelInfo_Other";
             treeNode22.Text = "Pozostałe informacje";
-            treeNode23.Name = "Node_RALVORIA_AP_Info_Other";
+            treeNode23.Name = "Node_RALVORIA_AP_Foot_Text";
             treeNode23.Tag = "RALVORIA_AP_Foot_Text";
             treeNode23.Text = "Treść stopki";
             treeNode24.Name = "Node_RALVORIA_AP_Foot";
@@ -559,7 +559,7 @@ namespace AllePomocnik2
             // 
             // imageListPairsSelected
             // 
-            this.imageListPairsSelected.ImageStream = ((System.Windows.Forms.ImageListStreamer)(resources.GetObject("imageListPairsSelected.ImageStream")));
+            this.imageListPairsSelected.Images.AddRange(new System.Drawing.Image[] { (System.Drawing.Image)resources.GetObject("1285574511_button_cancel.ico"), (System.Drawing.Image)resources.GetObject("1307515088_button_ok.ico"), (System.Drawing.Image)resources.GetObject("1307515161_arrow_state_blue_right.ico") });
             this.imageListPairsSelected.TransparentColor = System.Drawing.Color.White;
             this.imageListPairsSelected.Images.SetKeyName(0, "1285574511_button_cancel.ico");
             this.imageListPairsSelected.Images.SetKeyName(1, "1307515088_button_ok.ico");
@@ -978,7 +978,7 @@ namespace AllePomocnik2
             // 
             // imageList_Button_BG
             // 
-            this.imageList_Button_BG.ImageStream = ((System.Windows.Forms.ImageListStreamer)(resources.GetObject("imageList_Button_BG.ImageStream")));
+            this.imageList_Button_BG.Images.AddRange(new System.Drawing.Image[] { (System.Drawing.Image)resources.GetObject("AP2_UI_Menu_Button_Selected.png") });
             this.imageList_Button_BG.TransparentColor = System.Drawing.Color.Transparent;
             this.imageList_Button_BG.Images.SetKeyName(0, "AP2_UI_Menu_Button_Selected.png");
             // 
@@ -1420,6 +1420,40 @@ namespace AllePomocnik2
             return v_Hosting_ImageList.ReplaceImages_ToHttpUrl(HtmlCode);
         }
 
+        /// <summary>
+        /// Uploads the template's local images with the user's hosting account and points the
+        /// template HTML at the hosted addresses.
+        /// </summary>
+        public bool UploadFiles()
+        {
+            GC_UsersManager UsersManager = Module1.GC_UsersManager_Instance;
+            GC_User User = (UsersManager != null) ? UsersManager.CurrentUser : null;
+            if (User == null) return false;
+
+            if (MultiPanel_Main.SelectedTab == Container_MappingData) AppyHtmlFrom_MappingData();
+            string HtmlCode = GetHtml_From_EditTemplate();
+
+            GC_Hosting Hosting = new GC_Hosting();
+            Hosting.Scan(HtmlCode);
+            if (Hosting.GetNumImages_Local() <= 0)
+            {
+                MessageBox.Show("Wszystkie zdjęcia szablonu są dostępne online.", "AllePomocnik", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                return true;
+            }
+
+            Hosting.LogIn(User.User_Login, User.User_Pass, User.Hosting_Settings);
+            Form_UploadImages Form_Upload = new Form_UploadImages();
+            Form_Upload.SetHosting(Hosting);
+            Form_Upload.ShowDialog(this);
+
+            HtmlCode = Hosting.ReplaceImages_ToHttpUrl(HtmlCode);
+            SetHtml_To_EditTemplate(HtmlCode);
+            SetHtml_To_MappingData(HtmlCode);
+            SetSaved(false);
+
+            return Hosting.GetNumImages_Local() <= 0;
+        }
+
         public void WriteToForm(RALVORIA_TemplateProductDescription Item)
         {
 
@@ -1436,6 +1470,7 @@ namespace AllePomocnik2
 
             _Preview_TPD.Html = null;
             _Preview_TPD.TemplateHtml = GetHtml_From_EditTemplate();
+            _Preview_TPD.TemplateHtmlOffline = _Preview_TPD.TemplateHtml;
 
             Preview_View(_Preview_TPD);
         }
@@ -1959,10 +1994,9 @@ namespace AllePomocnik2
                     if (e.className == null)
                         e.className = Pair.ElementClass;
 
-                    // Contains is a substring test, so a class that is a prefix of an existing
-                    // one, such as RALVORIA_AP_Info_Item inside RALVORIA_AP_Info_Item_Name, counts as
-                    // present and is not added.
-                    if (e.className != null && e.className.Contains(Pair.ElementClass) == false)
+                    // Whole class names are compared, so RALVORIA_AP_Info_Item is added even beside
+                    // RALVORIA_AP_Info_Item_Name.
+                    if (e.className != null && Array.IndexOf(e.className.Split(' '), Pair.ElementClass) < 0)
                         e.className = e.className + " " + Pair.ElementClass;
 
                     SetSaved(false);
@@ -2027,9 +2061,9 @@ namespace AllePomocnik2
 
                         if (e1.className != null)
                         {
-                            // Replace removes every occurrence of the class text, including where
-                            // it is a substring of a longer class name on the same element.
-                            string value = e1.className.Replace(Pair.ElementClass, "");
+                            // Only the whole class name goes; longer class names that start with
+                            // it stay.
+                            string value = string.Join(" ", Array.FindAll(e1.className.Split(' '), c => c != Pair.ElementClass));
 
                             if (value != null)
                                 value = value.Trim();
@@ -2431,6 +2465,13 @@ namespace AllePomocnik2
 
         private bool Check_Valid_TemplateName()
         {
+            // The name becomes a table name in the saved file, beside the TemplateBase table.
+            if (textBox_TemplateName.Text == "TemplateBase")
+            {
+                MessageBox.Show("Nazwa szablonu 'TemplateBase' jest zarezerwowana, proszę podać inną nazwę w zakładce 'Ogólne'.", "AllePomocnik", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                return false;
+            }
+
             if (textBox_TemplateName.Text != null && textBox_TemplateName.Text.Length > 0)
                 return true;
 

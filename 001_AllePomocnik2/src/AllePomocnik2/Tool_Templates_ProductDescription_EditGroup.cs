@@ -211,11 +211,11 @@ namespace AllePomocnik2
                     foreach (RALVORIA_TemplateProductDescription _TPD_Item in _TPD_Edited)
                     {
                         // Export File
-                        if (_TPD_Item._FileName != null && _TPD_Item._FileName.Contains(":\\") == true)
+                        if (_TPD_Item._FileName != null && System.IO.Path.IsPathRooted(_TPD_Item._FileName) == true)
                         {
-                            // Only items whose file name holds a drive path (":\") are written
-                            // back. Items added from the library get no _FileName in this class,
-                            // so they are skipped and never counted as errors.
+                            // Only items whose file name holds a full path are written back. Items
+                            // added from the library get no _FileName in this class, so they are
+                            // skipped and never counted as errors.
                             if (GC_ImportExport.Export_TemplateProductDescription(_TPD_Item._FileName, _TPD_Item) == false)
                             {
                                 _Error_Count += 1;
@@ -255,12 +255,13 @@ namespace AllePomocnik2
         }
 
         /// <summary>
-        /// Metoda zapisu edytowanego szablonu (nieobsługiwana, zawsze zwraca false).
+        /// Metoda zapisu edytowanych projektów (zapisuje wszystkie).
         /// </summary>
         private bool Save()
         {
-            // This always returns false, so callers treat every attempt as unsuccessful.
-            return false;
+            if (SaveAll() == false) { return false; }
+            SetSaved(true);
+            return true;
         }
 
         /// <summary>
@@ -311,7 +312,7 @@ namespace AllePomocnik2
                             if (comboBox_Operation_Contacts.SelectedItem == Operation_Delete)
                             {
                                 /** Delete **/
-                                if (checkBox_Contacts_Items.Checked == true) { _Item.Contacts.Clear(); }
+                                if (checkBox_Contacts_Items.Checked == true && _Item.Contacts != null) { _Item.Contacts.Clear(); }
                                 // The "other" HTML is cleared together with its own visibility
                                 // flag, so an emptied block is not shown.
                                 if (checkBox_Contacts_Other.Checked == true) { _Item.ContactsOtherHtml = ""; _Item.ShowContactsOther = false; }
@@ -322,7 +323,7 @@ namespace AllePomocnik2
                             if (comboBox_Operation_Contacts.SelectedItem == Operation_CopyFromBase)
                             {
                                 /** CopyFromBaseProject **/
-                                if (checkBox_Contacts_Items.Checked == true) { _Item.Contacts = _TPD_Base.Contacts; }
+                                if (checkBox_Contacts_Items.Checked == true) { _Item.Contacts = GC_Clone<List<GC_Item_Pair_Enabled>>.Clone(_TPD_Base.Contacts); }
                                 if (checkBox_Contacts_Other.Checked == true) { _Item.ContactsOtherHtml = _TPD_Base.ContactsOtherHtml; _Item.ShowContactsOther = _TPD_Base.ShowContactsOther; }
                                 // The section visibility flag follows the base even when neither
                                 // sub-option is ticked.
@@ -336,14 +337,14 @@ namespace AllePomocnik2
                             if (comboBox_Operation_Sendings.SelectedItem == Operation_Delete)
                             {
                                 /** Delete **/
-                                if (checkBox_Sendings_Items.Checked == true) { _Item.Sendings.Clear(); }
+                                if (checkBox_Sendings_Items.Checked == true && _Item.Sendings != null) { _Item.Sendings.Clear(); }
                                 if (checkBox_Sendings_Other.Checked == true) { _Item.SendingsOtherHtml = ""; _Item.ShowSendingsOther = false; }
                                 _Item.ShowSendings = false;
                             }
                             if (comboBox_Operation_Sendings.SelectedItem == Operation_CopyFromBase)
                             {
                                 /** CopyFromBaseProject **/
-                                if (checkBox_Sendings_Items.Checked == true) { _Item.Sendings = _TPD_Base.Sendings; }
+                                if (checkBox_Sendings_Items.Checked == true) { _Item.Sendings = GC_Clone<List<GC_Item_Pair_Enabled>>.Clone(_TPD_Base.Sendings); }
                                 if (checkBox_Sendings_Other.Checked == true) { _Item.SendingsOtherHtml = _TPD_Base.SendingsOtherHtml; _Item.ShowSendingsOther = _TPD_Base.ShowSendingsOther; }
                                 _Item.ShowSendings = _TPD_Base.ShowSendings;
                             }
@@ -355,14 +356,14 @@ namespace AllePomocnik2
                             if (comboBox_Operation_Payments.SelectedItem == Operation_Delete)
                             {
                                 /** Delete **/
-                                if (checkBox_Payments_Items.Checked == true) { _Item.Payments.Clear(); }
+                                if (checkBox_Payments_Items.Checked == true && _Item.Payments != null) { _Item.Payments.Clear(); }
                                 if (checkBox_Payments_Other.Checked == true) { _Item.PaymentsOtherHtml = ""; _Item.ShowPaymentsOther = false; }
                                 _Item.ShowPayments = false;
                             }
                             if (comboBox_Operation_Payments.SelectedItem == Operation_CopyFromBase)
                             {
                                 /** CopyFromBaseProject **/
-                                if (checkBox_Payments_Items.Checked == true) { _Item.Payments = _TPD_Base.Payments; }
+                                if (checkBox_Payments_Items.Checked == true) { _Item.Payments = GC_Clone<List<GC_Item_Pair_Enabled>>.Clone(_TPD_Base.Payments); }
                                 if (checkBox_Payments_Other.Checked == true) { _Item.PaymentsOtherHtml = _TPD_Base.PaymentsOtherHtml; _Item.ShowPaymentsOther = _TPD_Base.ShowPaymentsOther; }
                                 _Item.ShowPayments = _TPD_Base.ShowPayments;
                             }
@@ -440,7 +441,13 @@ namespace AllePomocnik2
                                 _Item.ShowFoot = _TPD_Base.ShowFoot;
                             }
                         }
+
+                        // List edits pass no setter, so the project is marked changed here.
+                        _Item.ChangeProperty();
                     }
+
+                    // The edited projects now differ from their files.
+                    SetSaved(false);
 
                     // Finish
                     MessageBox.Show("Poprawnie edytowano wszystkie projekty według ustawionych operacji.", "AllePomocnik",
@@ -1642,7 +1649,7 @@ namespace AllePomocnik2
             // 
             // imageListPairsSelected
             // 
-            this.imageListPairsSelected.ImageStream = ((System.Windows.Forms.ImageListStreamer)(resources.GetObject("imageListPairsSelected.ImageStream")));
+            this.imageListPairsSelected.Images.AddRange(new System.Drawing.Image[] { (System.Drawing.Image)resources.GetObject("1285574511_button_cancel.ico"), (System.Drawing.Image)resources.GetObject("1307515088_button_ok.ico"), (System.Drawing.Image)resources.GetObject("1307515161_arrow_state_blue_right.ico") });
             this.imageListPairsSelected.TransparentColor = System.Drawing.Color.White;
             this.imageListPairsSelected.Images.SetKeyName(0, "1285574511_button_cancel.ico");
             this.imageListPairsSelected.Images.SetKeyName(1, "1307515088_button_ok.ico");
@@ -1650,7 +1657,7 @@ namespace AllePomocnik2
             // 
             // imageList_Button_BG
             // 
-            this.imageList_Button_BG.ImageStream = ((System.Windows.Forms.ImageListStreamer)(resources.GetObject("imageList_Button_BG.ImageStream")));
+            this.imageList_Button_BG.Images.AddRange(new System.Drawing.Image[] { (System.Drawing.Image)resources.GetObject("AP2_UI_Menu_Button_Selected.png") });
             this.imageList_Button_BG.TransparentColor = System.Drawing.Color.Transparent;
             this.imageList_Button_BG.Images.SetKeyName(0, "AP2_UI_Menu_Button_Selected.png");
             // 
@@ -1841,7 +1848,7 @@ namespace AllePomocnik2
                     else 
                     {
                         label_TPD_Base_FileName.Text = "<nie otworzono projektu bazowego>";
-                        form_Templates_ProductDescription_View_Control_TPD_Base.View(null);
+                        form_Templates_ProductDescription_View_Control_TPD_Base.View((RALVORIA_TemplateProductDescription)null);
                         MessageBox.Show("Nie otworzono bazowego projektu opisu aukcji.", "AllePomocnik", 
                             MessageBoxButtons.OK, MessageBoxIcon.Error);
                     }
@@ -1927,7 +1934,7 @@ namespace AllePomocnik2
         private void button_SaveAll_Click(object sender, EventArgs e)
         {
             // Metoda zapisuje wszystkie projekty wczytane do edycji.
-            SaveAll();
+            Save();
         }
 
         private void button_Preview_Selected_TPD_Click(object sender, EventArgs e)

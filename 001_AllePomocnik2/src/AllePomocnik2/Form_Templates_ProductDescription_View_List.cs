@@ -1,0 +1,29 @@
+using System;
+using System.Collections.Generic;
+using System.Windows.Forms;
+
+namespace AllePomocnik2
+{
+    /// <summary>
+    /// Okno wyboru projektów opisu aukcji z biblioteki użytkownika: the library in view mode with
+    /// OK and Cancel.
+    /// </summary>
+    public partial class Form_Templates_ProductDescription_View_List : Form
+    {
+        public Form_Templates_ProductDescription_View_List()
+        {
+            InitializeComponent();
+
+            Library.Set_Mode_View(true);
+            Library.Refresh_User();
+        }
+
+        /// <summary>
+        /// The projects selected in the list.
+        /// </summary>
+        public List<RALVORIA_TemplateProductDescription> Get_Selected_TemplateProductDescriptions()
+        {
+            return Library.Get_Selected_TemplateProductDescriptions();
+        }
+    }
+}
