@@ -490,62 +490,6 @@ public partial class GC_Hosting_ImageList
 		return null;
 	}
 
-	/// <summary>
-	/// Adds the images of the HTML: IMG sources and background images (style or attribute).
-	/// </summary>
-	public bool Scan(string Html)
-	{
-		if (Html == null || Html.Length <= 0) return false;
-		MSHTML.IHTMLDocument2 HtmlDoc = Module1.GetIHTMLDocument2(Html);
-		if (HtmlDoc == null) return false;
-
-		foreach (object TmpVariable in HtmlDoc.all)
-		{
-			MSHTML.IHTMLElement Element = (MSHTML.IHTMLElement)TmpVariable;
-			if (Element.tagName == "IMG") this.Add(Element.getAttribute("src", 2) as string);
-			this.Add(GC_HtmlCss.GetStyleValue_BackgroundImage_String(Element));
-			this.Add(Element.getAttribute("background", 2) as string);
-		}
-		return true;
-	}
-
-	/// <summary>
-	/// Points the element's IMG source and background image at the hosted address of an uploaded
-	/// image (matched by local path or previous address); true when something changed.
-	/// </summary>
-	public bool ReplaceImages_ToHttpUrl(MSHTML.IHTMLElement Element)
-	{
-		if (Element == null) return false;
-
-		bool Changed = false;
-		string HttpUrl;
-		if (Element.tagName == "IMG" && (HttpUrl = Find_HttpUrl(Element.getAttribute("src", 2) as string)) != null)
-		{
-			Element.setAttribute("src", HttpUrl, 0);
-			Changed = true;
-		}
-		if ((HttpUrl = Find_HttpUrl(GC_HtmlCss.GetStyleValue_BackgroundImage_String(Element) ?? (Element.getAttribute("background", 2) as string))) != null)
-		{
-			GC_HtmlCss.SetStyleValue_BackgroundImage(Element, HttpUrl);
-			Changed = true;
-		}
-		return Changed;
-	}
-
-	/// <summary>
-	/// Hosted address of the uploaded image whose local path or previous address is Url, else null.
-	/// </summary>
-	private string Find_HttpUrl(string Url)
-	{
-		if (Url == null || ImageList == null) return null;
-		Url = FormatUrl(GC_HtmlCss_Base.PrefixRemove_Url(Url));
-		foreach (GC_Image_Item ImageItem in ImageList)
-		{
-			if (ImageItem.HttpUrl != null && (Module1.FileNamesAreEqual(ImageItem.LocalUrl, Url) || Module1.FileNamesAreEqual(ImageItem.HttpUrl_Prev, Url))) return ImageItem.HttpUrl;
-		}
-		return null;
-	}
-
 	public string ReplaceImages_ToHttpUrl(string ItemHtml)
 	{
 		if (ItemHtml == null) return null;
