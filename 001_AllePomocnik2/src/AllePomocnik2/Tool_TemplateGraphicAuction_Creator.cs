@@ -1269,7 +1269,7 @@ namespace AllePomocnik2
                 }
                 else
                 {
-                    HtmlCode += GetHtml_From_MappingData();
+                    HtmlCode += GetHtml_From_MappingData() ?? GetHtml_From_EditTemplate();
 
                 }
 
@@ -1546,7 +1546,9 @@ namespace AllePomocnik2
         {
             var s = GetHtml_From_MappingData();
 
-            SetHtml_To_EditTemplate(s);
+            // Without a mapping document (no browser engine) the editor keeps its HTML.
+            if (s != null)
+                SetHtml_To_EditTemplate(s);
         }
 
         public void AppyHtmlFrom_EditTemplate()
