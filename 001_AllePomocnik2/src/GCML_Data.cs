@@ -4,7 +4,6 @@ using System.Data;
 using System.IO;
 using System.Collections;
 using System.Drawing;
-using Microsoft.VisualBasic.Compatibility;
 using Microsoft.VisualBasic;
 using System.Net.Mail;
 using System.Runtime.Serialization;
