@@ -7,6 +7,7 @@ using System.Drawing;
 using Newtonsoft.Json;
 
 using pl_allegrowebapi;
+using AllegroWebApi = pl_allegrowebapi;
 using System.Runtime.Serialization;
 using static AllePomocnik.PageAuctionTemplates;
 

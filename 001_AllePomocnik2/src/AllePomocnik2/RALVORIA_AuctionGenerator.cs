@@ -71,7 +71,6 @@ namespace AllePomocnik2
             string ResetStyle = GetAllegroResetStyle(Template.Contains("RALVORIA_AP_Template_v4") ? 4 : 3);
             Html = Module1.GetStylesAndHtml(doc2);
             if (ResetStyle.Length > 0) Html = "<style type=\"text/css\">" + ResetStyle + "</style>" + Html;
-            if (Online && TPD.TemplateName != null) Html += GetStatCode(TPD.TemplateName);
 
             return CleanHtmlCode(Html, false);
         }

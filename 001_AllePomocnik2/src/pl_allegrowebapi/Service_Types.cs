@@ -44,11 +44,31 @@ namespace pl_allegrowebapi {
         public int sellFormParamId;
         public int sellFormParentId;
         public string sellFormParentValue;
+        public int sellFormCat;
+        public string sellMinValue;
+        public string sellMaxValue;
+    }
+
+    /// <summary>
+    /// Type of the value a sell-form field takes (SellFormType.sellFormResType).
+    /// </summary>
+    public enum sellFormResType {
+        UNKNOWN = 0,
+        STRING = 1,
+        INTEGER = 2,
+        FLOAT = 3,
+        PRICE = 4,
+        COMPUTED = 5,
+        IMAGE = 7,
+        DATETIME = 9,
+        DATE = 13,
     }
 
     [System.Serializable, XmlType(Namespace="https://webapi.allegro.pl/service.php")]
     public partial class CatInfoType {
         public int catId;
+        public string catName;
+        public int catParent;
     }
 
     [System.Serializable, XmlType(Namespace="https://webapi.allegro.pl/service.php")]
