@@ -238,11 +238,11 @@ public partial class GC_User_AuctionsManager : GC_User_Gallery_Manager
                 result_cyclic = Obj.GC_doGetItemsInfo(AuctionFields.ToArray(), true, true, true, true);
                 // A failed batch is skipped silently, so the combined result holds only the
                 // batches that succeeded and never reports Fail.
-                if (result_cyclic.Fail == false)
+                if ((result_cyclic != null) && (result_cyclic.Fail == false))
                 {                        
-                    AuctionItemsList.AddRange(result_cyclic.arrayItemListInfo);
-                    AuctionItemsNotFound.AddRange(result_cyclic.arrayItemsNotFound);
-                    AuctionItemsKilled.AddRange(result_cyclic.arrayItemsAdminKilled);                                                
+                    AuctionItemsList.AddRange(result_cyclic.arrayItemListInfo ?? new pl_allegrowebapi.ItemInfoStruct[0]);
+                    AuctionItemsNotFound.AddRange(result_cyclic.arrayItemsNotFound ?? new long[0]);
+                    AuctionItemsKilled.AddRange(result_cyclic.arrayItemsAdminKilled ?? new long[0]);                                                
                 }//end if
                 // The batch buffer must be emptied after each send, or the next request would
                 // include IDs that were already queried.
@@ -286,7 +286,7 @@ public partial class GC_User_AuctionsManager : GC_User_Gallery_Manager
         // Verification runs before the list update so that newly confirmed items already carry
         // their Auction_ID and are matched instead of being created as duplicates.
         Allegro_doVerifyItem_Update();
-        Update_Auctions_Sell(result.sellItemsList);
+        Run_On_UI(() => Update_Auctions_Sell(result.sellItemsList));
         return result;
     }//end Allegro_doGetMySellItem_Update
 
@@ -302,7 +302,7 @@ public partial class GC_User_AuctionsManager : GC_User_Gallery_Manager
         if (result.Fail) return result;
         
         Allegro_doVerifyItem_Update();
-        Update_Auctions_Sold(result.soldItemsList);
+        Run_On_UI(() => Update_Auctions_Sold(result.soldItemsList));
         return result;
     }//end Allegro_doGetMySoldItem_Update
 
@@ -318,7 +318,7 @@ public partial class GC_User_AuctionsManager : GC_User_Gallery_Manager
         if (result.Fail) return result;
         
         Allegro_doVerifyItem_Update();
-        Update_Auctions_NotSold(result.notSoldItemsList);
+        Run_On_UI(() => Update_Auctions_NotSold(result.notSoldItemsList));
         return result;
     }//end Allegro_doGetMyNotSoldItem_Update
 
@@ -1296,18 +1296,243 @@ public partial class GC_User_AuctionsManager : GC_User_Gallery_Manager
     {
         // Light mode never starts the background thread.
         if (Light_Mode)  return;
-        // Captures the calling thread's context. This must be called from the UI thread to post
-        // back to it.
-        uiContext = SynchronizationContext.Current;
+        // The UI context the user got on the UI thread (LogIn runs on the task thread); the list
+        // changes of the sync are made on it.
+        uiContext = (this as GC_User_Session)?.SynchronizationContext_Main_UI ?? SynchronizationContext.Current;
         // Starts a new thread only when none is marked live or none exists, so repeated calls do
         // not create parallel workers.
         if (!AuctionsManager_Thread_Live || AuctionsManager_Thread == null)
         {                
             AuctionsManager_Thread_Live = true;
             AuctionsManager_Thread = new Thread(new ThreadStart(AuctionsManager_Thread_Func));
+            AuctionsManager_Thread.IsBackground = true;
             AuctionsManager_Thread.Start();
         }//end if
     }//end AuctionsManager_Thread_Start
+
+    //------------------------------------------------------------------------------
+    // Zatrzymaj wątek Allegro Live; Wait_For_End - poczekaj (najwyżej 10 s) na koniec bieżącej
+    // synchronizacji. W tym czasie okno obsługuje komunikaty, bo wątek przenosi zmiany list na wątek okna.
+    public void AuctionsManager_Thread_Stop(bool Wait_For_End)
+    {
+        AuctionsManager_Thread_Live = false;
+        Thread Thread = AuctionsManager_Thread;
+        if (Wait_For_End && (Thread != null) && (Thread != Thread.CurrentThread))
+        {
+            DateTime Wait_End = DateTime.Now.AddSeconds(10);
+            while (!Thread.Join(100) && (DateTime.Now < Wait_End))
+            {
+                if (System.Windows.Forms.Application.MessageLoop) System.Windows.Forms.Application.DoEvents();
+            }
+        }
+        AuctionsManager_Thread = null;
+    }//end AuctionsManager_Thread_Stop
+
+    //------------------------------------------------------------------------------
+    // Wątek Allegro Live: synchronizacja list zlecona przez AddTask_* (z komunikatami błędów) oraz,
+    // wg ustawień konta, przy logowaniu lub co Synchronize_Mode_Every_Seconds (po cichu).
+    private void AuctionsManager_Thread_Func()
+    {
+        DateTime? Synchronize_Next = DateTime.Now;
+        while (AuctionsManager_Thread_Live)
+        {
+            try
+            {
+                GC_UserSettings_Allegro Settings = UserSettings_Allegro;
+                if ((Synchronize_Next != null) && (DateTime.Now >= Synchronize_Next) && (Settings != null))
+                {
+                    Synchronize_Next = null;
+                    if (Settings.Synchronize_Mode == GC_UserSettings_Allegro.GC_UserSettings_Allegro_Synchronize_Mode_Enum.SYNCHRONIZE_EVERY_SECONDS)
+                        Synchronize_Next = DateTime.Now.AddSeconds(Math.Max(10, Settings.Synchronize_Mode_Every_Seconds));
+                    if (Settings.Synchronize_Mode != GC_UserSettings_Allegro.GC_UserSettings_Allegro_Synchronize_Mode_Enum.NO_SYNCHRONIZE)
+                        Synchronize_Auctions(true);
+                }
+
+                // Flagi są zerowane przed synchronizacją, więc zlecenie w jej trakcie czeka na następny obieg.
+                bool Sell = AuctionsManager_Thread_Task_Synchronize_Auctions_Sell;
+                bool Sold = AuctionsManager_Thread_Task_Synchronize_Auctions_Sold;
+                bool NotSold = AuctionsManager_Thread_Task_Synchronize_Auctions_NotSold;
+                if (Sell || Sold || NotSold)
+                {
+                    AuctionsManager_Thread_Task_Synchronize_Auctions_Sell = false;
+                    AuctionsManager_Thread_Task_Synchronize_Auctions_Sold = false;
+                    AuctionsManager_Thread_Task_Synchronize_Auctions_NotSold = false;
+                    Synchronize_Auctions(false, Sell, Sold, NotSold);
+                }
+            }
+            catch (Exception)
+            {
+            }//end try-catch
+            Thread.Sleep(500);
+        }//end while
+    }//end AuctionsManager_Thread_Func
+
+    //------------------------------------------------------------------------------
+    // Zmiany list aukcji (podpiętych do gridów) wykonuje na wątku okna - w kontekście UI użytkownika;
+    // bez kontekstu lub już na wątku okna od razu.
+    private void Run_On_UI(Action Change)
+    {
+        SynchronizationContext Context = uiContext;
+        if ((Context == null) || (Context == SynchronizationContext.Current))
+            Change();
+        else
+            Context.Send(delegate (object state) { Change(); }, null);
+    }//end Run_On_UI
+
+    //------------------------------------------------------------------------------
+    // Allegro soap doNewAuctionExt: wystawia aukcję z pól szablonu pod LocalID aukcji (do weryfikacji).
+    // Jak przy sprawdzeniu aukcji wysyłany jest jeden opis: 24 (przy nowym opisie tylko informacja) albo 341.
+    private Result_doNewAuctionExt Allegro_NewAuctionExt(GC_AuctionInfo Auction, RALVORIA_TemplateAuction TemplateAuction)
+    {
+        if ((_User_AllegroSOAP == null) || (Auction == null) || (TemplateAuction == null)) return null;
+
+        string oldItemDescription = null, oldNewItemDescription = null;
+        if (TemplateAuction.NewItemDescription == true)
+        {
+            oldItemDescription = TemplateAuction.GetField_Value_String(24);
+            TemplateAuction.SetField(24, "Informacje w nowym opisie.");
+        }
+        else
+        {
+            oldNewItemDescription = TemplateAuction.GetField_Value_String(341);
+            TemplateAuction.RemoveField(341);
+        }//end if
+
+        Result_doNewAuctionExt Result = _User_AllegroSOAP.GC_doNewAuctionExt(TemplateAuction.Allegro_FieldsValue,
+                                                                            TemplateAuction.Allegro_VariantStruct,
+                                                                            TemplateAuction.Allegro_afterSalesServiceConditions,
+                                                                            Auction.Auction_LocalID);
+        // Przywróc pola
+        if (oldNewItemDescription != null) TemplateAuction.SetField(341, oldNewItemDescription);
+        if (oldItemDescription != null) TemplateAuction.SetField(24, oldItemDescription);
+        return Result;
+    }//end Allegro_NewAuctionExt
+
+    //------------------------------------------------------------------------------
+    // Remove_Duplicate_Auctions: usuwa z listy powtórzenia (ten sam obiekt lub numer aukcji), zostaje pierwsze.
+    public void Remove_Duplicate_Auctions(GC_List_Uniqe<GC_AuctionInfo> Auctions)
+    {
+        if (Auctions == null) return;
+        HashSet<GC_AuctionInfo> Seen = new HashSet<GC_AuctionInfo>();
+        HashSet<long> Seen_ID = new HashSet<long>();
+        for (int i = 0; i < Auctions.Count; i++)
+        {
+            GC_AuctionInfo Auction = Auctions[i];
+            if (Auction == null) continue;
+            bool Duplicate = (Seen.Add(Auction) == false);
+            if ((Auction.Auction_ID > 0) && (Seen_ID.Add(Auction.Auction_ID) == false)) Duplicate = true;
+            if (Duplicate) Auctions.RemoveAt(i--);
+        }//end for
+    }//end Remove_Duplicate_Auctions
+
+    //------------------------------------------------------------------------------
+    #region Archiwum aukcji
+    // Archiwizacja: zakończone aukcje (sprzedane i niesprzedane) trafiają do archiwum miesiąca, w którym się
+    // zakończyły; zmienione archiwa zapisuje Auctions_Archive_Save.
+    public void Auctions_Archive_Update()
+    {
+        Run_On_UI(delegate
+        {
+            if (Auctions_Archive == null) Auctions_Archive = new GC_List_Uniqe<GC_AuctionInfo_Archive>();
+            List<GC_AuctionInfo> Ended = new List<GC_AuctionInfo>();
+            if (Auctions_Sold != null) Ended.AddRange(Auctions_Sold);
+            if (Auctions_NotSold != null) Ended.AddRange(Auctions_NotSold);
+
+            DateTime Now = DateTime.Now;
+            foreach (GC_AuctionInfo Auction in Ended)
+            {
+                // Sprzedane, ale jeszcze trwające, czekają na swój koniec.
+                if ((Auction == null) || (Auction.Auction_ID <= 0) || !(Auction.End_Time_DateTime is DateTime)) continue;
+                DateTime End = (DateTime)Auction.End_Time_DateTime;
+                if (End > Now) continue;
+
+                GC_AuctionInfo_Archive Archive = Auctions_Archive_Get(new DateTime(End.Year, End.Month, 1));
+                Auctions_Archive_Load_Full(Archive);
+                // Nieczytelny plik archiwum nie jest nadpisywany.
+                if (Archive.Auctions == null) continue;
+
+                GC_AuctionInfo Archived = Archive.Auctions.Find_ByID(Auction.ID);
+                if (Archived == Auction) continue;
+                if (Archived != null) Archive.Auctions.Remove(Archived);
+                Archive.Auctions.Add(Auction);
+                Archive.Archive_Changed = true;
+            }//end foreach
+        });
+    }//end Auctions_Archive_Update
+
+    //------------------------------------------------------------------------------
+    // Archiwum miesiąca zaczynającego się w Date_Begin; brakujące jest tworzone (puste).
+    private GC_AuctionInfo_Archive Auctions_Archive_Get(DateTime Date_Begin)
+    {
+        foreach (GC_AuctionInfo_Archive Archive in Auctions_Archive)
+        {
+            if ((Archive != null) && (Archive.Date_Begin is DateTime) && ((DateTime)Archive.Date_Begin == Date_Begin)) return Archive;
+        }//end foreach
+
+        GC_AuctionInfo_Archive New_Archive = new GC_AuctionInfo_Archive();
+        New_Archive.Date_Begin = Date_Begin;
+        New_Archive.Date_End = Date_Begin.AddMonths(1).AddSeconds(-1);
+        Auctions_Archive.Add(New_Archive);
+        return New_Archive;
+    }//end Auctions_Archive_Get
+
+    //------------------------------------------------------------------------------
+    // Wczytaj archiwum aukcji z pliku (XML); null, gdy pliku brak lub jest nieczytelny.
+    public GC_AuctionInfo_Archive Auctions_Archive_Load_Full(string FileName)
+    {
+        if ((FileName == null) || (File.Exists(FileName) == false)) return null;
+        try
+        {
+            GC_AuctionInfo_Archive Archive;
+            using (FileStream Stream = File.OpenRead(FileName))
+            {
+                Archive = (GC_AuctionInfo_Archive)GC_Serializer.DeSerializeXML(Stream, typeof(GC_AuctionInfo_Archive));
+            }
+            if (Archive == null) return null;
+            if (Archive.Auctions == null) Archive.Auctions = new GC_List_Uniqe<GC_AuctionInfo>();
+            Archive.FileName = FileName;
+            Archive.Archive_Loaded = true;
+            Archive.Archive_Changed = false;
+            return Archive;
+        }
+        catch (Exception)
+        {
+            return null;
+        }//end try-catch
+    }//end Auctions_Archive_Load_Full
+
+    //------------------------------------------------------------------------------
+    // Zapisz zmienione archiwa aukcji w katalogu archiwum użytkownika ("Archiwum Allegro - RRRR-MM.aarch").
+    public bool Auctions_Archive_Save()
+    {
+        var Archives = Auctions_Archive;
+        if (Archives == null) return true;
+        string Dir = FileNames.GetUser_AuctionsArchive_Dir(this.PathFileName);
+        if (Dir == null) return false;
+
+        bool Result = true;
+        foreach (GC_AuctionInfo_Archive Archive in Archives.ToList())
+        {
+            if ((Archive == null) || (Archive.Archive_Changed == false) || (Archive.Auctions == null)) continue;
+            try
+            {
+                Directory.CreateDirectory(Dir);
+                if (Archive.FileName == null)
+                    Archive.FileName = Path.Combine(Dir, FileNames.AuctionsArchive_Allegro_prefix + ((DateTime)(Archive.Date_Begin ?? DateTime.Now)).ToString("yyyy-MM") + FileNames.AuctionsArchive_Ext);
+                using (FileStream Stream = File.Create(Archive.FileName))
+                {
+                    GC_Serializer.SerializeXML(Archive, Stream);
+                }
+                Archive.Archive_Changed = false;
+            }
+            catch (Exception)
+            {
+                Result = false;
+            }//end try-catch
+        }//end foreach
+        return Result;
+    }//end Auctions_Archive_Save
+    #endregion
 
     //------------------------------------------------------------------------------
     // Mediator Auctions_Sell i listChanged

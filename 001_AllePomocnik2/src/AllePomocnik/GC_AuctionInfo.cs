@@ -152,6 +152,23 @@ namespace AllePomocnik
                 return Module1.GC_UnixTime_To_DateTime(End_Time);
             }
         }
+        /// <summary>
+        /// Czasy rozpoczęcia i zakończenia jako tekst dla kolumn grida (null, gdy czasu brak).
+        /// </summary>
+        public string Start_Time_String
+        {
+            get
+            {
+                return Start_Time_DateTime?.ToString();
+            }
+        }
+        public string End_Time_String
+        {
+            get
+            {
+                return End_Time_DateTime?.ToString();
+            }
+        }
         public string End_Time_Left
         {
             get
@@ -189,6 +206,13 @@ namespace AllePomocnik
             }
         }
         public string _Category_ID_Description;
+        /// <summary>
+        /// Ścieżka kategorii z zapisanego drzewa kategorii serwisu, jak w szablonach aukcji.
+        /// </summary>
+        public string Get_Category_ID_Description(int Category_ID)
+        {
+            return PageAuctionTemplates.Get_Auction_Category_Description(Category_ID);
+        }
         public string Category_ID_Description
         {
             get
@@ -301,6 +325,17 @@ namespace AllePomocnik
                 }
                 return null;
             }
+        }
+
+        /// <summary>
+        /// Szablon aukcji bieżącego użytkownika, z którego wystawiono aukcję, lub null.
+        /// </summary>
+        public RALVORIA_TemplateAuction Find_TemplateAuction_ByID()
+        {
+            var UsersManager = Module1.GC_UsersManager_Instance;
+            GC_User User = (UsersManager != null) ? UsersManager.CurrentUser : null;
+            if ((User == null) || (User.TemplateAuction == null) || (TemplateAuction_ID == null)) return null;
+            return User.TemplateAuction.Find_ByID(TemplateAuction_ID);
         }
     }
     [Serializable]

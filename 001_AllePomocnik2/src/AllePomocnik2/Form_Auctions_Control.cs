@@ -508,49 +508,49 @@ public partial class Form_Auctions_Control : System.Windows.Forms.UserControl
 		toolStripSeparator1 = new System.Windows.Forms.ToolStripSeparator();
 		toolStripButton_Create_TPD = new System.Windows.Forms.ToolStripButton();
 		toolStripContainer1 = new System.Windows.Forms.ToolStripContainer();
-		ToolStrip_Filter = new GC_DataGridView.GC_DataGridView_ToolStrip(components);
+		ToolStrip_Filter = new GC_DataGridView_ToolStrip(components);
 		splitContainer1 = new System.Windows.Forms.SplitContainer();
 		panel2 = new System.Windows.Forms.Panel();
-		dataGridView_Auctions = new GC_DataGridView.GC_DataGridView();
-		dataGridViewTextBoxColumn1 = new GC_DataGridView.GC_DataGridViewTextBoxColumn();
-		dataGridViewTextBoxColumn2 = new GC_DataGridView.GC_DataGridViewTextBoxColumn();
-		dataGridViewTextBoxColumn3 = new GC_DataGridView.GC_DataGridViewTextBoxColumn();
-		dataGridViewTextBoxColumn4 = new GC_DataGridView.GC_DataGridViewTextBoxColumn();
-		dataGridViewTextBoxColumn5 = new GC_DataGridView.GC_DataGridViewTextBoxColumn();
-		dataGridViewTextBoxColumn6 = new GC_DataGridView.GC_DataGridViewTextBoxColumn();
-		dataGridViewTextBoxColumn7 = new GC_DataGridView.GC_DataGridViewTextBoxColumn();
-		dataGridViewTextBoxColumn8 = new GC_DataGridView.GC_DataGridViewTextBoxColumn();
-		dataGridViewTextBoxColumn9 = new GC_DataGridView.GC_DataGridViewTextBoxColumn();
-		dataGridViewTextBoxColumn10 = new GC_DataGridView.GC_DataGridViewTextBoxColumn();
-		dataGridViewTextBoxColumn11 = new GC_DataGridView.GC_DataGridViewTextBoxColumn();
-		dataGridViewTextBoxColumn12 = new GC_DataGridView.GC_DataGridViewTextBoxColumn();
-		dataGridViewTextBoxColumn13 = new GC_DataGridView.GC_DataGridViewTextBoxColumn();
-		dataGridViewTextBoxColumn14 = new GC_DataGridView.GC_DataGridViewTextBoxColumn();
-		dataGridViewTextBoxColumn15 = new GC_DataGridView.GC_DataGridViewTextBoxColumn();
-		dataGridViewTextBoxColumn16 = new GC_DataGridView.GC_DataGridViewTextBoxColumn();
-		dataGridViewTextBoxColumn17 = new GC_DataGridView.GC_DataGridViewTextBoxColumn();
-		dataGridViewTextBoxColumn18 = new GC_DataGridView.GC_DataGridViewTextBoxColumn();
-		dataGridViewTextBoxColumn19 = new GC_DataGridView.GC_DataGridViewTextBoxColumn();
-		dataGridViewTextBoxColumn20 = new GC_DataGridView.GC_DataGridViewTextBoxColumn();
-		AuctionInfo_Column_End_Time_Left = new GC_DataGridView.GC_DataGridViewTextBoxColumn();
-		AuctionInfo_Column_Bidders_Counter = new GC_DataGridView.GC_DataGridViewTextBoxColumn();
-		AuctionInfo_Column_Category_ID = new GC_DataGridView.GC_DataGridViewTextBoxColumn();
-		AuctionInfo_Column_Category_ID_Description = new GC_DataGridView.GC_DataGridViewTextBoxColumn();
-		AuctionInfo_Column_Watchers_Counter = new GC_DataGridView.GC_DataGridViewTextBoxColumn();
-		AuctionInfo_Column_Views_Counter = new GC_DataGridView.GC_DataGridViewTextBoxColumn();
-		AuctionInfo_Column_Note = new GC_DataGridView.GC_DataGridViewTextBoxColumn();
-		AuctionInfo_Column_TemplateAuction_Title = new GC_DataGridView.GC_DataGridViewTextBoxColumn();
-		AuctionInfo_Column_Auction_ID = new GC_DataGridView.GC_DataGridViewTextBoxColumn();
-		AuctionInfo_Column_Title = new GC_DataGridView.GC_DataGridViewTextBoxColumn();
-		AuctionInfo_Column_Price_Value_KupTeraz = new GC_DataGridView.GC_DataGridViewTextBoxColumn();
-		AuctionInfo_Column_Price_Value_AktualnaCena = new GC_DataGridView.GC_DataGridViewTextBoxColumn();
-		AuctionInfo_Column_Price_Value_CenaWywolawcza = new GC_DataGridView.GC_DataGridViewTextBoxColumn();
-		AuctionInfo_Column_Price_Value_CenaMinimalna = new GC_DataGridView.GC_DataGridViewTextBoxColumn();
-		AuctionInfo_Column_Start_Quantity = new GC_DataGridView.GC_DataGridViewTextBoxColumn();
-		AuctionInfo_Column_Sold_Quantity = new GC_DataGridView.GC_DataGridViewTextBoxColumn();
-		AuctionInfo_Column_Quantity_Type_Description = new GC_DataGridView.GC_DataGridViewTextBoxColumn();
-		AuctionInfo_Column_Start_Time_DateTime = new GC_DataGridView.GC_DataGridViewTextBoxColumn();
-		AuctionInfo_Column_End_Time_DateTime = new GC_DataGridView.GC_DataGridViewTextBoxColumn();
+		dataGridView_Auctions = new GC_DataGridView();
+		dataGridViewTextBoxColumn1 = new GC_DataGridViewTextBoxColumn();
+		dataGridViewTextBoxColumn2 = new GC_DataGridViewTextBoxColumn();
+		dataGridViewTextBoxColumn3 = new GC_DataGridViewTextBoxColumn();
+		dataGridViewTextBoxColumn4 = new GC_DataGridViewTextBoxColumn();
+		dataGridViewTextBoxColumn5 = new GC_DataGridViewTextBoxColumn();
+		dataGridViewTextBoxColumn6 = new GC_DataGridViewTextBoxColumn();
+		dataGridViewTextBoxColumn7 = new GC_DataGridViewTextBoxColumn();
+		dataGridViewTextBoxColumn8 = new GC_DataGridViewTextBoxColumn();
+		dataGridViewTextBoxColumn9 = new GC_DataGridViewTextBoxColumn();
+		dataGridViewTextBoxColumn10 = new GC_DataGridViewTextBoxColumn();
+		dataGridViewTextBoxColumn11 = new GC_DataGridViewTextBoxColumn();
+		dataGridViewTextBoxColumn12 = new GC_DataGridViewTextBoxColumn();
+		dataGridViewTextBoxColumn13 = new GC_DataGridViewTextBoxColumn();
+		dataGridViewTextBoxColumn14 = new GC_DataGridViewTextBoxColumn();
+		dataGridViewTextBoxColumn15 = new GC_DataGridViewTextBoxColumn();
+		dataGridViewTextBoxColumn16 = new GC_DataGridViewTextBoxColumn();
+		dataGridViewTextBoxColumn17 = new GC_DataGridViewTextBoxColumn();
+		dataGridViewTextBoxColumn18 = new GC_DataGridViewTextBoxColumn();
+		dataGridViewTextBoxColumn19 = new GC_DataGridViewTextBoxColumn();
+		dataGridViewTextBoxColumn20 = new GC_DataGridViewTextBoxColumn();
+		AuctionInfo_Column_End_Time_Left = new GC_DataGridViewTextBoxColumn();
+		AuctionInfo_Column_Bidders_Counter = new GC_DataGridViewTextBoxColumn();
+		AuctionInfo_Column_Category_ID = new GC_DataGridViewTextBoxColumn();
+		AuctionInfo_Column_Category_ID_Description = new GC_DataGridViewTextBoxColumn();
+		AuctionInfo_Column_Watchers_Counter = new GC_DataGridViewTextBoxColumn();
+		AuctionInfo_Column_Views_Counter = new GC_DataGridViewTextBoxColumn();
+		AuctionInfo_Column_Note = new GC_DataGridViewTextBoxColumn();
+		AuctionInfo_Column_TemplateAuction_Title = new GC_DataGridViewTextBoxColumn();
+		AuctionInfo_Column_Auction_ID = new GC_DataGridViewTextBoxColumn();
+		AuctionInfo_Column_Title = new GC_DataGridViewTextBoxColumn();
+		AuctionInfo_Column_Price_Value_KupTeraz = new GC_DataGridViewTextBoxColumn();
+		AuctionInfo_Column_Price_Value_AktualnaCena = new GC_DataGridViewTextBoxColumn();
+		AuctionInfo_Column_Price_Value_CenaWywolawcza = new GC_DataGridViewTextBoxColumn();
+		AuctionInfo_Column_Price_Value_CenaMinimalna = new GC_DataGridViewTextBoxColumn();
+		AuctionInfo_Column_Start_Quantity = new GC_DataGridViewTextBoxColumn();
+		AuctionInfo_Column_Sold_Quantity = new GC_DataGridViewTextBoxColumn();
+		AuctionInfo_Column_Quantity_Type_Description = new GC_DataGridViewTextBoxColumn();
+		AuctionInfo_Column_Start_Time_DateTime = new GC_DataGridViewTextBoxColumn();
+		AuctionInfo_Column_End_Time_DateTime = new GC_DataGridViewTextBoxColumn();
 		MultiPanel_Auction_Info.SuspendLayout();
 		tabPage_Auction_Info.SuspendLayout();
 		tabPage_Error.SuspendLayout();
@@ -714,273 +714,273 @@ public partial class Form_Auctions_Control : System.Windows.Forms.UserControl
 		dataGridView_Auctions.DataError += dataGridView_Auctions_DataError;
 		dataGridView_Auctions.SelectionChanged += dataGridView_Auctions_SelectionChanged;
 		dataGridViewTextBoxColumn1.DataPropertyName = "TemplateAuction_Title";
-		dataGridViewTextBoxColumn1.DefaultHeaderCellType = typeof(GC_DataGridView.GC_DataGridViewColumnHeaderCell);
+		dataGridViewTextBoxColumn1.DefaultHeaderCellType = typeof(GC_DataGridViewColumnHeaderCell);
 		dataGridViewTextBoxColumn1.HeaderText = "Nazwa szablonu";
 		dataGridViewTextBoxColumn1.Name = "dataGridViewTextBoxColumn1";
 		dataGridViewTextBoxColumn1.ReadOnly = true;
 		dataGridViewTextBoxColumn1.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Programmatic;
 		dataGridViewTextBoxColumn1.Width = 101;
 		dataGridViewTextBoxColumn2.DataPropertyName = "Auction_ID";
-		dataGridViewTextBoxColumn2.DefaultHeaderCellType = typeof(GC_DataGridView.GC_DataGridViewColumnHeaderCell);
+		dataGridViewTextBoxColumn2.DefaultHeaderCellType = typeof(GC_DataGridViewColumnHeaderCell);
 		dataGridViewTextBoxColumn2.HeaderText = "Numer aukcji";
 		dataGridViewTextBoxColumn2.Name = "dataGridViewTextBoxColumn2";
 		dataGridViewTextBoxColumn2.ReadOnly = true;
 		dataGridViewTextBoxColumn2.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Programmatic;
 		dataGridViewTextBoxColumn2.Width = 87;
 		dataGridViewTextBoxColumn3.DataPropertyName = "Title";
-		dataGridViewTextBoxColumn3.DefaultHeaderCellType = typeof(GC_DataGridView.GC_DataGridViewColumnHeaderCell);
+		dataGridViewTextBoxColumn3.DefaultHeaderCellType = typeof(GC_DataGridViewColumnHeaderCell);
 		dataGridViewTextBoxColumn3.HeaderText = "Tytuł";
 		dataGridViewTextBoxColumn3.Name = "dataGridViewTextBoxColumn3";
 		dataGridViewTextBoxColumn3.ReadOnly = true;
 		dataGridViewTextBoxColumn3.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Programmatic;
 		dataGridViewTextBoxColumn3.Width = 57;
 		dataGridViewTextBoxColumn4.DataPropertyName = "Thumbnail_Url";
-		dataGridViewTextBoxColumn4.DefaultHeaderCellType = typeof(GC_DataGridView.GC_DataGridViewColumnHeaderCell);
+		dataGridViewTextBoxColumn4.DefaultHeaderCellType = typeof(GC_DataGridViewColumnHeaderCell);
 		dataGridViewTextBoxColumn4.HeaderText = "Thumbnail_Url";
 		dataGridViewTextBoxColumn4.Name = "dataGridViewTextBoxColumn4";
 		dataGridViewTextBoxColumn4.ReadOnly = true;
 		dataGridViewTextBoxColumn4.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Programmatic;
 		dataGridViewTextBoxColumn4.Visible = false;
 		dataGridViewTextBoxColumn5.DataPropertyName = "Price_Value_KupTeraz";
-		dataGridViewTextBoxColumn5.DefaultHeaderCellType = typeof(GC_DataGridView.GC_DataGridViewColumnHeaderCell);
+		dataGridViewTextBoxColumn5.DefaultHeaderCellType = typeof(GC_DataGridViewColumnHeaderCell);
 		dataGridViewTextBoxColumn5.HeaderText = "Cena Kup Teraz!";
 		dataGridViewTextBoxColumn5.Name = "dataGridViewTextBoxColumn5";
 		dataGridViewTextBoxColumn5.ReadOnly = true;
 		dataGridViewTextBoxColumn5.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Programmatic;
 		dataGridViewTextBoxColumn5.Width = 76;
 		dataGridViewTextBoxColumn6.DataPropertyName = "Price_Value_AktualnaCena";
-		dataGridViewTextBoxColumn6.DefaultHeaderCellType = typeof(GC_DataGridView.GC_DataGridViewColumnHeaderCell);
+		dataGridViewTextBoxColumn6.DefaultHeaderCellType = typeof(GC_DataGridViewColumnHeaderCell);
 		dataGridViewTextBoxColumn6.HeaderText = "Cena aktualna";
 		dataGridViewTextBoxColumn6.Name = "dataGridViewTextBoxColumn6";
 		dataGridViewTextBoxColumn6.ReadOnly = true;
 		dataGridViewTextBoxColumn6.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Programmatic;
 		dataGridViewTextBoxColumn6.Width = 93;
 		dataGridViewTextBoxColumn7.DataPropertyName = "Price_Value_CenaWywolawcza";
-		dataGridViewTextBoxColumn7.DefaultHeaderCellType = typeof(GC_DataGridView.GC_DataGridViewColumnHeaderCell);
+		dataGridViewTextBoxColumn7.DefaultHeaderCellType = typeof(GC_DataGridViewColumnHeaderCell);
 		dataGridViewTextBoxColumn7.HeaderText = "Cena wywoławcza";
 		dataGridViewTextBoxColumn7.Name = "dataGridViewTextBoxColumn7";
 		dataGridViewTextBoxColumn7.ReadOnly = true;
 		dataGridViewTextBoxColumn7.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Programmatic;
 		dataGridViewTextBoxColumn7.Width = 112;
 		dataGridViewTextBoxColumn8.DataPropertyName = "Price_Value_CenaMinimalna";
-		dataGridViewTextBoxColumn8.DefaultHeaderCellType = typeof(GC_DataGridView.GC_DataGridViewColumnHeaderCell);
+		dataGridViewTextBoxColumn8.DefaultHeaderCellType = typeof(GC_DataGridViewColumnHeaderCell);
 		dataGridViewTextBoxColumn8.HeaderText = "Cena minimalna";
 		dataGridViewTextBoxColumn8.Name = "dataGridViewTextBoxColumn8";
 		dataGridViewTextBoxColumn8.ReadOnly = true;
 		dataGridViewTextBoxColumn8.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Programmatic;
 		dataGridViewTextBoxColumn8.Width = 97;
 		dataGridViewTextBoxColumn9.DataPropertyName = "Start_Quantity";
-		dataGridViewTextBoxColumn9.DefaultHeaderCellType = typeof(GC_DataGridView.GC_DataGridViewColumnHeaderCell);
+		dataGridViewTextBoxColumn9.DefaultHeaderCellType = typeof(GC_DataGridViewColumnHeaderCell);
 		dataGridViewTextBoxColumn9.HeaderText = "Ilość przedmiotów";
 		dataGridViewTextBoxColumn9.Name = "dataGridViewTextBoxColumn9";
 		dataGridViewTextBoxColumn9.ReadOnly = true;
 		dataGridViewTextBoxColumn9.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Programmatic;
 		dataGridViewTextBoxColumn9.Width = 106;
 		dataGridViewTextBoxColumn10.DataPropertyName = "Sold_Quantity";
-		dataGridViewTextBoxColumn10.DefaultHeaderCellType = typeof(GC_DataGridView.GC_DataGridViewColumnHeaderCell);
+		dataGridViewTextBoxColumn10.DefaultHeaderCellType = typeof(GC_DataGridViewColumnHeaderCell);
 		dataGridViewTextBoxColumn10.HeaderText = "Ilość sprzedanych";
 		dataGridViewTextBoxColumn10.Name = "dataGridViewTextBoxColumn10";
 		dataGridViewTextBoxColumn10.ReadOnly = true;
 		dataGridViewTextBoxColumn10.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Programmatic;
 		dataGridViewTextBoxColumn10.Width = 107;
 		dataGridViewTextBoxColumn11.DataPropertyName = "Quantity_Type_Description";
-		dataGridViewTextBoxColumn11.DefaultHeaderCellType = typeof(GC_DataGridView.GC_DataGridViewColumnHeaderCell);
+		dataGridViewTextBoxColumn11.DefaultHeaderCellType = typeof(GC_DataGridViewColumnHeaderCell);
 		dataGridViewTextBoxColumn11.HeaderText = "Typ przedmiotów";
 		dataGridViewTextBoxColumn11.Name = "dataGridViewTextBoxColumn11";
 		dataGridViewTextBoxColumn11.ReadOnly = true;
 		dataGridViewTextBoxColumn11.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Programmatic;
 		dataGridViewTextBoxColumn11.Width = 103;
 		dataGridViewTextBoxColumn12.DataPropertyName = "Start_Time_String";
-		dataGridViewTextBoxColumn12.DefaultHeaderCellType = typeof(GC_DataGridView.GC_DataGridViewColumnHeaderCell);
+		dataGridViewTextBoxColumn12.DefaultHeaderCellType = typeof(GC_DataGridViewColumnHeaderCell);
 		dataGridViewTextBoxColumn12.HeaderText = "Czas rozpoczęcia";
 		dataGridViewTextBoxColumn12.Name = "dataGridViewTextBoxColumn12";
 		dataGridViewTextBoxColumn12.ReadOnly = true;
 		dataGridViewTextBoxColumn12.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Programmatic;
 		dataGridViewTextBoxColumn12.Width = 105;
 		dataGridViewTextBoxColumn13.DataPropertyName = "End_Time_String";
-		dataGridViewTextBoxColumn13.DefaultHeaderCellType = typeof(GC_DataGridView.GC_DataGridViewColumnHeaderCell);
+		dataGridViewTextBoxColumn13.DefaultHeaderCellType = typeof(GC_DataGridViewColumnHeaderCell);
 		dataGridViewTextBoxColumn13.HeaderText = "Czas zakończenia";
 		dataGridViewTextBoxColumn13.Name = "dataGridViewTextBoxColumn13";
 		dataGridViewTextBoxColumn13.ReadOnly = true;
 		dataGridViewTextBoxColumn13.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Programmatic;
 		dataGridViewTextBoxColumn13.Width = 108;
 		dataGridViewTextBoxColumn14.DataPropertyName = "End_Time_Left";
-		dataGridViewTextBoxColumn14.DefaultHeaderCellType = typeof(GC_DataGridView.GC_DataGridViewColumnHeaderCell);
+		dataGridViewTextBoxColumn14.DefaultHeaderCellType = typeof(GC_DataGridViewColumnHeaderCell);
 		dataGridViewTextBoxColumn14.HeaderText = "Czas pozostały";
 		dataGridViewTextBoxColumn14.Name = "dataGridViewTextBoxColumn14";
 		dataGridViewTextBoxColumn14.ReadOnly = true;
 		dataGridViewTextBoxColumn14.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Programmatic;
 		dataGridViewTextBoxColumn14.Width = 96;
 		dataGridViewTextBoxColumn15.DataPropertyName = "Bidders_Counter";
-		dataGridViewTextBoxColumn15.DefaultHeaderCellType = typeof(GC_DataGridView.GC_DataGridViewColumnHeaderCell);
+		dataGridViewTextBoxColumn15.DefaultHeaderCellType = typeof(GC_DataGridViewColumnHeaderCell);
 		dataGridViewTextBoxColumn15.HeaderText = "Liczba ofert kupna";
 		dataGridViewTextBoxColumn15.Name = "dataGridViewTextBoxColumn15";
 		dataGridViewTextBoxColumn15.ReadOnly = true;
 		dataGridViewTextBoxColumn15.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Programmatic;
 		dataGridViewTextBoxColumn15.Width = 83;
 		dataGridViewTextBoxColumn16.DataPropertyName = "Category_ID";
-		dataGridViewTextBoxColumn16.DefaultHeaderCellType = typeof(GC_DataGridView.GC_DataGridViewColumnHeaderCell);
+		dataGridViewTextBoxColumn16.DefaultHeaderCellType = typeof(GC_DataGridViewColumnHeaderCell);
 		dataGridViewTextBoxColumn16.HeaderText = "Numer kategorii";
 		dataGridViewTextBoxColumn16.Name = "dataGridViewTextBoxColumn16";
 		dataGridViewTextBoxColumn16.ReadOnly = true;
 		dataGridViewTextBoxColumn16.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Programmatic;
 		dataGridViewTextBoxColumn16.Width = 97;
 		dataGridViewTextBoxColumn17.DataPropertyName = "Category_ID_Description";
-		dataGridViewTextBoxColumn17.DefaultHeaderCellType = typeof(GC_DataGridView.GC_DataGridViewColumnHeaderCell);
+		dataGridViewTextBoxColumn17.DefaultHeaderCellType = typeof(GC_DataGridViewColumnHeaderCell);
 		dataGridViewTextBoxColumn17.HeaderText = "Opis kategorii";
 		dataGridViewTextBoxColumn17.Name = "dataGridViewTextBoxColumn17";
 		dataGridViewTextBoxColumn17.ReadOnly = true;
 		dataGridViewTextBoxColumn17.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Programmatic;
 		dataGridViewTextBoxColumn17.Width = 88;
 		dataGridViewTextBoxColumn18.DataPropertyName = "Watchers_Counter";
-		dataGridViewTextBoxColumn18.DefaultHeaderCellType = typeof(GC_DataGridView.GC_DataGridViewColumnHeaderCell);
+		dataGridViewTextBoxColumn18.DefaultHeaderCellType = typeof(GC_DataGridViewColumnHeaderCell);
 		dataGridViewTextBoxColumn18.HeaderText = "Obserwują";
 		dataGridViewTextBoxColumn18.Name = "dataGridViewTextBoxColumn18";
 		dataGridViewTextBoxColumn18.ReadOnly = true;
 		dataGridViewTextBoxColumn18.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Programmatic;
 		dataGridViewTextBoxColumn18.Width = 82;
 		dataGridViewTextBoxColumn19.DataPropertyName = "Views_Counter";
-		dataGridViewTextBoxColumn19.DefaultHeaderCellType = typeof(GC_DataGridView.GC_DataGridViewColumnHeaderCell);
+		dataGridViewTextBoxColumn19.DefaultHeaderCellType = typeof(GC_DataGridViewColumnHeaderCell);
 		dataGridViewTextBoxColumn19.HeaderText = "Wyświetlenia";
 		dataGridViewTextBoxColumn19.Name = "dataGridViewTextBoxColumn19";
 		dataGridViewTextBoxColumn19.ReadOnly = true;
 		dataGridViewTextBoxColumn19.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Programmatic;
 		dataGridViewTextBoxColumn19.Width = 94;
 		dataGridViewTextBoxColumn20.DataPropertyName = "Note";
-		dataGridViewTextBoxColumn20.DefaultHeaderCellType = typeof(GC_DataGridView.GC_DataGridViewColumnHeaderCell);
+		dataGridViewTextBoxColumn20.DefaultHeaderCellType = typeof(GC_DataGridViewColumnHeaderCell);
 		dataGridViewTextBoxColumn20.HeaderText = "Notatka";
 		dataGridViewTextBoxColumn20.Name = "dataGridViewTextBoxColumn20";
 		dataGridViewTextBoxColumn20.ReadOnly = true;
 		dataGridViewTextBoxColumn20.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Programmatic;
 		dataGridViewTextBoxColumn20.Width = 70;
 		AuctionInfo_Column_End_Time_Left.DataPropertyName = "End_Time_Left";
-		AuctionInfo_Column_End_Time_Left.DefaultHeaderCellType = typeof(GC_DataGridView.GC_DataGridViewColumnHeaderCell);
+		AuctionInfo_Column_End_Time_Left.DefaultHeaderCellType = typeof(GC_DataGridViewColumnHeaderCell);
 		AuctionInfo_Column_End_Time_Left.HeaderText = "Czas pozostały";
 		AuctionInfo_Column_End_Time_Left.Name = "AuctionInfo_Column_End_Time_Left";
 		AuctionInfo_Column_End_Time_Left.ReadOnly = true;
 		AuctionInfo_Column_End_Time_Left.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Programmatic;
 		AuctionInfo_Column_End_Time_Left.Width = 96;
 		AuctionInfo_Column_Bidders_Counter.DataPropertyName = "Bidders_Counter";
-		AuctionInfo_Column_Bidders_Counter.DefaultHeaderCellType = typeof(GC_DataGridView.GC_DataGridViewColumnHeaderCell);
+		AuctionInfo_Column_Bidders_Counter.DefaultHeaderCellType = typeof(GC_DataGridViewColumnHeaderCell);
 		AuctionInfo_Column_Bidders_Counter.HeaderText = "Liczba ofert kupna";
 		AuctionInfo_Column_Bidders_Counter.Name = "AuctionInfo_Column_Bidders_Counter";
 		AuctionInfo_Column_Bidders_Counter.ReadOnly = true;
 		AuctionInfo_Column_Bidders_Counter.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Programmatic;
 		AuctionInfo_Column_Bidders_Counter.Width = 83;
 		AuctionInfo_Column_Category_ID.DataPropertyName = "Category_ID";
-		AuctionInfo_Column_Category_ID.DefaultHeaderCellType = typeof(GC_DataGridView.GC_DataGridViewColumnHeaderCell);
+		AuctionInfo_Column_Category_ID.DefaultHeaderCellType = typeof(GC_DataGridViewColumnHeaderCell);
 		AuctionInfo_Column_Category_ID.HeaderText = "Numer kategorii";
 		AuctionInfo_Column_Category_ID.Name = "AuctionInfo_Column_Category_ID";
 		AuctionInfo_Column_Category_ID.ReadOnly = true;
 		AuctionInfo_Column_Category_ID.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Programmatic;
 		AuctionInfo_Column_Category_ID.Width = 97;
 		AuctionInfo_Column_Category_ID_Description.DataPropertyName = "Category_ID_Description";
-		AuctionInfo_Column_Category_ID_Description.DefaultHeaderCellType = typeof(GC_DataGridView.GC_DataGridViewColumnHeaderCell);
+		AuctionInfo_Column_Category_ID_Description.DefaultHeaderCellType = typeof(GC_DataGridViewColumnHeaderCell);
 		AuctionInfo_Column_Category_ID_Description.HeaderText = "Opis kategorii";
 		AuctionInfo_Column_Category_ID_Description.Name = "AuctionInfo_Column_Category_ID_Description";
 		AuctionInfo_Column_Category_ID_Description.ReadOnly = true;
 		AuctionInfo_Column_Category_ID_Description.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Programmatic;
 		AuctionInfo_Column_Category_ID_Description.Width = 88;
 		AuctionInfo_Column_Watchers_Counter.DataPropertyName = "Watchers_Counter";
-		AuctionInfo_Column_Watchers_Counter.DefaultHeaderCellType = typeof(GC_DataGridView.GC_DataGridViewColumnHeaderCell);
+		AuctionInfo_Column_Watchers_Counter.DefaultHeaderCellType = typeof(GC_DataGridViewColumnHeaderCell);
 		AuctionInfo_Column_Watchers_Counter.HeaderText = "Obserwują";
 		AuctionInfo_Column_Watchers_Counter.Name = "AuctionInfo_Column_Watchers_Counter";
 		AuctionInfo_Column_Watchers_Counter.ReadOnly = true;
 		AuctionInfo_Column_Watchers_Counter.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Programmatic;
 		AuctionInfo_Column_Watchers_Counter.Width = 82;
 		AuctionInfo_Column_Views_Counter.DataPropertyName = "Views_Counter";
-		AuctionInfo_Column_Views_Counter.DefaultHeaderCellType = typeof(GC_DataGridView.GC_DataGridViewColumnHeaderCell);
+		AuctionInfo_Column_Views_Counter.DefaultHeaderCellType = typeof(GC_DataGridViewColumnHeaderCell);
 		AuctionInfo_Column_Views_Counter.HeaderText = "Wyświetlenia";
 		AuctionInfo_Column_Views_Counter.Name = "AuctionInfo_Column_Views_Counter";
 		AuctionInfo_Column_Views_Counter.ReadOnly = true;
 		AuctionInfo_Column_Views_Counter.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Programmatic;
 		AuctionInfo_Column_Views_Counter.Width = 94;
 		AuctionInfo_Column_Note.DataPropertyName = "Note";
-		AuctionInfo_Column_Note.DefaultHeaderCellType = typeof(GC_DataGridView.GC_DataGridViewColumnHeaderCell);
+		AuctionInfo_Column_Note.DefaultHeaderCellType = typeof(GC_DataGridViewColumnHeaderCell);
 		AuctionInfo_Column_Note.HeaderText = "Notatka";
 		AuctionInfo_Column_Note.Name = "AuctionInfo_Column_Note";
 		AuctionInfo_Column_Note.ReadOnly = true;
 		AuctionInfo_Column_Note.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Programmatic;
 		AuctionInfo_Column_Note.Width = 70;
 		AuctionInfo_Column_TemplateAuction_Title.DataPropertyName = "TemplateAuction_Title";
-		AuctionInfo_Column_TemplateAuction_Title.DefaultHeaderCellType = typeof(GC_DataGridView.GC_DataGridViewColumnHeaderCell);
+		AuctionInfo_Column_TemplateAuction_Title.DefaultHeaderCellType = typeof(GC_DataGridViewColumnHeaderCell);
 		AuctionInfo_Column_TemplateAuction_Title.HeaderText = "Nazwa szablonu";
 		AuctionInfo_Column_TemplateAuction_Title.Name = "AuctionInfo_Column_TemplateAuction_Title";
 		AuctionInfo_Column_TemplateAuction_Title.ReadOnly = true;
 		AuctionInfo_Column_TemplateAuction_Title.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Programmatic;
 		AuctionInfo_Column_TemplateAuction_Title.Width = 101;
 		AuctionInfo_Column_Auction_ID.DataPropertyName = "Auction_ID";
-		AuctionInfo_Column_Auction_ID.DefaultHeaderCellType = typeof(GC_DataGridView.GC_DataGridViewColumnHeaderCell);
+		AuctionInfo_Column_Auction_ID.DefaultHeaderCellType = typeof(GC_DataGridViewColumnHeaderCell);
 		AuctionInfo_Column_Auction_ID.HeaderText = "Numer aukcji";
 		AuctionInfo_Column_Auction_ID.Name = "AuctionInfo_Column_Auction_ID";
 		AuctionInfo_Column_Auction_ID.ReadOnly = true;
 		AuctionInfo_Column_Auction_ID.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Programmatic;
 		AuctionInfo_Column_Auction_ID.Width = 87;
 		AuctionInfo_Column_Title.DataPropertyName = "Title";
-		AuctionInfo_Column_Title.DefaultHeaderCellType = typeof(GC_DataGridView.GC_DataGridViewColumnHeaderCell);
+		AuctionInfo_Column_Title.DefaultHeaderCellType = typeof(GC_DataGridViewColumnHeaderCell);
 		AuctionInfo_Column_Title.HeaderText = "Tytuł";
 		AuctionInfo_Column_Title.Name = "AuctionInfo_Column_Title";
 		AuctionInfo_Column_Title.ReadOnly = true;
 		AuctionInfo_Column_Title.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Programmatic;
 		AuctionInfo_Column_Title.Width = 150;
 		AuctionInfo_Column_Price_Value_KupTeraz.DataPropertyName = "Price_Value_KupTeraz";
-		AuctionInfo_Column_Price_Value_KupTeraz.DefaultHeaderCellType = typeof(GC_DataGridView.GC_DataGridViewColumnHeaderCell);
+		AuctionInfo_Column_Price_Value_KupTeraz.DefaultHeaderCellType = typeof(GC_DataGridViewColumnHeaderCell);
 		AuctionInfo_Column_Price_Value_KupTeraz.HeaderText = "Cena Kup Teraz!";
 		AuctionInfo_Column_Price_Value_KupTeraz.Name = "AuctionInfo_Column_Price_Value_KupTeraz";
 		AuctionInfo_Column_Price_Value_KupTeraz.ReadOnly = true;
 		AuctionInfo_Column_Price_Value_KupTeraz.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Programmatic;
 		AuctionInfo_Column_Price_Value_KupTeraz.Width = 76;
 		AuctionInfo_Column_Price_Value_AktualnaCena.DataPropertyName = "Price_Value_AktualnaCena";
-		AuctionInfo_Column_Price_Value_AktualnaCena.DefaultHeaderCellType = typeof(GC_DataGridView.GC_DataGridViewColumnHeaderCell);
+		AuctionInfo_Column_Price_Value_AktualnaCena.DefaultHeaderCellType = typeof(GC_DataGridViewColumnHeaderCell);
 		AuctionInfo_Column_Price_Value_AktualnaCena.HeaderText = "Cena aktualna";
 		AuctionInfo_Column_Price_Value_AktualnaCena.Name = "AuctionInfo_Column_Price_Value_AktualnaCena";
 		AuctionInfo_Column_Price_Value_AktualnaCena.ReadOnly = true;
 		AuctionInfo_Column_Price_Value_AktualnaCena.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Programmatic;
 		AuctionInfo_Column_Price_Value_AktualnaCena.Width = 93;
 		AuctionInfo_Column_Price_Value_CenaWywolawcza.DataPropertyName = "Price_Value_CenaWywolawcza";
-		AuctionInfo_Column_Price_Value_CenaWywolawcza.DefaultHeaderCellType = typeof(GC_DataGridView.GC_DataGridViewColumnHeaderCell);
+		AuctionInfo_Column_Price_Value_CenaWywolawcza.DefaultHeaderCellType = typeof(GC_DataGridViewColumnHeaderCell);
 		AuctionInfo_Column_Price_Value_CenaWywolawcza.HeaderText = "Cena wywoławcza";
 		AuctionInfo_Column_Price_Value_CenaWywolawcza.Name = "AuctionInfo_Column_Price_Value_CenaWywolawcza";
 		AuctionInfo_Column_Price_Value_CenaWywolawcza.ReadOnly = true;
 		AuctionInfo_Column_Price_Value_CenaWywolawcza.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Programmatic;
 		AuctionInfo_Column_Price_Value_CenaWywolawcza.Width = 112;
 		AuctionInfo_Column_Price_Value_CenaMinimalna.DataPropertyName = "Price_Value_CenaMinimalna";
-		AuctionInfo_Column_Price_Value_CenaMinimalna.DefaultHeaderCellType = typeof(GC_DataGridView.GC_DataGridViewColumnHeaderCell);
+		AuctionInfo_Column_Price_Value_CenaMinimalna.DefaultHeaderCellType = typeof(GC_DataGridViewColumnHeaderCell);
 		AuctionInfo_Column_Price_Value_CenaMinimalna.HeaderText = "Cena minimalna";
 		AuctionInfo_Column_Price_Value_CenaMinimalna.Name = "AuctionInfo_Column_Price_Value_CenaMinimalna";
 		AuctionInfo_Column_Price_Value_CenaMinimalna.ReadOnly = true;
 		AuctionInfo_Column_Price_Value_CenaMinimalna.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Programmatic;
 		AuctionInfo_Column_Price_Value_CenaMinimalna.Width = 97;
 		AuctionInfo_Column_Start_Quantity.DataPropertyName = "Start_Quantity";
-		AuctionInfo_Column_Start_Quantity.DefaultHeaderCellType = typeof(GC_DataGridView.GC_DataGridViewColumnHeaderCell);
+		AuctionInfo_Column_Start_Quantity.DefaultHeaderCellType = typeof(GC_DataGridViewColumnHeaderCell);
 		AuctionInfo_Column_Start_Quantity.HeaderText = "Ilość przedmiotów";
 		AuctionInfo_Column_Start_Quantity.Name = "AuctionInfo_Column_Start_Quantity";
 		AuctionInfo_Column_Start_Quantity.ReadOnly = true;
 		AuctionInfo_Column_Start_Quantity.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Programmatic;
 		AuctionInfo_Column_Start_Quantity.Width = 106;
 		AuctionInfo_Column_Sold_Quantity.DataPropertyName = "Sold_Quantity";
-		AuctionInfo_Column_Sold_Quantity.DefaultHeaderCellType = typeof(GC_DataGridView.GC_DataGridViewColumnHeaderCell);
+		AuctionInfo_Column_Sold_Quantity.DefaultHeaderCellType = typeof(GC_DataGridViewColumnHeaderCell);
 		AuctionInfo_Column_Sold_Quantity.HeaderText = "Ilość sprzedanych";
 		AuctionInfo_Column_Sold_Quantity.Name = "AuctionInfo_Column_Sold_Quantity";
 		AuctionInfo_Column_Sold_Quantity.ReadOnly = true;
 		AuctionInfo_Column_Sold_Quantity.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Programmatic;
 		AuctionInfo_Column_Sold_Quantity.Width = 107;
 		AuctionInfo_Column_Quantity_Type_Description.DataPropertyName = "Quantity_Type_Description";
-		AuctionInfo_Column_Quantity_Type_Description.DefaultHeaderCellType = typeof(GC_DataGridView.GC_DataGridViewColumnHeaderCell);
+		AuctionInfo_Column_Quantity_Type_Description.DefaultHeaderCellType = typeof(GC_DataGridViewColumnHeaderCell);
 		AuctionInfo_Column_Quantity_Type_Description.HeaderText = "Typ przedmiotów";
 		AuctionInfo_Column_Quantity_Type_Description.Name = "AuctionInfo_Column_Quantity_Type_Description";
 		AuctionInfo_Column_Quantity_Type_Description.ReadOnly = true;
 		AuctionInfo_Column_Quantity_Type_Description.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Programmatic;
 		AuctionInfo_Column_Quantity_Type_Description.Width = 103;
 		AuctionInfo_Column_Start_Time_DateTime.DataPropertyName = "Start_Time_String";
-		AuctionInfo_Column_Start_Time_DateTime.DefaultHeaderCellType = typeof(GC_DataGridView.GC_DataGridViewColumnHeaderCell);
+		AuctionInfo_Column_Start_Time_DateTime.DefaultHeaderCellType = typeof(GC_DataGridViewColumnHeaderCell);
 		AuctionInfo_Column_Start_Time_DateTime.HeaderText = "Czas rozpoczęcia";
 		AuctionInfo_Column_Start_Time_DateTime.Name = "AuctionInfo_Column_Start_Time_DateTime";
 		AuctionInfo_Column_Start_Time_DateTime.ReadOnly = true;
 		AuctionInfo_Column_Start_Time_DateTime.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Programmatic;
 		AuctionInfo_Column_Start_Time_DateTime.Width = 105;
 		AuctionInfo_Column_End_Time_DateTime.DataPropertyName = "End_Time_String";
-		AuctionInfo_Column_End_Time_DateTime.DefaultHeaderCellType = typeof(GC_DataGridView.GC_DataGridViewColumnHeaderCell);
+		AuctionInfo_Column_End_Time_DateTime.DefaultHeaderCellType = typeof(GC_DataGridViewColumnHeaderCell);
 		AuctionInfo_Column_End_Time_DateTime.HeaderText = "Czas zakończenia";
 		AuctionInfo_Column_End_Time_DateTime.Name = "AuctionInfo_Column_End_Time_DateTime";
 		AuctionInfo_Column_End_Time_DateTime.ReadOnly = true;
@@ -1041,6 +1041,118 @@ public partial class Form_Auctions_Control : System.Windows.Forms.UserControl
 	private void dataGridView_Auctions_SelectionChanged(object sender, EventArgs e)
 	{
 		CurrentSelectionChanged();
+	}
+
+	/// <summary>
+	/// Wystawia ponownie bieżącą aukcję: przez obsługę zdarzenia On_Auction_SellSomeAgain_Click, a bez
+	/// niej przez bieżącego użytkownika (czas trwania z szablonu aukcji). Nowa aukcja czeka na weryfikację
+	/// przy najbliższym odświeżeniu listy trwających aukcji.
+	/// </summary>
+	public void SellSomeAgain()
+	{
+		GC_AuctionInfo Auction = Get_Current_AuctionInfo();
+		GC_User User = Module1.GC_UsersManager_Instance?.CurrentUser;
+		if (Auction == null || User == null)
+		{
+			return;
+		}
+		if (MessageBox.Show(this, "Wystawić ponownie aukcję \"" + Auction.Title + "\"?", "AllePomocnik", MessageBoxButtons.YesNo, MessageBoxIcon.Question) != DialogResult.Yes)
+		{
+			return;
+		}
+		bool Done = (On_Auction_SellSomeAgain_Click != null) ? raise_On_Auction_SellSomeAgain_Click(Auction) : User.Auction_Add_SellSomeAgain(Auction);
+		if (Done)
+		{
+			User.AddTask_Allegro_doGetMySellItem_Update();
+		}
+		else
+		{
+			Set_Row_Error(Auction, Get_Error_Message(User, "Nie wystawiono ponownie aukcji (potrzebny jest jej szablon aukcji z czasem trwania)."));
+		}
+	}
+
+	/// <summary>
+	/// Kończy zaznaczone aukcje (Tak - z odwołaniem ofert kupujących, Nie - bez); niezakończone dostają
+	/// opis błędu, a listy aukcji są odświeżane.
+	/// </summary>
+	public void Auction_Finish()
+	{
+		List<GC_AuctionInfo> Auctions = Get_Selected_AuctionInfo();
+		GC_User User = Module1.GC_UsersManager_Instance?.CurrentUser;
+		if (Auctions == null || User == null)
+		{
+			return;
+		}
+		DialogResult Answer = MessageBox.Show(this, "Zakończyć aukcję \"" + Auctions[0].Title + "\"?\n\nTak - zakończ i odwołaj oferty kupujących,\nNie - zakończ bez odwoływania ofert.", "AllePomocnik", MessageBoxButtons.YesNoCancel, MessageBoxIcon.Question);
+		if (Answer == DialogResult.Cancel)
+		{
+			return;
+		}
+		bool Cancel_Bids = Answer == DialogResult.Yes;
+		Result_doFinishItems Result = User.Allegro_doFinishItems(new System.Collections.ObjectModel.Collection<GC_AuctionInfo>(Auctions), Cancel_Bids ? 1 : 0, Cancel_Bids ? "Aukcja zakończona przez sprzedającego." : null);
+		foreach (GC_AuctionInfo Auction in Auctions)
+		{
+			if (Result == null || Result.Fail || Result.finishItemsSucceed == null || Array.IndexOf(Result.finishItemsSucceed, Auction.Auction_ID) < 0)
+			{
+				Set_Row_Error(Auction, Get_Error_Message(User, "Nie zakończono aukcji."));
+			}
+		}
+		User.AddTask_Allegro_doGetMySellItem_Update();
+		User.AddTask_Allegro_doGetMySoldItem_Update();
+		User.AddTask_Allegro_doGetMyNotSoldItem_Update();
+	}
+
+	/// <summary>
+	/// Tworzy z opisu bieżącej aukcji projekt opisu aukcji w bibliotece użytkownika; brakujący opis
+	/// pobiera najpierw z serwisu aukcyjnego.
+	/// </summary>
+	public void Create_TPD_From_Auction()
+	{
+		GC_AuctionInfo Auction = Get_Current_AuctionInfo();
+		GC_UsersManager UsersManager = Module1.GC_UsersManager_Instance;
+		GC_User User = UsersManager?.CurrentUser;
+		if (Auction == null || User == null)
+		{
+			return;
+		}
+		if (Auction._Description == null)
+		{
+			Result_doGetItemsInfo Info = User.Allegro_doGetItemsInfo_Update(new List<long> { Auction.Auction_ID });
+			if (Info != null && Info.arrayItemListInfo != null && Info.arrayItemListInfo.Length > 0)
+			{
+				User.Update_Auction(Auction, Info.arrayItemListInfo[0]);
+			}
+		}
+		if (Auction._Description == null)
+		{
+			Set_Row_Error(Auction, Get_Error_Message(User, "Nie pobrano opisu aukcji z serwisu aukcyjnego."));
+			return;
+		}
+		RALVORIA_TemplateProductDescription TemplateProductDescription = User.Create_TPD_From_Auction(Auction);
+		if (UsersManager.Save_User_TemplateProductDescription(TemplateProductDescription))
+		{
+			MessageBox.Show(this, "Utworzono projekt opisu aukcji \"" + TemplateProductDescription.Title + "\".", "AllePomocnik", MessageBoxButtons.OK, MessageBoxIcon.Information);
+		}
+		else
+		{
+			MessageBox.Show(this, "Nie zapisano projektu opisu aukcji \"" + TemplateProductDescription.Title + "\".", "AllePomocnik", MessageBoxButtons.OK, MessageBoxIcon.Error);
+		}
+	}
+
+	/// <summary>
+	/// Komunikat z dołączonym ostatnim błędem serwisu aukcyjnego, jeśli był.
+	/// </summary>
+	private static string Get_Error_Message(GC_User User, string Message)
+	{
+		GC_AllegroSOAP AllegroSOAP = User?.Get_AllegroSOAP();
+		string SOAP_Message = (AllegroSOAP != null && AllegroSOAP.Is_Error_SOAP()) ? AllegroSOAP.Get_Error_SOAP_Message() : null;
+		return (SOAP_Message != null) ? (Message + "\n" + SOAP_Message) : Message;
+	}
+
+	private void dataGridView_Auctions_DataError(object sender, DataGridViewDataErrorEventArgs e)
+	{
+		// Wartość, której komórka nie umie pokazać, nie przerywa wyświetlania listy.
+		e.ThrowException = false;
 	}
 
 	public void On_Auctions_List_Changed(object sender, ListChangedEventArgs e)
