@@ -1334,7 +1334,8 @@ public partial class GC_User_AuctionsManager : GC_User_Gallery_Manager
     private void AuctionsManager_Thread_Func()
     {
         DateTime? Synchronize_Next = DateTime.Now;
-        while (AuctionsManager_Thread_Live)
+        // Wątek, na którego koniec Stop przestał czekać, nie działa obok nowo uruchomionego.
+        while (AuctionsManager_Thread_Live && (AuctionsManager_Thread == Thread.CurrentThread))
         {
             try
             {
