@@ -371,27 +371,6 @@ internal static partial class Module1
         return (int)GC_StringToDecimal(str, defaultValue);
     }
 
-    /// <summary>
-    /// Seconds since 1970-01-01 UTC of a DateTime (boxed, as the callers keep it); null or
-    /// another type gives 0.
-    /// </summary>
-    internal static float GC_DateTime_To_UnixTime(ValueType dt)
-    {
-        if (!(dt is DateTime))
-        {
-            return 0;
-        }
-        return (float)(((DateTime)dt).ToUniversalTime() - new DateTime(1970, 1, 1, 0, 0, 0, DateTimeKind.Utc)).TotalSeconds;
-    }
-
-    /// <summary>
-    /// Local DateTime (boxed) of seconds since 1970-01-01 UTC.
-    /// </summary>
-    internal static ValueType GC_UnixTime_To_DateTime(long seconds)
-    {
-        return new DateTime(1970, 1, 1, 0, 0, 0, DateTimeKind.Utc).AddSeconds(seconds).ToLocalTime();
-    }
-
     internal static long GC_StringToInt64(string str, long DefaultValue)
     {
         if (str == null)
