@@ -474,14 +474,14 @@ class GC_HtmlCss
     {
         if (Parent != null && Children != null)
         {
-            IHTMLElement IHTMLElement_child = (IHTMLElement)Children.DomElement;
-            IHTMLElement IHTMLElement_parent = (IHTMLElement)Parent.DomElement;
+            HtmlElement IHTMLElement_child = Children;
+            HtmlElement IHTMLElement_parent = Parent;
             if (IHTMLElement_parent != null && IHTMLElement_child != null)
             {
-                IHTMLElement parentTag;
+                HtmlElement parentTag;
                 do
                 {
-                    parentTag = IHTMLElement_child.parentElement;
+                    parentTag = IHTMLElement_child.Parent;
                     if (IHTMLElement_parent == parentTag) return true;
                     IHTMLElement_child = parentTag;
                 } while (parentTag != null);

@@ -400,25 +400,12 @@ using Microsoft.VisualBasic.CompilerServices;
                 if (Property_Occurrence == null)
                     return null;
 
-                // The string is written into a blank WebBrowser document so it can be walked as an
-                // MSHTML DOM; attributes are then counted from the body down.
-                var wb = new WebBrowser();
+                // The string is written into a blank document so it can be walked as an MSHTML
+                // DOM; attributes are then counted from the body down.
+                IHTMLDocument2 Hd = new HTMLDocumentClass();
 
-                // * Błąd "OLE action failed"
-                try
-                {
-                    wb.Navigate("about:blank");
-                    // Navigate and OpenNew can throw "OLE action failed"; the error is swallowed
-                    // and the write below is still attempted.
-                    wb.Document.OpenNew(false);
-                }
-                catch (Exception ex)
-                {
-                }
-
-                var Hd = (IHTMLDocument2)wb.Document.DomDocument;
-
-                wb.Document.Write(HtmlElementRoot);
+                Hd.write(HtmlElementRoot);
+                Hd.close();
 
                 return Property_Occurrence_Parse(Hd.body, Property_Occurrence);
 
@@ -673,33 +660,19 @@ using Microsoft.VisualBasic.CompilerServices;
                 if (HtmlElementRoot is object & Property_Occurrence_List is object)
                 {
 
-                    var wb = new WebBrowser();
                     string Html;
 
-                    // Chyba po czyszczeniu i mogło być puste i  powodowało błąd " OLE action failed"
-                    try
-                    {
-                        wb.Navigate("about:blank");
-                        wb.Document.OpenNew(false);
-                    }
-                    catch (Exception ex)
-                    {
-                    }
-
-                    var Hd = (IHTMLDocument2)wb.Document.DomDocument;
-                    wb.Document.Write(HtmlElementRoot);
+                    IHTMLDocument2 Hd = new HTMLDocumentClass();
+                    Hd.write(HtmlElementRoot);
+                    Hd.close();
 
                     Html = null;
                     if (Property_Occurrence_Process(Hd.body, Property_Occurrence_List))
                     {
                         // The result is read back as the inner body HTML plus styles, so any head
                         // content of the input is not kept beyond what that helper returns.
-                        Html = Module1.GetHtmlInnerBodyAndStyle(wb.Document);
+                        Html = Module1.GetHtmlInnerBodyAndStyle(Hd);
                     }
-
-                    // The browser control is disposed here, but only on this path; the parse
-                    // overload above leaves its instance undisposed.
-                    wb.Dispose();
 
                     return Html;
                 }
@@ -707,50 +680,6 @@ using Microsoft.VisualBasic.CompilerServices;
                 return null;
 
             }
-
-            public static string Repair_TidyNet(string HtmlCode)
-            {
-                if (HtmlCode is object)
-                {
-                    // Inputs of three characters or fewer, and null, are returned unchanged
-                    // without running Tidy.
-                    if (HtmlCode.Length > 3)
-                    {
-                        var Tidy = new TidyNet.Tidy();
-                        Tidy.InitOptions();
-                        var M = new TidyNet.TidyMessageCollection();
-
-                        string HtmlCodeOut = Tidy.Parse(HtmlCode, M);
-
-                        return HtmlCodeOut;
-                    }
-                }
-                return HtmlCode;
-            }
-
-            public static TidyNet.TidyMessageCollection Repair_TidyNet_Check(string HtmlCode)
-            {
-                if (HtmlCode is object)
-                {
-                    if (HtmlCode.Length > 3)
-                    {
-                        var Tidy = new TidyNet.Tidy();
-                        Tidy.InitOptions();
-
-                        // A title is prepended before checking so Tidy does not report a missing
-                        // title for a body fragment; the messages refer to this extended text.
-                        HtmlCode = "<title>AP</title>" + HtmlCode;
-                        var M = new TidyNet.TidyMessageCollection();
-                        Tidy.Parse(HtmlCode, M);
-
-                        return M;
-                    }
-                }
-                // Null means the input was null or too short to check, not that no problems were
-                // found.
-                return null;
-            }
-
 
             public enum E_OptimizeLevel
             {

@@ -792,15 +792,12 @@ internal static partial class Module1
         {
             return null;
         }
-        WebBrowser webBrowser = new WebBrowser();
-        webBrowser.Navigate("about:blank");
-        webBrowser.DocumentText = "";
-        IHTMLDocument2 iHTMLDocument = (IHTMLDocument2)webBrowser.Document.DomDocument;
+        IHTMLDocument2 iHTMLDocument = new HTMLDocumentClass();
         // The document is put into design mode and cleared before the HTML is written into it.
         iHTMLDocument.designMode = "On";
         iHTMLDocument.clear();
-        webBrowser.Document.Write(HtmlCode);
-        webBrowser.DocumentText = HtmlCode;
+        iHTMLDocument.write(HtmlCode);
+        iHTMLDocument.close();
         // When ReplaceImages fails, the untouched input is returned, not a partially edited
         // document.
         if (!ReplaceImages(iHTMLDocument, dt))
@@ -809,9 +806,33 @@ internal static partial class Module1
         }
         if (ReturnInnerBody)
         {
-            return webBrowser.Document.Body.InnerHtml;
+            return iHTMLDocument.body.innerHTML;
         }
-        return webBrowser.DocumentText;
+        return ((IHTMLDocument3)iHTMLDocument).documentElement.outerHTML;
+    }
+
+    /// <summary>
+    /// Points every IMG whose src names the file in a row's first column at that row's second
+    /// column (compared by FileNamesAreEqual). False when the document or the two columns are missing.
+    /// </summary>
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static bool ReplaceImages(IHTMLDocument2 doc2, DataTable dt)
+    {
+        if (doc2 == null || dt == null || dt.Columns.Count < 2)
+        {
+            return false;
+        }
+        foreach (IHTMLElement element in doc2.all)
+        {
+            foreach (DataRow row in dt.Rows)
+            {
+                if (element.tagName == "IMG" && FileNamesAreEqual(element.getAttribute("src", 0) as string, Convert.ToString(row[0])))
+                {
+                    element.setAttribute("src", Convert.ToString(row[1]), 0);
+                }
+            }
+        }
+        return true;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
@@ -1103,7 +1124,7 @@ internal static partial class Module1
                         // Unlike the IHTMLElement overload, this one matches a case-insensitive
                         // substring of the class attribute. For example, "box" also matches an
                         // element with the class "toolbox".
-                        if ((className = ((IHTMLElement)htmlElement.DomElement).className) != null && className.IndexOf(ClassName, StringComparison.CurrentCultureIgnoreCase) >= 0)
+                        if ((className = htmlElement.GetAttribute("className")) != null && className.IndexOf(ClassName, StringComparison.CurrentCultureIgnoreCase) >= 0)
                         {
                             return htmlElement;
                         }
@@ -1713,15 +1734,15 @@ internal static partial class Module1
         }
     }
 
-    internal static string GetHtmlInnerBodyAndStyle(HtmlDocument doc)
+    internal static string GetHtmlInnerBodyAndStyle(IHTMLDocument2 doc)
     {
         if (doc == null)
         {
             return null;
         }
-        // Both groups of styles are added here, and the body's inner HTML is cut from OuterHtml by
+        // Both groups of styles are added here, and the body's inner HTML is cut from outerHTML by
         // GetHtmlInnerBody.
-        return GetStyles((IHTMLDocument2)doc.DomDocument, true, true) + GetHtmlInnerBody(doc.Body.OuterHtml);
+        return GetStyles(doc, true, true) + GetHtmlInnerBody(doc.body.outerHTML);
     }
 
     internal static string GetHtmlTagDescription(string TagName)

@@ -50,6 +50,10 @@ public class RALVORIA_HtmlDocument_Functions
 public class RALVORIA_HTMLDocumentEvents2 : MSHTML.HTMLDocumentEvents2
 {
     private int _DocEvents2Cookie;
+    /// <summary>
+    /// Connection point that gave out _DocEvents2Cookie; the cookie is un-advised there.
+    /// </summary>
+    private UCOMIConnectionPoint _DocEvents2Point;
     private MSHTML.IHTMLDocument2 _doc2;
     private bool _Is_onclickEventHandler;
     private bool _Is_onkeypressEventHandler;
@@ -95,15 +99,16 @@ public class RALVORIA_HTMLDocumentEvents2 : MSHTML.HTMLDocumentEvents2
             Guid ieGuid = ieType.GUID;
             cpc.FindConnectionPoint(ref ieGuid, out cp);
 
-            // Any earlier connection on this document's connection point is dropped before
-            // advising again, so events are not delivered twice.
+            // The earlier connection is dropped on the connection point that made it (the previous
+            // document's) before advising again, so events are not delivered twice.
             int tmp_DocEvents2Cookie = _DocEvents2Cookie;
             if (tmp_DocEvents2Cookie != -1)
             {
-                cp.Unadvise(tmp_DocEvents2Cookie);
                 _DocEvents2Cookie = -1;
+                _DocEvents2Point.Unadvise(tmp_DocEvents2Cookie);
             }
             cp.Advise(this, out _DocEvents2Cookie);
+            _DocEvents2Point = cp;
         }
         catch (Exception ex)
         {

@@ -28,16 +28,18 @@ public partial class RALVORIA_HtmlDocument : RALVORIA_HtmlDocument_Functions
 	public void Set_HtmlDocument(MSHTML.IHTMLDocument2 _doc2)
 	{
 		// Handlers are detached from the old document before the swap and reattached to the new
-		// one, so events keep following the current document. The click handler is detached but
-		// never reattached here, because this calls AttachEvent with the stored keydown and click
-		// fields, and AttachEvent for click stores the handler it gets.
+		// one, so events keep following the current document. DetachEvent clears the stored
+		// keydown and keypress fields, so all three are kept in locals first.
 		if (this._doc2 != _doc2)
 		{
-			DetachEvent(_eventHandler_onkeydown);
-			DetachEvent(_eventHandler_onclick);
+			var onkeydown = _eventHandler_onkeydown; var onkeypress = _eventHandler_onkeypress; var onclick = _eventHandler_onclick;
+			DetachEvent(onkeydown);
+			DetachEvent(onkeypress);
+			DetachEvent(onclick);
 			this._doc2 = _doc2;
-			AttachEvent(_eventHandler_onkeydown);
-			AttachEvent(_eventHandler_onclick);
+			AttachEvent(onkeydown);
+			AttachEvent(onkeypress);
+			AttachEvent(onclick);
 		}
 	}
 	//------------------------------------------------------------------------------------
@@ -433,6 +435,22 @@ public partial class RALVORIA_HtmlDocument : RALVORIA_HtmlDocument_Functions
 	}
 	//------------------------------------------------------------------------------------
 
+	/// <summary>
+	/// Calls a script function of the page by late binding on the document's script object; null
+	/// when there is no document or the call fails (the stand-in document runs no scripts).
+	/// </summary>
+	public object InvokeMember_Script(string Script_FunctionName, object[] oParameters)
+	{
+		if (_doc2 == null || Script_FunctionName == null) { return null; }
+		try
+		{
+			return _doc2.GetType().InvokeMember(Script_FunctionName, System.Reflection.BindingFlags.InvokeMethod, null, _doc2, oParameters);
+		}
+		catch (Exception) { }
+		return null;
+	}
+	//------------------------------------------------------------------------------------
+
 	public object InvokeMember_Script_str(string Script_FunctionName, string Script_Param1)
 	{
 		object[] oParameters = new object[1];
@@ -466,6 +484,65 @@ public partial class RALVORIA_HtmlDocument : RALVORIA_HtmlDocument_Functions
 		if (_doc2.body == null) { return null; }
 
 		return (_doc2.body as MSHTML.IHTMLBodyElement);
+	}
+	//------------------------------------------------------------------------------------
+
+	/// <summary>
+	/// Parses the markup into a new standalone document and binds it; false for null markup.
+	/// </summary>
+	public bool Create_HtmlDocument(string HtmlCode)
+	{
+		if (HtmlCode == null) { return false; }
+		MSHTML.IHTMLDocument2 doc = new MSHTML.HTMLDocumentClass();
+		doc.write(HtmlCode);
+		doc.close();
+		Set_HtmlDocument(doc);
+		return true;
+	}
+	//------------------------------------------------------------------------------------
+
+	/// <summary>
+	/// Text range of the current selection; null without a document or for a control selection.
+	/// </summary>
+	public MSHTML.IHTMLTxtRange Get_Selection_TxtRange()
+	{
+		MSHTML.IHTMLSelectionObject selection = Get_Selection();
+		if (selection == null) { return null; }
+
+		return selection.createRange() as MSHTML.IHTMLTxtRange;
+	}
+	//------------------------------------------------------------------------------------
+
+	/// <summary>
+	/// Innermost element holding the whole selection (the caret's element when nothing is selected).
+	/// </summary>
+	public MSHTML.IHTMLElement Get_Selection_RootElement()
+	{
+		MSHTML.IHTMLTxtRange range = Get_Selection_TxtRange();
+		if (range == null) { return null; }
+
+		return range.parentElement();
+	}
+	//------------------------------------------------------------------------------------
+
+	public object queryCommandValue(string cmdID)
+	{
+		if (_doc2 == null) { return null; }
+		return _doc2.queryCommandValue(cmdID);
+	}
+	//------------------------------------------------------------------------------------
+
+	public bool queryCommandState(string cmdID)
+	{
+		if (_doc2 == null) { return false; }
+		return _doc2.queryCommandState(cmdID);
+	}
+	//------------------------------------------------------------------------------------
+
+	public bool queryCommandEnabled(string cmdID)
+	{
+		if (_doc2 == null) { return false; }
+		return _doc2.queryCommandEnabled(cmdID);
 	}
 	//------------------------------------------------------------------------------------
 

@@ -9,6 +9,11 @@ using System.Web;
 public class RALVORIA_YouTube_APIv3_Client
 {
     private static string API_Key = "YOUR_API_KEY";
+    /// <summary>
+    /// Base address of the Data API; the environment variable ALLEPOMOCNIK_YOUTUBE_API_URL
+    /// replaces it (e.g. with a local stand-in).
+    /// </summary>
+    private static string API_Url = Environment.GetEnvironmentVariable("ALLEPOMOCNIK_YOUTUBE_API_URL") ?? "https://www.googleapis.com/youtube/v3/";
 
     public RALVORIA_YouTube_APIv3_Client()
     {
@@ -184,7 +189,7 @@ public class RALVORIA_YouTube_APIv3_Client
     {
         if (forUsername != null && forUsername.Length > 0)
         {
-            string urlAddress = "https://www.googleapis.com/youtube/v3/channels?";
+            string urlAddress = API_Url + "channels?";
             urlAddress += "part=contentDetails";
             // The user name is appended without URL encoding, so characters such as '&' or spaces
             // change the query.
@@ -202,7 +207,7 @@ public class RALVORIA_YouTube_APIv3_Client
     {
         if (playlistId != null && playlistId.Length > 0)
         {
-            string urlAddress = "https://www.googleapis.com/youtube/v3/playlistItems?";
+            string urlAddress = API_Url + "playlistItems?";
             urlAddress += "part=snippet";
             urlAddress += "&playlistId=" + playlistId;
             // Five results per page means many requests for large playlists; each costs a separate
@@ -220,7 +225,7 @@ public class RALVORIA_YouTube_APIv3_Client
     {
         if (id != null && id.Length > 0)
         {
-            string urlAddress = "https://www.googleapis.com/youtube/v3/videos?";
+            string urlAddress = API_Url + "videos?";
             urlAddress += "part=snippet";
             urlAddress += "&id=" + id;
             urlAddress += "&key=" + API_Key;

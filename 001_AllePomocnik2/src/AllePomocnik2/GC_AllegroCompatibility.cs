@@ -77,25 +77,15 @@ namespace AllePomocnik2
 
 			if (HtmlCode == null) return null;
 
-			// Inicjuj WebBrowser celem uzyskania HTMLElement
-			System.Windows.Forms.WebBrowser Browser = new System.Windows.Forms.WebBrowser();
-			try
-			{
-				// Navigate and OpenNew may throw before the control has a document; the exception
-				// is ignored and DomDocument below is read anyway.
-				Browser.Navigate("about:blank");
-				Browser.Document.OpenNew(false);
-			}
-			catch (Exception)
-			{
-			}
-			IHTMLDocument2 HtmlDocument = (IHTMLDocument2)Browser.Document.DomDocument;
+			// Inicjuj dokument celem uzyskania HTMLElement
+			IHTMLDocument2 HtmlDocument = new HTMLDocumentClass();
 			// Design mode keeps the written code from running scripts or loading as a live page
 			// while it is parsed.
 			HtmlDocument.designMode = "On";
 
 			// Wstaw kod HTML
-			Browser.Document.Write(HtmlCode);
+			HtmlDocument.write(HtmlCode);
+			HtmlDocument.close();
 
 			// Znajd niezgodnoci Allegro
 			return FindNotAllegroCompatibilityElements(HtmlDocument.all);
@@ -222,21 +212,13 @@ namespace AllePomocnik2
 			{
 				IHTMLDocument2 HtmlDocument;
 
-				// Inicjuj WebBrowser celem uzyskania HTMLElement
-				System.Windows.Forms.WebBrowser Browser = new System.Windows.Forms.WebBrowser();
-				try
-				{
-					Browser.Navigate("about:blank");
-					Browser.Document.OpenNew(false);
-				}
-				catch (Exception)
-				{
-				}
-				HtmlDocument = (IHTMLDocument2)Browser.Document.DomDocument;
+				// Inicjuj dokument celem uzyskania HTMLElement
+				HtmlDocument = new HTMLDocumentClass();
 				HtmlDocument.designMode = "On";
 
 				// Wstaw kod HTML
-				Browser.Document.Write(HtmlCode);
+				HtmlDocument.write(HtmlCode);
+				HtmlDocument.close();
 
 				// Szukaj elementw, kre Allegro zabrania w Aukcjach
 				ArrayList ElementList = FindNotAllegroCompatibilityElements(HtmlDocument.body);

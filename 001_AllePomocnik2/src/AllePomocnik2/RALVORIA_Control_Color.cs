@@ -92,6 +92,29 @@ namespace AllePomocnik2
 			return str;
 		}
 
+		/// <summary>
+		/// Brings a CSS colour text into the form of the Color overload: "rgb(255, 0, 0)", "red"
+		/// and "#f00" give "#FF0000". Text that is no colour comes back trimmed, so FromHtml rejects
+		/// it in SetColor.
+		/// </summary>
+		public string ColorFormatTo_ARGB(string htmlColor)
+		{
+			string text = (htmlColor == null) ? "" : htmlColor.Trim();
+			if (text.Length == 0) return text;
+			try
+			{
+				System.Text.RegularExpressions.Match rgb = System.Text.RegularExpressions.Regex.Match(text, @"^rgba?\(\s*(\d+)\s*,\s*(\d+)\s*,\s*(\d+)\s*(?:,\s*([\d.]+)\s*)?\)$", System.Text.RegularExpressions.RegexOptions.IgnoreCase);
+				if (rgb.Success)
+				{
+					int alpha = rgb.Groups[4].Success ? (int)Math.Round(255 * double.Parse(rgb.Groups[4].Value, System.Globalization.CultureInfo.InvariantCulture)) : 255;
+					return this.ColorFormatTo_ARGB(Color.FromArgb(alpha, int.Parse(rgb.Groups[1].Value), int.Parse(rgb.Groups[2].Value), int.Parse(rgb.Groups[3].Value)));
+				}
+				return this.ColorFormatTo_ARGB(ColorTranslator.FromHtml(text));
+			}
+			catch (Exception) { }
+			return text;
+		}
+
 		public Color SetColor(int R, int G, int B, int A)
 		{
 			Color col = Color.FromArgb(A, R, G, B);

@@ -99,7 +99,7 @@ namespace AllePomocnik2 {
         private System.Windows.Forms.TabControl tabControl;
         private System.Windows.Forms.TabPage tabPageEditVisual;
         private System.Windows.Forms.TabPage tabPageEditHTML;
-        private System.Windows.Forms.WebBrowser webBrowserEditorVisual;
+        private HTMLEditView webBrowserEditorVisual;
         private System.Windows.Forms.Timer timerRefresh;
         private GC_TextBox textBoxHTML;
         private System.Windows.Forms.ColorDialog colorDialog1;
@@ -226,6 +226,17 @@ namespace AllePomocnik2 {
         #region VisualEditor_InitMode
 
         /// <summary>
+        /// Creates the two document wrappers on first use and starts the chosen mode. TinyMCE needs
+        /// its page file and a script engine; when it cannot start, the Standard editor is used.
+        /// </summary>
+        public bool Init_VisualEditor() {
+            if (this._gdoc_Main == null) this._gdoc_Main = new RALVORIA_HtmlDocument();
+            if (this._gdoc_Content == null) this._gdoc_Content = new RALVORIA_HtmlDocument();
+            if (this._VisualEditor_Mode == RALVORIA_VisualEditor_Mode.TinyMCE && this.Init_VisualEditor_TinyMCE()) return true;
+            return this.Init_VisualEditor_Standard();
+        }
+
+        /// <summary>
         /// In Standard mode the browser's own document is edited: _gdoc_Main and _gdoc_Content wrap
         /// the same DOM, and design mode is switched on for it.
         /// </summary>
@@ -243,8 +254,8 @@ namespace AllePomocnik2 {
             this.Init_VisualEditor_FontSize_Dictionary(RALVORIA_VisualEditor_Mode.Standard);
 
             if (this.webBrowserEditorVisual.Document != null) { 
-                this._gdoc_Main.Set_HtmlDocument((IHTMLDocument2) this.webBrowserEditorVisual.Document.DomDocument);
-                this._gdoc_Content.Set_HtmlDocument((IHTMLDocument2) this.webBrowserEditorVisual.Document.DomDocument);
+                this._gdoc_Main.Set_HtmlDocument(this.webBrowserEditorVisual.Document);
+                this._gdoc_Content.Set_HtmlDocument(this.webBrowserEditorVisual.Document);
                 this._gdoc_Content.Set_DesignMode_On();
             }
             return true;
@@ -264,7 +275,7 @@ namespace AllePomocnik2 {
             if (this.webBrowserEditorVisual.Document != null) {
                 // Only _gdoc_Main is bound here; _gdoc_Content keeps whatever binding it had
                 // before.
-                this._gdoc_Main.Set_HtmlDocument((IHTMLDocument2) this.webBrowserEditorVisual.Document.DomDocument);
+                this._gdoc_Main.Set_HtmlDocument(this.webBrowserEditorVisual.Document);
                 // DoEvents processes pending window messages so the page can progress before its
                 // script is called. Other event handlers of this control can run during that call.
                 Application.DoEvents();
@@ -587,6 +598,10 @@ namespace AllePomocnik2 {
             }
         } 
 
+        public bool CanInsertTableRow() {
+            return this.FindParentElementTableRow(this.GetActualElement()) != null;
+        }
+
         public bool InsertTableRowUp() { 
             IHTMLTableRow tr = this.FindParentElementTableRow(this.GetActualElement());
             if (tr == null) return false;
@@ -699,6 +714,34 @@ namespace AllePomocnik2 {
             Tool_InsertHtml form_InsertHtml = new Tool_InsertHtml();
             if (form_InsertHtml.ShowDialog(this) == DialogResult.OK) {
                 this.PasteHtml( form_InsertHtml.GetHtmlCode() );
+            }
+        }
+
+        public void InsertYouTubeVideo() {
+            Tool_YouTube form_YouTube = new Tool_YouTube();
+            if (form_YouTube.ShowDialog(this) == DialogResult.OK) {
+                this.PasteHtml( form_YouTube.Get_YouTubeVideoHTML() );
+            }
+        }
+
+        /// <summary>
+        /// Pastes the pictures picked on disk, each as a file:// address followed by a space, as
+        /// InsertImage_Library does with several pictures.
+        /// </summary>
+        public void InsertImages_Local() {
+            if (this.openFileDialogImages.ShowDialog(this) == DialogResult.OK) {
+                foreach (string FileName in this.openFileDialogImages.FileNames) {
+                    this.PasteHtml( Tool_InsertImage2.GetImageHtmlTag(new Uri(FileName).AbsoluteUri, null) + " ");
+                }
+            }
+        }
+
+        public void InsertImages_Server() {
+            string[] Files = GC_Dialogs.InsertImages_Server_Show(this);
+            if (Files != null) {
+                foreach (string Url in Files) {
+                    this.PasteHtml( Tool_InsertImage2.GetImageHtmlTag(Url, null) + " ");
+                }
             }
         }
 
@@ -910,6 +953,62 @@ namespace AllePomocnik2 {
             return tr;
         }
 
+        /// <summary>
+        /// Checks the words of the visual editor against the Polish Hunspell dictionary. Each
+        /// unknown word is selected and shown with suggestions and its context: Replace changes
+        /// this occurrence, ReplaceAll every whole-word occurrence with the same case, Ignore goes
+        /// on, and closing the dialog ends the check. Words with digits are skipped.
+        /// </summary>
+        public void SpellCheck() {
+            string aff = FileNames.GetSpellCheck_Aff();
+            string dic = FileNames.GetSpellCheck_Dictionary();
+            if (!File.Exists(aff) || !File.Exists(dic)) {
+                MessageBox.Show("Nie znaleziono słownika: " + dic, "AllePomocnik", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                return;
+            }
+            IHTMLBodyElement body = this.VisualEditor_Get_Content_Body();
+            if (body == null) return;
+            WeCantSpell.Hunspell.WordList dictionary = WeCantSpell.Hunspell.WordList.CreateFromFiles(dic, aff);
+            System.Text.RegularExpressions.Regex Words = new System.Text.RegularExpressions.Regex(@"[\p{L}\p{Nd}]+");
+            string text = body.createTextRange().text;
+            System.Text.RegularExpressions.Match m = Words.Match(text);
+            while (m.Success) {
+                int next = m.Index + m.Length;
+                if (!System.Text.RegularExpressions.Regex.IsMatch(m.Value, @"\d") && !dictionary.Check(m.Value)) {
+                    // The occurrence is selected by finding the same whole word as often as it
+                    // stands before it.
+                    IHTMLTxtRange range = body.createTextRange();
+                    int before = 0;
+                    for (System.Text.RegularExpressions.Match b = Words.Match(text); b.Index < m.Index; b = b.NextMatch()) {
+                        if (b.Value == m.Value) before++;
+                    }
+                    for (int i = 0; i <= before; i++) {
+                        if (i > 0) range.collapse(false);
+                        range.findText(m.Value, 1000000000, 6);
+                    }
+                    range.select();
+                    range.scrollIntoView(true);
+                    Tool_SpellCheck_Correct form_Correct = new Tool_SpellCheck_Correct();
+                    form_Correct.Set_SpellCheck_Word(m.Value);
+                    form_Correct.Set_SpellCheck_Suggestions(new List<string>(dictionary.Suggest(m.Value)));
+                    int from = Math.Max(0, m.Index - 40);
+                    form_Correct.Set_SpellCheck_Context(text.Substring(from, Math.Min(text.Length, next + 40) - from));
+                    if (form_Correct.ShowDialog(this) != DialogResult.OK) break;
+                    string correct = form_Correct.Get_CorrectWord();
+                    if (form_Correct.Statute == E_Tool_SpellCheck_Correct_Statute.Replace) {
+                        range.text = correct;
+                        next = m.Index + correct.Length;
+                    }
+                    else if (form_Correct.Statute == E_Tool_SpellCheck_Correct_Statute.ReplaceAll) {
+                        this.ReplaceAll(m.Value, true, true, correct);
+                        next = m.Index + correct.Length;
+                    }
+                    text = body.createTextRange().text;
+                }
+                m = Words.Match(text, Math.Min(next, text.Length));
+            }
+        }
+
         #endregion
 
         #region Handles Events
@@ -964,7 +1063,7 @@ namespace AllePomocnik2 {
 
         public bool VisualEditor_ExecCommand_Standard(string CommandName, bool ShowUI, object Value) { 
             // Returns true whatever ExecCommand does.
-            this.webBrowserEditorVisual.Document.ExecCommand(CommandName, ShowUI, Value);
+            this.webBrowserEditorVisual.Document.execCommand(CommandName, ShowUI, Value);
             return true;
         }
 
@@ -1039,6 +1138,53 @@ namespace AllePomocnik2 {
 
         public string VisualEditor_GetHtml_Standard() {
             return Module1.GetStylesAndHtml( this._gdoc_Content.doc2 );
+        }
+
+        /// <summary>
+        /// Writes the code, wrapped in the chosen doctype and page skeleton, into the edited
+        /// document. The new body is made editable again and gets the background colour back.
+        /// </summary>
+        public bool VisualEditor_SetHtml_Standard(string HtmlCode) {
+            if (!this._gdoc_Content.Write(this.Set_Use_DTD_HTML_ToHtml(HtmlCode))) return false;
+            this._gdoc_Content.Set_DesignMode_On();
+            this.VisualEditor_Set_BackGround_Color();
+            return true;
+        }
+
+        public bool VisualEditor_ExecCommand_TinyMCE(string CommandName, bool ShowUI, object Value) {
+            return this._gdoc_Main.InvokeMember_Script("GC_TinyMCE_execCommand", new object[] { CommandName, ShowUI, Value }) != null;
+        }
+
+        public string VisualEditor_GetHtml_TinyMCE() {
+            return this._gdoc_Main.InvokeMember_Script("GC_TinyMCE_getContent") as string;
+        }
+
+        public bool VisualEditor_SetHtml_TinyMCE(string HtmlCode) {
+            return this._gdoc_Main.InvokeMember_Script_str("GC_TinyMCE_setContent", HtmlCode) != null;
+        }
+
+        /// <summary>
+        /// Asks for the address and links the selected text to it; false when cancelled or empty.
+        /// </summary>
+        public bool VisualEditor_ExecCommand_CreateLink() {
+            using (Form form_Link = new Form()) {
+                TextBox textBox_Url = new TextBox();
+                Button button_Ok = new Button();
+                textBox_Url.Text = "http://";
+                textBox_Url.Dock = DockStyle.Top;
+                button_Ok.Text = "OK";
+                button_Ok.DialogResult = DialogResult.OK;
+                button_Ok.Dock = DockStyle.Bottom;
+                form_Link.Controls.Add(textBox_Url);
+                form_Link.Controls.Add(button_Ok);
+                form_Link.AcceptButton = button_Ok;
+                form_Link.ClientSize = new Size(400, 50);
+                form_Link.FormBorderStyle = FormBorderStyle.FixedToolWindow;
+                form_Link.StartPosition = FormStartPosition.CenterParent;
+                form_Link.Text = "Wstaw odnośnik - adres strony";
+                if (form_Link.ShowDialog(this) != DialogResult.OK || textBox_Url.Text.Trim().Length == 0) return false;
+                return this.VisualEditor_ExecCommand("CreateLink", false, textBox_Url.Text.Trim());
+            }
         }
 
         public bool VisualEditor_SetHtml(string HtmlCode) { 
@@ -1150,7 +1296,7 @@ namespace AllePomocnik2 {
         public void VisualEditor_Set_Focus() {
             // Falls back to focusing the control itself when no document is loaded.
             if (this.webBrowserEditorVisual.Document != null) {
-                this.webBrowserEditorVisual.Document.Focus();
+                this.webBrowserEditorVisual.Focus();
             } else {
                 this.webBrowserEditorVisual.Focus();
             }
@@ -1333,7 +1479,7 @@ namespace AllePomocnik2 {
             this.toolStripButtonCharMap = new System.Windows.Forms.ToolStripButton();
             this.toolStrip7 = new System.Windows.Forms.ToolStrip();
             this.toolStripButton_VisualEditor_BGColor = new System.Windows.Forms.ToolStripButton();
-            this.webBrowserEditorVisual = new System.Windows.Forms.WebBrowser();
+            this.webBrowserEditorVisual = new HTMLEditView();
             this.contextMenuStripVisualEdit = new System.Windows.Forms.ContextMenuStrip(this.components);
             this.cofnijToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.toolStripSeparator6 = new System.Windows.Forms.ToolStripSeparator();
@@ -2709,10 +2855,65 @@ namespace AllePomocnik2 {
         }
 
         private void tabPageEditHTML_Click(object sender, EventArgs e) {
-            this.textBoxHTML.Text = this.webBrowserEditorVisual.Document.ToString();
         }
 
         private void tabControl_Selecting(object sender, TabControlCancelEventArgs e) {
+        }
+
+        /// <summary>
+        /// Carries the code from the tab edited last into the one selected: the HTML tab gets the
+        /// visual editor's code, the visual tab the text box's. The images and history tabs leave
+        /// LastEditable_TabPage as it is. The HTML toolbar timer runs only on the HTML tab.
+        /// </summary>
+        private void tabControl_Selected(object sender, TabControlEventArgs e) {
+            if (e.TabPage == this.tabPageEditHTML) {
+                if (this.LastEditable_TabPage == this.tabPageEditVisual) this.textBoxHTML.Text = this.VisualEditor_GetHtml();
+                this.LastEditable_TabPage = this.tabPageEditHTML;
+            }
+            else if (e.TabPage == this.tabPageEditVisual) {
+                if (this.LastEditable_TabPage == this.tabPageEditHTML) this.SetHTMLCode(this.textBoxHTML.Text);
+                this.LastEditable_TabPage = this.tabPageEditVisual;
+            }
+            this.timerRefreshHtml.Enabled = (e.TabPage == this.tabPageEditHTML);
+        }
+
+        /// <summary>
+        /// The Standard editor's document is loaded: both wrappers are bound to it, design mode
+        /// goes on, the key and click handlers are attached, code parked by SetHTMLCode and the
+        /// background colour are applied, the images helper gets the document and autosave starts.
+        /// In TinyMCE mode Init_VisualEditor_TinyMCE binds the page itself.
+        /// </summary>
+        private void webBrowserEditorVisual_DocumentCompleted(object sender, WebBrowserDocumentCompletedEventArgs e) {
+            if (this._VisualEditor_Mode != RALVORIA_VisualEditor_Mode.Standard) return;
+            this._gdoc_Main.Set_HtmlDocument(this.webBrowserEditorVisual.Document);
+            this._gdoc_Content.Set_HtmlDocument(this.webBrowserEditorVisual.Document);
+            this._gdoc_Content.Set_DesignMode_On();
+            this._gdoc_Content.AttachEvent(new HTMLDocumentEvents2_onkeydownEventHandler(this.On_VisualEditor_keydown));
+            this._gdoc_Content.AttachEvent(new HTMLDocumentEvents2_onkeypressEventHandler(this.On_VisualEditor_keypress));
+            this._gdoc_Content.AttachEvent(new HTMLDocumentEvents2_onclickEventHandler(this.On_VisualEditor_click));
+            if (this._Init_HtmlCode != null && this.VisualEditor_SetHtml(this._Init_HtmlCode)) this._Init_HtmlCode = null;
+            this.VisualEditor_Set_BackGround_Color();
+            this.Images_Control.Set_HtmlDocument(this._gdoc_Content.doc2);
+            this.timer_AutoSave.Enabled = true;
+        }
+
+        private void właściwościElementuToolStripMenuItem_Click(object sender, EventArgs e) {
+            this.ModifyHtmlElementAttributes(this.GetActualElement());
+        }
+
+        /// <summary>
+        /// Before the visual editor's menu opens: the edit items follow what the document allows,
+        /// "Edytuj zdjęcie..." needs a selected picture and "Właściwości elementu..." an element.
+        /// </summary>
+        private void VisualEditor_ContextMenu_Create() {
+            this.cofnijToolStripMenuItem.Enabled = this.VisualEditor_queryCommandEnabled("Undo");
+            this.wytnijToolStripMenuItem.Enabled = this.VisualEditor_queryCommandEnabled("Cut");
+            this.kopiujToolStripMenuItem.Enabled = this.VisualEditor_queryCommandEnabled("Copy");
+            this.wklejToolStripMenuItem.Enabled = this.VisualEditor_queryCommandEnabled("Paste");
+            this.wklejBezFormatowaniaToolStripMenuItem.Enabled = this.wklejToolStripMenuItem.Enabled;
+            this.usuńToolStripMenuItem.Enabled = this.VisualEditor_queryCommandEnabled("Delete");
+            this.edytujZdjęcieToolStripMenuItem.Enabled = this.CanEditImage();
+            this.właściwościElementuToolStripMenuItem.Enabled = (this.GetActualElement() != null);
         }
 
         private void toolStripButtonColor_Click(object sender, EventArgs e) {
@@ -3203,5 +3404,12 @@ namespace AllePomocnik2 {
             this.AutoSave_View();
         }
         #endregion
+    }
+
+    /// <summary>
+    /// Load state reported by RALVORIA_HtmlEdit.GetReadyState.
+    /// </summary>
+    public enum ReadyState {
+        Uninitialized
     }
 }

@@ -1191,6 +1191,9 @@ namespace AllePomocnik2
 
 		private void Ok_Click(object sender, EventArgs e)
 		{
+			// Status is rebuilt from the tab shown: filling the style lists in the constructor left
+			// it holding the last tab's badge.
+			tabControl1_Selected(this, new TabControlEventArgs(tabControl1.SelectedTab, tabControl1.SelectedIndex, TabControlAction.Selected));
 		}
 
 

@@ -5,6 +5,17 @@ using System.Windows.Forms;
 
 namespace AllePomocnik2
 {
+	/// <summary>
+	/// Choice made in Tool_SpellCheck_Correct; Undefined until a button other than close is used.
+	/// </summary>
+	public enum E_Tool_SpellCheck_Correct_Statute
+	{
+		Undefined,
+		Replace,
+		ReplaceAll,
+		Ignore
+	}
+
 	public class Tool_SpellCheck_Correct : Form
 	{
 		private Button buttonIgnore;
@@ -164,7 +175,7 @@ namespace AllePomocnik2
 			buttonClose.Name = "buttonClose";
 			buttonClose.Size = new Size(150, 30);
 			buttonClose.TabIndex = 0;
-			buttonClose.Text = "Auluj sprawdzanie";
+			buttonClose.Text = "Anuluj sprawdzanie";
 			buttonClose.TextAlign = ContentAlignment.MiddleRight;
 			buttonClose.TextImageRelation = TextImageRelation.ImageBeforeText;
 			buttonClose.UseVisualStyleBackColor = false;

@@ -1,0 +1,148 @@
+// Stand-in for the WebBrowser control that showed and edited the MSHTML document (the IE renderer's
+// view): a text box over the managed HTMLDocumentClass. It shows the body text, one box character
+// per document character (line breaks and tabs as spaces), keeps the box's selection and the
+// document's selection in step, types characters, Enter (as BR) and Backspace into a document in
+// design mode, and hands key presses and clicks to the document's event sinks (FireEvent).
+// It draws no HTML and runs no script; DocumentText and Navigate load the document at once and
+// raise DocumentCompleted before they return.
+using System;
+using System.IO;
+using System.Windows.Forms;
+
+namespace MSHTML
+{
+    public class HTMLEditView : TextBox
+    {
+        readonly Timer poll = new Timer { Interval = 200 };
+        /// <summary>Selection last handed over in either direction (start, end).</summary>
+        (int, int) shown = (-1, -1);
+        bool loaded;
+
+        public HTMLEditView()
+        {
+            Multiline = true;
+            ReadOnly = true;
+            HideSelection = false;
+            ScrollBars = ScrollBars.Vertical;
+            BackColor = System.Drawing.SystemColors.Window;
+            poll.Tick += (s, e) => ShowDocument();
+        }
+
+        /// <summary>The edited document; never null.</summary>
+        public HTMLDocumentClass Document { get; } = new HTMLDocumentClass();
+
+        /// <summary>False keeps Navigate from replacing a loaded document.</summary>
+        public bool AllowNavigation { get; set; } = true;
+        public bool AllowWebBrowserDrop { get => AllowDrop; set => AllowDrop = value; }
+        public bool WebBrowserShortcutsEnabled { get => ShortcutsEnabled; set => ShortcutsEnabled = value; }
+        /// <summary>The box has no menu of its own beside ContextMenuStrip; kept for the designer.</summary>
+        public bool IsWebBrowserContextMenuEnabled { get; set; }
+
+        public event WebBrowserDocumentCompletedEventHandler DocumentCompleted;
+        public event WebBrowserNavigatingEventHandler Navigating;
+
+        /// <summary>Loads the markup as a new document.</summary>
+        public string DocumentText
+        {
+            set
+            {
+                Document.write(value ?? "");
+                Document.close();
+                loaded = true;
+                ShowDocument();
+                DocumentCompleted?.Invoke(this, new WebBrowserDocumentCompletedEventArgs(new Uri("about:blank")));
+            }
+        }
+
+        /// <summary>Loads a local file; "about:blank" and any other address give an empty page (no network).</summary>
+        public void Navigate(string urlString)
+        {
+            if (loaded && !AllowNavigation) return;
+            Uri url = File.Exists(urlString) ? new Uri(Path.GetFullPath(urlString)) : new Uri(urlString, UriKind.RelativeOrAbsolute);
+            var e = new WebBrowserNavigatingEventArgs(url, "");
+            Navigating?.Invoke(this, e);
+            if (!e.Cancel) DocumentText = url.IsAbsoluteUri && url.IsFile ? File.ReadAllText(url.LocalPath) : "";
+        }
+
+        /// <summary>Shows the document's text and selection where they changed since the last call.</summary>
+        public void ShowDocument()
+        {
+            string text = Document.AllText.Replace('\r', ' ').Replace('\n', ' ').Replace('\t', ' ');
+            var selected = (Document.Selected.Start, Document.Selected.End);
+            if (Text != text) { Text = text; shown = (-1, -1); }
+            if (selected == shown) return;
+            Select(selected.Item1, selected.Item2 - selected.Item1);
+            shown = selected;
+            if (IsHandleCreated) ScrollToCaret();
+        }
+
+        /// <summary>Hands the box's selection to the document when the user moved it.</summary>
+        void TakeSelection()
+        {
+            var selected = (SelectionStart, SelectionStart + SelectionLength);
+            if (selected == shown) return;
+            Document.Selected = new HTMLTxtRangeClass(Document, selected.Item1, selected.Item2);
+            shown = selected;
+        }
+
+        bool Editable => Document.designMode == "On";
+
+        protected override void OnKeyDown(KeyEventArgs e)
+        {
+            base.OnKeyDown(e);
+            TakeSelection();
+            Document.FireEvent("keydown", new HTMLEventObjClass { type = "keydown", keyCode = (int)e.KeyCode });
+            if (e.KeyCode != Keys.Back || !Editable) return;
+            int start = Document.Selected.Start, end = Document.Selected.End;
+            if (start == end && start > 0) Document.Selected = new HTMLTxtRangeClass(Document, start - 1, start);
+            Document.execCommand("Delete");
+            ShowDocument();
+            e.Handled = true;
+        }
+
+        protected override void OnKeyPress(KeyPressEventArgs e)
+        {
+            base.OnKeyPress(e);
+            TakeSelection();
+            bool go = Document.FireEvent("keypress", new HTMLEventObjClass { type = "keypress", keyCode = e.KeyChar });
+            if (go && Editable && (e.KeyChar == '\r' || !char.IsControl(e.KeyChar)))
+            {
+                if (e.KeyChar == '\r') Document.Selected.pasteHTML("<br>");
+                else Document.Selected.text = e.KeyChar.ToString();
+                ShowDocument();
+            }
+            e.Handled = true;
+        }
+
+        protected override void OnKeyUp(KeyEventArgs e)
+        {
+            base.OnKeyUp(e);
+            TakeSelection();
+        }
+
+        protected override void OnMouseUp(MouseEventArgs e)
+        {
+            base.OnMouseUp(e);
+            TakeSelection();
+            Document.FireEvent("click", new HTMLEventObjClass { type = "click" });
+        }
+
+        protected override void OnHandleCreated(EventArgs e)
+        {
+            base.OnHandleCreated(e);
+            poll.Start();
+        }
+
+        protected override void OnHandleDestroyed(EventArgs e)
+        {
+            poll.Stop();
+            base.OnHandleDestroyed(e);
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing) poll.Dispose();
+            base.Dispose(disposing);
+        }
+    }
+}
