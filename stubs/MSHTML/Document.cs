@@ -160,6 +160,25 @@ namespace MSHTML
 
         internal string AllText => string.Concat(Texts().Select(t => t.Data));
 
+        /// <summary>Positions where two text nodes meet across a block boundary or a BR: IE's ranges
+        /// have a line break there, so words end.</summary>
+        internal HashSet<int> Breaks()
+        {
+            var breaks = new HashSet<int>();
+            IText last = null;
+            int at = 0;
+            IElement Block(INode n) => n.Ancestors<IElement>().First(a => blockTags.Contains(a.TagName) || a.TagName == "HTML");
+            var brs = Dom.Body?.Descendants<IElement>().Where(e => e.TagName == "BR").ToList();
+            foreach (var t in Texts())
+            {
+                if (last != null && (Block(last) != Block(t) || brs.Any(br => last.CompareDocumentPosition(br).HasFlag(DocumentPositions.Following)
+                    && t.CompareDocumentPosition(br).HasFlag(DocumentPositions.Preceding)))) breaks.Add(at);
+                at += t.Length;
+                last = t;
+            }
+            return breaks;
+        }
+
         /// <summary>Character position of a point; a point no longer in the body counts as the end.</summary>
         internal int Pos(INode node, int offset)
         {
@@ -371,7 +390,12 @@ namespace MSHTML
 
         public string text
         {
-            get { int s = Start; return doc.AllText.Substring(s, End - s); }
+            get
+            {
+                int s = Start;
+                var breaks = doc.Breaks();
+                return string.Concat(doc.AllText.Substring(s, End - s).Select((c, i) => (i > 0 && breaks.Contains(s + i) ? "\r\n" : "") + c));
+            }
             set => Replace(new INode[] { doc.Dom.CreateTextNode(value ?? "") });
         }
 
@@ -424,9 +448,11 @@ namespace MSHTML
             string all = doc.AllText;
             var how = (Flags & 4) != 0 ? StringComparison.Ordinal : StringComparison.OrdinalIgnoreCase;
             int from = Start, limit = (int)Math.Min(all.Length, (long)from + Math.Abs((long)count));
+            HashSet<int> breaks = null;
             for (int i = all.IndexOf(String, from, how); i >= 0 && i + String.Length <= limit; i = all.IndexOf(String, i + 1, how))
             {
-                bool whole = (i == 0 || !char.IsLetterOrDigit(all[i - 1])) && (i + String.Length == all.Length || !char.IsLetterOrDigit(all[i + String.Length]));
+                breaks = breaks ?? doc.Breaks();
+                bool whole = (i == 0 || !char.IsLetterOrDigit(all[i - 1]) || breaks.Contains(i)) && (i + String.Length == all.Length || !char.IsLetterOrDigit(all[i + String.Length]) || breaks.Contains(i + String.Length));
                 if ((Flags & 2) != 0 && !whole) continue;
                 Set(i, i + String.Length);
                 return true;

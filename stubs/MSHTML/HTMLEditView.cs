@@ -1,12 +1,13 @@
 // Stand-in for the WebBrowser control that showed and edited the MSHTML document (the IE renderer's
-// view): a text box over the managed HTMLDocumentClass. It shows the body text, one box character
-// per document character (line breaks and tabs as spaces), keeps the box's selection and the
+// view): a text box over the managed HTMLDocumentClass. It shows the body text, a line per block or
+// BR (line breaks and tabs inside the text as spaces), keeps the box's selection and the
 // document's selection in step, types characters, Enter (as BR) and Backspace into a document in
 // design mode, and hands key presses and clicks to the document's event sinks (FireEvent).
 // It draws no HTML and runs no script; DocumentText and Navigate load the document at once and
 // raise DocumentCompleted before they return.
 using System;
 using System.IO;
+using System.Linq;
 using System.Windows.Forms;
 
 namespace MSHTML
@@ -16,6 +17,9 @@ namespace MSHTML
         readonly Timer poll = new Timer { Interval = 200 };
         /// <summary>Selection last handed over in either direction (start, end).</summary>
         (int, int) shown = (-1, -1);
+        /// <summary>Document position of a caret the user put at the start of a line after a break, else -1:
+        /// the document puts a caret there at the end of the line before, so typing goes in by hand.</summary>
+        int lineStart = -1;
         bool loaded;
 
         public HTMLEditView()
@@ -64,14 +68,32 @@ namespace MSHTML
             if (!e.Cancel) DocumentText = url.IsAbsoluteUri && url.IsFile ? File.ReadAllText(url.LocalPath) : "";
         }
 
+        /// <summary>Document positions where the box shows a line break ("\r\n" before that character).</summary>
+        int[] breaks = new int[0];
+
+        int ViewPos(int pos) => pos + 2 * breaks.Count(b => b <= pos);
+
+        int DocPos(int view)
+        {
+            int offset = 0;
+            foreach (int b in breaks)
+            {
+                if (view < b + offset + 2) return view <= b + offset ? view - offset : b;
+                offset += 2;
+            }
+            return view - offset;
+        }
+
         /// <summary>Shows the document's text and selection where they changed since the last call.</summary>
         public void ShowDocument()
         {
-            string text = Document.AllText.Replace('\r', ' ').Replace('\n', ' ').Replace('\t', ' ');
+            string all = Document.AllText.Replace('\r', ' ').Replace('\n', ' ').Replace('\t', ' ');
+            breaks = Document.Breaks().Where(b => b > 0).OrderBy(b => b).ToArray();
+            string text = string.Concat(all.Select((c, i) => (Array.BinarySearch(breaks, i) >= 0 ? "\r\n" : "") + c));
             var selected = (Document.Selected.Start, Document.Selected.End);
             if (Text != text) { Text = text; shown = (-1, -1); }
             if (selected == shown) return;
-            Select(selected.Item1, selected.Item2 - selected.Item1);
+            Select(ViewPos(selected.Item1), ViewPos(selected.Item2) - ViewPos(selected.Item1));
             shown = selected;
             if (IsHandleCreated) ScrollToCaret();
         }
@@ -79,7 +101,8 @@ namespace MSHTML
         /// <summary>Hands the box's selection to the document when the user moved it.</summary>
         void TakeSelection()
         {
-            var selected = (SelectionStart, SelectionStart + SelectionLength);
+            var selected = (DocPos(SelectionStart), DocPos(SelectionStart + SelectionLength));
+            lineStart = SelectionLength == 0 && Array.BinarySearch(breaks, selected.Item1) >= 0 && ViewPos(selected.Item1) == SelectionStart ? selected.Item1 : -1;
             if (selected == shown) return;
             Document.Selected = new HTMLTxtRangeClass(Document, selected.Item1, selected.Item2);
             shown = selected;
@@ -107,8 +130,17 @@ namespace MSHTML
             bool go = Document.FireEvent("keypress", new HTMLEventObjClass { type = "keypress", keyCode = e.KeyChar });
             if (go && Editable && (e.KeyChar == '\r' || !char.IsControl(e.KeyChar)))
             {
+                int start = Document.Selected.Start;
                 if (e.KeyChar == '\r') Document.Selected.pasteHTML("<br>");
-                else Document.Selected.text = e.KeyChar.ToString();
+                else if (start != lineStart || Document.Selected.End != start) Document.Selected.text = e.KeyChar.ToString();
+                else
+                {
+                    // The first character of the line is retyped behind the new one, so both stay in that line.
+                    var first = new HTMLTxtRangeClass(Document, start, start + 1);
+                    first.text = e.KeyChar + first.text;
+                    Document.Selected = new HTMLTxtRangeClass(Document, start + 1, start + 1);
+                }
+                lineStart = -1;
                 ShowDocument();
             }
             e.Handled = true;
