@@ -273,7 +273,8 @@ namespace MSHTML
         public IEnumerator GetEnumerator() => parent.ChildNodes.Select(doc.Wrap).ToList().GetEnumerator();
     }
 
-    /// <summary>The element's attributes, enumerated live by position.</summary>
+    /// <summary>The element's attributes as they were when enumeration began: as in MSHTML, removing one
+    /// while enumerating skips none (it then reads as not specified).</summary>
     public sealed class HTMLAttributeCollectionClass : IHTMLAttributeCollection
     {
         readonly IElement element;
@@ -282,7 +283,7 @@ namespace MSHTML
 
         public IEnumerator GetEnumerator()
         {
-            for (int i = 0; i < element.Attributes.Length; i++) yield return new HTMLDOMAttributeClass(element, element.Attributes[i].Name);
+            foreach (string name in element.Attributes.Select(a => a.Name).ToList()) yield return new HTMLDOMAttributeClass(element, name);
         }
     }
 

@@ -937,7 +937,6 @@ namespace AllePomocnik2
             // button_Ok
             // 
             this.button_Ok.BackColor = System.Drawing.Color.FromArgb(247, 249, 253);
-            this.button_Ok.DialogResult = System.Windows.Forms.DialogResult.OK;
             this.button_Ok.FlatAppearance.BorderColor = System.Drawing.Color.FromArgb(93, 107, 123);
             this.button_Ok.FlatAppearance.MouseOverBackColor = System.Drawing.Color.White;
             this.button_Ok.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
