@@ -160,22 +160,33 @@ namespace MSHTML
 
         internal string AllText => string.Concat(Texts().Select(t => t.Data));
 
-        /// <summary>Positions where two text nodes meet across a block boundary or a BR: IE's ranges
-        /// have a line break there, so words end.</summary>
+        /// <summary>Positions where two text nodes meet across a block element's start or end or a BR:
+        /// IE's ranges have a line break there, so words end. One walk in the order of Texts().</summary>
         internal HashSet<int> Breaks()
         {
             var breaks = new HashSet<int>();
-            IText last = null;
             int at = 0;
-            IElement Block(INode n) => n.Ancestors<IElement>().First(a => blockTags.Contains(a.TagName) || a.TagName == "HTML");
-            var brs = Dom.Body?.Descendants<IElement>().Where(e => e.TagName == "BR").ToList();
-            foreach (var t in Texts())
+            bool pending = false, any = false;
+            void Walk(INode parent)
             {
-                if (last != null && (Block(last) != Block(t) || brs.Any(br => last.CompareDocumentPosition(br).HasFlag(DocumentPositions.Following)
-                    && t.CompareDocumentPosition(br).HasFlag(DocumentPositions.Preceding)))) breaks.Add(at);
-                at += t.Length;
-                last = t;
+                foreach (var child in parent.ChildNodes)
+                    if (child is IText t)
+                    {
+                        if (t.Length == 0) continue;
+                        if (pending && any) breaks.Add(at);
+                        pending = false;
+                        any = true;
+                        at += t.Length;
+                    }
+                    else if (!(child is IHtmlScriptElement || child is IHtmlStyleElement))
+                    {
+                        bool block = child is IElement e && blockTags.Contains(e.TagName);
+                        pending |= block || (child is IElement br && br.TagName == "BR");
+                        Walk(child);
+                        pending |= block;
+                    }
             }
+            if (Dom.Body != null) Walk(Dom.Body);
             return breaks;
         }
 
