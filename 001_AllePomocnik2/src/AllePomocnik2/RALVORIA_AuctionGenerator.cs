@@ -888,7 +888,7 @@ namespace AllePomocnik2
             string tmp3, tmp4;
             // The file name is passed through ValidateServerFileName before it is put into the
             // query string of the statistics image.
-            tmp3 = "<img src='" + (Environment.GetEnvironmentVariable("ALLEPOMOCNIK_STATS_URL") ?? "http://stats.example/RALVORIA_Stats/RALVORIA_Stats_Template.php") + "?what=" + TemplateName;
+            tmp3 = "<img src='http://stats.example/RALVORIA_Stats/RALVORIA_Stats_Template.php?what=" + TemplateName;
             tmp4 = "'>";
 
             return tmp3 + tmp4;

@@ -1219,7 +1219,7 @@ namespace AllePomocnik2
             // 
             // imageList_Button_BG
             // 
-            this.imageList_Button_BG.ImageStream = ((System.Windows.Forms.ImageListStreamer)(resources.GetObject("imageList_Button_BG.ImageStream")));
+            this.imageList_Button_BG.Images.AddRange(new System.Drawing.Image[] { (System.Drawing.Image)resources.GetObject("AP2_UI_Menu_Button_Selected.png") });
             this.imageList_Button_BG.TransparentColor = System.Drawing.Color.Transparent;
             this.imageList_Button_BG.Images.SetKeyName(0, "AP2_UI_Menu_Button_Selected.png");
             // 

@@ -1,0 +1,50 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using Xunit;
+
+namespace AllePomocnik2.Tests
+{
+    /// <summary>
+    /// The start as Program.Main joins it: FormMain created, shown (Load logs the user in), closed
+    /// (the users manager saves the profile), then started again from the saved profile. Profiles
+    /// go to a fresh XDG_CONFIG_HOME (Mono's ApplicationData).
+    /// </summary>
+    public class StartTests
+    {
+        [Fact]
+        public void Start_LogsInDefaultUser_SavesOnClose_AndLoadsSameUserAgain()
+        {
+            string Config = Path.Combine(Path.GetTempPath(), "ap2-start-" + Guid.NewGuid().ToString("N"));
+            Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", Config);
+            string Profile = Path.Combine(Config, "AllePomocnik", "Users", "default.eau");
+
+            var First = new FormMain();
+            First.Show();
+            Application.DoEvents();
+            Assert.Equal("AllePomocnik 2 <Użytkownik domyślny>", First.Text);
+            GC_User User = Module1.GC_UsersManager_Instance.CurrentUser;
+            Assert.Equal(Profile, Path.GetFullPath(User.PathFileName.Replace('\\', '/')));
+
+            foreach (Button Navigation in new[] { "button_Auctions_Sell", "button_Templates_Auction", "button_StartPage" }.Select(n => (Button)First.Controls.Find(n, true).Single()))
+            {
+                Navigation.PerformClick();
+                Assert.Equal(Navigation.Text.Replace("\r\n", ", ").Trim(), First.Controls.Find("Label_Container", true).Single().Text);
+            }
+
+            First.Close();
+            Assert.Null(Module1.GC_UsersManager_Instance.CurrentUser);
+            Assert.True(File.Exists(Profile));
+
+            var Second = new FormMain();
+            Second.Show();
+            Application.DoEvents();
+            Assert.Single(Module1.GC_UsersManager_Instance.Get_UsersList());
+            Assert.Equal(Profile, Path.GetFullPath(Module1.GC_UsersManager_Instance.CurrentUser.PathFileName.Replace('\\', '/')));
+            Assert.Equal("AllePomocnik 2 <Użytkownik domyślny>", Second.Text);
+            Second.Close();
+            Assert.True(File.Exists(Profile + ".bak1"));
+        }
+    }
+}
