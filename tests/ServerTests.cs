@@ -1,0 +1,73 @@
+using System;
+using System.Diagnostics;
+using System.IO;
+using System.Net;
+using System.Net.Sockets;
+using System.Threading;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace AllePomocnik2.Tests
+{
+    /// <summary>
+    /// Starts the vendor server stand-in (stubs/VendorServer, built before the tests) on a free
+    /// loopback port and points ALLEPOMOCNIK_SERVER_URL at it.
+    /// </summary>
+    public sealed class VendorServer : IDisposable
+    {
+        private readonly Process Server;
+
+        public VendorServer()
+        {
+            var Listener = new TcpListener(IPAddress.Loopback, 0);
+            Listener.Start();
+            int Port = ((IPEndPoint)Listener.LocalEndpoint).Port;
+            Listener.Stop();
+
+            string Root = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../.."));
+            string Storage = Path.Combine(Path.GetTempPath(), "ap2-vendor-" + Guid.NewGuid().ToString("N"));
+            Server = Process.Start(new ProcessStartInfo("mono", "\"" + Path.Combine(Root, "stubs/VendorServer/bin/Debug/net48/VendorServer.exe") + "\" " + Port + " \"" + Storage + "\"") { UseShellExecute = false });
+            Environment.SetEnvironmentVariable("ALLEPOMOCNIK_SERVER_URL", "http://127.0.0.1:" + Port + "/service/Query.php");
+
+            for (int i = 0; i < 100; i++)
+            {
+                try { using (new TcpClient("127.0.0.1", Port)) return; }
+                catch (SocketException) { Thread.Sleep(100); }
+            }
+        }
+
+        public void Dispose()
+        {
+            Environment.SetEnvironmentVariable("ALLEPOMOCNIK_SERVER_URL", null);
+            Server.Kill();
+        }
+    }
+
+    public class ServerTests : IClassFixture<VendorServer>
+    {
+        [Fact]
+        public void LogIn_Server_Refused_KeepsTheLicenceGateClosed()
+        {
+            var User = new GC_User { User_Login = "jan", User_Pass = "haslo" };
+            RALVORIA_Server_Communication_Response Response = User.LogIn_Server();
+
+            Assert.Equal(RALVORIA_Server_Communication_Response.RALVORIA_Server_Communication_Response_Error_ID.ERROR_USER_LOGIN_FAIL, Response.Error_ID);
+            Assert.False(User.Is_Logged_Server());
+            Assert.False(User.IsRegistered());
+            Assert.Equal("Klucz WebAPI Allegro (LogIn_Server FAIL)", User.UserSettings_Allegro.Allegro_KEY_RALVORIA);
+            User.Task_Thread_Stop();
+        }
+
+        [Fact]
+        public void UpdateCheck_ReadsTheServerAnswer()
+        {
+            var Update = new GC_Update();
+
+            Assert.True(Update.UpdateCheck());
+            Assert.Equal(GC_Update.Local_Version, Update.Latest_Version);
+            Assert.False(Update.NeedUpdate);
+            Assert.True(Update.AllePomocnik_Can_ErrorLog);
+        }
+    }
+}

@@ -1,0 +1,34 @@
+using System;
+using System.IO;
+using Xunit;
+
+namespace AllePomocnik2.Tests
+{
+    public class UsersTests
+    {
+        [Fact]
+        public void Save_User_KeepsBackups_AndABrokenProfileIsRecoveredFromThem()
+        {
+            string Config = Path.Combine(Path.GetTempPath(), "ap2-users-" + Guid.NewGuid().ToString("N"));
+            Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", Config);
+
+            var Manager = new GC_UsersManager();
+            Assert.True(Manager.AddNewUser("Jan", false));
+            GC_User Jan = (GC_User)Manager.Get_UsersList()[0];
+            Jan.User_Login = "jan@example.pl";
+            Assert.True(Manager.Save_User(Jan));
+            Assert.True(Manager.Save_User(Jan));
+            Jan.Task_Thread_Stop();
+            Assert.True(File.Exists(Jan.PathFileName + ".bak2"));
+
+            File.WriteAllText(Jan.PathFileName, "uszkodzony");
+            Assert.True(Manager.Load(false));
+            Assert.Empty(Manager.Get_UsersList());
+
+            GC_User_Base Recovered = Manager.Load_User_Base_RecoveryProfile(Path.GetFileName(Jan.PathFileName));
+            Assert.Equal("Jan", Recovered.UserName);
+            Assert.Equal("jan@example.pl", ((GC_User)Recovered).User_Login);
+            Assert.Throws<Exception>(() => Manager.Load_User_Base_RecoveryProfile("brak.eau"));
+        }
+    }
+}
