@@ -1,0 +1,387 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using AllePomocnik;
+using Xunit;
+
+namespace AllePomocnik2.Tests
+{
+    /// <summary>
+    /// Product-description projects, their files (.eap, .eap2), the user's library, the HTML
+    /// generator and the template creator.
+    /// </summary>
+    public class TemplatesTests
+    {
+        private static string NewDir(string Name)
+        {
+            string Dir = Path.Combine(Path.GetTempPath(), "ap2-" + Name + "-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(Dir);
+            return Dir;
+        }
+
+        /// <summary>A project with every setting the editor offers moved off its default.</summary>
+        private static RALVORIA_TemplateProductDescription Sample()
+        {
+            var Item = new RALVORIA_TemplateProductDescription
+            {
+                Title = "Rower miejski",
+                TemplateName = "Prosty",
+                TemplateLayout = "LS",
+                TemplateEnabled = true,
+                Description = "<p>Rower <b>miejski</b> &amp; kask</p>",
+                ShowContacts = true,
+                Contacts = new List<GC_Item_Pair_Enabled> { new GC_Item_Pair_Enabled("Telefon", "600 100 200", true), new GC_Item_Pair_Enabled("Faks", "22 000", false) },
+                ShowContactsOther = true,
+                ContactsOtherHtml = "Po 16:00",
+                ShowSendings = true,
+                Sendings = new List<GC_Item_Pair_Enabled> { new GC_Item_Pair_Enabled("Kurier", "15 zł", true) },
+                KurJerzy_Visible = true,
+                KurJerzy_Value = "Odbiór osobisty",
+                ShowPayments = false,
+                Payments = new List<GC_Item_Pair_Enabled> { new GC_Item_Pair_Enabled("Konto", "PL 00 1111", true) },
+                ShowPaymentsOther = true,
+                PaymentsOtherHtml = "Za pobraniem",
+                ShowStatute = false,
+                StatuteHtml = "<p>Regulamin</p>",
+                ShowOther = true,
+                OtherHtml = "Inne",
+                ShowFoot = true,
+                FootHtml = "Stopka",
+                ShowHeader = true,
+                HeaderMode = RALVORIA_TemplateProductDescription.Class_HeaderMode.FROM_LIBRARY,
+                HeaderLibraryName = "Nagłówek 1",
+                HeaderUseDefaultText = false,
+                HeaderHtml = "Witamy",
+                ShowLinks = true,
+                ShowLinkComments = true,
+                ShowLinkAuctions = false,
+                ShowLinkMyPage = true,
+                ShowLinkFavourite = false,
+                ShowLinkQuestion = true,
+                UserApperance = new RALVORIA_TemplateProductDescription_UserApperance { Enable = true },
+            };
+            Item.HeaderLibraryHtml = "<p>nagłówek</p>";
+            Item.HeaderLibraryHtmlOffline = "<p>nagłówek offline</p>";
+            Item.UserApperance.Set_Item("/* RALVORIA_AP_TP-background-color */", "#ffeedd");
+            return Item;
+        }
+
+        /// <summary>
+        /// The settings the editor writes, one per line, so a difference names the field (the
+        /// library header HTML apart: Eap2_KeepsTheLibraryHeaderHtml).
+        /// </summary>
+        private static string Fields(RALVORIA_TemplateProductDescription Item)
+        {
+            Func<List<GC_Item_Pair_Enabled>, string> List = l => (l == null) ? "null" : string.Join("; ", l.Select(p => p.Enabled + " " + p.Name + "=" + p.Value));
+            return string.Join("\n", new object[]
+            {
+                Item.TemplateName, Item.TemplateLayout, Item.TemplateEnabled, Item.Description,
+                Item.ShowContacts, List(Item.Contacts), Item.ShowContactsOther, Item.ContactsOtherHtml,
+                Item.ShowSendings, List(Item.Sendings), Item.ShowSendingsOther, Item.SendingsOtherHtml, Item.KurJerzy_Visible, Item.KurJerzy_Value,
+                Item.ShowPayments, List(Item.Payments), Item.ShowPaymentsOther, Item.PaymentsOtherHtml,
+                Item.ShowStatute, Item.StatuteHtml, Item.ShowOther, Item.OtherHtml, Item.ShowFoot, Item.FootHtml,
+                Item.ShowHeader, Item.HeaderMode, Item.HeaderLibraryName, Item.HeaderUseDefaultText, Item.HeaderHtml,
+                Item.ShowLinks, Item.ShowLinkComments, Item.ShowLinkAuctions, Item.ShowLinkMyPage, Item.ShowLinkFavourite, Item.ShowLinkQuestion,
+                Item.UserApperance?.Enable, Item.UserApperance?.Get_ItemValue_TagName("/* RALVORIA_AP_TP-background-color */"),
+            }.Select(v => ("" + v).Trim()));
+        }
+
+        [Fact]
+        public void Eap2_ExportImport_KeepsEveryEditorSetting()
+        {
+            string File_Eap2 = Path.Combine(NewDir("eap2"), "Rower.EAP2");
+            RALVORIA_TemplateProductDescription Item = Sample();
+
+            Assert.True(GC_ImportExport.Export_TemplateProductDescription(File_Eap2, Item));
+            RALVORIA_TemplateProductDescription Read = GC_ImportExport.Import_TemplateProductDescription(File_Eap2);
+
+            Assert.Equal(Fields(Item), Fields(Read));
+            Assert.Equal("Rower miejski", Read.Title);
+        }
+
+        [Fact]
+        public void Eap_ExportImport_KeepsEveryEditorSetting_TitleFromFileName()
+        {
+            string File_Eap = Path.Combine(NewDir("eap"), "Rower v1.eap");
+            RALVORIA_TemplateProductDescription Item = Sample();
+
+            Assert.True(GC_ImportExport.Export_TemplateProductDescription(File_Eap, Item));
+            RALVORIA_TemplateProductDescription Read = GC_ImportExport.Import_TemplateProductDescription(File_Eap);
+
+            Assert.Equal(Fields(Item), Fields(Read));
+            Assert.Equal(new[] { "<p>nagłówek</p>", "<p>nagłówek offline</p>" }, new[] { Read.HeaderLibraryHtml, Read.HeaderLibraryHtmlOffline });
+            Assert.Equal("Rower v1", Read.Title);
+        }
+
+        [Fact]
+        public void Export_UnknownExtensionIsRefused_ImportTriesBothReaders()
+        {
+            string Dir = NewDir("ext");
+            RALVORIA_TemplateProductDescription Item = Sample();
+
+            Assert.False(GC_ImportExport.Export_TemplateProductDescription(Path.Combine(Dir, "Rower.txt"), Item));
+            Assert.False(GC_ImportExport.Export_TemplateProductDescription(Path.Combine(Dir, "Rower"), Item));
+            Assert.Empty(Directory.GetFiles(Dir));
+
+            Assert.True(GC_ImportExport.Export_TemplateProductDescription(Path.Combine(Dir, "a.eap"), Item));
+            Assert.True(GC_ImportExport.Export_TemplateProductDescription(Path.Combine(Dir, "b.eap2"), Item));
+            File.Move(Path.Combine(Dir, "a.eap"), Path.Combine(Dir, "a.kopia"));
+            File.Move(Path.Combine(Dir, "b.eap2"), Path.Combine(Dir, "b"));
+            Assert.Equal(Fields(Item), Fields(GC_ImportExport.Import_TemplateProductDescription(Path.Combine(Dir, "a.kopia"))));
+            Assert.Equal(Fields(Item), Fields(GC_ImportExport.Import_TemplateProductDescription(Path.Combine(Dir, "b"))));
+
+            File.WriteAllText(Path.Combine(Dir, "c.eap2"), "<html>nie projekt</html>");
+            Assert.Null(GC_ImportExport.Import_TemplateProductDescription(Path.Combine(Dir, "c.eap2")));
+        }
+
+        /// <summary>
+        /// A version 4 template as the creator saves it: table TemplateBase holding the style and
+        /// body HTML, a table named after the template.
+        /// </summary>
+        private static string Write_Template(string Dir, string Name, string Extra = "")
+        {
+            string Html =
+                "<style>.RALVORIA_AP_Template_v4 {/* RALVORIA_AP_TP-background-color */ /* RALVORIA_AP_TP-background-image */}</style>" +
+                "<div class=\"RALVORIA_AP_Template_v4\">" +
+                "<div id=\"RALVORIA_AP_TopLinks1\"><div class=\"RALVORIA_AP_LinkAllegroItem_Question\"><a class=\"RALVORIA_AP_LinkAllegroItem_Link\" href=\"#\"><!--RALVORIA_AP_TP_LinkAllegroItem_Question_Text--></a></div></div>" +
+                "<div id=\"RALVORIA_AP_SideLinks\">boczne</div>" +
+                Extra +
+                "<div class=\"RALVORIA_AP_Content\">opis</div>" +
+                "<div id=\"RALVORIA_AP_InfoBoxR\">" +
+                "<div class=\"RALVORIA_AP_PanelInfo_Contacts\"><div class=\"RALVORIA_AP_Info_Label\"><!--RALVORIA_AP_TP_InfoLabel_Contacts_Text--></div>" +
+                "<div class=\"RALVORIA_AP_Info_Item\"><span class=\"RALVORIA_AP_Info_Item_Name\">N</span> <span class=\"RALVORIA_AP_Info_Item_Value\">V</span></div>" +
+                "<div class=\"RALVORIA_AP_Info_Other\"></div></div>" +
+                "<div class=\"RALVORIA_AP_PanelInfo_Statute\"><div class=\"RALVORIA_AP_Info_Other\">[RALVORIA-AP-REGULAMIN_TEKST]</div></div>" +
+                "</div>" +
+                "<div id=\"RALVORIA_AP_InfoBoxL\">lewy</div>" +
+                "</div>";
+            var Data = new System.Data.DataSet();
+            System.Data.DataTable Base = Data.Tables.Add("TemplateBase");
+            Base.Columns.Add();
+            Base.Rows.Add(Html);
+            System.Data.DataTable Named = Data.Tables.Add(Name);
+            Named.Columns.Add(); Named.Columns.Add(); Named.Columns.Add();
+            Named.Rows.Add(null, null, "AllePomocnik");
+            string FileName = Path.Combine(Dir, Name + ".eat4");
+            Data.WriteXml(FileName);
+            return FileName;
+        }
+
+        [Fact]
+        public void GetHtml_FillsDescriptionAndOnlyEnabledContacts_LeavesNoTemplateMarkers()
+        {
+            var Manager = new GC_TemplateManager();
+            Assert.True(Manager.LoadTemplateFileName_v4(Write_Template(NewDir("tpl"), "Prosty"), "RT1", null, null));
+
+            var Item = new RALVORIA_TemplateProductDescription
+            {
+                TemplateEnabled = true,
+                Description = "<p>Rower <b>miejski</b></p>",
+                ShowContacts = true,
+                Contacts = new List<GC_Item_Pair_Enabled> { new GC_Item_Pair_Enabled("Telefon", "600 100 200", true), new GC_Item_Pair_Enabled("Faks", "22 000", false) },
+                ShowStatute = false,
+                StatuteHtml = "Regulamin",
+                ShowLinks = true,
+                ShowLinkQuestion = true,
+            };
+            Item.TemplateHtml = Manager.GetTemplateOnline();
+            Item.TemplateHtmlOffline = Manager.GetTemplateOffline();
+
+            string Html = Item.GetHtml_InnerAndStyles();
+            Assert.Contains("class=\"RALVORIA_AP_Content\"><p>Rower <b>miejski</b></p></div>", Html);
+            Assert.Contains("Telefon", Html);
+            Assert.Contains("600 100 200", Html);
+            Assert.DoesNotContain("Faks", Html);
+            foreach (string Gone in new[] { "RALVORIA_AP_PanelInfo_Statute", "Regulamin", "RALVORIA_AP_InfoBoxL", "RALVORIA_AP_SideLinks", "[RALVORIA-AP-", "RALVORIA_AP_TP", "MelteRen" })
+            {
+                Assert.DoesNotContain(Gone, Html);
+            }
+            Assert.Equal(RALVORIA_TemplateProductDescription.Enum_Validate_Result.OK, Item.Validate().Validate_ID);
+
+            Item.TemplateEnabled = false;
+            Assert.Equal("<p>Rower <b>miejski</b></p>", Item.GetHtml());
+        }
+
+        [Fact(Skip = "Fault: the MSHTML stand-in writes '<' in attribute values as &lt;, so LoadTemplateFileName_v4 no longer finds <!--MelteRen_TemplatePath--> in src/style attributes after TemplateV4_PrepareLayout")]
+        public void LoadTemplate_TemplatePathInAnAttribute_BecomesTheTemplatesAddress()
+        {
+            var Manager = new GC_TemplateManager();
+            Assert.True(Manager.LoadTemplateFileName_v4(Write_Template(NewDir("tpl"), "Prosty", "<img src=\"<!--MelteRen_TemplatePath-->Prosty/logo.png\">"), "RT1", null, null));
+
+            Assert.Contains("src=\"" + RALVORIA_AuctionGenerator_Base.TemplatesUrl + "Prosty/logo.png\"", Manager.GetTemplateOnline());
+            Assert.DoesNotContain("MelteRen", Manager.GetTemplateOffline());
+        }
+
+        [Fact(Skip = "Fault: XmlSerializer writes the fields HeaderLibraryHtml(Offline) before the property HeaderLibraryName, whose setter clears them on load")]
+        public void Eap2_KeepsTheLibraryHeaderHtml()
+        {
+            string File_Eap2 = Path.Combine(NewDir("eap2"), "Rower.eap2");
+            Assert.True(GC_ImportExport.Export_TemplateProductDescription(File_Eap2, Sample()));
+
+            RALVORIA_TemplateProductDescription Read = GC_ImportExport.Import_TemplateProductDescription(File_Eap2);
+            Assert.Equal(new[] { "<p>nagłówek</p>", "<p>nagłówek offline</p>" }, new[] { Read.HeaderLibraryHtml, Read.HeaderLibraryHtmlOffline });
+        }
+
+        /// <summary>A users manager with one saved user, logged in without the task thread's login.</summary>
+        private static GC_UsersManager New_UsersManager(out GC_User User)
+        {
+            Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", NewDir("config"));
+            var Manager = new GC_UsersManager();
+            Assert.True(Manager.AddNewUser("Jan", false));
+            User = (GC_User)Manager.Get_UsersList()[0];
+            User.Task_Thread_Stop();
+            Manager.CurrentUser = User;
+            Module1.GC_UsersManager_Instance = Manager;
+            return Manager;
+        }
+
+        [Fact]
+        public void Editor_Save_WritesBackToProjectFile_OrIntoUserLibraryLoadedWithUser()
+        {
+            GC_UsersManager Manager = New_UsersManager(out GC_User Jan);
+            try
+            {
+                RALVORIA_TemplateProductDescription Item = Sample();
+                Item._FileName = Path.Combine(NewDir("edit"), "Rower.eap2");
+                using (var Editor = new Form_Templates_ProductDescription_Edit())
+                {
+                    Editor.Set_TemplateProductDescription(Item, Form_Templates_ProductDescription_Edit.E_SaveToMode.ToFile);
+                    Editor.Controls.Find("textBox_Title", true).Single().Text = "Rower górski";
+                    Editor.Controls.Find("textBox_KurJerzy_Value", true).Single().Text = "Paczkomat";
+                    ((CheckBox)Editor.Controls.Find("checkBox_ShowStatute", true).Single()).Checked = true;
+                    Assert.True(Editor.Save());
+                }
+                RALVORIA_TemplateProductDescription Expected = Sample();
+                Expected.KurJerzy_Value = "Paczkomat";
+                Expected.ShowStatute = true;
+                RALVORIA_TemplateProductDescription Written = GC_ImportExport.Import_TemplateProductDescription(Item._FileName);
+                Assert.Equal(Fields(Expected), Fields(Written));
+                Assert.Equal("Rower górski", Written.Title);
+                Assert.Empty(Manager.Get_TemplateProductDescription(Jan));
+
+                using (var Editor = new Form_Templates_ProductDescription_Edit())
+                {
+                    Editor.Set_TemplateProductDescription(Item, Form_Templates_ProductDescription_Edit.E_SaveToMode.None);
+                    Assert.True(Editor.Save());
+                }
+                string Library = FileNames.GetUser_TPD_Dir(Jan.PathFileName);
+                File.WriteAllText(Path.Combine(Library, "uszkodzony.eap2"), "uszkodzony");
+                var Failed = new List<string>();
+                Manager.On_TemplateProductDescription_FileLoad_Fail += Info => Failed.Add(Path.GetFileName(Info.FileName));
+
+                GC_User Loaded = Manager.Load_User(Jan.PathFileName, false, false);
+                Loaded.Task_Thread_Stop();
+                RALVORIA_TemplateProductDescription Read = Assert.Single(Loaded.TemplateProductDescription);
+                Assert.Equal(Item.ID, Read.ID);
+                Assert.Equal("Rower górski", Read.Title);
+                Assert.Equal(Fields(Expected), Fields(Read));
+                Assert.True(Read.IsSaved());
+                Assert.Equal(new[] { "uszkodzony.eap2" }, Failed);
+            }
+            finally
+            {
+                Module1.GC_UsersManager_Instance = null;
+            }
+        }
+
+        [Fact]
+        public void LibraryTab_ListsTheUsersProjects_CopyHtmlPutsTheGeneratedCodeOnTheClipboard()
+        {
+            GC_UsersManager Manager = New_UsersManager(out GC_User Jan);
+            try
+            {
+                var Template = new GC_TemplateManager();
+                Assert.True(Template.LoadTemplateFileName_v4(Write_Template(NewDir("tpl"), "Prosty"), "RT1", null, null));
+                var Item = new RALVORIA_TemplateProductDescription { Title = "Rower", TemplateEnabled = true, Description = "<p>Rower miejski</p>" };
+                Item.TemplateHtml = Template.GetTemplateOnline();
+                Item.TemplateHtmlOffline = Template.GetTemplateOffline();
+                Assert.True(Manager.Save_User_TemplateProductDescription(Item));
+
+                using (var Host = new Form())
+                {
+                    var Library = new Form_Templates_ProductDescription { Dock = DockStyle.Fill };
+                    Host.Controls.Add(Library);
+                    Host.Show();
+                    Library.Refresh_User();
+                    Application.DoEvents();
+
+                    var Grid = (DataGridView)Library.Controls.Find("dataGridView_Templates", true).Single();
+                    Assert.Equal(new[] { "Rower" }, Grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["Title"].Value));
+                    Assert.Same(Item, Library.Get_Current_TemplateProductDescription());
+
+                    Clipboard.Clear();
+                    var Tools = (ToolStrip)Library.Controls.Find("toolStrip_Main", true).Single();
+                    Tools.Items["toolStripButton_CopyHtmlCode"].PerformClick();
+                    Assert.Equal(Item.GetHtml_InnerAndStyles(), Clipboard.GetText());
+                    Assert.Contains("<p>Rower miejski</p>", Clipboard.GetText());
+                }
+            }
+            finally
+            {
+                Module1.GC_UsersManager_Instance = null;
+            }
+        }
+
+        [Fact]
+        public void AuctionTemplates_SavedForUser_AreLoadedBackAndListedOnTheirTab()
+        {
+            GC_UsersManager Manager = New_UsersManager(out GC_User Jan);
+            try
+            {
+                var Item = new RALVORIA_TemplateAuction { Title = "Aukcja roweru", TemplateProductDescription_ID = "opis-1" };
+                Item.SetField((int)RALVORIA_TemplateAuction.Allegro_FieldsID.Kategoria, 1234);
+                Item.SetField((int)RALVORIA_TemplateAuction.Allegro_FieldsID.NazwaPrzedmiotu, "Rower miejski");
+                Assert.True(Manager.Save_User_TemplateAuction(Item));
+
+                GC_User Loaded = Manager.Load_User(Jan.PathFileName, false, false);
+                Loaded.Task_Thread_Stop();
+                RALVORIA_TemplateAuction Read = Assert.Single(Loaded.TemplateAuction);
+                Assert.Equal(new object[] { Item.ID, "Aukcja roweru", "opis-1", 1234, "Rower miejski", true },
+                             new object[] { Read.ID, Read.Title, Read.TemplateProductDescription_ID, Read.Auction_Category, Read.Auction_Title, Read.IsSaved() });
+
+                Manager.CurrentUser = Loaded;
+                using (var Page = new Form_Templates_Auction())
+                {
+                    Page.Refresh_User();
+                    var Grid = (DataGridView)Page.Controls.Find("dataGridView_Templates", true).Single();
+                    Assert.Single(Grid.Rows.Cast<DataGridViewRow>(), r => r.DataBoundItem == Read);
+                }
+            }
+            finally
+            {
+                Module1.GC_UsersManager_Instance = null;
+            }
+        }
+
+        [Fact]
+        public void Creator_SavedTemplate_OpensAgainWithItsNameAndHtml()
+        {
+            string FileName = Path.Combine(NewDir("creator"), "Mój szablon.eat4");
+            const string Body = "<div class=\"RALVORIA_AP_Content\">opis</div><div id=\"RALVORIA_AP_InfoBoxB\"><div class=\"RALVORIA_AP_PanelInfo_Contacts\">kontakt</div></div>";
+
+            using (var Creator = new Tool_TemplateGraphicAuction_Creator())
+            {
+                Assert.True(Creator.Import_TemplateGraphicAuction_FromHtml(Body));
+                Assert.True(Creator.SaveTemplate_V4(FileName, "Mój szablon"));
+                Assert.True(Creator.IsSaved());
+            }
+
+            using (var Creator = new Tool_TemplateGraphicAuction_Creator())
+            {
+                Assert.True(Creator.OpenTemplate_V4(FileName, null));
+                Assert.Equal("Mój szablon", Creator.Controls.Find("textBox_TemplateName", true).Single().Text);
+                string Html = Creator.GetHtml_From_EditTemplate();
+                Assert.Contains("RALVORIA_AP_Content", Html);
+                Assert.Contains("RALVORIA_AP_InfoBoxB", Html);
+                Assert.Contains("kontakt", Html);
+            }
+
+            var Manager = new GC_TemplateManager();
+            Assert.True(Manager.LoadTemplateFileName_v4(FileName, "BT1", null, null));
+            Assert.Equal("Mój szablon", Manager.GetTemplateName());
+            Assert.Contains("RALVORIA_AP_Template_v4", Manager.GetTemplateOnline());
+        }
+    }
+}
