@@ -164,6 +164,7 @@ namespace AllePomocnik2.Tests
             Result_doCheckNewAuctionExt Check = User.Allegro_CheckNewAuction(Laptop);
             Assert.False(Check.Fail);
             Assert.Equal("0,10 zł", Check.itemPrice);
+            Assert.Null(Laptop.FindField(24));
 
             Assert.True(User.Auction_Add(Laptop));
             GC_AuctionInfo Listed = Assert.Single(User.Auctions_ToVerify);

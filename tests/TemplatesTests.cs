@@ -204,7 +204,7 @@ namespace AllePomocnik2.Tests
             Assert.Equal("<p>Rower <b>miejski</b></p>", Item.GetHtml());
         }
 
-        [Fact(Skip = "Fault: the MSHTML stand-in writes '<' in attribute values as &lt;, so LoadTemplateFileName_v4 no longer finds <!--MelteRen_TemplatePath--> in src/style attributes after TemplateV4_PrepareLayout")]
+        [Fact]
         public void LoadTemplate_TemplatePathInAnAttribute_BecomesTheTemplatesAddress()
         {
             var Manager = new GC_TemplateManager();
@@ -214,7 +214,7 @@ namespace AllePomocnik2.Tests
             Assert.DoesNotContain("MelteRen", Manager.GetTemplateOffline());
         }
 
-        [Fact(Skip = "Fault: XmlSerializer writes the fields HeaderLibraryHtml(Offline) before the property HeaderLibraryName, whose setter clears them on load")]
+        [Fact]
         public void Eap2_KeepsTheLibraryHeaderHtml()
         {
             string File_Eap2 = Path.Combine(NewDir("eap2"), "Rower.eap2");

@@ -413,10 +413,14 @@ public partial class RALVORIA_TemplateProductDescription : GC_Item_ID
         {
             if (_HeaderLibraryName != value)
             {
-                // Library header HTML is tied to the chosen name, so it is dropped here; the
+                // Library header HTML is tied to the chosen name, so it is dropped when another
+                // name replaces one (a first name, as when a project is read, keeps it); the
                 // template HTML itself stays, hence ReloadTemplate false.
-                HeaderLibraryHtml = null;
-                HeaderLibraryHtmlOffline = null;
+                if (_HeaderLibraryName != null)
+                {
+                    HeaderLibraryHtml = null;
+                    HeaderLibraryHtmlOffline = null;
+                }
                 _HeaderLibraryName= value;
                 ChangeProperty(false);
             }

@@ -135,6 +135,9 @@ namespace MSHTML
 
             public override string LiteralText(ICharacterData text) => Rules(text.Parent) ?? base.LiteralText(text);
 
+            /// <summary>Attribute values keep '<' and '>' as written (as MSHTML writes them), only '&' and '"' escaped.</summary>
+            protected override string Attribute(IAttr attribute) => base.Attribute(attribute).Replace("&lt;", "<").Replace("&gt;", ">");
+
             /// <summary>An empty STYLE whose sheet got rules has no text to rewrite: the rules go before its end tag.</summary>
             public override string CloseTag(IElement element, bool selfClosing) =>
                 (element.HasChildNodes ? null : Rules(element)) + base.CloseTag(element, selfClosing);

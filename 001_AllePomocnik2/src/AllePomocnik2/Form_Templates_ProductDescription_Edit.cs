@@ -259,7 +259,8 @@ namespace AllePomocnik2
             bool InfoBox_Bottom = (comboBox_Layout_InfoBox.SelectedItem == GC_TemplateManager.LayoutItem_InfoBoxB);
 
             GC_Layout_Item[] Items;
-            if (TemplateVer > 4) Items = GC_TemplateManager.TemplateV4a_Links;
+            if (TemplateVer <= 0) Items = GC_TemplateManager.Template_Links;
+            else if (TemplateVer > 4) Items = GC_TemplateManager.TemplateV4a_Links;
             else if (TemplateVer >= 4) Items = InfoBox_Bottom ? GC_TemplateManager.TemplateV4_B_Links : GC_TemplateManager.TemplateV4_RL_Links;
             else Items = InfoBox_Bottom ? GC_TemplateManager.TemplateV3_B_Links : GC_TemplateManager.TemplateV3_RL_Links;
 
