@@ -44,7 +44,7 @@ namespace AllePomocnik2.Tests
         /// The visual editor's code without the trailing newlines that SetHTMLCode's page wrapper
         /// leaves in the body (reported fault, see the area report).
         /// </summary>
-        internal static string Html(RALVORIA_HtmlEdit Editor) => Editor.GetHTMLCode(true).TrimEnd('\n');
+        internal static string Html(RALVORIA_HtmlEdit Editor) => Editor.GetHTMLCode(true);
 
         /// <summary>Clicks a toolbar button of the editor, found by its designer name.</summary>
         internal static void Click(Control Editor, string Name) =>
@@ -119,7 +119,7 @@ namespace AllePomocnik2.Tests
             var Box = Find<TextBox>(Editor, "textBoxHTML");
 
             Tabs.SelectedTab = Find<TabPage>(Editor, "tabPageEditHTML");
-            Assert.Equal("<p>Ala ma <i>kota</i>.</p>", Box.Text.TrimEnd('\n'));
+            Assert.Equal("<p>Ala ma <i>kota</i>.</p>", Box.Text);
             Box.Text = "<p>Ala ma <u>psa</u>.</p>";
             Assert.Equal(Box.Text, Editor.GetHTMLCode(false));
 
@@ -241,9 +241,7 @@ namespace AllePomocnik2.Tests
             Assert.Equal("<p><div><b>gruby</b> <a href=\"http://sklep.example/\">sklep</a><img src=\"a.png\"></div>x</p>", Html(Editor));
         }
 
-        [Fact(Skip = "SpellCheck looks for Dictionary\\pl_PL.* beside Application.ExecutablePath, which under the test host is "
-            + "testhost.net48.exe in the SDK folder, so it shows the 'Nie znaleziono słownika' MessageBox. Un-skip once "
-            + "FileNames.CombineProgramPathAndFileName uses AppDomain.CurrentDomain.BaseDirectory (see the area report).")]
+        [Fact]
         public void SpellCheck_OffersPolishSuggestions_AndReplacesOnceOrEverywhere()
         {
             RALVORIA_HtmlEdit Editor = this.Editor("<p>Mam kotta w domu, 2kot, kotta i psa.</p>");

@@ -488,7 +488,7 @@ namespace AllePomocnik2
         /// </summary>
         public static string CombineProgramPathAndFileName(string FileName)
         {
-            return System.IO.Path.Combine(System.IO.Path.GetDirectoryName(Application.ExecutablePath), FileName);
+            return System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, FileName);
         }
 
         /// <summary>

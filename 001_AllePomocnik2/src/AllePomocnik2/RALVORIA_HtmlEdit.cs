@@ -722,6 +722,7 @@ namespace AllePomocnik2 {
             if (form_YouTube.ShowDialog(this) == DialogResult.OK) {
                 this.PasteHtml( form_YouTube.Get_YouTubeVideoHTML() );
             }
+            form_YouTube.Dispose();
         }
 
         /// <summary>
@@ -938,6 +939,9 @@ namespace AllePomocnik2 {
         /// matched.
         /// </summary>
         public bool ReplaceAll(string text, bool matchWholeWord, bool matchCase, string ReplaceTo) { 
+            IHTMLTxtRange start = this._gdoc_Content.Get_Body().createTextRange();
+            start.collapse(true);
+            start.select();
             this.FindFirst(text, matchWholeWord, matchCase);
             while (this.ReplaceNext(text, matchWholeWord, matchCase, ReplaceTo)) { } 
             return true; 
@@ -3083,6 +3087,7 @@ namespace AllePomocnik2 {
             if (form_Status.ShowDialog(this) == DialogResult.OK) {
                 this.PasteHtml(form_Status.GetStatus());
             }
+            form_Status.Dispose();
         }
 
         private void toolStripButtonCreateGallery_Click(object sender, EventArgs e) {

@@ -45,9 +45,9 @@ namespace AllePomocnik2
         protected static String Tag_Html_Begin = "\n" + "<html>";
         protected static String Tag_Head_Begin = "\n" + "<head>";
         protected static String Tag_Body_Begin = "\n" + "<body>";
-        protected static String Tag_Html_End = "\n" + "</html>";
+        protected static String Tag_Html_End = "</html>";
         protected static String Tag_Head_End = "\n" + "</head>";
-        protected static String Tag_Body_End = "\n" + "</body>";
+        protected static String Tag_Body_End = "</body>";
 
         public RALVORIA_HtmlEdit_Base()
         {
