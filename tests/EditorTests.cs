@@ -94,6 +94,19 @@ namespace AllePomocnik2.Tests
         }
 
         [Fact]
+        public void SelectingTheVisualEditor_FromAnotherControl_FocusesIt()
+        {
+            RALVORIA_HtmlEdit Editor = this.Editor("<p>Ala ma kota.</p>");
+            var Other = new TextBox();
+            Editor.Parent.Controls.Add(Other);
+            Other.Select();
+
+            Control View = Find<Control>(Editor, "webBrowserEditorVisual");
+            View.Select();
+            Assert.True(View.Focused);
+        }
+
+        [Fact]
         public void Bold_ThroughToolbar_ShowsInCode_AndUndoRedoFollow()
         {
             RALVORIA_HtmlEdit Editor = this.Editor("<p>Ala ma kota.</p>");

@@ -1,6 +1,8 @@
 using System;
 using System.IO;
 using System.Linq;
+using System.Reflection;
+using System.Threading;
 using System.Windows.Forms;
 using Xunit;
 
@@ -45,6 +47,41 @@ namespace AllePomocnik2.Tests
             Assert.Equal("AllePomocnik 2 <Użytkownik domyślny>", Second.Text);
             Second.Close();
             Assert.True(File.Exists(Profile + ".bak1"));
+        }
+
+        [Fact]
+        public void ProgramMain_WritesAnExceptionOnTheUiThreadToTheErrorLog_AndGoesOn()
+        {
+            Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", Path.Combine(Path.GetTempPath(), "ap2-log-" + Guid.NewGuid().ToString("N")));
+            string Marker = "Błąd w obsłudze zdarzenia " + Guid.NewGuid();
+            var Main = new Thread(() => typeof(FormMain).Assembly.EntryPoint.Invoke(null, new object[] { new string[0] }));
+            Main.SetApartmentState(ApartmentState.STA);
+            Main.Start();
+            FormMain Form = null;
+            for (int i = 0; i < 200 && Form == null; i++, Thread.Sleep(100)) Form = Application.OpenForms.OfType<FormMain>().FirstOrDefault();
+            try
+            {
+                // A Paint handler runs from the message loop, as the grid's focus handler does.
+                Form.Invoke((Action)(() =>
+                {
+                    var Failing = new Panel { Dock = DockStyle.Fill };
+                    Failing.Paint += (s, e) => { Failing.Dispose(); throw new InvalidOperationException(Marker); };
+                    Form.Controls.Add(Failing);
+                    Failing.BringToFront();
+                }));
+                string Log = FileNames.GetErrorLogFile();
+                for (int i = 0; i < 50 && !(File.Exists(Log) && File.ReadAllText(Log).Contains(Marker)); i++) Thread.Sleep(100);
+                Assert.Contains("Exception->Message: " + Marker, File.ReadAllText(Log));
+                Assert.True(Main.IsAlive);
+            }
+            finally
+            {
+                Form.Invoke((Action)Form.Close);
+                Main.Join(10000);
+                // The handler is static; other tests must see their exceptions again.
+                Application.ThreadException -= (ThreadExceptionEventHandler)Delegate.CreateDelegate(typeof(ThreadExceptionEventHandler),
+                    typeof(FormMain).Assembly.GetType("AllePomocnik2.Program").GetMethod("Application_ThreadException", BindingFlags.Static | BindingFlags.NonPublic));
+            }
         }
     }
 }

@@ -356,6 +356,30 @@ namespace AllePomocnik2.Tests
         }
 
         [Fact]
+        public void AuctionTemplatesPage_DrawsTwoSavedTemplates()
+        {
+            GC_UsersManager Manager = New_UsersManager(out GC_User Jan);
+            try
+            {
+                foreach (string Title in new[] { "Rower", "Hulajnoga" })
+                    Assert.True(Manager.Save_User_TemplateAuction(new RALVORIA_TemplateAuction { Title = Title }));
+                using (var Form = new Form { Width = 800, Height = 600 })
+                {
+                    var Page = new Form_Templates_Auction { Dock = DockStyle.Fill };
+                    Form.Controls.Add(Page);
+                    Page.Refresh_User();
+                    Form.Show();
+                    for (int i = 0; i < 20; i++) { Application.DoEvents(); System.Threading.Thread.Sleep(20); }
+                    Assert.Equal(2, ((DataGridView)Page.Controls.Find("dataGridView_Templates", true).Single()).Rows.Count);
+                }
+            }
+            finally
+            {
+                Module1.GC_UsersManager_Instance = null;
+            }
+        }
+
+        [Fact]
         public void Creator_SavedTemplate_OpensAgainWithItsNameAndHtml()
         {
             string FileName = Path.Combine(NewDir("creator"), "Mój szablon.eat4");

@@ -290,8 +290,13 @@ namespace AllePomocnik2
         {
             List<GC_Item_Pair_Enabled> Copy = (Items != null) ? GC_Clone<List<GC_Item_Pair_Enabled>>.Clone(Items) : null;
             BindingList<GC_Item_Pair_Enabled> List = new BindingList<GC_Item_Pair_Enabled>((Copy != null) ? Copy : new List<GC_Item_Pair_Enabled>());
-            List.AllowNew = true;
-            Grid.DataSource = List;
+            // The grid is filled by hand, not bound: Mono's DataGridView loses its current cell when a bound
+            // grid commits its new row, and Tab after typing there ends the dialog's message loop.
+            Grid.Rows.Clear();
+            foreach (GC_Item_Pair_Enabled Item in List)
+            {
+                Grid.Rows[Grid.Rows.Add(Item.Enabled, Item.Name, Item.Value)].Tag = Item;
+            }
             return List;
         }
 
@@ -299,9 +304,14 @@ namespace AllePomocnik2
         {
             Grid.EndEdit();
             List<GC_Item_Pair_Enabled> Items = new List<GC_Item_Pair_Enabled>();
-            foreach (GC_Item_Pair_Enabled Item in List)
+            foreach (DataGridViewRow Row in Grid.Rows)
             {
-                if (Item != null && (Item.Name != null || Item.Value != null)) Items.Add(Item);
+                if (Row.IsNewRow) continue;
+                GC_Item_Pair_Enabled Item = (Row.Tag as GC_Item_Pair_Enabled) ?? new GC_Item_Pair_Enabled();
+                Item.Enabled = Row.Cells[0].Value is bool && (bool)Row.Cells[0].Value;
+                Item.Name = Row.Cells[1].Value as string;
+                Item.Value = Row.Cells[2].Value as string;
+                if (Item.Name != null || Item.Value != null) Items.Add(Item);
             }
             return Items;
         }

@@ -3356,9 +3356,18 @@ namespace AllePomocnik2 {
         private void tabPageEditVisual_Enter(object sender, EventArgs e) {
             // The toolbar refresh timer runs only while the visual tab is active.
             this.timerRefresh.Enabled = true;
-            this.webBrowserEditorVisual.Select();
-            this.webBrowserEditorVisual.Focus();
+            // Mono's TabControl enters its page again while the view is being selected; the nested Enter has nothing left to do.
+            if (this.tabPageEditVisual_Entering) return;
+            this.tabPageEditVisual_Entering = true;
+            try {
+                this.webBrowserEditorVisual.Select();
+                this.webBrowserEditorVisual.Focus();
+            } finally {
+                this.tabPageEditVisual_Entering = false;
+            }
         }
+
+        private bool tabPageEditVisual_Entering;
 
         private void tabPageEditVisual_Leave(object sender, EventArgs e) {
             this.timerRefresh.Enabled = false;
