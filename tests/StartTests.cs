@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
 
@@ -45,6 +46,25 @@ namespace AllePomocnik2.Tests
             Assert.Equal("AllePomocnik 2 <Użytkownik domyślny>", Second.Text);
             Second.Close();
             Assert.True(File.Exists(Profile + ".bak1"));
+        }
+
+        internal static ToolStripItem MenuItem(FormMain Main, string Name) => (ToolStripItem)typeof(FormMain).GetField(Name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(Main);
+
+        [Fact]
+        public void Settings_Ok_SavesTheProfileOnce()
+        {
+            Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", Path.Combine(Path.GetTempPath(), "ap2-settings-" + Guid.NewGuid().ToString("N")));
+            var Main = new FormMain();
+            Main.Show();
+            Application.DoEvents();
+            string Profile = Module1.GC_UsersManager_Instance.CurrentUser.PathFileName;
+
+            var Answered = EditorTests.WhenShown<Form_User_Settings>(Dlg => EditorTests.Find<Button>(Dlg, "button2").PerformClick());
+            MenuItem(Main, "ustawieniaToolStripMenuItem").PerformClick();
+            Assert.True(Answered());
+            Assert.True(File.Exists(Profile + ".bak1"));
+            Assert.False(File.Exists(Profile + ".bak2"));
+            Main.Close();
         }
     }
 }

@@ -1,4 +1,4 @@
-using System;
+﻿using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Windows.Forms;
@@ -146,10 +146,8 @@ namespace AllePomocnik2
                 if (Dlg.ShowDialog(this) == DialogResult.OK)
                 {
                     Dlg.ReadFromForm(User);
-                    if (UsersManager.Save_User(User))
-                    {
-                        UsersManager.LogIn(User);
-                    }
+                    // LogIn saves the profile once, in its LogOut, before reading it back.
+                    UsersManager.LogIn(User);
                 }
             }
         }
