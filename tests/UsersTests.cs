@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Windows.Forms;
 using Xunit;
 
 namespace AllePomocnik2.Tests
@@ -29,6 +30,25 @@ namespace AllePomocnik2.Tests
             Assert.Equal("Jan", Recovered.UserName);
             Assert.Equal("jan@example.pl", ((GC_User)Recovered).User_Login);
             Assert.Throws<Exception>(() => Manager.Load_User_Base_RecoveryProfile("brak.eau"));
+        }
+
+        [Fact]
+        public void NewUser_Settings_SelectTheDefaultAuctionService_AndOkKeepsIt()
+        {
+            Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", Path.Combine(Path.GetTempPath(), "ap2-service-" + Guid.NewGuid().ToString("N")));
+            var Manager = new GC_UsersManager();
+            Assert.True(Manager.AddNewUser("Ola", false));
+            GC_User Ola = (GC_User)Manager.Get_UsersList()[0];
+            Ola.Task_Thread_Stop();
+
+            using (var Dlg = new Form_User_Settings())
+            {
+                Dlg.Set_User(Ola);
+                Assert.Equal("Grupa Allegro - Polska - Allegro.pl", EditorTests.Find<ComboBox>(Dlg, "comboBox_AuctionService").Text);
+                Assert.Equal("Proszę podać poprawny login do wybranego serwisu aukcyjnego.", EditorTests.Find<Label>(Dlg, "label_AuctionService_NotKeys").Text);
+                Dlg.ReadFromForm(Ola);
+            }
+            Assert.True(Ola.isAuctionService_GrupaAllegro);
         }
     }
 }

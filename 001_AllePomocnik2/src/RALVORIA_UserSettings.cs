@@ -381,13 +381,13 @@ public class GC_User_Settings: GC_User_Base
 
 
   /// <summary>
-  /// AuctionService is always reset to "Allegro.pl" here. During deserialization the stored value
-  /// then replaces it.
+  /// AuctionService is always reset to the Polish Allegro item of the settings combo here. During
+  /// deserialization the stored value then replaces it.
   /// </summary>
   public void SetDefaultSettings()
     {
     Gallery_SaveThumbinalsInUserDocuments = true;
-    AuctionService = "Allegro.pl";
+    AuctionService = "Grupa Allegro - Polska - Allegro.pl";
     Show_Auction_Event_PopUp = false;  // wiadomość, wskazujące postęp pracy nad wystawianiem aukcji
 
     if (AuctionGenerator_Settings == null) AuctionGenerator_Settings = new RALVORIA_AuctionGenerator_Base.RALVORIA_AuctionGenerator_Settings();
