@@ -48,6 +48,19 @@ namespace AllePomocnik2.Tests
             Assert.True(File.Exists(Profile + ".bak1"));
         }
 
+        [Fact]
+        public void HelpLink_ReachesTheBrowser()
+        {
+            string Root = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../.."));
+            string Log = Path.Combine(Path.GetTempPath(), "ap2-browser-" + Guid.NewGuid().ToString("N") + ".log");
+            Environment.SetEnvironmentVariable("PATH", Path.Combine(Root, "stubs/browser") + ":" + Environment.GetEnvironmentVariable("PATH"));
+            Environment.SetEnvironmentVariable("ALLEPOMOCNIK_BROWSER_LOG", Log);
+
+            Assert.True(GC_Update.GoToWWW_FAQ());
+            for (int i = 0; i < 100 && !(File.Exists(Log) && File.ReadAllText(Log).EndsWith("\n")); i++) System.Threading.Thread.Sleep(50);
+            Assert.Equal("http://www.vendor.example/index.php?strona=faq&from=AllePomocnik_v2.0.74\n", File.ReadAllText(Log));
+        }
+
         internal static ToolStripItem MenuItem(FormMain Main, string Name) => (ToolStripItem)typeof(FormMain).GetField(Name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(Main);
 
         [Fact]

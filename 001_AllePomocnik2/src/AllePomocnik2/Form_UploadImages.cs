@@ -986,9 +986,9 @@ namespace AllePomocnik2
             // ------------
             try
             {
-                // Opens the terms through the shell's default handler. Any failure is reported to
+                // Opens the terms in the system's browser (GC_Update.GoToURL). Any failure is reported to
                 // the user instead of being thrown.
-                System.Diagnostics.Process.Start(FileNames.MelteRen_pl_Hosting_Regulamin);
+                GC_Update.GoToURL(FileNames.MelteRen_pl_Hosting_Regulamin);
             }
             catch (Exception)
             {

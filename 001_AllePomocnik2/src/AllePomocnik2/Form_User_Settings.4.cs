@@ -69,7 +69,7 @@ namespace AllePomocnik2
 			{
 				// Any failure to open the terms is caught and shown as a message instead of
 				// leaving the window with an unhandled exception.
-				System.Diagnostics.Process.Start(FileNames.MelteRen_pl_Hosting_Regulamin);
+				GC_Update.GoToURL(FileNames.MelteRen_pl_Hosting_Regulamin);
 			}
 			catch (Exception)
 			{
@@ -209,7 +209,7 @@ namespace AllePomocnik2
 
 		private void linkLabel_Allegro_SandBox_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
 		{
-			System.Diagnostics.Process.Start("http://webapisandbox.pl");
+			GC_Update.GoToURL("http://webapisandbox.pl");
 		}
 
 		private void checkBox_Allegro_SandBox_CheckedChanged(object sender, EventArgs e)
@@ -220,7 +220,7 @@ namespace AllePomocnik2
 
 		private void linkLabel_Allegro_WebAPI_Key_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
 		{
-			System.Diagnostics.Process.Start("http://pomoc.allegro.pl/artykul/25239/gdzie-wygeneruje-klucz-webapi-i-znajde-informacje-na-jego-te");
+			GC_Update.GoToURL("http://pomoc.allegro.pl/artykul/25239/gdzie-wygeneruje-klucz-webapi-i-znajde-informacje-na-jego-te");
 		}
 
 		private void textBox_Allegro_WebAPI_Key_TextChanged(object sender, EventArgs e)

@@ -147,6 +147,21 @@ namespace AllePomocnik2
             return true;
         }
 
+        /// <summary>
+        /// Otwiera adres (www, mailto) w programie systemu; true gdy program został uruchomiony.
+        /// </summary>
+        [return: MarshalAs(UnmanagedType.U1)]
+        public static bool GoToURL(string Url)
+        {
+            // Mono's Process.Start(url) finds xdg-open on PATH but never runs it, so on Unix the
+            // launcher is started directly.
+            if (Environment.OSVersion.Platform == PlatformID.Unix)
+            {
+                return Process.Start(new ProcessStartInfo("xdg-open", "\"" + Url + "\"") { UseShellExecute = false }) != null;
+            }
+            return Process.Start(Url) != null;
+        }
+
         [return: MarshalAs(UnmanagedType.U1)]
         public bool GoToWWW_Update_Link()
         {
@@ -165,44 +180,44 @@ namespace AllePomocnik2
                 return GoToWWW_melteren_download();
             }
 
-            return Process.Start(xUri.AbsoluteUri) != null;
+            return GoToURL(xUri.AbsoluteUri);
         }
 
         [return: MarshalAs(UnmanagedType.U1)]
         public static bool GoToWWW_allepomocnik()
         {
             // Spaces become underscores in the "from" value, for example "AllePomocnik_v2.0.74".
-            return Process.Start("http://www.auction-helper.example/?from=" + Local_Version_Description.Replace(" ", "_")) != null;
+            return GoToURL("http://www.auction-helper.example/?from=" + Local_Version_Description.Replace(" ", "_"));
         }
 
         [return: MarshalAs(UnmanagedType.U1)]
         public static bool GoToWWW_melteren()
         {
-            return Process.Start("http://www.vendor.example/?from=" + Local_Version_Description.Replace(" ", "_")) != null;
+            return GoToURL("http://www.vendor.example/?from=" + Local_Version_Description.Replace(" ", "_"));
         }
 
         [return: MarshalAs(UnmanagedType.U1)]
         public static bool GoToWWW_melteren_buy()
         {
-            return Process.Start("http://vendor.example/index.php?strona=kup&from=" + Local_Version_Description.Replace(" ", "_")) != null;
+            return GoToURL("http://vendor.example/index.php?strona=kup&from=" + Local_Version_Description.Replace(" ", "_"));
         }
 
         [return: MarshalAs(UnmanagedType.U1)]
         public static bool GoToWWW_melteren_download()
         {
-            return Process.Start("http://vendor.example/index.php?strona=pobierz&from=" + Local_Version_Description.Replace(" ", "_")) != null;
+            return GoToURL("http://vendor.example/index.php?strona=pobierz&from=" + Local_Version_Description.Replace(" ", "_"));
         }
 
         [return: MarshalAs(UnmanagedType.U1)]
         public static bool GoToWWW_melteren_question()
         {
-            return Process.Start("http://vendor.example/index.php?strona=Contact_Form&from=" + Local_Version_Description.Replace(" ", "_")) != null;
+            return GoToURL("http://vendor.example/index.php?strona=Contact_Form&from=" + Local_Version_Description.Replace(" ", "_"));
         }
 
         [return: MarshalAs(UnmanagedType.U1)]
         public static bool GoToWWW_allepomocnik_szablony()
         {
-            return Process.Start("http://auction-helper.example/index.php?strona=szablony&from=" + Local_Version_Description.Replace(" ", "_")) != null;
+            return GoToURL("http://auction-helper.example/index.php?strona=szablony&from=" + Local_Version_Description.Replace(" ", "_"));
         }
 
         [return: MarshalAs(UnmanagedType.U1)]
@@ -214,13 +229,13 @@ namespace AllePomocnik2
         [return: MarshalAs(UnmanagedType.U1)]
         public static bool GoToWWW_FAQ_AP2()
         {
-            return Process.Start("http://www.vendor.example/index.php?strona=faq&from=" + Local_Version_Description.Replace(" ", "_")) != null;
+            return GoToURL("http://www.vendor.example/index.php?strona=faq&from=" + Local_Version_Description.Replace(" ", "_"));
         }
 
         [return: MarshalAs(UnmanagedType.U1)]
         public static bool GoToWWW_youtube()
         {
-            return Process.Start("https://www.youtube.com/user/ExampleChannel") != null;
+            return GoToURL("https://www.youtube.com/user/ExampleChannel");
         }
 
         [return: MarshalAs(UnmanagedType.U1)]
@@ -231,7 +246,7 @@ namespace AllePomocnik2
             string xLink = "mailto:support@vendor.example";
             try
             {
-                return Process.Start(xLink) != null;
+                return GoToURL(xLink);
             }
             catch (Exception)
             {
