@@ -8,7 +8,7 @@ namespace AllePomocnik2.Tests
     public class UsersTests
     {
         [Fact]
-        public void Save_User_KeepsBackups_AndABrokenProfileIsRecoveredFromThem()
+        public void Save_User_KeepsBackups_AndABrokenProfileIsListed_AndRecoveredFromThem()
         {
             string Config = Path.Combine(Path.GetTempPath(), "ap2-users-" + Guid.NewGuid().ToString("N"));
             Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", Config);
@@ -24,9 +24,11 @@ namespace AllePomocnik2.Tests
 
             File.WriteAllText(Jan.PathFileName, "uszkodzony");
             Assert.True(Manager.Load(false));
-            Assert.Empty(Manager.Get_UsersList());
+            GC_User_Base Listed = Assert.Single(Manager.Get_UsersList());
+            Assert.Equal("Jan", Listed.UserName);
+            Assert.Throws<GC_UsersManager.Exception_UsersManager_LoadSave_User_Fail>(() => Manager.Load_User(Listed));
 
-            GC_User_Base Recovered = Manager.Load_User_Base_RecoveryProfile(Path.GetFileName(Jan.PathFileName));
+            GC_User_Base Recovered = Manager.Load_User_Base_RecoveryProfile(Listed.PathFileName);
             Assert.Equal("Jan", Recovered.UserName);
             Assert.Equal("jan@example.pl", ((GC_User)Recovered).User_Login);
             Assert.Throws<Exception>(() => Manager.Load_User_Base_RecoveryProfile("brak.eau"));

@@ -12,12 +12,13 @@ namespace AllePomocnik2
         #region public
             /// <summary>
             /// Wczytuje wszystkie profile *.eau z katalogu użytkowników do listy Users. Profil, którego
-            /// nie da się odczytać, jest pomijany (ShowError: z komunikatem).
+            /// nie da się odczytać, trafia na koniec listy pod nazwą pliku (ShowError: z komunikatem).
             /// </summary>
             public bool Load(bool ShowError)
             {
                 FreeUsersList();
                 Users = new List<GC_User_Base>();
+                var Unreadable = new List<GC_User_Base>();
 
                 foreach (string FileName in Directory.GetFiles(FileNames.GetUsersPath(), "*" + FileNames.GetUsersFileName_Ext()))
                 {
@@ -27,12 +28,16 @@ namespace AllePomocnik2
                     }
                     catch (Exception e)
                     {
+                        // Listed by its file only, so logging in shows the read error and recovery
+                        // can reach its backups; last, so the start logs in a readable profile first.
+                        Unreadable.Add(new GC_User_Base() { UserName = Path.GetFileNameWithoutExtension(FileName), PathFileName = FileName });
                         if (ShowError)
                         {
                             On_Load_User_Fail(e);
                         }
                     }
                 }
+                Users.AddRange(Unreadable);
                 return true;
             }
 
