@@ -355,6 +355,36 @@ namespace AllePomocnik2.Tests
             }
         }
 
+        private static ComboBox.ObjectCollection Editor_Templates(Form_Templates_ProductDescription_Edit Editor)
+        {
+            Editor.Set_TemplateProductDescription(new RALVORIA_TemplateProductDescription(), Form_Templates_ProductDescription_Edit.E_SaveToMode.None);
+            return ((ComboBox)Editor.Controls.Find("comboBox_TemplateName", true).Single()).Items;
+        }
+
+        [Fact]
+        public void Creator_SavedTemplate_IsOfferedInTheProjectEditorAtOnce()
+        {
+            string Name = "Szablon " + Guid.NewGuid().ToString("N");
+            Directory.CreateDirectory(FileNames.GetTemplatePath_User());
+            string FileName = Path.Combine(FileNames.GetTemplatePath_User(), Name + ".eat4");
+            try
+            {
+                using (var Editor = new Form_Templates_ProductDescription_Edit())
+                    Assert.DoesNotContain(Name, Editor_Templates(Editor).Cast<string>());
+                using (var Creator = new Tool_TemplateGraphicAuction_Creator())
+                {
+                    Assert.True(Creator.Import_TemplateGraphicAuction_FromHtml("<div class=\"RALVORIA_AP_Content\">opis</div>"));
+                    Assert.True(Creator.SaveTemplate_V4(FileName, Name));
+                }
+                using (var Editor = new Form_Templates_ProductDescription_Edit())
+                    Assert.Contains(Name, Editor_Templates(Editor).Cast<string>());
+            }
+            finally
+            {
+                File.Delete(FileName);
+            }
+        }
+
         [Fact]
         public void Creator_SavedTemplate_OpensAgainWithItsNameAndHtml()
         {

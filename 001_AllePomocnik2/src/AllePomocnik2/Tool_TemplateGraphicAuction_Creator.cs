@@ -1293,6 +1293,9 @@ namespace AllePomocnik2
                 // WriteXml overwrites an existing file. An IO failure propagates from here to the
                 // caller; it is not reported as a false return.
                 dsTemplate.WriteXml(FileName);
+                // The shared template list is read again on its next use, so the project editor
+                // offers the saved template without a restart.
+                Module1.GC_TemplateManager_Instance = null;
 
                 _Opened_FileName = FileName;
 
