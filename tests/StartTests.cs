@@ -83,5 +83,37 @@ namespace AllePomocnik2.Tests
                     typeof(FormMain).Assembly.GetType("AllePomocnik2.Program").GetMethod("Application_ThreadException", BindingFlags.Static | BindingFlags.NonPublic));
             }
         }
+
+        [Fact]
+        public void HelpLink_ReachesTheBrowser()
+        {
+            string Root = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../.."));
+            string Log = Path.Combine(Path.GetTempPath(), "ap2-browser-" + Guid.NewGuid().ToString("N") + ".log");
+            Environment.SetEnvironmentVariable("PATH", Path.Combine(Root, "stubs/browser") + ":" + Environment.GetEnvironmentVariable("PATH"));
+            Environment.SetEnvironmentVariable("ALLEPOMOCNIK_BROWSER_LOG", Log);
+
+            Assert.True(GC_Update.GoToWWW_FAQ());
+            for (int i = 0; i < 100 && !(File.Exists(Log) && File.ReadAllText(Log).EndsWith("\n")); i++) System.Threading.Thread.Sleep(50);
+            Assert.Equal("http://www.vendor.example/index.php?strona=faq&from=AllePomocnik_v2.0.74\n", File.ReadAllText(Log));
+        }
+
+        internal static ToolStripItem MenuItem(FormMain Main, string Name) => (ToolStripItem)typeof(FormMain).GetField(Name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(Main);
+
+        [Fact]
+        public void Settings_Ok_SavesTheProfileOnce()
+        {
+            Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", Path.Combine(Path.GetTempPath(), "ap2-settings-" + Guid.NewGuid().ToString("N")));
+            var Main = new FormMain();
+            Main.Show();
+            Application.DoEvents();
+            string Profile = Module1.GC_UsersManager_Instance.CurrentUser.PathFileName;
+
+            var Answered = EditorTests.WhenShown<Form_User_Settings>(Dlg => EditorTests.Find<Button>(Dlg, "button2").PerformClick());
+            MenuItem(Main, "ustawieniaToolStripMenuItem").PerformClick();
+            Assert.True(Answered());
+            Assert.True(File.Exists(Profile + ".bak1"));
+            Assert.False(File.Exists(Profile + ".bak2"));
+            Main.Close();
+        }
     }
 }

@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Windows.Forms;
 using Xunit;
 
 namespace AllePomocnik2.Tests
@@ -7,7 +8,7 @@ namespace AllePomocnik2.Tests
     public class UsersTests
     {
         [Fact]
-        public void Save_User_KeepsBackups_AndABrokenProfileIsRecoveredFromThem()
+        public void Save_User_KeepsBackups_AndABrokenProfileIsListed_AndRecoveredFromThem()
         {
             string Config = Path.Combine(Path.GetTempPath(), "ap2-users-" + Guid.NewGuid().ToString("N"));
             Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", Config);
@@ -23,12 +24,33 @@ namespace AllePomocnik2.Tests
 
             File.WriteAllText(Jan.PathFileName, "uszkodzony");
             Assert.True(Manager.Load(false));
-            Assert.Empty(Manager.Get_UsersList());
+            GC_User_Base Listed = Assert.Single(Manager.Get_UsersList());
+            Assert.Equal("Jan", Listed.UserName);
+            Assert.Throws<GC_UsersManager.Exception_UsersManager_LoadSave_User_Fail>(() => Manager.Load_User(Listed));
 
-            GC_User_Base Recovered = Manager.Load_User_Base_RecoveryProfile(Path.GetFileName(Jan.PathFileName));
+            GC_User_Base Recovered = Manager.Load_User_Base_RecoveryProfile(Listed.PathFileName);
             Assert.Equal("Jan", Recovered.UserName);
             Assert.Equal("jan@example.pl", ((GC_User)Recovered).User_Login);
             Assert.Throws<Exception>(() => Manager.Load_User_Base_RecoveryProfile("brak.eau"));
+        }
+
+        [Fact]
+        public void NewUser_Settings_SelectTheDefaultAuctionService_AndOkKeepsIt()
+        {
+            Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", Path.Combine(Path.GetTempPath(), "ap2-service-" + Guid.NewGuid().ToString("N")));
+            var Manager = new GC_UsersManager();
+            Assert.True(Manager.AddNewUser("Ola", false));
+            GC_User Ola = (GC_User)Manager.Get_UsersList()[0];
+            Ola.Task_Thread_Stop();
+
+            using (var Dlg = new Form_User_Settings())
+            {
+                Dlg.Set_User(Ola);
+                Assert.Equal("Grupa Allegro - Polska - Allegro.pl", EditorTests.Find<ComboBox>(Dlg, "comboBox_AuctionService").Text);
+                Assert.Equal("Proszę podać poprawny login do wybranego serwisu aukcyjnego.", EditorTests.Find<Label>(Dlg, "label_AuctionService_NotKeys").Text);
+                Dlg.ReadFromForm(Ola);
+            }
+            Assert.True(Ola.isAuctionService_GrupaAllegro);
         }
     }
 }
