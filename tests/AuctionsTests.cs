@@ -264,6 +264,24 @@ namespace AllePomocnik2.Tests
         }
 
         [Fact]
+        public void Sync_UnderAFilterHidingEveryRow_AddsNoDuplicate_AndMovesTheEndedAuction()
+        {
+            GC_User User = Seller();
+            GC_AuctionInfo Auction = List_Auction(User, "Pendrive 64 GB");
+            // As the grid's filter menu: a title no auction has.
+            User.Auctions_Sell.AddFilter("Title", "brak", AllePomocnik_2.KompositPresentationLayer.IGC_SortableFiltered_BindingList.FilterOperator.EqualTo);
+            User.Auctions_Sell.ApplyFilters();
+            Assert.Empty(User.Auctions_Sell);
+
+            Assert.False(User.Synchronize_Auctions(true, true, false, false).Fail);
+            Assert.Same(Auction, Assert.Single(User.Auctions_Sell.OriginalList));
+            WebAPI.Hook("/stand-in/end?itemId=" + Auction.Auction_ID);
+            Assert.False(User.Synchronize_Auctions(true).Fail);
+            Assert.Empty(User.Auctions_Sell.OriginalList);
+            Assert.Same(Auction, Assert.Single(User.Auctions_NotSold));
+        }
+
+        [Fact]
         public void Details_FillDescriptionAndCategory_ForADescriptionProject()
         {
             GC_User User = Seller();

@@ -70,6 +70,14 @@ public class GC_List_Uniqe<T> : GC_SortableFiltered_BindingList<T>
     }
 
     /// <summary>
+    /// Also removes an item that a filter hides, so a sync keeps the list over all its items.
+    /// </summary>
+    public new bool Remove(T item)
+    {
+        return base.Remove(item) || this.OriginalList.Remove(item);
+    }
+
+    /// <summary>
     /// Searches OriginalList, so it also finds items hidden by a filter. Items that are not
     /// GC_Item_ID are skipped.
     /// </summary>
@@ -77,7 +85,7 @@ public class GC_List_Uniqe<T> : GC_SortableFiltered_BindingList<T>
     {
         if (ID != null)
         {
-            if (this.Count > 0)
+            if (this.OriginalList.Count > 0)
             {
                 foreach (var item in this.OriginalList)
                 {

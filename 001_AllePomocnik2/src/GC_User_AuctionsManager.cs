@@ -518,15 +518,16 @@ public partial class GC_User_AuctionsManager : GC_User_Gallery_Manager
         }//end for
 
         // Usuwam z listy Auction_Sell aukcje, o które nie pytałem Allegro, powinny być w NotSpecified ewentualnie w pozostałych typach
-        for (int i=Auctions_Sell.Count-1; i>=0; i--)
+        // Walks all items, also those a filter of the grid hides.
+        for (int i=Auctions_Sell.OriginalList.Count-1; i>=0; i--)
         {
-            if (Auctions_BeforeDelete.Contains(Auctions_Sell[i]) == false)
+            if (Auctions_BeforeDelete.Contains(Auctions_Sell.OriginalList[i]) == false)
             {
-                if ((Auctions_Sold == null) || (Auctions_Sold.Contains(Auctions_Sell[i]) == false))
+                if ((Auctions_Sold == null) || (Auctions_Sold.OriginalList.Contains(Auctions_Sell.OriginalList[i]) == false))
                 {
-                    Auctions_NotSpecified.Add(Auctions_Sell[i]);
+                    Auctions_NotSpecified.Add(Auctions_Sell.OriginalList[i]);
                 }//end if
-                Auctions_Sell.RemoveAt(i);
+                Auctions_Sell.Remove(Auctions_Sell.OriginalList[i]);
             }//end if
         }//end for
 
@@ -598,15 +599,15 @@ public partial class GC_User_AuctionsManager : GC_User_Gallery_Manager
         }//end for
 
         // Usuwam z listy Auction_Sold aukcje, o które nie pytałem Allegro, powinny być w NotSpecified ewentualnie w pozostałych typach
-        for (int i = Auctions_Sold.Count - 1; i >= 0; i--)
+        for (int i = Auctions_Sold.OriginalList.Count - 1; i >= 0; i--)
         {
-            if (Auctions_BeforeDelete.Contains(Auctions_Sold[i]) == false)
+            if (Auctions_BeforeDelete.Contains(Auctions_Sold.OriginalList[i]) == false)
             {
-                if ((Auctions_Sell == null) || (Auctions_Sell.Contains(Auctions_Sold[i]) == false))
+                if ((Auctions_Sell == null) || (Auctions_Sell.OriginalList.Contains(Auctions_Sold.OriginalList[i]) == false))
                 {
-                    Auctions_NotSpecified.Add(Auctions_Sold[i]);
+                    Auctions_NotSpecified.Add(Auctions_Sold.OriginalList[i]);
                 }//end if
-                Auctions_Sold.RemoveAt(i);
+                Auctions_Sold.Remove(Auctions_Sold.OriginalList[i]);
             }//end if
         }//end for
 
@@ -671,12 +672,12 @@ public partial class GC_User_AuctionsManager : GC_User_Gallery_Manager
         }//end for
 
         // Usuwam z listy Auction_NotSold aukcje, o które nie pytałem Allegro, powinny być w NotSpecified ewentualnie w pozostałych typach
-        for (int i = Auctions_NotSold.Count - 1; i >= 0; i--)
+        for (int i = Auctions_NotSold.OriginalList.Count - 1; i >= 0; i--)
         {
-            if (Auctions_BeforeDelete.Contains(Auctions_NotSold[i]) == false)
+            if (Auctions_BeforeDelete.Contains(Auctions_NotSold.OriginalList[i]) == false)
             {
-                Auctions_NotSpecified.Add(Auctions_NotSold[i]);                    
-                Auctions_NotSold.RemoveAt(i);
+                Auctions_NotSpecified.Add(Auctions_NotSold.OriginalList[i]);                    
+                Auctions_NotSold.Remove(Auctions_NotSold.OriginalList[i]);
             }//end if
         }//end for
 
@@ -1436,8 +1437,8 @@ public partial class GC_User_AuctionsManager : GC_User_Gallery_Manager
         {
             if (Auctions_Archive == null) Auctions_Archive = new GC_List_Uniqe<GC_AuctionInfo_Archive>();
             List<GC_AuctionInfo> Ended = new List<GC_AuctionInfo>();
-            if (Auctions_Sold != null) Ended.AddRange(Auctions_Sold);
-            if (Auctions_NotSold != null) Ended.AddRange(Auctions_NotSold);
+            if (Auctions_Sold != null) Ended.AddRange(Auctions_Sold.OriginalList);
+            if (Auctions_NotSold != null) Ended.AddRange(Auctions_NotSold.OriginalList);
 
             DateTime Now = DateTime.Now;
             foreach (GC_AuctionInfo Auction in Ended)

@@ -625,14 +625,17 @@ namespace AllePomocnik_2.KompositPresentationLayer
                     this.ApplyFilters();
             }
 
-            if (e.ListChangedType == ListChangedType.ItemDeleted)
-            {
-                // The row is removed by position, which matches OriginalList only while both hold
-                // the same rows in the same order.
-                this.OriginalList.RemoveAt(e.NewIndex);
-            }
-
             base.OnListChanged(e);
+        }
+
+        /// <summary>
+        /// Removes the row itself from OriginalList: under a filter its view index points at
+        /// another row there.
+        /// </summary>
+        protected override void RemoveItem(int index)
+        {
+            this.OriginalList.Remove(this[index]);
+            base.RemoveItem(index);
         }
 
 
