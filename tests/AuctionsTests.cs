@@ -355,6 +355,19 @@ namespace AllePomocnik2.Tests
         }
 
         [Fact]
+        public void ColumnOrder_SavedAtLogOut_IsRestoredAtTheNextLogIn()
+        {
+            // As FormMain: Get_DataGridView_Settings at logout, Set_DataGridView_Settings on a new grid at login.
+            Func<Form_Auctions_Control, int[]> Order = Control => ((DataGridView)Control.Controls.Find("dataGridView_Auctions", true).Single())
+                .Columns.Cast<DataGridViewColumn>().Select(c => c.DisplayIndex).ToArray();
+            var Saved = new Form_Auctions_Control();
+            ((DataGridView)Saved.Controls.Find("dataGridView_Auctions", true).Single()).Columns[17].DisplayIndex = 1;
+            var Restored = new Form_Auctions_Control();
+            Restored.Set_DataGridView_Settings(Saved.Get_DataGridView_Settings());
+            Assert.Equal(Order(Saved), Order(Restored));
+        }
+
+        [Fact]
         public void AuctionGrid_RefreshButton_ShowsTheSyncedAuction_AndItsDetails()
         {
             SynchronizationContext Previous = SynchronizationContext.Current;

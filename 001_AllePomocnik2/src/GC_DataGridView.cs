@@ -179,10 +179,11 @@ public class GC_DataGridView : System.Windows.Forms.DataGridView
 	public void Set_ColumnsArrange(List<ColumnArrange> ColumnsArrange)
 	{
 		if ((ColumnsArrange != null)) {
-			// Items are applied in list order, and each DisplayIndex assignment shifts other
-			// columns. A saved list taken from Get_ColumnsArrange is in Columns order, not display
-			// order.
-			foreach (ColumnArrange item in ColumnsArrange) {
+			// Items are applied in the order of their saved display index (Get_ColumnsArrange saves
+			// them in Columns order), each column moved to the end. Mono renumbers the columns on
+			// each assignment and orders equal indexes at random, so only an index past the last
+			// places a column surely; .NET refuses that one and takes the last index.
+			foreach (ColumnArrange item in System.Linq.Enumerable.OrderBy(ColumnsArrange, a => a._Column_DisplayIndex)) {
 				// An unknown name leaves tmp_Column null, and the exception is swallowed. That one
 				// item is skipped and the rest are still applied.
 				try {
@@ -191,7 +192,8 @@ public class GC_DataGridView : System.Windows.Forms.DataGridView
 					// A negative index keeps the column where it is. A width of 0 or less keeps
 					// the current width. Visibility is always applied.
 					if ((tmp_DisplayIndex >= 0)) {
-						tmp_Column.DisplayIndex = tmp_DisplayIndex;
+						try { tmp_Column.DisplayIndex = this.Columns.Count; }
+						catch (ArgumentOutOfRangeException) { tmp_Column.DisplayIndex = this.Columns.Count - 1; }
 					}
                     bool tmp_Visible = item._Column_Visible;
                     tmp_Column.Visible = tmp_Visible;
