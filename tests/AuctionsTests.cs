@@ -338,6 +338,37 @@ namespace AllePomocnik2.Tests
         }
 
         [Fact]
+        public void PasswordTypedAtThePrompt_AndItsCancel_GiveWayToNewSettings()
+        {
+            GC_User User = Seller("zle-haslo");
+            GC_AllegroSOAP AllegroSOAP = User.Get_AllegroSOAP();
+            // The user at the prompt: a wrong password, then Cancel; the message after it is closed.
+            int Prompts = 0;
+            var Timer = new System.Windows.Forms.Timer { Interval = 100 };
+            Timer.Tick += (s, e) =>
+            {
+                foreach (Form Open in Application.OpenForms.Cast<Form>().ToArray())
+                {
+                    if (Open is Dialog_GetText Prompt)
+                    {
+                        Prompt.Controls.Find("textBox_Text", true)[0].Text = "inne-zle";
+                        Prompt.DialogResult = ++Prompts == 1 ? DialogResult.OK : DialogResult.Cancel;
+                    }
+                    else if (Open.Modal) Open.Close();
+                }
+            };
+            Timer.Start();
+            Assert.True(AllegroSOAP.LogIn().Fail);
+            Timer.Stop();
+            Assert.Equal(2, Prompts);
+
+            // Ustawienia › OK: GC_User_Session.LogIn_Server hands the client the corrected settings.
+            User.UserSettings_Allegro.Password = WebAPIStandIn.Password;
+            AllegroSOAP.Set_UserSettings(User.UserSettings_Allegro);
+            Assert.False(User.Synchronize_Auctions(true).Fail);
+        }
+
+        [Fact]
         public void LostSession_ServiceRestarted_TheNextCallLogsInAgain()
         {
             GC_User User = Seller();

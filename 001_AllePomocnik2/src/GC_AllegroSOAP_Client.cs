@@ -148,6 +148,10 @@ public partial class GC_AllegroSOAP_Client : GC_AllegroSOAP_Data
     {
         CurrentAllegroKey = null;
         UserSettings_Allegro = user;
+        // New settings bring their own password, so the one typed at the prompt and a Cancel
+        // there no longer hold.
+        UserSettings_Allegro_Password = null;
+        ErrorLogin_CancelLoginClicked = false;
 
         if (user != null)
         {

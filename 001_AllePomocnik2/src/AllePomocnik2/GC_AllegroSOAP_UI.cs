@@ -49,8 +49,8 @@ namespace AllePomocnik2 {
 						return (Result_doLoginEnc)Obj_Result_LogIn;
 					}
 				} else {
-					// After Cancel the flag stays set, so later failures return the result without
-					// asking again.
+					// After Cancel the flag stays set until new settings come (Set_UserSettings), so
+					// later failures return the result without asking again.
 					if ((ErrorLogin_DontAskPassword == false) && (ErrorLogin_CancelLoginClicked == false)) {
 						this.Show_AllegroSOAP_Error(Result_LogIn, "AllePomocnik - Logowanie do serwisu aukcyjnego Grupy Allegro.pl");
 						Dialog_GetText Dialog = new Dialog_GetText();
