@@ -386,6 +386,39 @@ namespace AllePomocnik2.Tests
         }
 
         [Fact]
+        public void HeaderClick_SortsUpThenDown_AndItsFilterButtonOpensTheFilterMenu()
+        {
+            var Window = new Form { Width = 900, Height = 600 };
+            var Grid_Control = new Form_Auctions_Control { Dock = DockStyle.Fill };
+            Window.Controls.Add(Grid_Control);
+            Window.Show();
+            var Auctions = new GC_List_Uniqe<GC_AuctionInfo> { new GC_AuctionInfo { _Title = "Lampa" }, new GC_AuctionInfo { _Title = "Biurko" } };
+            Grid_Control.Set_Auctions(Auctions);
+            var Grid = (GC_DataGridView)Grid_Control.Controls.Find("dataGridView_Auctions", true).Single();
+            DataGridViewColumn Title = Grid.Columns.Cast<DataGridViewColumn>().First(c => c.DataPropertyName == "Title");
+            Title.Width = 150;
+            // The grid's header click as Mono raises it, at a point relative to the header cell.
+            Action<int> Click = X => typeof(DataGridView).GetMethod("OnColumnHeaderMouseClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
+                .Invoke(Grid, new object[] { new DataGridViewCellMouseEventArgs(Title.Index, -1, X, 10, new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0)) });
+            try
+            {
+                Click(10);
+                Assert.Equal(new[] { "Biurko", "Lampa" }, Auctions.Select(a => a.Title));
+                Click(10);
+                Assert.Equal(new[] { "Lampa", "Biurko" }, Auctions.Select(a => a.Title));
+                Assert.Equal(SortOrder.Descending, Title.HeaderCell.SortGlyphDirection);
+                Assert.False(Grid.ColumnHeader_MenuIsShown);
+                Click(150 - 30);
+                Assert.True(Grid.ColumnHeader_MenuIsShown);
+            }
+            finally
+            {
+                Window.Close();
+                Window.Dispose();
+            }
+        }
+
+        [Fact]
         public void ColumnOrder_SavedAtLogOut_IsRestoredAtTheNextLogIn()
         {
             // As FormMain: Get_DataGridView_Settings at logout, Set_DataGridView_Settings on a new grid at login.

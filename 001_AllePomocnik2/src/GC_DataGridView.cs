@@ -313,6 +313,10 @@ public class GC_DataGridView : System.Windows.Forms.DataGridView
 				tmp_Location.X += tmp_Rectangle.X;
 				tmp_Location.Y +=  tmp_Rectangle.Y;
 				CreateDropDownMenu(tmp_Location);
+            } else if ((e.Button == MouseButtons.Left) && (e.ColumnIndex >= 0) && (Type.GetType("Mono.Runtime") != null)) {
+				// Mono never calls the header cell's own mouse handlers, which sort and open the
+				// filter menu, so the click is handed on to the cell.
+				(Columns[e.ColumnIndex].HeaderCell as GC_DataGridViewColumnHeaderCell)?.On_Header_MouseClick(e);
             }
         }
         base.OnColumnHeaderMouseClick(e);

@@ -395,6 +395,19 @@ class GC_DataGridViewColumnHeaderCell : System.Windows.Forms.DataGridViewColumnH
         }
     }
 
+    /// <summary>
+    /// Mono calls neither OnMouseMove nor OnMouseClick of a header cell, so the grid hands its
+    /// header clicks here (GC_DataGridView.OnColumnHeaderMouseClick); e.Location is relative to the
+    /// cell, as in OnMouseMove.
+    /// </summary>
+    public void On_Header_MouseClick(DataGridViewCellMouseEventArgs e) {
+        this.InvalidateDropDownButtonBounds();
+        Rectangle tmp_Cell = this.DataGridView.GetCellDisplayRectangle(e.ColumnIndex, -1, false);
+        this.isOverDropDownFilterButton = this.DropDownFilterButtonBounds.Contains(tmp_Cell.X + e.X, tmp_Cell.Y + e.Y);
+        this.OnMouseClick(e);
+        this.isOverDropDownFilterButton = false;
+    }
+
     protected override void OnClick(DataGridViewCellEventArgs e) {
         // Suppresses the grid's click handling for button clicks, as in OnMouseClick.
         if (!this.isOverDropDownFilterButton) {
@@ -889,8 +902,10 @@ class GC_DataGridViewTextBoxColumn : System.Windows.Forms.DataGridViewTextBoxCol
             // The property is declared with the same name and a different type from the base,
             // which hides the base DefaultHeaderCellType. This line assigns the hiding property's
             // value to the base property, so header cells created from then on are
-            // GC_DataGridViewColumnHeaderCell.
+            // GC_DataGridViewColumnHeaderCell. Mono creates the header cell in the base
+            // constructor, before that, so the program's own cell is put in place here.
             base.DefaultHeaderCellType = this.DefaultHeaderCellType;
+            if (!(this.HeaderCell is GC_DataGridViewColumnHeaderCell)) this.HeaderCell = new GC_DataGridViewColumnHeaderCell();
 
             //sorting
             if (this.SortMode == DataGridViewColumnSortMode.Automatic) {
