@@ -356,6 +356,36 @@ namespace AllePomocnik2.Tests
         }
 
         [Fact]
+        public void AuctionTemplates_ImportedFromCsv_AreSavedWithTheUser_AndListedOnTheirTab()
+        {
+            GC_UsersManager Manager = New_UsersManager(out GC_User Jan);
+            try
+            {
+                string Csv = Path.Combine(NewDir("csv"), "szablony.csv");
+                File.WriteAllText(Csv, "Nazwa;1;2;8;4\r\n\"Rower; miejski\";Rower Kross;1234;799,99;2\r\nLampa;Lampa biurkowa;5678;;\r\n");
+                Assert.True(Jan.Load_TA_FromCSV(Csv));
+                Assert.True(Manager.Save_User(Jan));
+
+                GC_User Loaded = Manager.Load_User(Jan.PathFileName, false, false);
+                Loaded.Task_Thread_Stop();
+                RALVORIA_TemplateAuction[] Read = Loaded.TemplateAuction.OrderBy(t => t.Title).ToArray();
+                Assert.Equal(new object[] { "Lampa", "Lampa biurkowa", 5678, null, "Rower; miejski", "Rower Kross", 1234, 799.99f, 2 },
+                             new object[] { Read[0].Title, Read[0].GetField_Value_String(1), Read[0].GetField_Value_Int(2), Read[0].FindField(8),
+                                            Read[1].Title, Read[1].GetField_Value_String(1), Read[1].GetField_Value_Int(2), Read[1].GetField_Value_Float(8), Read[1].GetField_Value_Int(4) });
+                Manager.CurrentUser = Loaded;
+                using (var Page = new Form_Templates_Auction())
+                {
+                    Page.Refresh_User();
+                    Assert.Equal(2, ((DataGridView)Page.Controls.Find("dataGridView_Templates", true).Single()).Rows.Count);
+                }
+            }
+            finally
+            {
+                Module1.GC_UsersManager_Instance = null;
+            }
+        }
+
+        [Fact]
         public void Creator_SavedTemplate_OpensAgainWithItsNameAndHtml()
         {
             string FileName = Path.Combine(NewDir("creator"), "Mój szablon.eat4");

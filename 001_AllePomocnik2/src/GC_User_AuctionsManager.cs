@@ -1232,9 +1232,55 @@ public partial class GC_User_AuctionsManager : GC_User_Gallery_Manager
 
     //-----------------------------------------------------------------------
     //-----------------------------------------------------------------------
+    // Import szablonów aukcji z pliku CSV (UTF-8, separator ';' jak w polskim arkuszu). The first row
+    // names the columns: the template's name, then sell-form field numbers; every further row is one
+    // template. A value is stored as the field type it reads as: a whole number as an integer, a
+    // number with a decimal comma as a float, anything else as text; an empty cell sets nothing.
     public bool Load_TA_FromCSV(string FileCSV)
     {
-        return false;
+        if ((FileCSV == null) || (File.Exists(FileCSV) == false)) return false;
+        List<RALVORIA_TemplateAuction> Imported = new List<RALVORIA_TemplateAuction>();
+        try
+        {
+            using (var Parser = new Microsoft.VisualBasic.FileIO.TextFieldParser(FileCSV, System.Text.Encoding.UTF8))
+            {
+                Parser.SetDelimiters(";");
+                string[] Header = Parser.ReadFields();
+                if ((Header == null) || (Header.Length < 2)) return false;
+                while (Parser.EndOfData == false)
+                {
+                    string[] Row = Parser.ReadFields();
+                    if ((Row == null) || Row.All(string.IsNullOrEmpty)) continue;
+                    RALVORIA_TemplateAuction Template = new RALVORIA_TemplateAuction { Title = Row[0] };
+                    for (int i = 1; i < Math.Min(Header.Length, Row.Length); i++)
+                    {
+                        if (Row[i].Length == 0) continue;
+                        // A header that is no field number makes the whole file fail, so nothing
+                        // half-read is added.
+                        int fid = int.Parse(Header[i], System.Globalization.CultureInfo.InvariantCulture);
+                        int fvalueint;
+                        float fvaluefloat;
+                        if (int.TryParse(Row[i], System.Globalization.NumberStyles.Integer, System.Globalization.CultureInfo.InvariantCulture, out fvalueint))
+                            Template.SetField(fid, fvalueint);
+                        else if (float.TryParse(Row[i].Replace(',', '.'), System.Globalization.NumberStyles.Float, System.Globalization.CultureInfo.InvariantCulture, out fvaluefloat))
+                            Template.SetField(fid, fvaluefloat);
+                        else
+                            Template.SetField(fid, Row[i]);
+                    }//end for
+                    Imported.Add(Template);
+                }//end while
+            }
+        }
+        catch (Exception)
+        {
+            return false;
+        }
+        if (Imported.Count == 0) return false;
+
+        // Added unsaved, so the next save of the user (GC_UsersManager.Save_User) writes their files.
+        if (TemplateAuction == null) TemplateAuction = new GC_List_Uniqe<RALVORIA_TemplateAuction>();
+        foreach (RALVORIA_TemplateAuction Template in Imported) TemplateAuction.Add(Template);
+        return true;
     }//end Load_TA_FromCSV
 
     //------------------------------------------------------------------------------
