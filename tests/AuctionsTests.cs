@@ -299,6 +299,34 @@ namespace AllePomocnik2.Tests
         }
 
         [Fact]
+        public void SessionStart_FetchesCategoriesAndCountries_KeptInTheSavedCache_AndTheGridNamesTheCategory()
+        {
+            GC_User User = Seller();
+            // As GC_UsersManager.LogIn: the user gets the manager's shared SOAP client (its cache).
+            var Manager = new GC_UsersManager { CurrentUser = User };
+            Module1.GC_UsersManager_Instance = Manager;
+            try
+            {
+                GC_AllegroSOAP AllegroSOAP = Manager.Get_AllegroSOAP();
+                AllegroSOAP.Silent_Mode = true;
+                User.Set_AllegroSOAP(AllegroSOAP);
+                AllegroSOAP.Set_UserSettings(User.UserSettings_Allegro);
+                GC_AuctionInfo Auction = List_Auction(User, "Laptop Asus");
+                Wait_Until(() => AllegroSOAP.CatsData != null);
+                Assert.Equal(6, AllegroSOAP.CountryList.Length);
+
+                User.AddTask_Allegro_doGetMySellItem_Update();
+                Wait_Until(() => Auction.Category_ID_Description == "Komputery > Laptopy");
+                Manager.LogOut();
+                Assert.Equal(6, new GC_UsersManager { CurrentUser = User }.Get_AllegroSOAP().CatsData.Length);
+            }
+            finally
+            {
+                Module1.GC_UsersManager_Instance = null;
+            }
+        }
+
+        [Fact]
         public void UserLookup_StoresTheSellersID_AndAnUnknownLoginGivesTheServiceText()
         {
             GC_User User = Seller();

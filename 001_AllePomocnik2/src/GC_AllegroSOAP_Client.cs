@@ -117,6 +117,7 @@ public partial class GC_AllegroSOAP_Client : GC_AllegroSOAP_Data
             ErrorLogin_Result = null;
             ErrorLogin_Counter = 0;
             ErrorLogin_PasswordHash = null;
+            Update_CatsData_CountryList();
             return Result;
         }
         catch (Exception E)
@@ -243,6 +244,29 @@ public partial class GC_AllegroSOAP_Client : GC_AllegroSOAP_Data
             return Result_LocalVersion.verKey;
         }
         return 0;
+    }
+
+    /// <summary>
+    /// Run where a marketplace session begins. The category tree is downloaded (in the background)
+    /// when the service's category version differs from the one kept with it, and the countries
+    /// when none are kept for the user's country; both stay in this object, which the users manager
+    /// saves as the user's SOAP cache.
+    /// </summary>
+    private void Update_CatsData_CountryList()
+    {
+        if ((CatsData == null) || (CatsData_verKey != Get_LocalVersion_Cats()))
+        {
+            GC_doGetCatsData_Async();
+        }
+        if ((CountryList == null) || (CountryList_ForCountry != (int)UserSettings_Allegro.Allegro_COUNTRY))
+        {
+            Result_doGetCountries Result = GC_doGetCountries();
+            if ((Result != null) && (Result.Fail == false))
+            {
+                CountryList = Result.countryArray;
+                CountryList_ForCountry = (int)UserSettings_Allegro.Allegro_COUNTRY;
+            }
+        }
     }
 
     /// <summary>
