@@ -184,6 +184,33 @@ namespace AllePomocnik2.Tests
         }
 
         [Fact]
+        public void TemplatesPage_ListsTheSelectedTemplates_ShowingTheServiceAnswer()
+        {
+            GC_User User = Seller();
+            Module1.GC_UsersManager_Instance = new GC_UsersManager { CurrentUser = User };
+            try
+            {
+                User.TemplateAuction.Add(Template("Rower Kross"));
+                User.TemplateAuction.Add(new RALVORIA_TemplateAuction { Title = "Bez opisu" });
+                using (var Page = new Form_Templates_Auction())
+                {
+                    Page.Refresh_User();
+                    foreach (DataGridViewRow Row in ((DataGridView)Page.Controls.Find("dataGridView_Templates", true).Single()).Rows) Row.Selected = true;
+                    // As "Wystaw aukcje..." after its question is answered Yes.
+                    Assert.Equal("Szablon: Rower Kross: opłata 0,10 zł, wystawiono (czeka na potwierdzenie serwisu).\nBez opisu: brak powiązanego projektu opisu aukcji.\n",
+                                 Page.Check_Add_Selected_TemplateAuctions(true).Replace("\r", ""));
+                }
+                GC_AuctionInfo Listed = Assert.Single(User.Auctions_ToVerify);
+                Wait_Until(() => User.Auctions_Sell.Contains(Listed));
+                Assert.Equal("Rower Kross", Listed.Title);
+            }
+            finally
+            {
+                Module1.GC_UsersManager_Instance = null;
+            }
+        }
+
+        [Fact]
         public void Buy_ThenSoldRefresh_PutsTheSameAuctionIntoSold()
         {
             GC_User User = Seller();

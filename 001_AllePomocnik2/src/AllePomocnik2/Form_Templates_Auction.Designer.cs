@@ -46,6 +46,8 @@ namespace AllePomocnik2
             this.toolStripButton_Export = new System.Windows.Forms.ToolStripButton();
             this.toolStripButton_Import = new System.Windows.Forms.ToolStripButton();
             this.toolStripButton_Import_CSV = new System.Windows.Forms.ToolStripButton();
+            this.toolStripButton_Check = new System.Windows.Forms.ToolStripButton();
+            this.toolStripButton_Add_Auction = new System.Windows.Forms.ToolStripButton();
             this.ToolStrip_Filter = new AllePomocnik2.GC_DataGridView_ToolStrip(this.components);
             this.bindingSource_Templates = new System.Windows.Forms.BindingSource(this.components);
             this.toolStripContainer1.ContentPanel.SuspendLayout();
@@ -175,7 +177,9 @@ namespace AllePomocnik2
             this.toolStripButton_Copy,
             this.toolStripButton_Export,
             this.toolStripButton_Import,
-            this.toolStripButton_Import_CSV});
+            this.toolStripButton_Import_CSV,
+            this.toolStripButton_Check,
+            this.toolStripButton_Add_Auction});
             this.toolStrip_Main.Location = new System.Drawing.Point(3, 0);
             this.toolStrip_Main.Name = "toolStrip_Main";
             this.toolStrip_Main.Size = new System.Drawing.Size(420, 25);
@@ -230,6 +234,20 @@ namespace AllePomocnik2
             this.toolStripButton_Import_CSV.Text = "Importuj z CSV...";
             this.toolStripButton_Import_CSV.Click += new System.EventHandler(this.toolStripButton_Import_CSV_Click);
             // 
+            // toolStripButton_Check
+            // 
+            this.toolStripButton_Check.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Text;
+            this.toolStripButton_Check.Name = "toolStripButton_Check";
+            this.toolStripButton_Check.Text = "Sprawdź opłatę i opis";
+            this.toolStripButton_Check.Click += new System.EventHandler(this.toolStripButton_Check_Click);
+            // 
+            // toolStripButton_Add_Auction
+            // 
+            this.toolStripButton_Add_Auction.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Text;
+            this.toolStripButton_Add_Auction.Name = "toolStripButton_Add_Auction";
+            this.toolStripButton_Add_Auction.Text = "Wystaw aukcje...";
+            this.toolStripButton_Add_Auction.Click += new System.EventHandler(this.toolStripButton_Add_Auction_Click);
+            // 
             // ToolStrip_Filter
             // 
             this.ToolStrip_Filter.Dock = System.Windows.Forms.DockStyle.None;
@@ -282,6 +300,8 @@ namespace AllePomocnik2
         private System.Windows.Forms.ToolStripButton toolStripButton_Export;
         private System.Windows.Forms.ToolStripButton toolStripButton_Import;
         private System.Windows.Forms.ToolStripButton toolStripButton_Import_CSV;
+        private System.Windows.Forms.ToolStripButton toolStripButton_Check;
+        private System.Windows.Forms.ToolStripButton toolStripButton_Add_Auction;
         private GC_DataGridView_ToolStrip ToolStrip_Filter;
         private System.Windows.Forms.BindingSource bindingSource_Templates;
     }

@@ -151,6 +151,8 @@ namespace AllePomocnik2
             toolStripButton_Delete.Enabled = (NumSelectedItem > 0);
             toolStripButton_Copy.Enabled = (NumSelectedItem == 1);
             toolStripButton_Export.Enabled = (NumSelectedItem == 1);
+            toolStripButton_Check.Enabled = (NumSelectedItem > 0);
+            toolStripButton_Add_Auction.Enabled = (NumSelectedItem > 0);
         }
 
         private void toolStripButton_New_Click(object sender, EventArgs e)
@@ -212,6 +214,99 @@ namespace AllePomocnik2
         {
             Import_TemplateAuctions_From_CSV();
         }
+
+        #region Wystawianie aukcji z szablonów
+        /// <summary>
+        /// The selected templates in the grid's order.
+        /// </summary>
+        private List<RALVORIA_TemplateAuction> Get_Selected_TemplateAuctions()
+        {
+            List<RALVORIA_TemplateAuction> List = new List<RALVORIA_TemplateAuction>();
+            foreach (DataGridViewRow Row in dataGridView_Templates.Rows)
+            {
+                RALVORIA_TemplateAuction Item = Row.DataBoundItem as RALVORIA_TemplateAuction;
+                if (Row.Selected && Item != null) List.Add(Item);
+            }
+            return List;
+        }
+
+        /// <summary>
+        /// Asks the marketplace for each selected template's listing fee and, for an old-style
+        /// description, checks the description; with List set, each template that passes is listed
+        /// too (it waits for the service's confirmation until the next sync of the current
+        /// auctions). Returns the service's answers, one line per template, or null when a call got
+        /// no answer at all: the SOAP client has then shown its own message (e.g. no active key).
+        /// </summary>
+        public string Check_Add_Selected_TemplateAuctions(bool List)
+        {
+            GC_UsersManager UsersManager = Module1.GC_UsersManager_Instance;
+            GC_User User = (UsersManager != null) ? UsersManager.CurrentUser : null;
+            if (User == null) return null;
+
+            System.Text.StringBuilder Answer = new System.Text.StringBuilder();
+            bool Listed = false;
+            foreach (RALVORIA_TemplateAuction Item in Get_Selected_TemplateAuctions())
+            {
+                // Without its description project an old-style template cannot be prepared.
+                if (!Item.NewItemDescription && Item.Find_TemplateProductDescription_ByID() == null)
+                {
+                    Answer.AppendLine(Item.Title + ": brak powiązanego projektu opisu aukcji.");
+                    continue;
+                }
+                Result_doCheckNewAuctionExt Fee = User.Allegro_CheckNewAuction(Item);
+                if (Fee == null) break;
+                if (Fee.Fail)
+                {
+                    Answer.AppendLine(Item.Title + ": " + Fee.AllegroErrorMessage);
+                    continue;
+                }
+                string Line = Item.Title + ": opłata " + Fee.itemPrice;
+                if (!Item.NewItemDescription)
+                {
+                    Result_doCheckItemDescription Description = User.Allegro_CheckItemDescription(Item);
+                    if (Description == null) break;
+                    if (Description.Fail)
+                    {
+                        Answer.AppendLine(Line + ", opis: " + Description.AllegroErrorMessage);
+                        continue;
+                    }
+                    Line += ", opis poprawny";
+                }
+                if (List)
+                {
+                    if (User.Auction_Add(Item))
+                    {
+                        Listed = true;
+                        Line += ", wystawiono (czeka na potwierdzenie serwisu)";
+                    }
+                    else
+                    {
+                        Result_AllegroWebApi_Base Error = User.Get_AllegroSOAP().Error_Result;
+                        Line += ", nie wystawiono" + ((Error != null) ? ": " + Error.AllegroErrorMessage : "");
+                    }
+                }
+                Answer.AppendLine(Line + ".");
+            }
+            // The next sync of the current auctions confirms the listed ones (doVerifyItem).
+            if (Listed) User.AddTask_Allegro_doGetMySellItem_Update();
+            return (Answer.Length > 0) ? Answer.ToString() : null;
+        }
+
+        private void toolStripButton_Check_Click(object sender, EventArgs e)
+        {
+            string Answer = Check_Add_Selected_TemplateAuctions(false);
+            if (Answer != null) MessageBox.Show(Answer, "AllePomocnik - Sprawdzenie szablonów aukcji", MessageBoxButtons.OK, MessageBoxIcon.Information);
+        }
+
+        private void toolStripButton_Add_Auction_Click(object sender, EventArgs e)
+        {
+            int Count = Get_Selected_TemplateAuctions().Count;
+            if (Count <= 0) return;
+            if (MessageBox.Show("Czy na pewno chcesz wystawić aukcje z zaznaczonych szablonów (" + Count.ToString() + ")?", "AllePomocnik", MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2) != DialogResult.Yes) return;
+            string Answer = Check_Add_Selected_TemplateAuctions(true);
+            if (Answer != null) MessageBox.Show(Answer, "AllePomocnik - Wystawianie aukcji", MessageBoxButtons.OK, MessageBoxIcon.Information);
+        }
+        #endregion
 
         private void dataGridView_Templates_SelectionChanged(object sender, EventArgs e)
         {
