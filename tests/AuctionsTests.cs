@@ -184,6 +184,33 @@ namespace AllePomocnik2.Tests
         }
 
         [Fact]
+        public void TemplatesPage_ListsTheSelectedTemplates_ShowingTheServiceAnswer()
+        {
+            GC_User User = Seller();
+            Module1.GC_UsersManager_Instance = new GC_UsersManager { CurrentUser = User };
+            try
+            {
+                User.TemplateAuction.Add(Template("Rower Kross"));
+                User.TemplateAuction.Add(new RALVORIA_TemplateAuction { Title = "Bez opisu" });
+                using (var Page = new Form_Templates_Auction())
+                {
+                    Page.Refresh_User();
+                    foreach (DataGridViewRow Row in ((DataGridView)Page.Controls.Find("dataGridView_Templates", true).Single()).Rows) Row.Selected = true;
+                    // As "Wystaw aukcje..." after its question is answered Yes.
+                    Assert.Equal("Szablon: Rower Kross: opłata 0,10 zł, wystawiono (czeka na potwierdzenie serwisu).\nBez opisu: brak powiązanego projektu opisu aukcji.\n",
+                                 Page.Check_Add_Selected_TemplateAuctions(true).Replace("\r", ""));
+                }
+                GC_AuctionInfo Listed = Assert.Single(User.Auctions_ToVerify);
+                Wait_Until(() => User.Auctions_Sell.Contains(Listed));
+                Assert.Equal("Rower Kross", Listed.Title);
+            }
+            finally
+            {
+                Module1.GC_UsersManager_Instance = null;
+            }
+        }
+
+        [Fact]
         public void Buy_ThenSoldRefresh_PutsTheSameAuctionIntoSold()
         {
             GC_User User = Seller();
@@ -264,6 +291,24 @@ namespace AllePomocnik2.Tests
         }
 
         [Fact]
+        public void Sync_UnderAFilterHidingEveryRow_AddsNoDuplicate_AndMovesTheEndedAuction()
+        {
+            GC_User User = Seller();
+            GC_AuctionInfo Auction = List_Auction(User, "Pendrive 64 GB");
+            // As the grid's filter menu: a title no auction has.
+            User.Auctions_Sell.AddFilter("Title", "brak", AllePomocnik_2.KompositPresentationLayer.IGC_SortableFiltered_BindingList.FilterOperator.EqualTo);
+            User.Auctions_Sell.ApplyFilters();
+            Assert.Empty(User.Auctions_Sell);
+
+            Assert.False(User.Synchronize_Auctions(true, true, false, false).Fail);
+            Assert.Same(Auction, Assert.Single(User.Auctions_Sell.OriginalList));
+            WebAPI.Hook("/stand-in/end?itemId=" + Auction.Auction_ID);
+            Assert.False(User.Synchronize_Auctions(true).Fail);
+            Assert.Empty(User.Auctions_Sell.OriginalList);
+            Assert.Same(Auction, Assert.Single(User.Auctions_NotSold));
+        }
+
+        [Fact]
         public void Details_FillDescriptionAndCategory_ForADescriptionProject()
         {
             GC_User User = Seller();
@@ -278,6 +323,34 @@ namespace AllePomocnik2.Tests
             RALVORIA_TemplateProductDescription Project = User.Create_TPD_From_Auction(Auction);
             Assert.Equal("Laptop Dell", Project.Title);
             Assert.Equal("Informacje w nowym opisie.", Project.Description);
+        }
+
+        [Fact]
+        public void SessionStart_FetchesCategoriesAndCountries_KeptInTheSavedCache_AndTheGridNamesTheCategory()
+        {
+            GC_User User = Seller();
+            // As GC_UsersManager.LogIn: the user gets the manager's shared SOAP client (its cache).
+            var Manager = new GC_UsersManager { CurrentUser = User };
+            Module1.GC_UsersManager_Instance = Manager;
+            try
+            {
+                GC_AllegroSOAP AllegroSOAP = Manager.Get_AllegroSOAP();
+                AllegroSOAP.Silent_Mode = true;
+                User.Set_AllegroSOAP(AllegroSOAP);
+                AllegroSOAP.Set_UserSettings(User.UserSettings_Allegro);
+                GC_AuctionInfo Auction = List_Auction(User, "Laptop Asus");
+                Wait_Until(() => AllegroSOAP.CatsData != null);
+                Assert.Equal(6, AllegroSOAP.CountryList.Length);
+
+                User.AddTask_Allegro_doGetMySellItem_Update();
+                Wait_Until(() => Auction.Category_ID_Description == "Komputery > Laptopy");
+                Manager.LogOut();
+                Assert.Equal(6, new GC_UsersManager { CurrentUser = User }.Get_AllegroSOAP().CatsData.Length);
+            }
+            finally
+            {
+                Module1.GC_UsersManager_Instance = null;
+            }
         }
 
         [Fact]
@@ -320,6 +393,37 @@ namespace AllePomocnik2.Tests
         }
 
         [Fact]
+        public void PasswordTypedAtThePrompt_AndItsCancel_GiveWayToNewSettings()
+        {
+            GC_User User = Seller("zle-haslo");
+            GC_AllegroSOAP AllegroSOAP = User.Get_AllegroSOAP();
+            // The user at the prompt: a wrong password, then Cancel; the message after it is closed.
+            int Prompts = 0;
+            var Timer = new System.Windows.Forms.Timer { Interval = 100 };
+            Timer.Tick += (s, e) =>
+            {
+                foreach (Form Open in Application.OpenForms.Cast<Form>().ToArray())
+                {
+                    if (Open is Dialog_GetText Prompt)
+                    {
+                        Prompt.Controls.Find("textBox_Text", true)[0].Text = "inne-zle";
+                        Prompt.DialogResult = ++Prompts == 1 ? DialogResult.OK : DialogResult.Cancel;
+                    }
+                    else if (Open.Modal) Open.Close();
+                }
+            };
+            Timer.Start();
+            Assert.True(AllegroSOAP.LogIn().Fail);
+            Timer.Stop();
+            Assert.Equal(2, Prompts);
+
+            // Ustawienia › OK: GC_User_Session.LogIn_Server hands the client the corrected settings.
+            User.UserSettings_Allegro.Password = WebAPIStandIn.Password;
+            AllegroSOAP.Set_UserSettings(User.UserSettings_Allegro);
+            Assert.False(User.Synchronize_Auctions(true).Fail);
+        }
+
+        [Fact]
         public void LostSession_ServiceRestarted_TheNextCallLogsInAgain()
         {
             GC_User User = Seller();
@@ -334,6 +438,52 @@ namespace AllePomocnik2.Tests
             Assert.False(User.Synchronize_Auctions(true, true, false, false).Fail);
             Assert.Empty(User.Auctions_Sell);
             Assert.Same(Auction, Assert.Single(User.Auctions_NotSpecified));
+        }
+
+        [Fact]
+        public void HeaderClick_SortsUpThenDown_AndItsFilterButtonOpensTheFilterMenu()
+        {
+            var Window = new Form { Width = 900, Height = 600 };
+            var Grid_Control = new Form_Auctions_Control { Dock = DockStyle.Fill };
+            Window.Controls.Add(Grid_Control);
+            Window.Show();
+            var Auctions = new GC_List_Uniqe<GC_AuctionInfo> { new GC_AuctionInfo { _Title = "Lampa" }, new GC_AuctionInfo { _Title = "Biurko" } };
+            Grid_Control.Set_Auctions(Auctions);
+            var Grid = (GC_DataGridView)Grid_Control.Controls.Find("dataGridView_Auctions", true).Single();
+            DataGridViewColumn Title = Grid.Columns.Cast<DataGridViewColumn>().First(c => c.DataPropertyName == "Title");
+            Title.Width = 150;
+            // The grid's header click as Mono raises it, at a point relative to the header cell.
+            Action<int> Click = X => typeof(DataGridView).GetMethod("OnColumnHeaderMouseClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
+                .Invoke(Grid, new object[] { new DataGridViewCellMouseEventArgs(Title.Index, -1, X, 10, new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0)) });
+            try
+            {
+                Click(10);
+                Assert.Equal(new[] { "Biurko", "Lampa" }, Auctions.Select(a => a.Title));
+                Click(10);
+                Assert.Equal(new[] { "Lampa", "Biurko" }, Auctions.Select(a => a.Title));
+                Assert.Equal(SortOrder.Descending, Title.HeaderCell.SortGlyphDirection);
+                Assert.False(Grid.ColumnHeader_MenuIsShown);
+                Click(150 - 30);
+                Assert.True(Grid.ColumnHeader_MenuIsShown);
+            }
+            finally
+            {
+                Window.Close();
+                Window.Dispose();
+            }
+        }
+
+        [Fact]
+        public void ColumnOrder_SavedAtLogOut_IsRestoredAtTheNextLogIn()
+        {
+            // As FormMain: Get_DataGridView_Settings at logout, Set_DataGridView_Settings on a new grid at login.
+            Func<Form_Auctions_Control, int[]> Order = Control => ((DataGridView)Control.Controls.Find("dataGridView_Auctions", true).Single())
+                .Columns.Cast<DataGridViewColumn>().Select(c => c.DisplayIndex).ToArray();
+            var Saved = new Form_Auctions_Control();
+            ((DataGridView)Saved.Controls.Find("dataGridView_Auctions", true).Single()).Columns[17].DisplayIndex = 1;
+            var Restored = new Form_Auctions_Control();
+            Restored.Set_DataGridView_Settings(Saved.Get_DataGridView_Settings());
+            Assert.Equal(Order(Saved), Order(Restored));
         }
 
         [Fact]

@@ -518,15 +518,16 @@ public partial class GC_User_AuctionsManager : GC_User_Gallery_Manager
         }//end for
 
         // Usuwam z listy Auction_Sell aukcje, o które nie pytałem Allegro, powinny być w NotSpecified ewentualnie w pozostałych typach
-        for (int i=Auctions_Sell.Count-1; i>=0; i--)
+        // Walks all items, also those a filter of the grid hides.
+        for (int i=Auctions_Sell.OriginalList.Count-1; i>=0; i--)
         {
-            if (Auctions_BeforeDelete.Contains(Auctions_Sell[i]) == false)
+            if (Auctions_BeforeDelete.Contains(Auctions_Sell.OriginalList[i]) == false)
             {
-                if ((Auctions_Sold == null) || (Auctions_Sold.Contains(Auctions_Sell[i]) == false))
+                if ((Auctions_Sold == null) || (Auctions_Sold.OriginalList.Contains(Auctions_Sell.OriginalList[i]) == false))
                 {
-                    Auctions_NotSpecified.Add(Auctions_Sell[i]);
+                    Auctions_NotSpecified.Add(Auctions_Sell.OriginalList[i]);
                 }//end if
-                Auctions_Sell.RemoveAt(i);
+                Auctions_Sell.Remove(Auctions_Sell.OriginalList[i]);
             }//end if
         }//end for
 
@@ -598,15 +599,15 @@ public partial class GC_User_AuctionsManager : GC_User_Gallery_Manager
         }//end for
 
         // Usuwam z listy Auction_Sold aukcje, o które nie pytałem Allegro, powinny być w NotSpecified ewentualnie w pozostałych typach
-        for (int i = Auctions_Sold.Count - 1; i >= 0; i--)
+        for (int i = Auctions_Sold.OriginalList.Count - 1; i >= 0; i--)
         {
-            if (Auctions_BeforeDelete.Contains(Auctions_Sold[i]) == false)
+            if (Auctions_BeforeDelete.Contains(Auctions_Sold.OriginalList[i]) == false)
             {
-                if ((Auctions_Sell == null) || (Auctions_Sell.Contains(Auctions_Sold[i]) == false))
+                if ((Auctions_Sell == null) || (Auctions_Sell.OriginalList.Contains(Auctions_Sold.OriginalList[i]) == false))
                 {
-                    Auctions_NotSpecified.Add(Auctions_Sold[i]);
+                    Auctions_NotSpecified.Add(Auctions_Sold.OriginalList[i]);
                 }//end if
-                Auctions_Sold.RemoveAt(i);
+                Auctions_Sold.Remove(Auctions_Sold.OriginalList[i]);
             }//end if
         }//end for
 
@@ -671,12 +672,12 @@ public partial class GC_User_AuctionsManager : GC_User_Gallery_Manager
         }//end for
 
         // Usuwam z listy Auction_NotSold aukcje, o które nie pytałem Allegro, powinny być w NotSpecified ewentualnie w pozostałych typach
-        for (int i = Auctions_NotSold.Count - 1; i >= 0; i--)
+        for (int i = Auctions_NotSold.OriginalList.Count - 1; i >= 0; i--)
         {
-            if (Auctions_BeforeDelete.Contains(Auctions_NotSold[i]) == false)
+            if (Auctions_BeforeDelete.Contains(Auctions_NotSold.OriginalList[i]) == false)
             {
-                Auctions_NotSpecified.Add(Auctions_NotSold[i]);                    
-                Auctions_NotSold.RemoveAt(i);
+                Auctions_NotSpecified.Add(Auctions_NotSold.OriginalList[i]);                    
+                Auctions_NotSold.Remove(Auctions_NotSold.OriginalList[i]);
             }//end if
         }//end for
 
@@ -1231,9 +1232,55 @@ public partial class GC_User_AuctionsManager : GC_User_Gallery_Manager
 
     //-----------------------------------------------------------------------
     //-----------------------------------------------------------------------
+    // Import szablonów aukcji z pliku CSV (UTF-8, separator ';' jak w polskim arkuszu). The first row
+    // names the columns: the template's name, then sell-form field numbers; every further row is one
+    // template. A value is stored as the field type it reads as: a whole number as an integer, a
+    // number with a decimal comma as a float, anything else as text; an empty cell sets nothing.
     public bool Load_TA_FromCSV(string FileCSV)
     {
-        return false;
+        if ((FileCSV == null) || (File.Exists(FileCSV) == false)) return false;
+        List<RALVORIA_TemplateAuction> Imported = new List<RALVORIA_TemplateAuction>();
+        try
+        {
+            using (var Parser = new Microsoft.VisualBasic.FileIO.TextFieldParser(FileCSV, System.Text.Encoding.UTF8))
+            {
+                Parser.SetDelimiters(";");
+                string[] Header = Parser.ReadFields();
+                if ((Header == null) || (Header.Length < 2)) return false;
+                while (Parser.EndOfData == false)
+                {
+                    string[] Row = Parser.ReadFields();
+                    if ((Row == null) || Row.All(string.IsNullOrEmpty)) continue;
+                    RALVORIA_TemplateAuction Template = new RALVORIA_TemplateAuction { Title = Row[0] };
+                    for (int i = 1; i < Math.Min(Header.Length, Row.Length); i++)
+                    {
+                        if (Row[i].Length == 0) continue;
+                        // A header that is no field number makes the whole file fail, so nothing
+                        // half-read is added.
+                        int fid = int.Parse(Header[i], System.Globalization.CultureInfo.InvariantCulture);
+                        int fvalueint;
+                        float fvaluefloat;
+                        if (int.TryParse(Row[i], System.Globalization.NumberStyles.Integer, System.Globalization.CultureInfo.InvariantCulture, out fvalueint))
+                            Template.SetField(fid, fvalueint);
+                        else if (float.TryParse(Row[i].Replace(',', '.'), System.Globalization.NumberStyles.Float, System.Globalization.CultureInfo.InvariantCulture, out fvaluefloat))
+                            Template.SetField(fid, fvaluefloat);
+                        else
+                            Template.SetField(fid, Row[i]);
+                    }//end for
+                    Imported.Add(Template);
+                }//end while
+            }
+        }
+        catch (Exception)
+        {
+            return false;
+        }
+        if (Imported.Count == 0) return false;
+
+        // Added unsaved, so the next save of the user (GC_UsersManager.Save_User) writes their files.
+        if (TemplateAuction == null) TemplateAuction = new GC_List_Uniqe<RALVORIA_TemplateAuction>();
+        foreach (RALVORIA_TemplateAuction Template in Imported) TemplateAuction.Add(Template);
+        return true;
     }//end Load_TA_FromCSV
 
     //------------------------------------------------------------------------------
@@ -1436,8 +1483,8 @@ public partial class GC_User_AuctionsManager : GC_User_Gallery_Manager
         {
             if (Auctions_Archive == null) Auctions_Archive = new GC_List_Uniqe<GC_AuctionInfo_Archive>();
             List<GC_AuctionInfo> Ended = new List<GC_AuctionInfo>();
-            if (Auctions_Sold != null) Ended.AddRange(Auctions_Sold);
-            if (Auctions_NotSold != null) Ended.AddRange(Auctions_NotSold);
+            if (Auctions_Sold != null) Ended.AddRange(Auctions_Sold.OriginalList);
+            if (Auctions_NotSold != null) Ended.AddRange(Auctions_NotSold.OriginalList);
 
             DateTime Now = DateTime.Now;
             foreach (GC_AuctionInfo Auction in Ended)
