@@ -317,6 +317,14 @@ namespace AllePomocnik2.Tests
             Assert.Equal("<p class=\"ramka\">a</p><div class=\"ramka\"><span title=\"t\">b</span><img src=\"x.png\" alt=\"o\"></div>",
                 GC_HtmlOptimize.Property_Occurrence_Process(Source, Found));
         }
+
+        [Fact]
+        public void AllegroCompatibility_ReplacesForbiddenElements_WithoutEmptyAttributes_AndNoEmptyStyleIsCounted()
+        {
+            Assert.Equal("<div><span>dane</span></div>", GC_AllegroCompatibility.FindAndReplaceNotAllegroCompatibilityElements("<div><form>dane</form></div>"));
+            Assert.DoesNotContain(GC_HtmlOptimize.Property_Occurrence_Parse("<p>a</p>",
+                new GC_SortableFiltered_BindingList<GC_HtmlOptimize.GC_Property_Occurrence>()), o => o.Name == "style");
+        }
     }
 
     /// <summary>

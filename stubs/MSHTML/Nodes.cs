@@ -89,8 +89,9 @@ namespace MSHTML
 
         public bool removeAttribute(string strAttributeName, int lFlags = 1) => E.RemoveAttribute(AttrName(strAttributeName));
 
-        public string className { get => E.ClassName ?? ""; set => E.ClassName = value; }
-        public string id { get => E.Id ?? ""; set => E.Id = value; }
+        // As in MSHTML an absent attribute reads as null; null (an empty BSTR) written removes it.
+        public string className { get => E.GetAttribute("class"); set => setAttribute("class", value); }
+        public string id { get => E.GetAttribute("id"); set => setAttribute("id", value); }
         public string tagName => E.TagName;
         public IHTMLElement parentElement => E.ParentElement == null ? null : (IHTMLElement)Doc.Wrap(E.ParentElement);
         public IHTMLStyle style { get; }

@@ -114,7 +114,8 @@ namespace MSHTML
 
         public string cssText
         {
-            get => Css.Norm(decl().CssText);
+            // MSHTML gives null, not "", for a style without declarations.
+            get { string text = Css.Norm(decl().CssText); return string.IsNullOrEmpty(text) ? null : text; }
             set { decl().CssText = value ?? ""; changed(); }
         }
 
