@@ -5,6 +5,7 @@ using System.IO;
 using System.Linq;
 using System.Net;
 using System.Net.Sockets;
+using System.Reflection;
 using System.Runtime.ExceptionServices;
 using System.Threading;
 using System.Windows.Forms;
@@ -120,6 +121,18 @@ namespace AllePomocnik2.Tests
             Assert.Equal("<p>Ala ma kota.</p>", Html(Editor));
             Click(Editor, "toolStripButtonRedo");
             Assert.Equal("<p>Ala ma <b>kota</b>.</p>", Html(Editor));
+        }
+
+        [Fact]
+        public void Enter_TypedAtTheEndOfTheText_StartsASecondLine()
+        {
+            RALVORIA_HtmlEdit Editor = this.Editor("line1");
+            var View = Find<MSHTML.HTMLEditView>(Editor, "webBrowserEditorVisual");
+            View.ShowDocument(); // what its 200 ms poll shows
+            View.Select(View.TextLength, 0);
+            foreach (char C in "\rline2")
+                typeof(Control).GetMethod("OnKeyPress", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(View, new object[] { new KeyPressEventArgs(C) });
+            Assert.Equal("line1<br>line2", Html(Editor));
         }
 
         [Fact]

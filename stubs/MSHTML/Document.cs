@@ -193,16 +193,21 @@ namespace MSHTML
             return breaks;
         }
 
-        /// <summary>Character position of a point; a point no longer in the body counts as the end.</summary>
+        /// <summary>Character position of a point; a point no longer in the body counts as the end. A point between
+        /// the children of a body element (left after pasted markup) stands before the first text that follows it.</summary>
         internal int Pos(INode node, int offset)
         {
             int at = 0;
+            bool between = node is IElement && Dom.Body != null && (node == Dom.Body || Dom.Body.Contains(node));
+            INode next = between && offset < node.ChildNodes.Length ? node.ChildNodes[offset] : null;
             foreach (var t in Texts())
             {
                 if (t == node) return at + Math.Min(offset, t.Length);
+                if (between && (next != null ? next == t || next.CompareDocumentPosition(t).HasFlag(DocumentPositions.Following)
+                    : node.CompareDocumentPosition(t) == DocumentPositions.Following)) return at;
                 at += t.Length;
             }
-            return node is IText ? at : 0;
+            return node is IText || between ? at : 0;
         }
 
         /// <summary>Point for a character position; at a node boundary forward picks the later node.</summary>
@@ -419,14 +424,19 @@ namespace MSHTML
             Replace(doc.ParseFragment(html ?? "", at));
         }
 
-        /// <summary>Replaces the range with nodes; the range then sits just after them.</summary>
+        /// <summary>Replaces the range with nodes; the range then sits just after them. After markup that ends in an
+        /// element (a BR with no text behind it) that is a point after the element, which no text position names.</summary>
         void Replace(IList<INode> nodes)
         {
             doc.RecordUndo();
             int s = Start;
-            HTMLDocumentClass.InsertAt(doc.Delete(s, End), nodes);
+            bool point = s == End && start.node is IElement parent && doc.Dom.Body != null && (parent == doc.Dom.Body || doc.Dom.Body.Contains(parent))
+                && start.offset <= parent.ChildNodes.Length;
+            HTMLDocumentClass.InsertAt(point ? start : doc.Delete(s, End), nodes);
             int after = s + nodes.Sum(HTMLDocumentClass.TextLength);
-            Set(after, after);
+            var last = nodes.LastOrDefault();
+            if (last is IElement && last.Parent != null) start = end = (last.Parent, last.Parent.ChildNodes.Index(last) + 1);
+            else Set(after, after);
         }
 
         public IHTMLElement parentElement()
