@@ -136,6 +136,19 @@ namespace AllePomocnik2.Tests
         }
 
         [Fact]
+        public void RightClick_InTheVisualEditor_ShowsTheEditorsContextMenu()
+        {
+            RALVORIA_HtmlEdit Editor = this.Editor("<p>tekst</p>");
+            var View = Find<Control>(Editor, "webBrowserEditorVisual");
+            Assert.Null(View.ContextMenu); // Mono's own TextBox menu would show modally instead of the strip
+            var Message = System.Windows.Forms.Message.Create(View.Handle, 0x7B /* WM_CONTEXTMENU */, View.Handle, (IntPtr)(-1));
+            typeof(Control).GetMethod("WndProc", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(View, new object[] { Message });
+            Assert.True(View.ContextMenuStrip.Visible);
+            Assert.True(View.ContextMenuStrip.Items["właściwościElementuToolStripMenuItem"].Visible);
+            View.ContextMenuStrip.Close();
+        }
+
+        [Fact]
         public void HtmlTab_ShowsVisualCode_AndItsEditComesBackToTheVisualEditor()
         {
             RALVORIA_HtmlEdit Editor = this.Editor("<p>Ala ma kota.</p>");

@@ -29,6 +29,8 @@ namespace MSHTML
             HideSelection = false;
             ScrollBars = ScrollBars.Vertical;
             BackColor = System.Drawing.SystemColors.Window;
+            // Mono's TextBox brings its own Undo/Cut/Copy/Paste menu, which would show instead of the editor's ContextMenuStrip.
+            ContextMenu = null;
             poll.Tick += (s, e) => ShowDocument();
         }
 
@@ -39,7 +41,7 @@ namespace MSHTML
         public bool AllowNavigation { get; set; } = true;
         public bool AllowWebBrowserDrop { get => AllowDrop; set => AllowDrop = value; }
         public bool WebBrowserShortcutsEnabled { get => ShortcutsEnabled; set => ShortcutsEnabled = value; }
-        /// <summary>The box has no menu of its own beside ContextMenuStrip; kept for the designer.</summary>
+        /// <summary>The box's own menu is dropped in the constructor, so only ContextMenuStrip shows; kept for the designer.</summary>
         public bool IsWebBrowserContextMenuEnabled { get; set; }
 
         public event WebBrowserDocumentCompletedEventHandler DocumentCompleted;
