@@ -345,6 +345,14 @@ namespace AllePomocnik2.Tests
         }
 
         [Fact]
+        public void RepairTidyNet_ClosesUnclosedTags_AndCheckReportsThem()
+        {
+            Assert.Equal("<html><head></head><body><div><b>Ala <i>ma</i> kota</b></div></body></html>",
+                GC_HtmlOptimize.Repair_TidyNet("<div><b>Ala <i>ma</i> kota"));
+            Assert.Contains(GC_HtmlOptimize.Repair_TidyNet_Check("<div><b>Ala <i>ma</i> kota"), m => m.ToString() == "line 1 column 44 - The body has been closed wrong.");
+        }
+
+        [Fact]
         public void AllegroCompatibility_ReplacesForbiddenElements_WithoutEmptyAttributes_AndNoEmptyStyleIsCounted()
         {
             Assert.Equal("<div><span>dane</span></div>", GC_AllegroCompatibility.FindAndReplaceNotAllegroCompatibilityElements("<div><form>dane</form></div>"));

@@ -681,6 +681,49 @@ using Microsoft.VisualBasic.CompilerServices;
 
             }
 
+            public static string Repair_TidyNet(string HtmlCode)
+            {
+                if (HtmlCode is object)
+                {
+                    // Inputs of three characters or fewer, and null, are returned unchanged
+                    // without running Tidy.
+                    if (HtmlCode.Length > 3)
+                    {
+                        var Tidy = new TidyNet.Tidy();
+                        Tidy.InitOptions();
+                        var M = new TidyNet.TidyMessageCollection();
+
+                        string HtmlCodeOut = Tidy.Parse(HtmlCode, M);
+
+                        return HtmlCodeOut;
+                    }
+                }
+                return HtmlCode;
+            }
+
+            public static TidyNet.TidyMessageCollection Repair_TidyNet_Check(string HtmlCode)
+            {
+                if (HtmlCode is object)
+                {
+                    if (HtmlCode.Length > 3)
+                    {
+                        var Tidy = new TidyNet.Tidy();
+                        Tidy.InitOptions();
+
+                        // A title is prepended before checking so Tidy does not report a missing
+                        // title for a body fragment; the messages refer to this extended text.
+                        HtmlCode = "<title>AP</title>" + HtmlCode;
+                        var M = new TidyNet.TidyMessageCollection();
+                        Tidy.Parse(HtmlCode, M);
+
+                        return M;
+                    }
+                }
+                // Null means the input was null or too short to check, not that no problems were
+                // found.
+                return null;
+            }
+
             public enum E_OptimizeLevel
             {
                 RemoveUnNeeded = 1,
