@@ -287,6 +287,28 @@ namespace AllePomocnik2.Tests
         }
 
         [Fact]
+        public void AllegroCompatibilityDialog_FromTheProjectEditor_CleansTheDescriptionInItsEditor()
+        {
+            RALVORIA_TemplateProductDescription Item = Sample();
+            Item.Description = "<div class=\"x\"><form>dane</form><iframe src=\"f.html\"></iframe></div><p class=\"x\" style=\"mso-x: 1; color: red\">b</p>";
+            using (var Editor = new Form_Templates_ProductDescription_Edit())
+            {
+                Editor.Set_TemplateProductDescription(Item, Form_Templates_ProductDescription_Edit.E_SaveToMode.None);
+                Editor.Show();
+                Func<bool> Shown = EditorTests.WhenShown<Tool_AllegroCompatibility_Optimize>(Dialog =>
+                {
+                    DataGridViewRow Row = EditorTests.Find<DataGridView>(Dialog, "dataGridView_Occurrence").Rows.Cast<DataGridViewRow>()
+                        .Single(r => (string)r.Cells[0].Value == "class" && (string)r.Cells[1].Value == "x" && (int)r.Cells[2].Value == 2);
+                    Row.Cells[4].Value = true;
+                    EditorTests.Find<Button>(Dialog, "button_Ok").PerformClick();
+                });
+                EditorTests.Find<Button>(Editor, "button_AllegroCompatibility").PerformClick();
+                Assert.True(Shown());
+                Assert.Equal("<div><span>dane</span></div><p style=\"color: #ff0000\">b</p>", EditorTests.Html(EditorTests.Find<RALVORIA_HtmlEdit>(Editor, "HtmlEdit_Description")));
+            }
+        }
+
+        [Fact]
         public void LibraryTab_ListsTheUsersProjects_CopyHtmlPutsTheGeneratedCodeOnTheClipboard()
         {
             GC_UsersManager Manager = New_UsersManager(out GC_User Jan);

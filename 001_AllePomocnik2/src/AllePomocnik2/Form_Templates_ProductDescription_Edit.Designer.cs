@@ -141,6 +141,7 @@ namespace AllePomocnik2
             this.tableLayoutPanel_Preview = new System.Windows.Forms.TableLayoutPanel();
             this.tabPage_Preview = new System.Windows.Forms.TabPage();
             this.tabControl_Main = new System.Windows.Forms.TabControl();
+            this.button_AllegroCompatibility = new System.Windows.Forms.Button();
             this.button_Save = new System.Windows.Forms.Button();
             this.button_SaveToFile = new System.Windows.Forms.Button();
             this.button_OK = new System.Windows.Forms.Button();
@@ -1321,6 +1322,15 @@ namespace AllePomocnik2
             this.tabControl_Main.TabIndex = 0;
             this.tabControl_Main.SelectedIndexChanged += new System.EventHandler(this.tabControl_Main_SelectedIndexChanged);
             // 
+            // button_AllegroCompatibility
+            // 
+            this.button_AllegroCompatibility.Location = new System.Drawing.Point(8, 8);
+            this.button_AllegroCompatibility.Name = "button_AllegroCompatibility";
+            this.button_AllegroCompatibility.Size = new System.Drawing.Size(230, 23);
+            this.button_AllegroCompatibility.Text = "Zgodność z Allegro i optymalizacja";
+            this.button_AllegroCompatibility.UseVisualStyleBackColor = true;
+            this.button_AllegroCompatibility.Click += new System.EventHandler(this.button_AllegroCompatibility_Click);
+            // 
             // button_Save
             // 
             this.button_Save.Anchor = ((System.Windows.Forms.AnchorStyles)(System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right));
@@ -1363,6 +1373,7 @@ namespace AllePomocnik2
             // 
             // panel_Buttons
             // 
+            this.panel_Buttons.Controls.Add(this.button_AllegroCompatibility);
             this.panel_Buttons.Controls.Add(this.button_Save);
             this.panel_Buttons.Controls.Add(this.button_SaveToFile);
             this.panel_Buttons.Controls.Add(this.button_OK);
@@ -1567,6 +1578,7 @@ namespace AllePomocnik2
         private System.Windows.Forms.TableLayoutPanel tableLayoutPanel_UserApperance;
         private System.Windows.Forms.TabPage tabPage_UserApperance;
         private System.Windows.Forms.Button button_Preview;
+        private System.Windows.Forms.Button button_AllegroCompatibility;
         private System.Windows.Forms.Label label_Validate;
         private System.Windows.Forms.Panel panel_Preview_Top;
         private AllePomocnik2.Form_Templates_ProductDescription_View_Control View_Control;

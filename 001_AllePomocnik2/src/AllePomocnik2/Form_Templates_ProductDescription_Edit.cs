@@ -624,6 +624,19 @@ namespace AllePomocnik2
             Preview();
         }
 
+        /// <summary>
+        /// Runs the Allegro compatibility and optimisation dialog on the description and writes its
+        /// result back into the description editor.
+        /// </summary>
+        private void button_AllegroCompatibility_Click(object sender, EventArgs e)
+        {
+            using (Tool_AllegroCompatibility_Optimize Dialog = new Tool_AllegroCompatibility_Optimize())
+            {
+                Dialog.Set_HtmlCode(HtmlEdit_Description.GetHTMLCode(true));
+                if (Dialog.ShowDialog(this) == DialogResult.OK) HtmlEdit_Description.SetHTMLCode(Dialog.Get_HtmlCode());
+            }
+        }
+
         private void button_Save_Click(object sender, EventArgs e)
         {
             Save();
