@@ -353,11 +353,11 @@ namespace AllePomocnik2.Tests
         }
 
         [Fact]
-        public void AllegroCompatibility_ReplacesForbiddenElements_WithoutEmptyAttributes_AndNoEmptyStyleIsCounted()
+        public void AllegroCompatibility_ReplacesForbiddenElements_WithoutEmptyAttributes_AndStylesAreCountedOnce()
         {
             Assert.Equal("<div><span>dane</span></div>", GC_AllegroCompatibility.FindAndReplaceNotAllegroCompatibilityElements("<div><form>dane</form></div>"));
-            Assert.DoesNotContain(GC_HtmlOptimize.Property_Occurrence_Parse("<p>a</p>",
-                new GC_SortableFiltered_BindingList<GC_HtmlOptimize.GC_Property_Occurrence>()), o => o.Name == "style");
+            Assert.Equal(1, GC_HtmlOptimize.Property_Occurrence_Parse("<p>a</p><p style=\"color: red\">b</p>",
+                new GC_SortableFiltered_BindingList<GC_HtmlOptimize.GC_Property_Occurrence>()).Single(o => o.Name == "style").Count);
         }
     }
 

@@ -445,8 +445,8 @@ using Microsoft.VisualBasic.CompilerServices;
                             if ((Argument is object))
                             {
                                 // src is skipped because its values are usually unique per element
-                                // and never worth replacing.
-                                if (Argument.specified && Argument.nodeName != "src")
+                                // and never worth replacing; style is counted from cssText above.
+                                if (Argument.specified && Argument.nodeName != "src" && Argument.nodeName != "style")
                                 {
                                     Value = null;
                                     try
