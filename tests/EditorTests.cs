@@ -5,6 +5,7 @@ using System.IO;
 using System.Linq;
 using System.Net;
 using System.Net.Sockets;
+using System.Reflection;
 using System.Runtime.ExceptionServices;
 using System.Threading;
 using System.Windows.Forms;
@@ -120,6 +121,31 @@ namespace AllePomocnik2.Tests
             Assert.Equal("<p>Ala ma kota.</p>", Html(Editor));
             Click(Editor, "toolStripButtonRedo");
             Assert.Equal("<p>Ala ma <b>kota</b>.</p>", Html(Editor));
+        }
+
+        [Fact]
+        public void Enter_TypedAtTheEndOfTheText_StartsASecondLine()
+        {
+            RALVORIA_HtmlEdit Editor = this.Editor("line1");
+            var View = Find<MSHTML.HTMLEditView>(Editor, "webBrowserEditorVisual");
+            View.ShowDocument(); // what its 200 ms poll shows
+            View.Select(View.TextLength, 0);
+            foreach (char C in "\rline2")
+                typeof(Control).GetMethod("OnKeyPress", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(View, new object[] { new KeyPressEventArgs(C) });
+            Assert.Equal("line1<br>line2", Html(Editor));
+        }
+
+        [Fact]
+        public void RightClick_InTheVisualEditor_ShowsTheEditorsContextMenu()
+        {
+            RALVORIA_HtmlEdit Editor = this.Editor("<p>tekst</p>");
+            var View = Find<Control>(Editor, "webBrowserEditorVisual");
+            Assert.Null(View.ContextMenu); // Mono's own TextBox menu would show modally instead of the strip
+            var Message = System.Windows.Forms.Message.Create(View.Handle, 0x7B /* WM_CONTEXTMENU */, View.Handle, (IntPtr)(-1));
+            typeof(Control).GetMethod("WndProc", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(View, new object[] { Message });
+            Assert.True(View.ContextMenuStrip.Visible);
+            Assert.True(View.ContextMenuStrip.Items["właściwościElementuToolStripMenuItem"].Visible);
+            View.ContextMenuStrip.Close();
         }
 
         [Fact]
@@ -316,6 +342,22 @@ namespace AllePomocnik2.Tests
             Found.Single(o => o.Name == "class" && o.Value == "inna").Replace = true;
             Assert.Equal("<p class=\"ramka\">a</p><div class=\"ramka\"><span title=\"t\">b</span><img src=\"x.png\" alt=\"o\"></div>",
                 GC_HtmlOptimize.Property_Occurrence_Process(Source, Found));
+        }
+
+        [Fact]
+        public void RepairTidyNet_ClosesUnclosedTags_AndCheckReportsThem()
+        {
+            Assert.Equal("<html><head></head><body><div><b>Ala <i>ma</i> kota</b></div></body></html>",
+                GC_HtmlOptimize.Repair_TidyNet("<div><b>Ala <i>ma</i> kota"));
+            Assert.Contains(GC_HtmlOptimize.Repair_TidyNet_Check("<div><b>Ala <i>ma</i> kota"), m => m.ToString() == "line 1 column 44 - The body has been closed wrong.");
+        }
+
+        [Fact]
+        public void AllegroCompatibility_ReplacesForbiddenElements_WithoutEmptyAttributes_AndStylesAreCountedOnce()
+        {
+            Assert.Equal("<div><span>dane</span></div>", GC_AllegroCompatibility.FindAndReplaceNotAllegroCompatibilityElements("<div><form>dane</form></div>"));
+            Assert.Equal(1, GC_HtmlOptimize.Property_Occurrence_Parse("<p>a</p><p style=\"color: red\">b</p>",
+                new GC_SortableFiltered_BindingList<GC_HtmlOptimize.GC_Property_Occurrence>()).Single(o => o.Name == "style").Count);
         }
     }
 
