@@ -60,10 +60,12 @@ namespace AllePomocnik2.Tests
         private readonly FtpServer Ftp;
         private readonly string Temp = Path.Combine(Path.GetTempPath(), "ap2-hosting-" + Guid.NewGuid().ToString("N"));
 
-        public HostingTests(FtpServer Ftp)
+        public HostingTests(FtpServer Ftp, VendorServer Vendor)
         {
             this.Ftp = Ftp;
             Directory.CreateDirectory(Temp);
+            // The vendor stand-in answers hosting, gallery and panel queries only for its stored accounts.
+            File.WriteAllText(Path.Combine(Vendor.Storage, "accounts.txt"), "jan=haslo\nola=haslo\n");
         }
 
         public void Dispose()
@@ -283,6 +285,22 @@ namespace AllePomocnik2.Tests
             Assert.True(Panel2.Panel2_Delete(Panel._Panel_ID));
             Assert.True(Panel2.Panel2_List(List));
             Assert.Empty(List);
+        }
+
+        [Fact]
+        public void AccountServices_AreRefused_ForALoginAndPasswordNotStoredOnTheVendor()
+        {
+            var User = new GC_User { User_Login = "jan", User_Pass = "zle" };
+            User.Task_Thread_Stop();
+            var Panel2 = new RALVORIA_Panel2();
+            Panel2.Set_User(User);
+
+            Assert.False(User.Gallery_List(new Collection<GC_Gallery>()));
+            Assert.False(Panel2.Panel2_List(new Collection<RALVORIA_Panel2_Data>()));
+            Assert.Equal("Nieprawidłowy login lub hasło konta AllePomocnik.", Panel2.Response_Error.Error_Message);
+            GC_Hosting_Client_Http Client = VendorClient("obcy");
+            Assert.False(Client.DeleteFile_Url(VendorRoot("obcy") + "a.jpg"));
+            Assert.Equal("Nieprawidłowy login lub hasło konta AllePomocnik.", Client.Get_ErrorMessage());
         }
 
         // ---------------------------------------------------------------- images

@@ -17,6 +17,7 @@ namespace AllePomocnik2.Tests
     public sealed class VendorServer : IDisposable
     {
         private readonly Process Server;
+        public readonly string Storage = Path.Combine(Path.GetTempPath(), "ap2-vendor-" + Guid.NewGuid().ToString("N"));
 
         public VendorServer()
         {
@@ -26,7 +27,6 @@ namespace AllePomocnik2.Tests
             Listener.Stop();
 
             string Root = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../.."));
-            string Storage = Path.Combine(Path.GetTempPath(), "ap2-vendor-" + Guid.NewGuid().ToString("N"));
             Server = Process.Start(new ProcessStartInfo("mono", "\"" + Path.Combine(Root, "stubs/VendorServer/bin/Debug/net48/VendorServer.exe") + "\" " + Port + " \"" + Storage + "\"") { UseShellExecute = false });
             Environment.SetEnvironmentVariable("ALLEPOMOCNIK_SERVER_URL", "http://127.0.0.1:" + Port + "/service/Query.php");
 

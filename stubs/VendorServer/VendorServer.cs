@@ -15,7 +15,8 @@
 //   panels.xml, galleries.xml                  stored panels and galleries
 //   templates/PANEL2_LIST_TEMPLATES.xml,
 //   templates/GALLERY_LIST_TEMPLATES.xml       template lists (XML of GC_Item_Pair_List); no file: error answer
-// No accounts exist here, so hosting, panels and galleries trust the User_Login sent with the query.
+//   accounts.txt             login=password lines: the accounts of hosting, panels and galleries (written by a
+//                            test's or a try's own setup; no file: every such query is refused)
 //
 // Usage: mono VendorServer.exe PORT STORAGE_DIR
 using System;
@@ -184,7 +185,12 @@ internal static partial class VendorServer
                     return R;
             }
 
-            if (Q.Query_ID >= QID.HOSTING_UPLOAD_ANONYMOUSE && Q.Query_ID <= QID.HOSTING_IMAGEVARIANT_LIST) return Hosting(Q, R);
+            // account services (all but the public template lists) answer only a login and password of accounts.txt
+            bool Hosting_Query = Q.Query_ID >= QID.HOSTING_UPLOAD_ANONYMOUSE && Q.Query_ID <= QID.HOSTING_IMAGEVARIANT_LIST;
+            if ((Hosting_Query || Q.Query_ID >= QID.PANEL2_CREATE && Q.Query_ID <= QID.GALLERY_LIST_TEMPLATES) && Q.Query_ID != QID.PANEL2_LIST_TEMPLATES
+                && Q.Query_ID != QID.GALLERY_LIST_TEMPLATES && !Account_Valid(Param(Q, QP.User_Login), Param(Q, QP.User_Pass)))
+                return Fail(R, Hosting_Query ? EID.ERROR_HOSTING_NO_PERMISSION : Fail_Codes[Q.Query_ID], "Nieprawidłowy login lub hasło konta AllePomocnik.");
+            if (Hosting_Query) return Hosting(Q, R);
             if (Q.Query_ID >= QID.PANEL2_CREATE && Q.Query_ID <= QID.GALLERY_LIST_TEMPLATES) return Records(Q, R);
         }
         catch (Exception e)
@@ -349,6 +355,15 @@ internal static partial class VendorServer
     #endregion
 
     #region Helpers
+    /// <summary>
+    /// True when accounts.txt holds the line login=password.
+    /// </summary>
+    private static bool Account_Valid(string Login, string Password)
+    {
+        string FileName = Path.Combine(Storage, "accounts.txt");
+        return Login != null && Password != null && File.Exists(FileName) && File.ReadAllLines(FileName, Encoding.UTF8).Contains(Login + "=" + Password);
+    }
+
     private static Response Fail(Response R, EID Error, string Message)
     {
         R.Error_ID = Error;
