@@ -206,6 +206,23 @@ namespace AllePomocnik2.Tests
             Assert.Null(Client.ListFiles("warianty").Single().VariantDescription_Short);
         }
 
+        [Fact]
+        public void VendorHosting_VariantsAddedWithoutID_AreNumbered_AndTheirPreviewsLoad()
+        {
+            GC_Hosting_Client_Http Client = VendorClient("ola");
+            string Local = Path.Combine(Temp, "talerz.jpg");
+            Func<byte, string> Upload = Data => { File.WriteAllBytes(Local, new[] { Data }); return Client.UploadFile(Local, "podglad"); };
+            string Url = Upload(1);
+
+            // Tool_InsertImageFromServer adds each new variant with no ID and no description.
+            Assert.True(Client.Variant_Add(Url, Upload(2), null, null));
+            Assert.True(Client.Variant_Add(Url, Upload(3), null, null));
+            Assert.Equal(new[] { "Wariant 1", "Wariant 2" }, Client.ListFiles("podglad").Single().Variants.Select(V => V.VariantName));
+            Assert.Equal(new byte[] { 3 }, new WebClient().DownloadData(Url + ".Variant2"));
+            Assert.True(Client.Variant_SetVariant(Url, "Variant1"));
+            Assert.Equal(new byte[] { 1 }, new WebClient().DownloadData(Url + ".Oryginal"));
+        }
+
         private static string VendorRoot(string Login)
         {
             return new Uri(new Uri(Environment.GetEnvironmentVariable("ALLEPOMOCNIK_SERVER_URL")), "/hosting/users/" + Login + "/").AbsoluteUri;

@@ -16,6 +16,8 @@ using RP = RALVORIA_Server_Communication_Response.ParamsName;
 internal static partial class VendorServer
 {
     private static string Hosting_Root { get { return Path.Combine(Storage, "hosting"); } }
+    private static readonly string Variant_Prefix = GC_Hosting_Client.GC_HostingItemInfo.GC_HostingFileVariantInfo.ImageVariant_ID_Prefix_Variant;
+    private static readonly string Oryginal_ID = GC_Hosting_Client.GC_HostingItemInfo.GC_HostingFileVariantInfo.ImageVariant_ID_Prefix_Oryginal;
 
     private static Response Hosting(Query Q, Response R)
     {
@@ -33,6 +35,9 @@ internal static partial class VendorServer
 
         string Variants = Path.Combine(Path.GetDirectoryName(Path_), ".variants", Path.GetFileName(Path_));
         string VariantID = Safe(Param(Q, QP.VariantID));
+        // a variant added without an ID gets the first free one (Variant1, Variant2, ...), which the program names "Wariant N"
+        if (Q.Query_ID == QID.HOSTING_IMAGEVARIANT_ADD && string.IsNullOrEmpty(Param(Q, QP.VariantID)))
+            for (int i = 1; File.Exists(Path.Combine(Variants, VariantID = Variant_Prefix + i) + ".variant"); i++) { }
 
         switch (Q.Query_ID)
         {
@@ -198,13 +203,22 @@ internal static partial class VendorServer
     }
 
     /// <summary>
-    /// GET of a hosted file.
+    /// GET of a hosted file, or of a variant preview: <file>.<VariantID>, <file>.Oryginal (the file's own content).
     /// </summary>
     private static void Hosting_Serve(HttpListenerContext Context)
     {
         string Prefix = "/hosting/";
         string Url = Context.Request.Url.AbsolutePath;
         string FileName = Url.StartsWith(Prefix) ? Path.GetFullPath(Path.Combine(Hosting_Root, Uri.UnescapeDataString(Url.Substring(Prefix.Length)))) : null;
+        string Image = FileName;
+        if (FileName != null && !File.Exists(FileName) && File.Exists(Path.ChangeExtension(FileName, null)))
+        {
+            Image = Path.ChangeExtension(FileName, null);
+            string ID = Path.GetExtension(FileName).Substring(1);
+            string Variants = Path.Combine(Path.GetDirectoryName(Image), ".variants", Path.GetFileName(Image));
+            string Variant = ID == Oryginal_ID ? Path.Combine(Variants, "_original") : Path.Combine(Variants, Safe(ID) + ".variant");
+            FileName = ID == Oryginal_ID && !File.Exists(Variant) ? Image : Variant;
+        }
 
         if (FileName == null || !FileName.StartsWith(Hosting_Root + Path.DirectorySeparatorChar) || !File.Exists(FileName))
         {
@@ -213,7 +227,7 @@ internal static partial class VendorServer
         }
 
         byte[] Data = File.ReadAllBytes(FileName);
-        string Ext = Path.GetExtension(FileName).ToLowerInvariant();
+        string Ext = Path.GetExtension(Image).ToLowerInvariant();
         Context.Response.ContentType = Ext == ".jpg" || Ext == ".jpeg" ? "image/jpeg" : Ext == ".png" ? "image/png" : Ext == ".gif" ? "image/gif"
                                      : Ext == ".htm" || Ext == ".html" ? "text/html" : "application/octet-stream";
         Context.Response.OutputStream.Write(Data, 0, Data.Length);
