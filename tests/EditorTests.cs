@@ -304,6 +304,23 @@ namespace AllePomocnik2.Tests
             Assert.Equal("<p class=\"ramka\">a</p><div class=\"ramka\"><span title=\"t\">b</span><img src=\"x.png\" alt=\"o\"></div>",
                 GC_HtmlOptimize.Property_Occurrence_Process(Source, Found));
         }
+
+        [Fact]
+        public void InsertImageDialog_TagList_HoldsTheImageChosenOnTheAddressTab()
+        {
+            RALVORIA_HtmlEdit Editor = this.Editor("<p>opis</p>");
+            List<string> Tags = null;
+            Func<bool> Chosen = WhenShown<Tool_InsertImage2>(Dialog =>
+            {
+                Dialog.SetImageUrl("http://img.example/kubek.jpg");
+                Find<Button>(Dialog, "button_Ok").PerformClick();
+                Tags = Dialog.GetImagesHtmlTagList();
+            });
+            Editor.InsertImage_Library();
+            Assert.True(Chosen());
+            Assert.Equal(new[] { Tool_InsertImage2.GetImageHtmlTag("http://img.example/kubek.jpg", null) }, Tags);
+            Assert.Contains("kubek.jpg", Html(Editor));
+        }
     }
 
     /// <summary>

@@ -229,9 +229,35 @@ namespace AllePomocnik2
             return GetImageHtmlTag(GetImageUrl(true), null);
         }
 
+        /// <summary>
+        /// On a library tab, the tags of every element the page script RALVORIA_GetSelectedItems
+        /// gives (LibraryImg_GetSelected reads only its first); on the other tabs, the one image OK
+        /// chose. Empty when nothing is selected or the page has no script.
+        /// </summary>
         public List<string> GetImagesHtmlTagList()
         {
-            return null;
+            List<string> Result = new List<string>();
+            bool Images = MultiPanel_Main.SelectedTab == Container_ImgLibrary;
+            if (!Images && MultiPanel_Main.SelectedTab != Container_BGLibrary)
+            {
+                if (GetImageHtmlTag() != null)
+                    Result.Add(GetImageHtmlTag());
+                return Result;
+            }
+
+            try
+            {
+                MSHTML.IHTMLElementCollection el = (MSHTML.IHTMLElementCollection)(Images ? webBrowser_ImgLibrary : webBrowser_BGLibrary).Document.InvokeScript("RALVORIA_GetSelectedItems");
+                for (int index = 0; index < el.length; index++)
+                {
+                    RALVORIA_ImagesLibrary.RALVORIA_ImageData data = (Images ? LibraryImg : LibraryBG).Get_Image_From_ID(((MSHTML.IHTMLElement)el.item(index, 0)).id);
+                    if (data != null)
+                        Result.Add(GetImageHtmlTag(data.Url, null));
+                }
+            }
+            catch (Exception)
+            { /* No document or script: nothing selected. */ }
+            return Result;
         }
 
         /// <summary>
