@@ -321,6 +321,32 @@ namespace AllePomocnik2.Tests
             Assert.Equal(new[] { Tool_InsertImage2.GetImageHtmlTag("http://img.example/kubek.jpg", null) }, Tags);
             Assert.Contains("kubek.jpg", Html(Editor));
         }
+
+        [Fact]
+        public void InsertImagesFromDisk_WithTheUsersBrSeparator_PastesThemJoinedInOrder()
+        {
+            var User = new GC_User { ImageInsert_Separator_Enabled = true, ImageInsert_Separator = new GC_UserSettings_Image_Separator { Mode = GC_UserSettings_Image_Separator.GC_Image_Separator_Mode.BR } };
+            User.Task_Thread_Stop();
+            Module1.GC_UsersManager_Instance = new GC_UsersManager { CurrentUser = User };
+            RALVORIA_HtmlEdit Editor = this.Editor("<p>opis</p>");
+            string Dir = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "ap2-img-" + Guid.NewGuid().ToString("N"))).FullName;
+            foreach (string Name in new[] { "a.png", "b.png" }) File.WriteAllBytes(Path.Combine(Dir, Name), new byte[1]);
+            // Mono's open-file dialog: both names typed in its file name box, then "Open".
+            var Timer = new System.Windows.Forms.Timer { Interval = 50 };
+            Timer.Tick += (s, e) =>
+            {
+                Form Dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Visible && f.Text == "Open");
+                if (Dialog == null) return;
+                Timer.Stop();
+                Dialog.Controls.OfType<ComboBox>().ElementAt(1).Text = "\"" + Dir + "/a.png\" \"" + Dir + "/b.png\"";
+                Dialog.Controls.OfType<Button>().Single(b => b.Text == "Open").PerformClick();
+            };
+            Timer.Start();
+            try { Editor.InsertImages_Local(); }
+            finally { Timer.Dispose(); Module1.GC_UsersManager_Instance = null; Directory.Delete(Dir, true); }
+            string Img = "<img src=\"file://" + Dir + "/{0}.png\" style=\"border-style:hidden\">";
+            Assert.Equal("<p>" + string.Format(Img, "a") + "<br>" + string.Format(Img, "b") + "opis</p>", Html(Editor));
+        }
     }
 
     /// <summary>

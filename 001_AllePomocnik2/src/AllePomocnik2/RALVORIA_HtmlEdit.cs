@@ -726,23 +726,43 @@ namespace AllePomocnik2 {
         }
 
         /// <summary>
-        /// Pastes the pictures picked on disk, each as a file:// address followed by a space, as
-        /// InsertImage_Library does with several pictures.
+        /// Pastes the pictures picked on disk, each as a file:// address, through InsertImages_Paste
+        /// as InsertImage_Library does with several pictures.
         /// </summary>
         public void InsertImages_Local() {
             if (this.openFileDialogImages.ShowDialog(this) == DialogResult.OK) {
+                List<string> ImagesHtmlTagList = new List<string>();
                 foreach (string FileName in this.openFileDialogImages.FileNames) {
-                    this.PasteHtml( Tool_InsertImage2.GetImageHtmlTag(new Uri(FileName).AbsoluteUri, null) + " ");
+                    ImagesHtmlTagList.Add( Tool_InsertImage2.GetImageHtmlTag(new Uri(FileName).AbsoluteUri, null));
                 }
+                this.InsertImages_Paste(ImagesHtmlTagList);
             }
         }
 
         public void InsertImages_Server() {
             string[] Files = GC_Dialogs.InsertImages_Server_Show(this);
             if (Files != null) {
+                List<string> ImagesHtmlTagList = new List<string>();
                 foreach (string Url in Files) {
-                    this.PasteHtml( Tool_InsertImage2.GetImageHtmlTag(Url, null) + " ");
+                    ImagesHtmlTagList.Add( Tool_InsertImage2.GetImageHtmlTag(Url, null));
                 }
+                this.InsertImages_Paste(ImagesHtmlTagList);
+            }
+        }
+
+        /// <summary>
+        /// Where the user's separator (Settings, "Separator") is enabled, the tags are joined with it
+        /// and pasted in one go, which also keeps their order; otherwise each is pasted followed by a
+        /// space, so the images stand one under another.
+        /// </summary>
+        private void InsertImages_Paste(List<string> ImagesHtmlTagList) {
+            GC_User User = (Module1.GC_UsersManager_Instance != null) ? Module1.GC_UsersManager_Instance.CurrentUser : null;
+            if (User != null && User.ImageInsert_Separator_Enabled && User.ImageInsert_Separator != null) {
+                this.PasteHtml( string.Join(User.ImageInsert_Separator.Separator, ImagesHtmlTagList));
+                return;
+            }
+            for (int i = 0; i < ImagesHtmlTagList.Count; i++) { 
+                this.PasteHtml( ImagesHtmlTagList[i] + " "); // Celowo z " " - w ten sposob wstawia obrazki jedne pod drugimi
             }
         }
 
@@ -750,12 +770,10 @@ namespace AllePomocnik2 {
             Tool_InsertImage2 form_InsertImage = new Tool_InsertImage2();
             if (form_InsertImage.ShowDialog(this) == DialogResult.OK) {
                 List<string> ImagesHtmlTagList = form_InsertImage.GetImagesHtmlTagList();
-                // With more than one tag, each is pasted followed by a space. With exactly one or
-                // none, the dialog's single-image tag is used.
+                // More than one tag goes through InsertImages_Paste. With exactly one or none, the
+                // dialog's single-image tag is used.
                 if (ImagesHtmlTagList != null && ImagesHtmlTagList.Count > 1) {
-                    for (int i = 0; i < ImagesHtmlTagList.Count; i++) { 
-                        this.PasteHtml( ImagesHtmlTagList[i] + " "); // Celowo z " " - w ten sposob wstawia obrazki jedne pod drugimi
-                    }
+                    this.InsertImages_Paste(ImagesHtmlTagList);
                 } else {
                     this.PasteHtml( form_InsertImage.GetImageHtmlTag() );
                 }
