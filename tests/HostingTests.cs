@@ -281,6 +281,42 @@ namespace AllePomocnik2.Tests
         }
 
         [Fact]
+        public void GalleryEdit_Ok_CreatesANewGalleryOnce_WithoutAskingToSaveIt()
+        {
+            var User = new GC_User { User_Login = "ola", User_Pass = "haslo" };
+            User.Task_Thread_Stop();
+            var Gallery = new GC_Gallery { _Title = "Jesień", Images = new[] { "a", "b" }.Select(Name => new GC_Gallery_Image { Image_Url = "http://img.example/" + Name + ".jpg", Thumb_Url_Online = "http://img.example/" + Name + "_m.jpg" }).ToList() };
+            var Asked = new System.Collections.Generic.List<string>();
+            var Timer = new System.Windows.Forms.Timer { Interval = 50 };
+            Timer.Tick += (s, e) =>
+            {
+                // Any other window is the save question: counted and answered "Tak".
+                Form Box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Visible && !(f is Tool_GalleryEdit));
+                if (Box != null) { Asked.Add(Box.Text); Box.Controls.OfType<Button>().First().PerformClick(); }
+                else if (Application.OpenForms.OfType<Tool_GalleryEdit>().FirstOrDefault(f => f.Visible) is Tool_GalleryEdit Edit)
+                {
+                    // Clicked after this tick returns, so a question shown by the click gets ticks too.
+                    if (Asked.Count == 0) Edit.BeginInvoke((Action)((Button)Edit.Controls.Find("button_Ok", true).Single()).PerformClick);
+                    else { Edit.SetSaved(true); Edit.Close(); }
+                }
+            };
+            using (var Edit = new Tool_GalleryEdit())
+            {
+                Edit.Set_GalleryManager(User);
+                Edit.Edit(Gallery);
+                Edit.SetSaved(false);
+                Timer.Start();
+                Edit.ShowDialog();
+            }
+            Timer.Dispose();
+
+            Assert.Empty(Asked);
+            var List = new Collection<GC_Gallery>();
+            Assert.True(User.Gallery_List(List));
+            Assert.Equal("Jesień", List.Single()._Title);
+        }
+
+        [Fact]
         public void Panel2_CreateListDelete_AgainstTheVendor()
         {
             var User = new GC_User { User_Login = "jan", User_Pass = "haslo" };

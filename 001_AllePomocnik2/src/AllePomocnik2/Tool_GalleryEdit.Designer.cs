@@ -867,7 +867,6 @@ namespace AllePomocnik2 {
 			// button_Ok
 			// 
 			this.button_Ok.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(247)))), ((int)(((byte)(249)))), ((int)(((byte)(253)))));
-			this.button_Ok.DialogResult = System.Windows.Forms.DialogResult.OK;
 			this.button_Ok.FlatAppearance.BorderColor = System.Drawing.Color.FromArgb(((int)(((byte)(93)))), ((int)(((byte)(107)))), ((int)(((byte)(123)))));
 			this.button_Ok.FlatAppearance.MouseOverBackColor = System.Drawing.Color.White;
 			this.button_Ok.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
