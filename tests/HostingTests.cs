@@ -317,6 +317,27 @@ namespace AllePomocnik2.Tests
         }
 
         [Fact]
+        public void ShippedTemplates_MakeTheGalleryHtml_AndThePanelHtml()
+        {
+            var User = new GC_User { User_Login = "jan", User_Pass = "haslo" };
+            User.Task_Thread_Stop();
+            var Gallery = new GC_Gallery { Images = new[] { new GC_Gallery_Image { Image_Url = "http://img.example/a.jpg", Thumb_Url_Online = "http://img.example/a_m.jpg" } }.ToList() };
+            Assert.Equal(new[] { "Galeria prosta" }, User.Get_GalleryTemplates().Select(T => T.Name));
+            Assert.True(User.GenerateGallery(Gallery, false, true));
+            Assert.Equal("<div style=\"text-align:center;\"><a href=\"\" target=\"_blank\"><img style=\"border:none;\" src=\"http://img.example/a_m.jpg\" alt=\"\"></a> </div>", Gallery._Gallery_Html_Online);
+
+            Module1.GC_UsersManager_Instance = new GC_UsersManager { CurrentUser = User };
+            try
+            {
+                var Panel = new RALVORIA_Panel2_Data();
+                using (var Edit = new Tool_Panel2_Edit()) Edit.ReadFromForm(Panel);
+                Assert.Equal("Panel prosty", Panel.TemplateName);
+                Assert.StartsWith("<div style=\"text-align:center;\"><a href=", RALVORIA_Panel2.Get_Panel_Html(Panel));
+            }
+            finally { Module1.GC_UsersManager_Instance = null; }
+        }
+
+        [Fact]
         public void Panel2_CreateListDelete_AgainstTheVendor()
         {
             var User = new GC_User { User_Login = "jan", User_Pass = "haslo" };

@@ -14,7 +14,8 @@
 //                            served at http://127.0.0.1:PORT/hosting/...
 //   panels.xml, galleries.xml                  stored panels and galleries
 //   templates/PANEL2_LIST_TEMPLATES.xml,
-//   templates/GALLERY_LIST_TEMPLATES.xml       template lists (XML of GC_Item_Pair_List); no file: error answer
+//   templates/GALLERY_LIST_TEMPLATES.xml       template lists (XML of GC_Item_Pair_List); no file: the lists shipped
+//                                              in stubs/VendorServer/templates/ (one plain template each)
 //   accounts.txt             login=password lines: the accounts of hosting, panels and galleries (written by a
 //                            test's or a try's own setup; no file: every such query is refused)
 //
@@ -256,6 +257,7 @@ internal static partial class VendorServer
         if (Q.Query_ID == QID.PANEL2_LIST_TEMPLATES || Q.Query_ID == QID.GALLERY_LIST_TEMPLATES)
         {
             string Templates = Path.Combine(Storage, "templates", Q.Query_ID + ".xml");
+            if (!File.Exists(Templates)) Templates = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "templates", Q.Query_ID + ".xml");
             if (!File.Exists(Templates)) return Fail(R, Fail_Code, "Brak szablonów.");
             R.Params = (GC_Item_Pair_List)GC_Serializer.DeSerializeXML(File.ReadAllText(Templates, Encoding.UTF8), typeof(GC_Item_Pair_List));
             return R;
