@@ -60,10 +60,12 @@ namespace AllePomocnik2.Tests
         private readonly FtpServer Ftp;
         private readonly string Temp = Path.Combine(Path.GetTempPath(), "ap2-hosting-" + Guid.NewGuid().ToString("N"));
 
-        public HostingTests(FtpServer Ftp)
+        public HostingTests(FtpServer Ftp, VendorServer Vendor)
         {
             this.Ftp = Ftp;
             Directory.CreateDirectory(Temp);
+            // The vendor stand-in answers hosting, gallery and panel queries only for its stored accounts.
+            File.WriteAllText(Path.Combine(Vendor.Storage, "accounts.txt"), "jan=haslo\nola=haslo\n");
         }
 
         public void Dispose()
@@ -204,6 +206,23 @@ namespace AllePomocnik2.Tests
             Assert.Null(Client.ListFiles("warianty").Single().VariantDescription_Short);
         }
 
+        [Fact]
+        public void VendorHosting_VariantsAddedWithoutID_AreNumbered_AndTheirPreviewsLoad()
+        {
+            GC_Hosting_Client_Http Client = VendorClient("ola");
+            string Local = Path.Combine(Temp, "talerz.jpg");
+            Func<byte, string> Upload = Data => { File.WriteAllBytes(Local, new[] { Data }); return Client.UploadFile(Local, "podglad"); };
+            string Url = Upload(1);
+
+            // Tool_InsertImageFromServer adds each new variant with no ID and no description.
+            Assert.True(Client.Variant_Add(Url, Upload(2), null, null));
+            Assert.True(Client.Variant_Add(Url, Upload(3), null, null));
+            Assert.Equal(new[] { "Wariant 1", "Wariant 2" }, Client.ListFiles("podglad").Single().Variants.Select(V => V.VariantName));
+            Assert.Equal(new byte[] { 3 }, new WebClient().DownloadData(Url + ".Variant2"));
+            Assert.True(Client.Variant_SetVariant(Url, "Variant1"));
+            Assert.Equal(new byte[] { 1 }, new WebClient().DownloadData(Url + ".Oryginal"));
+        }
+
         private static string VendorRoot(string Login)
         {
             return new Uri(new Uri(Environment.GetEnvironmentVariable("ALLEPOMOCNIK_SERVER_URL")), "/hosting/users/" + Login + "/").AbsoluteUri;
@@ -262,6 +281,63 @@ namespace AllePomocnik2.Tests
         }
 
         [Fact]
+        public void GalleryEdit_Ok_CreatesANewGalleryOnce_WithoutAskingToSaveIt()
+        {
+            var User = new GC_User { User_Login = "ola", User_Pass = "haslo" };
+            User.Task_Thread_Stop();
+            var Gallery = new GC_Gallery { _Title = "Jesień", Images = new[] { "a", "b" }.Select(Name => new GC_Gallery_Image { Image_Url = "http://img.example/" + Name + ".jpg", Thumb_Url_Online = "http://img.example/" + Name + "_m.jpg" }).ToList() };
+            var Asked = new System.Collections.Generic.List<string>();
+            var Timer = new System.Windows.Forms.Timer { Interval = 50 };
+            Timer.Tick += (s, e) =>
+            {
+                // Any other window is the save question: counted and answered "Tak".
+                Form Box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Visible && !(f is Tool_GalleryEdit));
+                if (Box != null) { Asked.Add(Box.Text); Box.Controls.OfType<Button>().First().PerformClick(); }
+                else if (Application.OpenForms.OfType<Tool_GalleryEdit>().FirstOrDefault(f => f.Visible) is Tool_GalleryEdit Edit)
+                {
+                    // Clicked after this tick returns, so a question shown by the click gets ticks too.
+                    if (Asked.Count == 0) Edit.BeginInvoke((Action)((Button)Edit.Controls.Find("button_Ok", true).Single()).PerformClick);
+                    else { Edit.SetSaved(true); Edit.Close(); }
+                }
+            };
+            using (var Edit = new Tool_GalleryEdit())
+            {
+                Edit.Set_GalleryManager(User);
+                Edit.Edit(Gallery);
+                Edit.SetSaved(false);
+                Timer.Start();
+                Edit.ShowDialog();
+            }
+            Timer.Dispose();
+
+            Assert.Empty(Asked);
+            var List = new Collection<GC_Gallery>();
+            Assert.True(User.Gallery_List(List));
+            Assert.Equal("Jesień", List.Single()._Title);
+        }
+
+        [Fact]
+        public void ShippedTemplates_MakeTheGalleryHtml_AndThePanelHtml()
+        {
+            var User = new GC_User { User_Login = "jan", User_Pass = "haslo" };
+            User.Task_Thread_Stop();
+            var Gallery = new GC_Gallery { Images = new[] { new GC_Gallery_Image { Image_Url = "http://img.example/a.jpg", Thumb_Url_Online = "http://img.example/a_m.jpg" } }.ToList() };
+            Assert.Equal(new[] { "Galeria prosta" }, User.Get_GalleryTemplates().Select(T => T.Name));
+            Assert.True(User.GenerateGallery(Gallery, false, true));
+            Assert.Equal("<div style=\"text-align:center;\"><a href=\"\" target=\"_blank\"><img style=\"border:none;\" src=\"http://img.example/a_m.jpg\" alt=\"\"></a> </div>", Gallery._Gallery_Html_Online);
+
+            Module1.GC_UsersManager_Instance = new GC_UsersManager { CurrentUser = User };
+            try
+            {
+                var Panel = new RALVORIA_Panel2_Data();
+                using (var Edit = new Tool_Panel2_Edit()) Edit.ReadFromForm(Panel);
+                Assert.Equal("Panel prosty", Panel.TemplateName);
+                Assert.StartsWith("<div style=\"text-align:center;\"><a href=", RALVORIA_Panel2.Get_Panel_Html(Panel));
+            }
+            finally { Module1.GC_UsersManager_Instance = null; }
+        }
+
+        [Fact]
         public void Panel2_CreateListDelete_AgainstTheVendor()
         {
             var User = new GC_User { User_Login = "jan", User_Pass = "haslo" };
@@ -283,6 +359,22 @@ namespace AllePomocnik2.Tests
             Assert.True(Panel2.Panel2_Delete(Panel._Panel_ID));
             Assert.True(Panel2.Panel2_List(List));
             Assert.Empty(List);
+        }
+
+        [Fact]
+        public void AccountServices_AreRefused_ForALoginAndPasswordNotStoredOnTheVendor()
+        {
+            var User = new GC_User { User_Login = "jan", User_Pass = "zle" };
+            User.Task_Thread_Stop();
+            var Panel2 = new RALVORIA_Panel2();
+            Panel2.Set_User(User);
+
+            Assert.False(User.Gallery_List(new Collection<GC_Gallery>()));
+            Assert.False(Panel2.Panel2_List(new Collection<RALVORIA_Panel2_Data>()));
+            Assert.Equal("Nieprawidłowy login lub hasło konta AllePomocnik.", Panel2.Response_Error.Error_Message);
+            GC_Hosting_Client_Http Client = VendorClient("obcy");
+            Assert.False(Client.DeleteFile_Url(VendorRoot("obcy") + "a.jpg"));
+            Assert.Equal("Nieprawidłowy login lub hasło konta AllePomocnik.", Client.Get_ErrorMessage());
         }
 
         // ---------------------------------------------------------------- images

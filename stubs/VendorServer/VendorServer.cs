@@ -14,8 +14,10 @@
 //                            served at http://127.0.0.1:PORT/hosting/...
 //   panels.xml, galleries.xml                  stored panels and galleries
 //   templates/PANEL2_LIST_TEMPLATES.xml,
-//   templates/GALLERY_LIST_TEMPLATES.xml       template lists (XML of GC_Item_Pair_List); no file: error answer
-// No accounts exist here, so hosting, panels and galleries trust the User_Login sent with the query.
+//   templates/GALLERY_LIST_TEMPLATES.xml       template lists (XML of GC_Item_Pair_List); no file: the lists shipped
+//                                              in stubs/VendorServer/templates/ (one plain template each)
+//   accounts.txt             login=password lines: the accounts of hosting, panels and galleries (written by a
+//                            test's or a try's own setup; no file: every such query is refused)
 //
 // Usage: mono VendorServer.exe PORT STORAGE_DIR
 using System;
@@ -184,7 +186,12 @@ internal static partial class VendorServer
                     return R;
             }
 
-            if (Q.Query_ID >= QID.HOSTING_UPLOAD_ANONYMOUSE && Q.Query_ID <= QID.HOSTING_IMAGEVARIANT_LIST) return Hosting(Q, R);
+            // account services (all but the public template lists) answer only a login and password of accounts.txt
+            bool Hosting_Query = Q.Query_ID >= QID.HOSTING_UPLOAD_ANONYMOUSE && Q.Query_ID <= QID.HOSTING_IMAGEVARIANT_LIST;
+            if ((Hosting_Query || Q.Query_ID >= QID.PANEL2_CREATE && Q.Query_ID <= QID.GALLERY_LIST_TEMPLATES) && Q.Query_ID != QID.PANEL2_LIST_TEMPLATES
+                && Q.Query_ID != QID.GALLERY_LIST_TEMPLATES && !Account_Valid(Param(Q, QP.User_Login), Param(Q, QP.User_Pass)))
+                return Fail(R, Hosting_Query ? EID.ERROR_HOSTING_NO_PERMISSION : Fail_Codes[Q.Query_ID], "Nieprawidłowy login lub hasło konta AllePomocnik.");
+            if (Hosting_Query) return Hosting(Q, R);
             if (Q.Query_ID >= QID.PANEL2_CREATE && Q.Query_ID <= QID.GALLERY_LIST_TEMPLATES) return Records(Q, R);
         }
         catch (Exception e)
@@ -250,6 +257,7 @@ internal static partial class VendorServer
         if (Q.Query_ID == QID.PANEL2_LIST_TEMPLATES || Q.Query_ID == QID.GALLERY_LIST_TEMPLATES)
         {
             string Templates = Path.Combine(Storage, "templates", Q.Query_ID + ".xml");
+            if (!File.Exists(Templates)) Templates = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "templates", Q.Query_ID + ".xml");
             if (!File.Exists(Templates)) return Fail(R, Fail_Code, "Brak szablonów.");
             R.Params = (GC_Item_Pair_List)GC_Serializer.DeSerializeXML(File.ReadAllText(Templates, Encoding.UTF8), typeof(GC_Item_Pair_List));
             return R;
@@ -349,6 +357,15 @@ internal static partial class VendorServer
     #endregion
 
     #region Helpers
+    /// <summary>
+    /// True when accounts.txt holds the line login=password.
+    /// </summary>
+    private static bool Account_Valid(string Login, string Password)
+    {
+        string FileName = Path.Combine(Storage, "accounts.txt");
+        return Login != null && Password != null && File.Exists(FileName) && File.ReadAllLines(FileName, Encoding.UTF8).Contains(Login + "=" + Password);
+    }
+
     private static Response Fail(Response R, EID Error, string Message)
     {
         R.Error_ID = Error;
