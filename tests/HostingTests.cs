@@ -131,7 +131,7 @@ namespace AllePomocnik2.Tests
             Assert.Equal(new[] { "2024" }, Client.ListDirectories(Mode.ToString()).Select(Item => Item.Name));
             Client.Set_SubDir(Dir);
             Assert.Equal(new[] { "zdjecie_1.jpg", Path.GetFileName(Stamped) }, Client.ListFiles().Select(Item => Item.Name).OrderBy(Name => Name.Length));
-            Assert.Equal("http://127.0.0.1/fotki/" + Dir + "/zdjecie_1.jpg", Client.ListFiles()[0].HttpName);
+            Assert.Equal("http://127.0.0.1/fotki/" + Dir + "/zdjecie_1.jpg", Client.ListFiles().Single(Item => Item.Name == "zdjecie_1.jpg").HttpName);
 
             Assert.True(Client.DeleteFile("zdjecie_1.jpg"));
             Assert.False(File.Exists(Stored));
