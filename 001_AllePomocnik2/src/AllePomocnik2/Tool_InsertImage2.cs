@@ -240,8 +240,9 @@ namespace AllePomocnik2
             bool Images = MultiPanel_Main.SelectedTab == Container_ImgLibrary;
             if (!Images && MultiPanel_Main.SelectedTab != Container_BGLibrary)
             {
-                if (GetImageHtmlTag() != null)
-                    Result.Add(GetImageHtmlTag());
+                string Tag = GetImageHtmlTag();
+                if (Tag != null)
+                    Result.Add(Tag);
                 return Result;
             }
 
