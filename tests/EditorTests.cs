@@ -41,10 +41,7 @@ namespace AllePomocnik2.Tests
 
         private RALVORIA_HtmlEdit Editor(string Html) => Editor(Forms, Html);
 
-        /// <summary>
-        /// The visual editor's code without the trailing newlines that SetHTMLCode's page wrapper
-        /// leaves in the body (reported fault, see the area report).
-        /// </summary>
+        /// <summary>The visual editor's body code, as the program reads it back.</summary>
         internal static string Html(RALVORIA_HtmlEdit Editor) => Editor.GetHTMLCode(true);
 
         /// <summary>Clicks a toolbar button of the editor, found by its designer name.</summary>
@@ -59,9 +56,7 @@ namespace AllePomocnik2.Tests
         /// <summary>
         /// Answers the next visible dialog of type T with Act (run inside its modal loop). The
         /// returned check stops the wait, disposes the dialog, rethrows what Act threw and tells
-        /// whether it ran. The editor leaves its dialogs undisposed; on Mono an undisposed closed
-        /// dialog holding a WebBrowser makes the next ShowDialog from another editor throw
-        /// (reported fault), so they are disposed here to keep the tests independent.
+        /// whether it ran. The dialog is disposed here too, so no closed dialog outlives its test.
         /// </summary>
         internal static Func<bool> WhenShown<T>(Action<T> Act) where T : Form
         {

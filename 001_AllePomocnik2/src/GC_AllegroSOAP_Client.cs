@@ -903,9 +903,9 @@ public partial class GC_AllegroSOAP_Client : GC_AllegroSOAP_Data
                     }
                 }
 
-                // The loop ends when the total reported by the last page is at or below Start, or
-                // on a page without items.
-                if ((Result_one.sellItemsCounter <= Start) || (sellItemsList == null) || (sellItemsList.Length == 0))
+                // The loop ends only when the total reported by the last page is at or below
+                // Start. If that total keeps growing faster than paging, the loop keeps going.
+                if (Result_one.sellItemsCounter <= Start)
                 {
                     break;
                 }
@@ -1016,9 +1016,9 @@ public partial class GC_AllegroSOAP_Client : GC_AllegroSOAP_Data
                         Result.soldItemsCounter = Result_one.soldItemsCounter;
                     }
                 }
-                // The stop test uses the total from the latest page; a page without items also
-                // ends the loop.
-                if ((Result_one.soldItemsCounter <= Start) || (soldItemsList == null) || (soldItemsList.Length == 0))
+                // The stop test uses the total from the latest page. A page with no list but a
+                // total above Start makes the loop ask for the next page.
+                if (Result_one.soldItemsCounter <= Start)
                 {
                     break;
                 }
@@ -1128,9 +1128,8 @@ public partial class GC_AllegroSOAP_Client : GC_AllegroSOAP_Data
                         Result.notSoldItemsCounter = Result_one.notSoldItemsCounter;
                     }
                 }
-                // The stop test uses the total the service reports on each page; a page without
-                // items also ends the loop.
-                if ((Result_one.notSoldItemsCounter <= Start) || (notSoldItemsList == null) || (notSoldItemsList.Length == 0))
+                // The stop test uses the total the service reports on each page.
+                if (Result_one.notSoldItemsCounter <= Start)
                 {
                     break;
                 }

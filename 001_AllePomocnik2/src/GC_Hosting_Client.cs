@@ -152,7 +152,6 @@ public partial class GC_Hosting_Client
 
         public virtual string UploadFile_URL(string SourceURL, string SubDir, string ServerFileName, bool Overwrite) 
         {
-            Hosting_Client_Error(E_Hosting_Client_Error_Mode.Unsupported_Method, "Nie obsługiwana metoda. Nie można migrować plików z serwera przy wybranym połączeniu z hostingiem.");
             return null;
         }
 
@@ -310,31 +309,26 @@ public partial class GC_Hosting_Client
         //To totalnie opcjonalne
         public virtual  bool Variant_Add(string Http_FileName, string Http_FileName_Variant_tmp, string VariantID, string Description)
         {
-            Hosting_Client_Error(E_Hosting_Client_Error_Mode.Unsupported_Method, "Nie można zmieniać wariantów zdjęć przy wybranym połączeniu z hostingiem. Proszę zmienić ustawienia hostingu.");
             return false;
         }
 
         public virtual bool Variant_Remove(string Http_FileName, string VariantID)
         {
-            Hosting_Client_Error(E_Hosting_Client_Error_Mode.Unsupported_Method, "Nie można zmieniać wariantów zdjęć przy wybranym połączeniu z hostingiem. Proszę zmienić ustawienia hostingu.");
             return false;
         }
 
         public virtual bool Variant_RemoveAll(string Http_FileName) 
         {
-            Hosting_Client_Error(E_Hosting_Client_Error_Mode.Unsupported_Method, "Nie można zmieniać wariantów zdjęć przy wybranym połączeniu z hostingiem. Proszę zmienić ustawienia hostingu.");
             return false;
         }
 		
         public virtual bool Variant_SetVariant(string Http_FileName, string VariantID) 
         {
-			Hosting_Client_Error(E_Hosting_Client_Error_Mode.Unsupported_Method, "Nie można zmieniać wariantów zdjęć przy wybranym połączeniu z hostingiem. Proszę zmienić ustawienia hostingu.");
 			return false;			
         }
 
         public virtual bool Variant_SetOryginal(string Http_FileName) 
         {
-			Hosting_Client_Error(E_Hosting_Client_Error_Mode.Unsupported_Method, "Nie można zmieniać wariantów zdjęć przy wybranym połączeniu z hostingiem. Proszę zmienić ustawienia hostingu.");
 			return false;
         }
 

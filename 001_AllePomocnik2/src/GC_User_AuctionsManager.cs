@@ -238,11 +238,11 @@ public partial class GC_User_AuctionsManager : GC_User_Gallery_Manager
                 result_cyclic = Obj.GC_doGetItemsInfo(AuctionFields.ToArray(), true, true, true, true);
                 // A failed batch is skipped silently, so the combined result holds only the
                 // batches that succeeded and never reports Fail.
-                if ((result_cyclic != null) && (result_cyclic.Fail == false))
+                if (result_cyclic.Fail == false)
                 {                        
-                    AuctionItemsList.AddRange(result_cyclic.arrayItemListInfo ?? new pl_allegrowebapi.ItemInfoStruct[0]);
-                    AuctionItemsNotFound.AddRange(result_cyclic.arrayItemsNotFound ?? new long[0]);
-                    AuctionItemsKilled.AddRange(result_cyclic.arrayItemsAdminKilled ?? new long[0]);                                                
+                    AuctionItemsList.AddRange(result_cyclic.arrayItemListInfo);
+                    AuctionItemsNotFound.AddRange(result_cyclic.arrayItemsNotFound);
+                    AuctionItemsKilled.AddRange(result_cyclic.arrayItemsAdminKilled);                                                
                 }//end if
                 // The batch buffer must be emptied after each send, or the next request would
                 // include IDs that were already queried.

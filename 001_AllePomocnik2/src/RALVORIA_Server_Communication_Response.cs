@@ -9,7 +9,7 @@ using static Module1;
 // Odpowiedź serwera
 //##################################################################################
 [Serializable()]
-public partial class RALVORIA_Server_Communication_Response
+public class RALVORIA_Server_Communication_Response
 {
     public static string RALVORIA_ResponseHeader = "RALVORIA-ServerResponse-v1.0:";
 

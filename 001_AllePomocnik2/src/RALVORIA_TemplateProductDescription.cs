@@ -244,23 +244,20 @@ public partial class RALVORIA_TemplateProductDescription : GC_Item_ID
     /// <summary>
     /// Returns false and changes nothing when cp or its ID is null or empty. When an entry with the
     /// same ID exists, the new one is inserted at that entry's index, so Get_CustomProperty, which
-    /// returns the first match, finds the new one, and the old entry is dropped; otherwise it goes
-    /// to index 0. A null CustomProperty list is created.
+    /// returns the first match, finds the new one; otherwise it goes to index 0. CustomProperty
+    /// must not be null here.
     /// </summary>
     public bool Set_CustomProperty(RALVORIA_Custom_Property cp)
     {
         if (cp != null && cp.ID != null && cp.ID.Length>0)
         {
             int Pos = 0;
-            if (CustomProperty == null) CustomProperty = new List<RALVORIA_Custom_Property>();
             RALVORIA_Custom_Property cp_old = Get_CustomProperty(cp.ID);
             if(cp_old!=null)
             {
                 Pos = CustomProperty.IndexOf(cp_old);
-                CustomProperty.Remove(cp_old);
             }
             CustomProperty.Insert(Pos, cp);
-            ChangeProperty();
             return true;
         }
         return false;

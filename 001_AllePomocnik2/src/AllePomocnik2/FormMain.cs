@@ -26,9 +26,11 @@ namespace AllePomocnik2
         {
             InitializeComponent();
 
-            _StartupOpenProject = StartupOpenProject;
-
+            // Init runs before the startup project path is stored, so the path is still empty
+            // while Init executes.
             Init();
+
+            _StartupOpenProject = StartupOpenProject;
 
         }
 

@@ -37,7 +37,9 @@ namespace AllePomocnik2
         protected static String DTD_HTML_4_01_Strict = "<!DOCTYPE HTML PUBLIC \"-//W3C//DTD HTML 4.01//EN\">";
         protected static String DTD_HTML_5 = "<!DOCTYPE HTML>";
         /// <summary>
-        /// Each tag begins with a newline so the joined page puts every tag on its own line.
+        /// Each opening tag begins with a newline so the joined page puts it on its own line. The
+        /// closing body and html tags have none, because the body read back from the page would
+        /// otherwise gain a newline at each switch between the HTML and visual tabs.
         /// </summary>
         protected static String Tag_Meta_X_UA_Compatible_IE8 = "\n" + "<meta http-equiv=\"X-UA-Compatible\" content=\"IE=8\" />";
         protected static String Tag_Meta_X_UA_Compatible_IE9 = "\n" + "<meta http-equiv=\"X-UA-Compatible\" content=\"IE=9\" />";

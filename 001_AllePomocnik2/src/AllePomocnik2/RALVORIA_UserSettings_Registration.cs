@@ -162,13 +162,6 @@ namespace AllePomocnik2
           }  // switch
 
         }  // if;
-      else  // brak odpowiedzi serwera
-        {
-        yResponce = new RALVORIA_Server_Communication_Response();
-        yResponce.Query_ID = RALVORIA_Server_Communication_Query.RALVORIA_Server_Communication_Query_ID.USER_GET_KEYS;
-        yResponce.Error_ID = RALVORIA_Server_Communication_Response.RALVORIA_Server_Communication_Response_Error_ID.ERROR_CONNECT;
-        yResponce.Error_Message = "Brak połączenia z serwerem AllePomocnik.";
-        }  // else
 
       Response_Error = yResponce;
 

@@ -312,7 +312,7 @@ namespace AllePomocnik2
                             if (comboBox_Operation_Contacts.SelectedItem == Operation_Delete)
                             {
                                 /** Delete **/
-                                if (checkBox_Contacts_Items.Checked == true && _Item.Contacts != null) { _Item.Contacts.Clear(); }
+                                if (checkBox_Contacts_Items.Checked == true) { _Item.Contacts.Clear(); }
                                 // The "other" HTML is cleared together with its own visibility
                                 // flag, so an emptied block is not shown.
                                 if (checkBox_Contacts_Other.Checked == true) { _Item.ContactsOtherHtml = ""; _Item.ShowContactsOther = false; }
@@ -337,7 +337,7 @@ namespace AllePomocnik2
                             if (comboBox_Operation_Sendings.SelectedItem == Operation_Delete)
                             {
                                 /** Delete **/
-                                if (checkBox_Sendings_Items.Checked == true && _Item.Sendings != null) { _Item.Sendings.Clear(); }
+                                if (checkBox_Sendings_Items.Checked == true) { _Item.Sendings.Clear(); }
                                 if (checkBox_Sendings_Other.Checked == true) { _Item.SendingsOtherHtml = ""; _Item.ShowSendingsOther = false; }
                                 _Item.ShowSendings = false;
                             }
@@ -356,7 +356,7 @@ namespace AllePomocnik2
                             if (comboBox_Operation_Payments.SelectedItem == Operation_Delete)
                             {
                                 /** Delete **/
-                                if (checkBox_Payments_Items.Checked == true && _Item.Payments != null) { _Item.Payments.Clear(); }
+                                if (checkBox_Payments_Items.Checked == true) { _Item.Payments.Clear(); }
                                 if (checkBox_Payments_Other.Checked == true) { _Item.PaymentsOtherHtml = ""; _Item.ShowPaymentsOther = false; }
                                 _Item.ShowPayments = false;
                             }
