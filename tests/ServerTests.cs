@@ -46,6 +46,13 @@ namespace AllePomocnik2.Tests
 
     public class ServerTests : IClassFixture<VendorServer>
     {
+        private readonly VendorServer Server;
+
+        public ServerTests(VendorServer Server)
+        {
+            this.Server = Server;
+        }
+
         [Fact]
         public void LogIn_Server_Refused_KeepsTheLicenceGateClosed()
         {
@@ -60,14 +67,20 @@ namespace AllePomocnik2.Tests
         }
 
         [Fact]
-        public void UpdateCheck_ReadsTheServerAnswer()
+        public void UpdateCheck_ReportsTheNewerVersionTheServerOffers()
         {
+            Directory.CreateDirectory(Server.Storage);
+            File.WriteAllLines(Path.Combine(Server.Storage, "update.txt"), new[] { "AllePomocnik_Latest_Version=v2.0.75", "AllePomocnik_Latest_Version_Date=2026-12-01" });
             var Update = new GC_Update();
 
             Assert.True(Update.UpdateCheck());
-            Assert.Equal(GC_Update.Local_Version, Update.Latest_Version);
-            Assert.False(Update.NeedUpdate);
+            Assert.True(Update.NeedUpdate);
             Assert.True(Update.AllePomocnik_Can_ErrorLog);
+            using (var About = new Form_About())
+            {
+                About.Set_Update(Update);
+                Assert.Equal("Najnowsza wersja: v2.0.75 (2026-12-01)", EditorTests.Find<System.Windows.Forms.Label>(About, "label_Latest_Version").Text);
+            }
         }
     }
 }

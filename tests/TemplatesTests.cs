@@ -70,7 +70,7 @@ namespace AllePomocnik2.Tests
 
         /// <summary>
         /// The settings the editor writes, one per line, so a difference names the field (the
-        /// library header HTML apart: Eap2_KeepsTheLibraryHeaderHtml).
+        /// library header HTML is checked on its own).
         /// </summary>
         private static string Fields(RALVORIA_TemplateProductDescription Item)
         {
@@ -98,6 +98,7 @@ namespace AllePomocnik2.Tests
             RALVORIA_TemplateProductDescription Read = GC_ImportExport.Import_TemplateProductDescription(File_Eap2);
 
             Assert.Equal(Fields(Item), Fields(Read));
+            Assert.Equal(new[] { "<p>nagłówek</p>", "<p>nagłówek offline</p>" }, new[] { Read.HeaderLibraryHtml, Read.HeaderLibraryHtmlOffline });
             Assert.Equal("Rower miejski", Read.Title);
         }
 
@@ -194,6 +195,7 @@ namespace AllePomocnik2.Tests
             Assert.Contains("Telefon", Html);
             Assert.Contains("600 100 200", Html);
             Assert.DoesNotContain("Faks", Html);
+            Assert.Contains("href=\"" + GC_AuctionServices.GetLink_Allegro_pl_Question(""), Html);
             foreach (string Gone in new[] { "RALVORIA_AP_PanelInfo_Statute", "Regulamin", "RALVORIA_AP_InfoBoxL", "RALVORIA_AP_SideLinks", "[RALVORIA-AP-", "RALVORIA_AP_TP", "MelteRen" })
             {
                 Assert.DoesNotContain(Gone, Html);
@@ -212,16 +214,6 @@ namespace AllePomocnik2.Tests
 
             Assert.Contains("src=\"" + RALVORIA_AuctionGenerator_Base.TemplatesUrl + "Prosty/logo.png\"", Manager.GetTemplateOnline());
             Assert.DoesNotContain("MelteRen", Manager.GetTemplateOffline());
-        }
-
-        [Fact]
-        public void Eap2_KeepsTheLibraryHeaderHtml()
-        {
-            string File_Eap2 = Path.Combine(NewDir("eap2"), "Rower.eap2");
-            Assert.True(GC_ImportExport.Export_TemplateProductDescription(File_Eap2, Sample()));
-
-            RALVORIA_TemplateProductDescription Read = GC_ImportExport.Import_TemplateProductDescription(File_Eap2);
-            Assert.Equal(new[] { "<p>nagłówek</p>", "<p>nagłówek offline</p>" }, new[] { Read.HeaderLibraryHtml, Read.HeaderLibraryHtmlOffline });
         }
 
         /// <summary>A users manager with one saved user, logged in without the task thread's login.</summary>

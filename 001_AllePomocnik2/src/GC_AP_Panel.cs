@@ -66,8 +66,8 @@ class GC_AP_Panel
 	
 	
 	// ******************** Internal *************** //
-	private static string AP_HTTP_URL_CreatePanel = Environment.GetEnvironmentVariable("ALLEPOMOCNIK_URL_PANELCREATE") ?? "http://panel-service.example/panelcreate.php";
-	private static string AP_HTTP_URL_ModifyPanel = Environment.GetEnvironmentVariable("ALLEPOMOCNIK_URL_PANELUPDATE") ?? "http://panel-service.example/panelupdate.php";
+	private static string AP_HTTP_URL_CreatePanel = Module1.GC_GetSetting("ALLEPOMOCNIK_URL_PANELCREATE", "http://panel-service.example/panelcreate.php");
+	private static string AP_HTTP_URL_ModifyPanel = Module1.GC_GetSetting("ALLEPOMOCNIK_URL_PANELUPDATE", "http://panel-service.example/panelupdate.php");
 	private static string AP_HTTP_URL_Redirect = "http://panel-service.example/redirect.php";
 	private static string AP_HTTP_URL_ShowPanelImg = "http://panel-service.example/showpanelimg.php";
 	private static string AP_HTTP_Pass = "YOUR_PANEL_SERVICE_PASSWORD";

@@ -1710,13 +1710,13 @@ public partial class GC_AllegroSOAP_Client : GC_AllegroSOAP_Data
                 if (AllegroClient_SandBox == null)
                 {
                     AllegroClient_SandBox = new pl_allegrowebapi.serviceService();
-                    AllegroClient_SandBox.Url = Environment.GetEnvironmentVariable("ALLEPOMOCNIK_WEBAPI_SANDBOX_URL") ?? "https://webapi.allegro.pl.webapisandbox.pl/service.php";
+                    AllegroClient_SandBox.Url = Module1.GC_GetSetting("ALLEPOMOCNIK_WEBAPI_SANDBOX_URL", "https://webapi.allegro.pl.webapisandbox.pl/service.php");
                 }
             }
             else if (AllegroClient == null)
             {
                 AllegroClient = new pl_allegrowebapi.serviceService();
-                AllegroClient.Url = Environment.GetEnvironmentVariable("ALLEPOMOCNIK_WEBAPI_URL") ?? AllegroClient.Url;
+                AllegroClient.Url = Module1.GC_GetSetting("ALLEPOMOCNIK_WEBAPI_URL", AllegroClient.Url);
             }
             return true;
         }

@@ -87,6 +87,20 @@ internal static partial class Module1
         }
     }
 
+    /// <summary>
+    /// Reads a setting of the program from its environment variable. Default is returned when the
+    /// variable is not set, so each address stays the one the code names.
+    /// </summary>
+    internal static string GC_GetSetting(string Name, string Default)
+    {
+        string Value = Environment.GetEnvironmentVariable(Name);
+        if (Value != null)
+        {
+            return Value;
+        }
+        return Default;
+    }
+
     internal static unsafe AllePomocnik2.ErrorLog* GC_Error_Log_GetInstance(AllePomocnik2.ErrorLog* s)
     {
         return s;

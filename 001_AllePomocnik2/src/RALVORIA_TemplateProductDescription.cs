@@ -181,7 +181,7 @@ public partial class RALVORIA_TemplateProductDescription : GC_Item_ID
             // The third argument is true here and false in GetHtmlOffline; the online and offline
             // results are cached in separate fields and each is regenerated only when its own
             // field is null.
-            _Html = RALVORIA_AuctionGenerator.GenerateHTML(this, null, true, _AuctionGenerator_Settings ?? _AuctionGenerator_Settings_Generated);
+            _Html = RALVORIA_AuctionGenerator.GenerateHTML(this, null, true, (_AuctionGenerator_Settings != null) ? _AuctionGenerator_Settings : _AuctionGenerator_Settings_Generated);
         }
 
         return _Html;
@@ -198,7 +198,7 @@ public partial class RALVORIA_TemplateProductDescription : GC_Item_ID
                 _AuctionGenerator_Settings_Generated.FitLargeElements_Images = _AuctionGenerator_Settings.FitLargeElements_Images;
                 _AuctionGenerator_Settings_Generated.FitLargeElements_Others = _AuctionGenerator_Settings.FitLargeElements_Others;
             }
-            _HtmlOffline = RALVORIA_AuctionGenerator.GenerateHTML(this, null, false, _AuctionGenerator_Settings ?? _AuctionGenerator_Settings_Generated);
+            _HtmlOffline = RALVORIA_AuctionGenerator.GenerateHTML(this, null, false, (_AuctionGenerator_Settings != null) ? _AuctionGenerator_Settings : _AuctionGenerator_Settings_Generated);
         }
 
         return _HtmlOffline;

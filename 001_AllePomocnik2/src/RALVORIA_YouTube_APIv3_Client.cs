@@ -13,7 +13,7 @@ public class RALVORIA_YouTube_APIv3_Client
     /// Base address of the Data API; the environment variable ALLEPOMOCNIK_YOUTUBE_API_URL
     /// replaces it (e.g. with a local stand-in).
     /// </summary>
-    private static string API_Url = Environment.GetEnvironmentVariable("ALLEPOMOCNIK_YOUTUBE_API_URL") ?? "https://www.googleapis.com/youtube/v3/";
+    private static string API_Url = Module1.GC_GetSetting("ALLEPOMOCNIK_YOUTUBE_API_URL", "https://www.googleapis.com/youtube/v3/");
 
     public RALVORIA_YouTube_APIv3_Client()
     {

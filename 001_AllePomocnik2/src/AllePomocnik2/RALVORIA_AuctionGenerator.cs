@@ -100,14 +100,46 @@ namespace AllePomocnik2
                 else if (User.UserSettings_Allegro != null) ID = User.UserSettings_Allegro.UserID.ToString();
             }
 
-            string[] Kind = { "Comment", "Auctions", "MyPage", "Favourite", "Question" };
-            string[] Href = new string[Kind.Length];
-            for (int i = 0; i < Kind.Length; i++)
+            // The five links follow the order of the template's link ids.
+            switch (Key)
             {
-                System.Reflection.MethodInfo mi = typeof(GC_AuctionServices).GetMethod("GetLink_" + Key + "_" + Kind[i]);
-                Href[i] = (mi != null) ? (string)mi.Invoke(null, new object[] { ID }) : null;
+                case "Aukro_cz":
+                    return new string[] { GC_AuctionServices.GetLink_Aukro_cz_Comment(ID), GC_AuctionServices.GetLink_Aukro_cz_Auctions(ID),
+                        GC_AuctionServices.GetLink_Aukro_cz_MyPage(ID), GC_AuctionServices.GetLink_Aukro_cz_Favourite(ID), GC_AuctionServices.GetLink_Aukro_cz_Question(ID) };
+                case "Molotok_ru":
+                    return new string[] { GC_AuctionServices.GetLink_Molotok_ru_Comment(ID), GC_AuctionServices.GetLink_Molotok_ru_Auctions(ID),
+                        GC_AuctionServices.GetLink_Molotok_ru_MyPage(ID), GC_AuctionServices.GetLink_Molotok_ru_Favourite(ID), GC_AuctionServices.GetLink_Molotok_ru_Question(ID) };
+                case "Aukro_ua":
+                    return new string[] { GC_AuctionServices.GetLink_Aukro_ua_Comment(ID), GC_AuctionServices.GetLink_Aukro_ua_Auctions(ID),
+                        GC_AuctionServices.GetLink_Aukro_ua_MyPage(ID), GC_AuctionServices.GetLink_Aukro_ua_Favourite(ID), GC_AuctionServices.GetLink_Aukro_ua_Question(ID) };
+                case "TeszVesz_hu":
+                    return new string[] { GC_AuctionServices.GetLink_TeszVesz_hu_Comment(ID), GC_AuctionServices.GetLink_TeszVesz_hu_Auctions(ID),
+                        GC_AuctionServices.GetLink_TeszVesz_hu_MyPage(ID), GC_AuctionServices.GetLink_TeszVesz_hu_Favourite(ID), GC_AuctionServices.GetLink_TeszVesz_hu_Question(ID) };
+                case "eBay_pl":
+                    return new string[] { GC_AuctionServices.GetLink_eBay_pl_Comment(ID), GC_AuctionServices.GetLink_eBay_pl_Auctions(ID),
+                        GC_AuctionServices.GetLink_eBay_pl_MyPage(ID), GC_AuctionServices.GetLink_eBay_pl_Favourite(ID), GC_AuctionServices.GetLink_eBay_pl_Question(ID) };
+                case "eBay_com":
+                    return new string[] { GC_AuctionServices.GetLink_eBay_com_Comment(ID), GC_AuctionServices.GetLink_eBay_com_Auctions(ID),
+                        GC_AuctionServices.GetLink_eBay_com_MyPage(ID), GC_AuctionServices.GetLink_eBay_com_Favourite(ID), GC_AuctionServices.GetLink_eBay_com_Question(ID) };
+                case "eBay_de":
+                    return new string[] { GC_AuctionServices.GetLink_eBay_de_Comment(ID), GC_AuctionServices.GetLink_eBay_de_Auctions(ID),
+                        GC_AuctionServices.GetLink_eBay_de_MyPage(ID), GC_AuctionServices.GetLink_eBay_de_Favourite(ID), GC_AuctionServices.GetLink_eBay_de_Question(ID) };
+                case "eBay_co_uk":
+                    return new string[] { GC_AuctionServices.GetLink_eBay_co_uk_Comment(ID), GC_AuctionServices.GetLink_eBay_co_uk_Auctions(ID),
+                        GC_AuctionServices.GetLink_eBay_co_uk_MyPage(ID), GC_AuctionServices.GetLink_eBay_co_uk_Favourite(ID), GC_AuctionServices.GetLink_eBay_co_uk_Question(ID) };
+                case "eBay_es":
+                    return new string[] { GC_AuctionServices.GetLink_eBay_es_Comment(ID), GC_AuctionServices.GetLink_eBay_es_Auctions(ID),
+                        GC_AuctionServices.GetLink_eBay_es_MyPage(ID), GC_AuctionServices.GetLink_eBay_es_Favourite(ID), GC_AuctionServices.GetLink_eBay_es_Question(ID) };
+                case "eBay_be":
+                    return new string[] { GC_AuctionServices.GetLink_eBay_be_Comment(ID), GC_AuctionServices.GetLink_eBay_be_Auctions(ID),
+                        GC_AuctionServices.GetLink_eBay_be_MyPage(ID), GC_AuctionServices.GetLink_eBay_be_Favourite(ID), GC_AuctionServices.GetLink_eBay_be_Question(ID) };
+                case "Aukcjusz":
+                    return new string[] { GC_AuctionServices.GetLink_Aukcjusz_Comment(ID), GC_AuctionServices.GetLink_Aukcjusz_Auctions(ID),
+                        GC_AuctionServices.GetLink_Aukcjusz_MyPage(ID), GC_AuctionServices.GetLink_Aukcjusz_Favourite(ID), GC_AuctionServices.GetLink_Aukcjusz_Question(ID) };
+                default:
+                    return new string[] { GC_AuctionServices.GetLink_Allegro_pl_Comment(ID), GC_AuctionServices.GetLink_Allegro_pl_Auctions(ID),
+                        GC_AuctionServices.GetLink_Allegro_pl_MyPage(ID), GC_AuctionServices.GetLink_Allegro_pl_Favourite(ID), GC_AuctionServices.GetLink_Allegro_pl_Question(ID) };
             }
-            return Href;
         }
 
 

@@ -48,7 +48,7 @@ namespace AllePomocnik2
         /// Web folder of the template files, written into the online HTML; the setting
         /// ALLEPOMOCNIK_TEMPLATES_URL replaces it.
         /// </summary>
-        public static String TemplatesUrl = Environment.GetEnvironmentVariable("ALLEPOMOCNIK_TEMPLATES_URL") ?? "http://templates.example/";
+        public static String TemplatesUrl = Module1.GC_GetSetting("ALLEPOMOCNIK_TEMPLATES_URL", "http://templates.example/");
 
         public RALVORIA_AuctionGenerator_Base()
         {

@@ -35,7 +35,7 @@ namespace AllePomocnik2
         public void Set_HtmlCode(string HtmlCode)
         {
             _HtmlCode = HtmlCode;
-            _Occurrences = GC_HtmlOptimize.Property_Occurrence_Parse(HtmlCode ?? "", new GC_SortableFiltered_BindingList<GC_HtmlOptimize.GC_Property_Occurrence>());
+            _Occurrences = GC_HtmlOptimize.Property_Occurrence_Parse((HtmlCode != null) ? HtmlCode : "", new GC_SortableFiltered_BindingList<GC_HtmlOptimize.GC_Property_Occurrence>());
 
             // The grid is filled by hand, not bound, as in the project editor's lists (Mono's bound grid
             // loses its current cell).
@@ -88,7 +88,9 @@ namespace AllePomocnik2
 
             if (checkBox_AllegroCompatibility.Checked)
             {
-                HtmlDocument.body.innerHTML = GC_AllegroCompatibility.FindAndReplaceNotAllegroCompatibilityElements(HtmlDocument.body.innerHTML) ?? "";
+                // Only an empty body gives null back, so there is nothing to replace then.
+                string CompatibleHtml = GC_AllegroCompatibility.FindAndReplaceNotAllegroCompatibilityElements(HtmlDocument.body.innerHTML);
+                if (CompatibleHtml != null) HtmlDocument.body.innerHTML = CompatibleHtml;
             }
             if (checkBox_NeedlessStyle.Checked) GC_AllegroCompatibility.RemoveNeedlessStyleExpression(HtmlDocument.body);
             if (checkBox_NeedlessClass.Checked) GC_AllegroCompatibility.RemoveNeedlessClass(HtmlDocument.body);

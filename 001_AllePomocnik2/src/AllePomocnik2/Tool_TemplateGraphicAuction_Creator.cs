@@ -1269,7 +1269,8 @@ namespace AllePomocnik2
                 }
                 else
                 {
-                    HtmlCode += GetHtml_From_MappingData() ?? GetHtml_From_EditTemplate();
+                    string MappingHtml = GetHtml_From_MappingData();
+                    HtmlCode += (MappingHtml != null) ? MappingHtml : GetHtml_From_EditTemplate();
 
                 }
 
