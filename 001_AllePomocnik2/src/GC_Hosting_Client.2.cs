@@ -731,17 +731,13 @@ internal class GC_Hosting_Client_NetFramework : GC_Hosting_Client
     }
 
     /// <summary>
-    /// Logowanie: sprawdza połączenie z serwerem FTP listując katalog główny konta.
+    /// FtpWebRequest keeps no session, so logging in only proves the account by listing the
+    /// server's folder; later requests log in again with the stored credential.
     /// </summary>
     public override bool LogIn()
     {
         base.LogIn();
-
-        if (this.FTP_Server == null || this.FTP_Server.Length <= 0)
-        {
-            this.Hosting_Client_Error(E_Hosting_Client_Error_Mode.Connect_Error, "Nie podano adresu serwera FTP.");
-            return false;
-        }
+        if (!this.Pre_LogIn_FTP()) return false;
 
         this.NC_Authentication = new NetworkCredential(this.Login, this.Password);
         try
@@ -761,26 +757,7 @@ internal class GC_Hosting_Client_NetFramework : GC_Hosting_Client
 
     public override string UploadFile(string fileName, string SubDir, string ServerFileName, bool Overwrite)
     {
-        this.UploadedBytes = 0;
-
-        if (!this.IsLoged())
-        {
-            this.Hosting_Client_Error(E_Hosting_Client_Error_Mode.NotLogedIn);
-            return null;
-        }
-
-        this.Set_No_Error();
-        if (ServerFileName == null) return null;
-        if (SubDir == null) SubDir = this.SubDir;
-
-        if (!this.CreateFTPDir(SubDir)) return null;
-
-        // Bez nadpisywania: istniejący plik dostaje znacznik czasu albo upload jest przerywany.
-        if (!Overwrite)
-        {
-            ServerFileName = this.Pre_UploadFile_AddTimeStamp(ServerFileName, SubDir);
-            if (ServerFileName == null) return null;
-        }
+        if (!this.Pre_UploadFile_FTP(ref SubDir, ref ServerFileName, Overwrite)) return null;
 
         try
         {
@@ -804,33 +781,19 @@ internal class GC_Hosting_Client_NetFramework : GC_Hosting_Client
             return null;
         }
 
-        // Adres HTTP wysłanego pliku (jak Uploaded_HTTP_File w trybie HTTP).
+        // An FTP server sends back no address as the HTTP hosting does, so the file's address is
+        // built from HttpRoot.
         return GC_Hosting_ImageList.CombineUrl(this.Get_Full_Dir_HTTP(SubDir), ServerFileName);
     }
 
     public override GC_List_Uniqe<GC_HostingItemInfo> List(string InSubDir, bool ListDir, bool ListFiles)
     {
-        this.Set_No_Error();
-
-        if (this.Can_List() == false)
-        {
-            this.Hosting_Client_Error(E_Hosting_Client_Error_Mode.No_Acces_To_List, "Nie można wyświetlić plików na wybranym koncie hostingowym. Proszę zmienić w ustawieniach hostingu - Serwer/Konto hostingowe.");
-            return null;
-        }
-
-        if (ListDir == false && ListFiles == false) return null;
-
-        if (!this.IsLoged())
-        {
-            this.Hosting_Client_Error(E_Hosting_Client_Error_Mode.NotLogedIn);
-            return null;
-        }
+        if (!this.Pre_List_FTP(ListDir, ListFiles)) return null;
 
         string FullDirFtp = this.Get_Full_Dir_FTP(InSubDir);
         if (FullDirFtp == null) return null;
 
-        GC_List_Uniqe<GC_HostingItemInfo> List = new GC_List_Uniqe<GC_HostingItemInfo>();
-        string HttpRoot = this.Get_Full_Dir_HTTP(InSubDir);
+        System.Collections.Generic.List<EnterpriseDT.Net.Ftp.FTPFile> FTP_Files = new System.Collections.Generic.List<EnterpriseDT.Net.Ftp.FTPFile>();
         try
         {
             using (FtpWebResponse Response = (FtpWebResponse)this.CreateFTPRequest(FullDirFtp.TrimEnd('/') + "/", WebRequestMethods.Ftp.ListDirectoryDetails).GetResponse())
@@ -838,18 +801,7 @@ internal class GC_Hosting_Client_NetFramework : GC_Hosting_Client
             {
                 string Line;
                 while ((Line = Reader.ReadLine()) != null)
-                {
-                    bool IsDir = this.Is_Directory_From_FTP_ListDetail(Line);
-                    if ((IsDir && !ListDir) || (!IsDir && (!ListFiles || !this.Is_File_From_FTP_ListDetail(Line)))) continue;
-
-                    string Name = this.Get_Name_From_FTP_ListDetail(Line);
-                    if (Name == null || Name == "." || Name == "..") continue;
-
-                    GC_HostingItemInfo Info = new GC_HostingItemInfo();
-                    Info.Name = Name;
-                    Info.HttpRoot = HttpRoot;
-                    List.Add(Info);
-                }
+                    FTP_Files.Add(this.Parse_FTP_ListDetail(Line));
             }
         }
         catch (Exception ex)
@@ -858,23 +810,12 @@ internal class GC_Hosting_Client_NetFramework : GC_Hosting_Client
             return null;
         }
 
-        // Jak w kliencie HTTP: tylko listing bieżącego katalogu trafia do pamięci podręcznej.
-        if (InSubDir == this.SubDir)
-        {
-            if (ListFiles && !ListDir) this.Files = List;
-            if (ListDir && !ListFiles) this.Directories = List;
-        }
-
-        return List;
+        return this.List_Process_FTP(FTP_Files, InSubDir, ListDir, ListFiles);
     }
 
     public override bool DeleteFile(string fileName)
     {
-        if (!this.IsLoged())
-        {
-            this.Hosting_Client_Error(E_Hosting_Client_Error_Mode.NotLogedIn);
-            return false;
-        }
+        if (!this.IsLoged_Or_Error()) return false;
 
         this.Set_No_Error();
         try
@@ -893,12 +834,7 @@ internal class GC_Hosting_Client_NetFramework : GC_Hosting_Client
     public override bool DeleteDir(string CustomSubDir)
     {
         if (CustomSubDir == null || CustomSubDir.Replace("\\", "/").Trim('/').Length <= 0) return false;
-
-        if (!this.IsLoged())
-        {
-            this.Hosting_Client_Error(E_Hosting_Client_Error_Mode.NotLogedIn);
-            return false;
-        }
+        if (!this.IsLoged_Or_Error()) return false;
 
         this.Set_No_Error();
         try
@@ -915,19 +851,15 @@ internal class GC_Hosting_Client_NetFramework : GC_Hosting_Client
     }
 
     /// <summary>
-    /// Tworzy katalog (z katalogami nadrzędnymi) na serwerze FTP; pusty katalog to katalog główny konta.
+    /// FTP makes one folder at a time, so the parents are made first; an empty path is the
+    /// account's own folder.
     /// </summary>
     public bool CreateFTPDir(string CustomSubDir)
     {
         if (CustomSubDir == null) return true;
         CustomSubDir = CustomSubDir.Replace("\\", "/").Trim('/');
         if (CustomSubDir.Length <= 0) return true;
-
-        if (!this.IsLoged())
-        {
-            this.Hosting_Client_Error(E_Hosting_Client_Error_Mode.NotLogedIn);
-            return false;
-        }
+        if (!this.IsLoged_Or_Error()) return false;
 
         string Dir = null;
         foreach (string Part in CustomSubDir.Split('/'))
@@ -939,7 +871,8 @@ internal class GC_Hosting_Client_NetFramework : GC_Hosting_Client
             }
             catch (WebException)
             {
-                // Katalog już istnieje (550) - sprawdzane poniżej przez listowanie.
+                // A folder that already exists is refused (550) like any other failure, so only
+                // the listing below tells whether the path is there.
             }
         }
 
@@ -1040,17 +973,13 @@ internal class GC_Hosting_Client_edtFtpNet : GC_Hosting_Client
     }
 
     /// <summary>
-    /// Łączy się z serwerem z adresu FTP_Server (host i port) i loguje; transfer binarny.
+    /// edtFTPnet is given host and port apart; the path in FTP_Server is the account's folder,
+    /// which RemotePath puts before every path.
     /// </summary>
     public override bool LogIn()
     {
         base.LogIn();
-
-        if (this.FTP_Server == null || this.FTP_Server.Length <= 0)
-        {
-            this.Hosting_Client_Error(E_Hosting_Client_Error_Mode.Connect_Error, "Nie podano adresu serwera FTP.");
-            return false;
-        }
+        if (!this.Pre_LogIn_FTP()) return false;
 
         try
         {
@@ -1076,25 +1005,7 @@ internal class GC_Hosting_Client_edtFtpNet : GC_Hosting_Client
 
     public override string UploadFile(string fileName, string SubDir, string ServerFileName, bool Overwrite)
     {
-        this.UploadedBytes = 0;
-
-        if (!this.IsLoged())
-        {
-            this.Hosting_Client_Error(E_Hosting_Client_Error_Mode.NotLogedIn);
-            return null;
-        }
-
-        this.Set_No_Error();
-        if (ServerFileName == null) return null;
-        if (SubDir == null) SubDir = this.SubDir;
-
-        if (!this.CreateFTPDir(SubDir)) return null;
-
-        if (!Overwrite)
-        {
-            ServerFileName = this.Pre_UploadFile_AddTimeStamp(ServerFileName, SubDir);
-            if (ServerFileName == null) return null;
-        }
+        if (!this.Pre_UploadFile_FTP(ref SubDir, ref ServerFileName, Overwrite)) return null;
 
         try
         {
@@ -1112,36 +1023,12 @@ internal class GC_Hosting_Client_edtFtpNet : GC_Hosting_Client
 
     public override GC_List_Uniqe<GC_HostingItemInfo> List(string InSubDir, bool ListDir, bool ListFiles)
     {
-        this.Set_No_Error();
+        if (!this.Pre_List_FTP(ListDir, ListFiles)) return null;
 
-        if (this.Can_List() == false)
-        {
-            this.Hosting_Client_Error(E_Hosting_Client_Error_Mode.No_Acces_To_List, "Nie można wyświetlić plików na wybranym koncie hostingowym. Proszę zmienić w ustawieniach hostingu - Serwer/Konto hostingowe.");
-            return null;
-        }
-
-        if (ListDir == false && ListFiles == false) return null;
-
-        if (!this.IsLoged())
-        {
-            this.Hosting_Client_Error(E_Hosting_Client_Error_Mode.NotLogedIn);
-            return null;
-        }
-
-        GC_List_Uniqe<GC_HostingItemInfo> List = new GC_List_Uniqe<GC_HostingItemInfo>();
-        string HttpRoot = this.Get_Full_Dir_HTTP(InSubDir);
+        EnterpriseDT.Net.Ftp.FTPFile[] FTP_Files;
         try
         {
-            foreach (EnterpriseDT.Net.Ftp.FTPFile File in edtFTPnet.DirDetails(this.RemotePath(InSubDir, null)))
-            {
-                if (File == null || File.Name == null || File.Name == "." || File.Name == "..") continue;
-                if ((File.Dir && !ListDir) || (!File.Dir && !ListFiles)) continue;
-
-                GC_HostingItemInfo Info = new GC_HostingItemInfo();
-                Info.Name = File.Name;
-                Info.HttpRoot = HttpRoot;
-                List.Add(Info);
-            }
+            FTP_Files = edtFTPnet.DirDetails(this.RemotePath(InSubDir, null));
         }
         catch (Exception ex)
         {
@@ -1149,22 +1036,12 @@ internal class GC_Hosting_Client_edtFtpNet : GC_Hosting_Client
             return null;
         }
 
-        if (InSubDir == this.SubDir)
-        {
-            if (ListFiles && !ListDir) this.Files = List;
-            if (ListDir && !ListFiles) this.Directories = List;
-        }
-
-        return List;
+        return this.List_Process_FTP(FTP_Files, InSubDir, ListDir, ListFiles);
     }
 
     public override bool DeleteFile(string fileName)
     {
-        if (!this.IsLoged())
-        {
-            this.Hosting_Client_Error(E_Hosting_Client_Error_Mode.NotLogedIn);
-            return false;
-        }
+        if (!this.IsLoged_Or_Error()) return false;
 
         this.Set_No_Error();
         try
@@ -1183,12 +1060,7 @@ internal class GC_Hosting_Client_edtFtpNet : GC_Hosting_Client
     public override bool DeleteDir(string CustomSubDir)
     {
         if (CustomSubDir == null || CustomSubDir.Replace("\\", "/").Trim('/').Length <= 0) return false;
-
-        if (!this.IsLoged())
-        {
-            this.Hosting_Client_Error(E_Hosting_Client_Error_Mode.NotLogedIn);
-            return false;
-        }
+        if (!this.IsLoged_Or_Error()) return false;
 
         this.Set_No_Error();
         try
@@ -1204,20 +1076,12 @@ internal class GC_Hosting_Client_edtFtpNet : GC_Hosting_Client
         return true;
     }
 
-    /// <summary>
-    /// Tworzy katalog (z katalogami nadrzędnymi) na serwerze FTP; pusty katalog to katalog główny konta.
-    /// </summary>
     public bool CreateFTPDir(string CustomSubDir)
     {
         if (CustomSubDir == null) return true;
         CustomSubDir = CustomSubDir.Replace("\\", "/").Trim('/');
         if (CustomSubDir.Length <= 0) return true;
-
-        if (!this.IsLoged())
-        {
-            this.Hosting_Client_Error(E_Hosting_Client_Error_Mode.NotLogedIn);
-            return false;
-        }
+        if (!this.IsLoged_Or_Error()) return false;
 
         string Dir = null;
         foreach (string Part in CustomSubDir.Split('/'))
@@ -1229,7 +1093,7 @@ internal class GC_Hosting_Client_edtFtpNet : GC_Hosting_Client
             }
             catch (EnterpriseDT.Net.Ftp.FTPException)
             {
-                // Katalog już istnieje - sprawdzane poniżej przez listowanie.
+                // The folder may exist already; the listing below decides.
             }
         }
 
@@ -1247,11 +1111,12 @@ internal class GC_Hosting_Client_edtFtpNet : GC_Hosting_Client
     }
 
     /// <summary>
-    /// Ścieżka na serwerze względem katalogu logowania: ścieżka z FTP_Server + podkatalog (+ plik).
+    /// edtFTPnet takes paths relative to the folder the login lands in, not URLs, so the path of
+    /// FTP_Server comes first.
     /// </summary>
     private string RemotePath(string CustomSubDir, string FileName)
     {
-        string Path = (Uri.UnescapeDataString(new Uri(this.FTP_Server).AbsolutePath).Trim('/') + "/" + (CustomSubDir ?? "").Replace("\\", "/").Trim('/')).Trim('/');
+        string Path = (Uri.UnescapeDataString(new Uri(this.FTP_Server).AbsolutePath).Trim('/') + "/" + ((CustomSubDir != null) ? CustomSubDir : "").Replace("\\", "/").Trim('/')).Trim('/');
         if (FileName != null)
             Path = (Path.Length > 0) ? Path + "/" + FileName : FileName;
         return Path;

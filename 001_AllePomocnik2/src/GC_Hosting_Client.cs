@@ -1009,7 +1009,7 @@ public partial class GC_Hosting_Client
         }
 
         /// <summary>
-        /// Błąd bez własnego komunikatu (np. NotLogedIn)
+        /// NotLogedIn gets its message here, so the clients that only report it need not repeat it.
         /// </summary>
         protected void Hosting_Client_Error(E_Hosting_Client_Error_Mode Error_Mode)
         {
@@ -1017,7 +1017,8 @@ public partial class GC_Hosting_Client
         }
 
         /// <summary>
-        /// Wstawia znacznik czasu (z milisekundami) przed rozszerzenie: "a.jpg" -> "a_20240131235959123.jpg"
+        /// The stamp goes before the extension and carries milliseconds, so two uploads of one name
+        /// within a second still get different names: "a.jpg" -> "a_20240131235959123.jpg".
         /// </summary>
         public static string AddTimeStampToFileName(string FileName)
         {
@@ -1025,6 +1026,99 @@ public partial class GC_Hosting_Client
                 return null;
 
             return Path.GetFileNameWithoutExtension(FileName) + "_" + DateTime.Now.ToString("yyyyMMddHHmmssfff") + Path.GetExtension(FileName);
+        }
+
+        //--------------------------------------
+        //Shared by the FTP clients
+        //--------------------------------------
+
+        /// <summary>
+        /// Unlike IsLoged, this also records why the caller stops.
+        /// </summary>
+        protected bool IsLoged_Or_Error()
+        {
+            if (IsLoged())
+                return true;
+
+            Hosting_Client_Error(E_Hosting_Client_Error_Mode.NotLogedIn);
+            return false;
+        }
+
+        protected bool Pre_LogIn_FTP()
+        {
+            if (FTP_Server != null && FTP_Server.Length > 0)
+                return true;
+
+            Hosting_Client_Error(E_Hosting_Client_Error_Mode.Connect_Error, "Nie podano adresu serwera FTP.");
+            return false;
+        }
+
+        /// <summary>
+        /// FTP has no server side that makes folders or renames taken files, so the client does it
+        /// before sending: the folder is made, and without Overwrite a taken name gets a time stamp
+        /// or stops the upload (false). SubDir null means the client's own SubDir.
+        /// </summary>
+        protected bool Pre_UploadFile_FTP(ref string SubDir, ref string ServerFileName, bool Overwrite)
+        {
+            UploadedBytes = 0;
+
+            if (!IsLoged_Or_Error())
+                return false;
+
+            Set_No_Error();
+            if (ServerFileName == null)
+                return false;
+            if (SubDir == null)
+                SubDir = this.SubDir;
+
+            if (!CreateDir(SubDir))
+                return false;
+
+            if (!Overwrite)
+                ServerFileName = Pre_UploadFile_AddTimeStamp(ServerFileName, SubDir);
+            return ServerFileName != null;
+        }
+
+        protected bool Pre_List_FTP(bool ListDir, bool ListFiles)
+        {
+            Set_No_Error();
+
+            if (Can_List() == false)
+            {
+                Hosting_Client_Error(E_Hosting_Client_Error_Mode.No_Acces_To_List, "Nie można wyświetlić plików na wybranym koncie hostingowym. Proszę zmienić w ustawieniach hostingu - Serwer/Konto hostingowe.");
+                return false;
+            }
+
+            return (ListDir || ListFiles) && IsLoged_Or_Error();
+        }
+
+        /// <summary>
+        /// Entries the parser could not read come as null and are left out. As in the HTTP client,
+        /// only a listing of the client's own SubDir replaces the cached Files or Directories.
+        /// </summary>
+        protected GC_List_Uniqe<GC_HostingItemInfo> List_Process_FTP(IEnumerable<FTPFile> FTP_Files, string InSubDir, bool ListDir, bool ListFiles)
+        {
+            GC_List_Uniqe<GC_HostingItemInfo> List = new GC_List_Uniqe<GC_HostingItemInfo>();
+            string FullDirHttp = Get_Full_Dir_HTTP(InSubDir);
+
+            foreach (FTPFile File in FTP_Files)
+            {
+                if (File == null || File.Name == null || File.Name == "." || File.Name == "..") continue;
+                if ((File.Dir && !ListDir) || (!File.Dir && !ListFiles)) continue;
+
+                GC_HostingItemInfo Info = new GC_HostingItemInfo();
+                Info.Name = File.Name;
+                Info.HttpRoot = FullDirHttp;
+                List.Add(Info);
+            }
+
+            if (InSubDir == SubDir)
+            {
+                if (ListFiles && !ListDir) Files = List;
+                if (ListDir && !ListFiles) Directories = List;
+            }
+
+            return List;
         }
 
         protected void SetTimeOut(WebRequest Request)
