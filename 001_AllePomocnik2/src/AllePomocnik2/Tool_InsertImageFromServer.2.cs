@@ -7,9 +7,6 @@ namespace AllePomocnik2
 {
     public partial class Tool_InsertImageFromServer : Form
     {
-        /// <summary>
-        /// Logowanie do hostingu kontem bieżącego użytkownika (ustawienia hostingu użytkownika).
-        /// </summary>
         bool LogIn()
         {
             GC_User User = (Module1.GC_UsersManager_Instance != null) ? Module1.GC_UsersManager_Instance.CurrentUser : null;
@@ -20,8 +17,8 @@ namespace AllePomocnik2
         }
 
         /// <summary>
-        /// Nowy wariant zdjęcia z Tag menu: aktualne zdjęcie z serwera ze znakiem wodnym (tekst lub grafika),
-        /// wysłane jak w Variants_New i dołączone jako wariant.
+        /// Like Variants_New, but the new variant is the server's image with a watermark, and the
+        /// watermark's text or image file becomes the variant's description.
         /// </summary>
         void Variants_New_Text()
         {
@@ -54,28 +51,7 @@ namespace AllePomocnik2
                 string FileName = Path.Combine(TempDir, FileNames.GenerateNonExistFileName(TempDir, Path.GetFileNameWithoutExtension(ItemInfo.Name) + ".jpg"));
 
                 if (GC_ImageTransform.SaveAsJpeg(FileName, Dlg.GetImageWithStamp(), 90))
-                {
-                    var new_image_HttpUrl = Hosting.Add(FileName, false);
-                    if (new_image_HttpUrl != null)
-                    {
-                        Form_UploadImages frm = new Form_UploadImages();
-                        frm.Mode_AutoClose_OnSuccess = true;
-                        frm.Mode_AutoSend = true;
-                        frm.SetHosting(Hosting);
-
-                        frm.ShowDialog(this);
-
-                        string New_HttpUrl = new_image_HttpUrl.HttpUrl;
-                        if (New_HttpUrl != null && New_HttpUrl.Length > 0)
-                        {
-                            string Description = Dlg.IsWaterMark_Text() ? Dlg.GetWaterMark_Text() : Dlg.GetWaterMark_ImageStamp_FileName();
-                            if (Hosting.Variant_Add(Parent_HttpUrl, New_HttpUrl, null, Description))
-                            {
-                                ListFiles();
-                            }
-                        }
-                    }
-                }
+                    Variants_New(ItemInfo, FileName, Dlg.IsWaterMark_Text() ? Dlg.GetWaterMark_Text() : Dlg.GetWaterMark_ImageStamp_FileName());
             }
 
             Dlg.Dispose();

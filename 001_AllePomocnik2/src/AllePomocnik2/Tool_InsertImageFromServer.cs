@@ -422,29 +422,34 @@ namespace AllePomocnik2
                 if (openFileDialog_Image.ShowDialog(this) == DialogResult.OK)
                 {
                     string FileName = openFileDialog_Image.FileName;
-                    // Add only queues the file; its HttpUrl is filled only by a successful upload
-                    // in the dialog below, so an empty address afterwards means the upload failed
-                    // and no variant is linked.
-                    var new_image_HttpUrl = Hosting.Add(FileName, false);
-                    if (new_image_HttpUrl != null)
+                    Variants_New(ItemInfo, FileName, null);
+                }
+            }
+        }
+
+        void Variants_New(GC_Hosting_Client.GC_HostingItemInfo ItemInfo, string FileName, string Description)
+        {
+            // Add only queues the file; its HttpUrl is filled only by a successful upload
+            // in the dialog below, so an empty address afterwards means the upload failed
+            // and no variant is linked.
+            var new_image_HttpUrl = Hosting.Add(FileName, false);
+            if (new_image_HttpUrl != null)
+            {
+                Form_UploadImages frm = new Form_UploadImages();
+                frm.Mode_AutoClose_OnSuccess = true;
+                frm.Mode_AutoSend = true;
+                frm.SetHosting(Hosting);
+
+                frm.ShowDialog(this);
+
+                string HttpUrl = new_image_HttpUrl.HttpUrl;
+                if (HttpUrl != null && HttpUrl.Length > 0)
+                {
+                    string New_HttpUrl = new_image_HttpUrl.HttpUrl;
+                    string Parent_HttpUrl = GC_Hosting_ImageList.CombineUrl(ItemInfo.HttpRoot, ItemInfo.Name);
+                    if (Hosting.Variant_Add(Parent_HttpUrl, New_HttpUrl, null, Description))
                     {
-                        Form_UploadImages frm = new Form_UploadImages();
-                        frm.Mode_AutoClose_OnSuccess = true;
-                        frm.Mode_AutoSend = true;
-                        frm.SetHosting(Hosting);
-
-                        frm.ShowDialog(this);
-
-                        string HttpUrl = new_image_HttpUrl.HttpUrl;
-                        if (HttpUrl != null && HttpUrl.Length > 0)
-                        {
-                            string New_HttpUrl = new_image_HttpUrl.HttpUrl;
-                            string Parent_HttpUrl = GC_Hosting_ImageList.CombineUrl(ItemInfo.HttpRoot, ItemInfo.Name);
-                            if (Hosting.Variant_Add(Parent_HttpUrl, New_HttpUrl, null, null))
-                            {
-                                ListFiles();
-                            }
-                        }
+                        ListFiles();
                     }
                 }
             }
