@@ -6,14 +6,8 @@ using System.Drawing.Drawing2D;
 using System.Drawing.Imaging;
 
 
-/// <summary>
-/// Funkcje do transformacji obrazków: skalowanie, kopiowanie, wczytywanie z URL, zapis JPEG, znak wodny tekstowy
-/// </summary>
 partial class GC_ImageTransform
 {
-    /// <summary>
-    /// Skaluje obrazek do zadanych wymiarów (nowy obrazek)
-    /// </summary>
     public static Image ResizeImage(Image imgToResize, int Width, int Height)
     {
         if ((imgToResize == null) || (Width <= 0) || (Height <= 0))
@@ -33,7 +27,7 @@ partial class GC_ImageTransform
     }
 
     /// <summary>
-    /// Kopia obrazka niezależna od strumienia, z którego obrazek wczytano
+    /// An image read from a stream needs that stream for as long as it lives; the copy does not.
     /// </summary>
     public static Image CopyImage(Image Img)
     {
@@ -46,7 +40,8 @@ partial class GC_ImageTransform
     }
 
     /// <summary>
-    /// Przenosi rozdzielczość (dpi) obrazka; obrazek w pamięci może mieć 0 dpi, wtedy zostaje domyślna
+    /// An image made in memory can report 0 dpi, which SetResolution refuses, so the new bitmap
+    /// then keeps its default.
     /// </summary>
     public static void CopyResolution(Bitmap To, Image From)
     {
@@ -54,9 +49,6 @@ partial class GC_ImageTransform
             To.SetResolution(From.HorizontalResolution, From.VerticalResolution);
     }
 
-    /// <summary>
-    /// Wczytuje obrazek z adresu URL (http, https)
-    /// </summary>
     public static Image LoadImageURL(string Url)
     {
         if ((Url == null) || (Url.Length <= 0))
@@ -74,7 +66,7 @@ partial class GC_ImageTransform
     }
 
     /// <summary>
-    /// Zapis obrazka w formacie JPEG z zadaną jakością (1..100)
+    /// Save the image as JPEG with the given quality (1..100); a failed save gives false
     /// </summary>
     public static bool SaveAsJpeg(Stream ToStream, Image Img, int Quality)
     {
@@ -96,9 +88,6 @@ partial class GC_ImageTransform
         return (false);
     }
 
-    /// <summary>
-    /// Zapis obrazka do pliku JPEG z zadaną jakością (1..100)
-    /// </summary>
     public static bool SaveAsJpeg(string FileName, Image Img, int Quality)
     {
         if ((FileName == null) || (Img == null))
@@ -116,14 +105,15 @@ partial class GC_ImageTransform
     }
 
     /// <summary>
-    /// ProcessImage dla pliku: wynik zapisany jako JPEG; przy limicie rozmiaru pliku jakość obniżana, aż plik się zmieści.
+    /// ProcessImage for a file, saved as JPEG. With a file size limit the quality is lowered step by
+    /// step until the file fits, since the size of a JPEG is known only once it is written.
     /// </summary>
     public static bool ProcessImage_File(string FileName, string ToFileName, GC_ImageTransform_ImageEdit_Batch_Params Params)
     {
         if ((FileName == null) || (ToFileName == null) || (Params == null))
             return (false);
 
-        // Obraz znaku wodnego nie jest zapisywany w ustawieniach - wczytywany z pliku.
+        // The settings keep only the watermark image's file name, so the image is read here.
         if (Params.AddWatherMark && Params.AddWatherMark_Image && Params.WatherMark_Image == null)
             Params.WatherMark_Image = LoadImage(Params.WatherMark_Image_FileName);
 
@@ -140,8 +130,8 @@ partial class GC_ImageTransform
     }
 
     /// <summary>
-    /// Rysuje tekst znaku wodnego: przezroczystość Alpha (0..1), obrót o Angle wokół środka prostokąta.
-    /// Szerokość lub wysokość 0 - prostokąt o wymiarach tekstu.
+    /// Draw the watermark text with opacity Alpha (0..1), turned by Angle about the middle of the
+    /// rectangle. A width or height of 0 takes the size of the text.
     /// </summary>
     public static void WatherMark(Graphics g, string StampString, int PosX, int PosY, int Width, int Height, float Alpha, Font TextFont, System.ValueType TextColor, float Angle)
     {

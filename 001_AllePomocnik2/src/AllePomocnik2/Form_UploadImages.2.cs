@@ -17,7 +17,8 @@ namespace AllePomocnik2
         }
 
         /// <summary>
-        /// Wysyła zaznaczone zdjęcia (pliki i adresy URL) w wątku w tle; postęp i wynik w labelStat.
+        /// The upload runs on a background thread so that the window stays responsive; progress and
+        /// the result are shown in labelStat.
         /// </summary>
         private void UploadClick()
         {
@@ -25,7 +26,7 @@ namespace AllePomocnik2
 
             GC_User User = (Module1.GC_UsersManager_Instance != null) ? Module1.GC_UsersManager_Instance.CurrentUser : null;
 
-            // Zaloguj, gdy wywołujący tego nie zrobił.
+            // A caller may hand over a client that is not logged in yet.
             if (!Hosting.IsLoged() && User != null)
                 Hosting.LogIn(User.User_Login, User.User_Pass, User.Hosting_Settings);
 
@@ -49,7 +50,7 @@ namespace AllePomocnik2
         }
 
         /// <summary>
-        /// Zdarzenie z wątku wysyłania - przekazywane do wątku okna.
+        /// The event comes from the upload thread, so the controls are updated on the window's thread.
         /// </summary>
         private void Hosting_FileUpload_Progress(object sender, EventArgs e)
         {
@@ -72,7 +73,6 @@ namespace AllePomocnik2
                 return;
             }
 
-            // Koniec wysyłania.
             Hosting.FileUpload_Progress -= Hosting_FileUpload_Progress;
             NumUploadedFiles = Success;
             panel1.Enabled = true;
@@ -91,8 +91,8 @@ namespace AllePomocnik2
         }
 
         /// <summary>
-        /// Pomniejsza zdjęcia według ustawień masowej edycji (User.ImageEdit_Batch_Params): kopie JPEG w katalogu tymczasowym
-        /// zastępują pliki do wysłania.
+        /// Shrinks the images by the user's batch edit settings. The user's files are left as they are:
+        /// JPEG copies in the temporary folder are uploaded instead.
         /// </summary>
         private void BatchImageEdit(List<GC_Hosting_ImageList.GC_Image_Item> Items)
         {
@@ -139,7 +139,8 @@ namespace AllePomocnik2
         }
 
         /// <summary>
-        /// Ustawienia hostingu użytkownika; po zmianie ponowne logowanie i odświeżenie listy katalogów.
+        /// Changed hosting settings take effect only at login, so the client logs in again and the
+        /// folder list is filled anew.
         /// </summary>
         private void buttonAccountConfigure_Click(object sender, EventArgs e)
         {

@@ -6,10 +6,6 @@ namespace AllePomocnik2
 {
     public partial class Tool_Panel2_Edit : Form
     {
-        /// <summary>
-        /// Zakładki bez nagłówków, panele bieżącego użytkownika, listy wyboru (sortowanie, filtry, czcionki,
-        /// wzory wyglądu, szablony paneli z serwera).
-        /// </summary>
         private void Init()
         {
             MultiPanel_Main.TabsVisible = false;
@@ -31,7 +27,7 @@ namespace AllePomocnik2
             comboBox_Thumb_photoSize.Items.Add(new GC_Item_Pair("Średnia miniaturka", "medium"));
             comboBox_Thumb_photoSize.Items.Add(new GC_Item_Pair("Duża miniaturka", "large"));
 
-            // Czcionki i wzory wyglądu z serwera; bez odpowiedzi serwera - czcionki z projektu formularza.
+            // Fonts come from the server; without its answer the fonts set in the designer stay.
             foreach (ComboBox Font_ComboBox in new ComboBox[] { comboBox_Title_Font_Name, comboBox_TimeToEnd_Font_Name, comboBox_Price_Font_Name })
             {
                 List<GC_Item_Pair> Fonts = new List<GC_Item_Pair>();
@@ -55,7 +51,7 @@ namespace AllePomocnik2
         }
 
         /// <summary>
-        /// Pozycje listy w kolejności wartości wyliczenia (Value_Int = indeks).
+        /// The names must come in the order of the enum's values, since an item's Value_Int is its index.
         /// </summary>
         private static void Fill_ComboBox(ComboBox Control, string[] Names)
         {
@@ -88,7 +84,7 @@ namespace AllePomocnik2
             if (Item.ItemDrawParams != null)
                 ItemDrawParams_FromString(Item.ItemDrawParams.Params_ToString());
 
-            // Wybór szablonu wpisuje jego parametry domyślne - parametry panelu nadpisują je niżej.
+            // Selecting the template writes its default parameters, so the panel's own ones follow.
             foreach (object Template in comboBox_Panel_Template.Items)
                 if (Template.ToString() == Item.TemplateName)
                     comboBox_Panel_Template.SelectedItem = Template;
@@ -98,7 +94,7 @@ namespace AllePomocnik2
         }
 
         /// <summary>
-        /// Numer kategorii Allegro, w której wyszukiwane są aukcje panelu (0 lub pusty - wszystkie).
+        /// The panel looks for auctions in this Allegro category; 0 or empty means all categories.
         /// </summary>
         private void button_Kategoria_Wybierz_Click(object sender, EventArgs e)
         {
