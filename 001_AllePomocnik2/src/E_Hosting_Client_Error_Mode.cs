@@ -1,12 +1,12 @@
 /// <summary>
-/// Tryb błędu klienta hostingu (GC_Hosting_Client, GC_Hosting)
+/// Error kinds of the hosting clients (GC_Hosting_Client) and of GC_Hosting.
 /// </summary>
 public enum E_Hosting_Client_Error_Mode
 {
     RALVORIA_OK,
     RALVORIA_UninitializedRequest,
 
-    //Błędy lokalne
+    // Errors found locally.
     Error_Unknown,
     Connect_Error,
     NotLogedIn,
@@ -22,7 +22,7 @@ public enum E_Hosting_Client_Error_Mode
     RALVORIA_Hosting_GenereteServerFileName,
     RALVORIA_Hosting_FileExistOnServer,
 
-    //Błędy zwrócone przez serwer hostingu
+    // Errors the hosting server returned.
     Hst_Upload_Return_Error,
     Hst_List_Return_Error,
     Hst_Correspondence_Return_Error,
@@ -32,7 +32,7 @@ public enum E_Hosting_Client_Error_Mode
     Hst_DeleteDir_No_Acces,
     Hst_DeleteFile,
 
-    //Błędy komunikacji z serwerem AllePomocnik
+    // Errors of the communication with the AllePomocnik server.
     RALVORIA_Server_ConnectionError,
     RALVORIA_Server_ResponseError,
     RALVORIA_Server_LoginError,
@@ -43,7 +43,7 @@ public enum E_Hosting_Client_Error_Mode
 }
 
 /// <summary>
-/// Stan hostingu (GC_Hosting)
+/// State of GC_Hosting.
 /// </summary>
 public enum E_Hosting_Stat
 {

@@ -2,17 +2,19 @@ using System;
 using System.Text.RegularExpressions;
 
 /// <summary>
-/// Zdjęcia w kodzie HTML: zbieranie (Scan) i podmiana adresów lokalnych na adresy na serwerze.
+/// The images of HTML code: collecting them (Scan) and pointing their local addresses at the
+/// addresses on the server.
 /// </summary>
 public partial class GC_Hosting_ImageList
 {
 	/// <summary>
-	/// Adres z CSS: url(a.jpg), url('a.jpg'), url("a.jpg")
+	/// An address in CSS: url(a.jpg), url('a.jpg') or url("a.jpg").
 	/// </summary>
 	private static readonly Regex Css_Url = new Regex("url\\(\\s*['\"]?([^'\")]+?)['\"]?\\s*\\)", RegexOptions.IgnoreCase);
 
 	/// <summary>
-	/// Dodaje zdjęcia z kodu HTML: src obrazków, atrybuty background i adresy url(...) w CSS.
+	/// Adds the images of the HTML code: the src of IMG elements, background attributes and url(...)
+	/// addresses in CSS.
 	/// </summary>
 	public bool Scan(string Html)
 	{
@@ -39,8 +41,8 @@ public partial class GC_Hosting_ImageList
 	}
 
 	/// <summary>
-	/// Podmienia w elemencie (src, background, url(...) w stylu, arkusz elementu STYLE) adresy wysłanych
-	/// zdjęć na adresy na serwerze. Zwraca true, gdy coś zmieniono.
+	/// Points the uploaded images' addresses in the element (src, background, url(...) in its style,
+	/// the sheet of a STYLE element) at the server. True when anything changed.
 	/// </summary>
 	public bool ReplaceImages_ToHttpUrl(MSHTML.IHTMLElement Element)
 	{
@@ -82,7 +84,7 @@ public partial class GC_Hosting_ImageList
 	}
 
 	/// <summary>
-	/// CSS z podmienionymi adresami url(...) albo null, gdy nic nie zmieniono.
+	/// The CSS with its url(...) addresses replaced, or null when nothing changed.
 	/// </summary>
 	private string Replace_CssUrls(string Css)
 	{
@@ -100,8 +102,8 @@ public partial class GC_Hosting_ImageList
 	}
 
 	/// <summary>
-	/// Adres na serwerze dla adresu z HTML: dopasowanie jak w ReplaceImages_ToHttpUrl(GC_Gallery) - ścieżka lokalna,
-	/// a dla zdjęć migrowanych poprzedni adres.
+	/// The server address for an address found in HTML, matched as ReplaceImages_ToHttpUrl(GC_Gallery)
+	/// matches: by the local path, or by the previous address for a migrated image.
 	/// </summary>
 	private string Get_HttpUrl_ForLocal(string Url)
 	{

@@ -4,8 +4,8 @@ class GC_Http
     {
     }
     /// <summary>
-    /// Wysyła parametry formularzem POST (application/x-www-form-urlencoded, UTF-8). Zwraca odpowiedź serwera
-    /// albo null, gdy adres jest pusty lub wystąpił błąd połączenia.
+    /// Sends the parameters as a POST form (application/x-www-form-urlencoded, UTF-8). Returns the
+    /// server's answer, or null when the address is empty or the connection failed.
     /// </summary>
     public static string RALVORIA_ServerQuery_POST(string url, System.Collections.Generic.Dictionary<string, string> Params)
     {

@@ -5,7 +5,8 @@ internal static partial class Module1
     private static readonly DateTime UnixTime_Epoch = new DateTime(1970, 1, 1, 0, 0, 0, DateTimeKind.Utc);
 
     /// <summary>
-    /// Czas serwisu aukcyjnego (sekundy od 1970-01-01 UTC) jako czas lokalny; null dla 0 (brak czasu).
+    /// The auction service's time (seconds since 1970-01-01 UTC) as local time; null for 0, which the
+    /// service gives when there is no time.
     /// </summary>
     internal static ValueType GC_UnixTime_To_DateTime(long UnixTime)
     {
@@ -14,7 +15,7 @@ internal static partial class Module1
     }
 
     /// <summary>
-    /// Czas (DateTime) jako sekundy od 1970-01-01 UTC; 0 dla null lub wartości innego typu.
+    /// A DateTime as seconds since 1970-01-01 UTC; 0 for null or a value of another type.
     /// </summary>
     internal static float GC_DateTime_To_UnixTime(ValueType Time)
     {

@@ -73,7 +73,8 @@ public class Result_AllegroWebApi_Base
   }  // Result_AllegroWebApi_Base
 
 
-// Wyniki metod GC_do... klienta SOAP: pola odpowiedzi danej metody WebAPI
+// Results of the SOAP client's GC_do... methods, each holding the response fields of its WebAPI
+// method.
 [Serializable()]
 public class Result_doLoginEnc : Result_AllegroWebApi_Base
   {
@@ -175,7 +176,7 @@ public class Result_doGetMyNotSoldItems : Result_AllegroWebApi_Base
 [Serializable()]
 public class Result_doVerifyItem : Result_AllegroWebApi_Base
   {
-  // itemListed z WebAPI: 1 - wystawiona, 0 - jeszcze w kolejce, -1 - nie wystawiona (błąd)
+  // itemListed as the WebAPI gives it: 1 listed, 0 still queued, -1 not listed (an error).
   public enum E_Listed
     {
     Fail = -1

@@ -202,10 +202,6 @@ public class RALVORIA_Server_Communication_Query
         }
     }
 
-    // 
-    // Description:
-    // dodaje kazda pare slownika jako parametr ParamName[klucz]
-    // 
     public void AddParam(string ParamName, Dictionary<string, string> ParamValues)
     {
         if (ParamValues != null)

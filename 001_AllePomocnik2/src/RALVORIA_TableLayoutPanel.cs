@@ -3,8 +3,8 @@ using System.Windows.Forms;
 namespace AllePomocnik2
 {
     /// <summary>
-    /// TableLayoutPanel rysowany z podwójnym buforowaniem, żeby tło głównego okna nie migotało przy
-    /// zmianie rozmiaru.
+    /// A TableLayoutPanel painted with double buffering, so that the main window's background does not
+    /// flicker while the window is resized.
     /// </summary>
     public class RALVORIA_TableLayoutPanel : TableLayoutPanel
     {

@@ -153,7 +153,7 @@ namespace AllePomocnik
             }
         }
         /// <summary>
-        /// Czasy rozpoczęcia i zakończenia jako tekst dla kolumn grida (null, gdy czasu brak).
+        /// Start and end times as text for the grid columns; null when the service gave no time.
         /// </summary>
         public string Start_Time_String
         {
@@ -207,7 +207,7 @@ namespace AllePomocnik
         }
         public string _Category_ID_Description;
         /// <summary>
-        /// Ścieżka kategorii z zapisanego drzewa kategorii serwisu, jak w szablonach aukcji.
+        /// Category path from the service's saved category tree, shown as the auction templates show it.
         /// </summary>
         public string Get_Category_ID_Description(int Category_ID)
         {
@@ -328,7 +328,7 @@ namespace AllePomocnik
         }
 
         /// <summary>
-        /// Szablon aukcji bieżącego użytkownika, z którego wystawiono aukcję, lub null.
+        /// The current user's auction template the auction was listed from, or null.
         /// </summary>
         public RALVORIA_TemplateAuction Find_TemplateAuction_ByID()
         {

@@ -7,7 +7,8 @@ namespace AllePomocnik2
     {
         #region Registration, ErrorLog ...
         /// <summary>
-        /// Co 15 s: informacja o nieudanym logowaniu do konta AllePomocnik i o kończącym się abonamencie.
+        /// Every 15 seconds the menu shows whether logging in to the AllePomocnik account failed and
+        /// whether the subscription runs out soon.
         /// </summary>
         private void timer_Registration_Check_Tick(object sender, EventArgs e)
         {
@@ -22,7 +23,7 @@ namespace AllePomocnik2
 
             toolStripMenuItem_Login_Fail.Visible = !User.Is_Logged_Server();
 
-            // "Za kilka dni wygaśnie abonament." - tydzień przed końcem ważności klucza
+            // The expiry warning shows in the last week of the key's validity.
             int Days = UsersManager.Registration_DaysToRegistrationExpired();
             toolStripMenuItem_Registration_Expired.Visible = (Days >= 0 && Days <= 7);
             toolStripMenuItem_Registration_Expired.ToolTipText = UsersManager.Registration_DaysToRegistrationExpiredDescription();
@@ -39,15 +40,15 @@ namespace AllePomocnik2
         }
 
         /// <summary>
-        /// Wysyła końcówkę dziennika błędów na serwer; po przyjęciu dopisuje go do Error_Old.log.
-        /// False gdy serwer nie przyjął dziennika.
+        /// Sends the end of the error log to the server. Only once the server has taken it is the log
+        /// moved to Error_Old.log, so a refused log is sent again next time. False when refused.
         /// </summary>
         private unsafe bool Error_Log_Server()
         {
             fixed (ErrorLog* Log = &Module1.ErrorLogInstance)
             {
                 byte[] Error_Log = Module1.GC_Error_Log_LoadLogFile_Last(Log);
-                if (Error_Log == null) return true;  // brak nowych błędów
+                if (Error_Log == null) return true;  // No new errors, so nothing to send.
 
                 GC_UsersManager UsersManager = Module1.GC_UsersManager_Instance;
                 GC_User User = (UsersManager != null) ? UsersManager.CurrentUser : null;

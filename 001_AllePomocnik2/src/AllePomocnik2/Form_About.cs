@@ -4,7 +4,7 @@ using System.Windows.Forms;
 namespace AllePomocnik2
 {
     /// <summary>
-    /// Okno "O programie": wersja programu i wynik sprawdzenia aktualizacji.
+    /// The "O programie" window: the program's version and the result of the update check.
     /// </summary>
     public partial class Form_About : Form
     {
@@ -18,7 +18,8 @@ namespace AllePomocnik2
         }
 
         /// <summary>
-        /// Pokazuje wynik ostatniego sprawdzenia aktualizacji.
+        /// Shows the result of the last update check; the link to the new version appears only when
+        /// the server offers a newer one.
         /// </summary>
         public void Set_Update(GC_Update Update)
         {

@@ -5,8 +5,9 @@ using AllePomocnik;
 namespace AllePomocnik2
 {
     /// <summary>
-    /// Archiwum aukcji bieżącego użytkownika: wybór archiwum (miesiąc zakończenia aukcji) i lista jego
-    /// aukcji ze szczegółami; aukcje archiwum są wczytywane z dysku przy pierwszym wyborze.
+    /// The current user's auction archive: an archive (the month the auctions ended) is chosen and
+    /// its auctions are listed with their details. An archive's auctions are read from disk the first
+    /// time it is chosen.
     /// </summary>
     public class Form_Auctions_Archive : UserControl
     {
@@ -16,7 +17,8 @@ namespace AllePomocnik2
         public Form_Auctions_Archive()
         {
             F_Auctions_Control = new Form_Auctions_Control { Dock = DockStyle.Fill, Name = "F_Auctions_Control" };
-            // Zakończonych aukcji nie da się odświeżyć ani zakończyć; ponowne wystawienie i projekt opisu zostają.
+            // Ended auctions can be neither refreshed nor finished; listing again and the description
+            // project stay available.
             F_Auctions_Control.Set_Button_Refresh_Visible(false);
             F_Auctions_Control.Set_Button_Finish_Visible(false);
             comboBox_Archive = new ComboBox { Dock = DockStyle.Fill, DropDownStyle = ComboBoxStyle.DropDownList, Name = "comboBox_Archive" };
@@ -33,7 +35,7 @@ namespace AllePomocnik2
         }
 
         /// <summary>
-        /// Podpina archiwa bieżącego użytkownika (bez użytkownika czyści widok) i pokazuje ostatnie.
+        /// Binds the current user's archives and shows the latest one; with no user the view is cleared.
         /// </summary>
         public void Refresh_User()
         {

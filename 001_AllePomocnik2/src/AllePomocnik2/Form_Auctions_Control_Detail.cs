@@ -6,7 +6,8 @@ using AllePomocnik;
 namespace AllePomocnik2
 {
     /// <summary>
-    /// Szczegóły aukcji wybranej na liście aukcji (Form_Auctions_Control): dane aukcji i jej miniatura.
+    /// Details of the auction selected in the auction list (Form_Auctions_Control): its data and its
+    /// thumbnail.
     /// </summary>
     public class Form_Auctions_Control_Detail : UserControl
     {
@@ -39,7 +40,7 @@ namespace AllePomocnik2
         }
 
         /// <summary>
-        /// Pokazuje dane aukcji; null czyści widok.
+        /// Shows the auction's data; null clears the view.
         /// </summary>
         public void Update_AuctionInfo(GC_AuctionInfo Auction)
         {

@@ -4,7 +4,8 @@ using System.Windows.Forms;
 namespace AllePomocnik2
 {
     /// <summary>
-    /// Okno wyboru katalogu na serwerze hostingu zdjęć (z tworzeniem i usuwaniem katalogów)
+    /// Window for choosing a folder on the image hosting server, where folders can also be created
+    /// and deleted.
     /// </summary>
     public partial class Form_Hosting_Directories : Form
     {
@@ -14,7 +15,7 @@ namespace AllePomocnik2
         }
 
         /// <summary>
-        /// Hosting musi być zalogowany - lista katalogów jest pobierana od razu.
+        /// The hosting must already be logged in, because the folder list is fetched at once.
         /// </summary>
         public void Set_Hosting(GC_Hosting Hosting)
         {
@@ -22,7 +23,8 @@ namespace AllePomocnik2
         }
 
         /// <summary>
-        /// Wybrany katalog względem katalogu głównego konta ("" - katalog główny, null - brak wyboru)
+        /// The chosen folder relative to the account's root: "" for the root itself, null when nothing
+        /// is chosen.
         /// </summary>
         public string Get_SelectedSubDir()
         {

@@ -167,8 +167,9 @@ namespace AllePomocnik2
             }
         }
         /// <summary>
-        /// Filtruje listę grida (IBindingListView, np. GC_SortableFiltered_BindingList) wpisem
-        /// "kolumna='tekst'"; przy wyłączonym wyszukiwaniu lub pustym tekście zdejmuje filtr.
+        /// Filters the grid's list with "column='text'". Only a list that filters itself (an
+        /// IBindingListView such as GC_SortableFiltered_BindingList) is filtered; with the search
+        /// switched off or no text the filter is removed.
         /// </summary>
         public void Filter()
         {

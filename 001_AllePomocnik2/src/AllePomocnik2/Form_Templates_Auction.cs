@@ -7,7 +7,7 @@ using AllePomocnik;
 namespace AllePomocnik2
 {
     /// <summary>
-    /// Zakładka szablonów aukcji: the user's auction templates in a grid, with new, edit, copy,
+    /// The auction templates tab: the user's auction templates in a grid, with new, edit, copy,
     /// delete, import and export and a preview of the selected one.
     /// </summary>
     public partial class Form_Templates_Auction : UserControl

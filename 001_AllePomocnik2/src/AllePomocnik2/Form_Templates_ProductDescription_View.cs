@@ -4,7 +4,7 @@ using System.Windows.Forms;
 namespace AllePomocnik2
 {
     /// <summary>
-    /// Okno podglądu projektu opisu aukcji albo kodu HTML: the view control in a dialog.
+    /// Preview window of a description project or of HTML code: the view control in a dialog.
     /// </summary>
     public partial class Form_Templates_ProductDescription_View : Form
     {

@@ -5,8 +5,8 @@ using System.Windows.Forms;
 namespace AllePomocnik2
 {
     /// <summary>
-    /// Okno wyboru projektów opisu aukcji z biblioteki użytkownika: the library in view mode with
-    /// OK and Cancel.
+    /// Window for choosing description projects from the user's library: the library in view mode
+    /// with OK and Cancel.
     /// </summary>
     public partial class Form_Templates_ProductDescription_View_List : Form
     {

@@ -456,9 +456,6 @@ namespace AllePomocnik2
             }
         }
 
-        /// <summary>
-        /// Opis klucza zaznaczonego w drzewie; bez zaznaczenia wszystkie pola pokazują "---".
-        /// </summary>
         private void Keys_Refresh_Info()
         {
             GC_Registration_Key nKey = (treeView_Keys.SelectedNode != null) ? treeView_Keys.SelectedNode.Tag as GC_Registration_Key : null;

@@ -4,8 +4,8 @@ using System.Windows.Forms;
 namespace AllePomocnik2
 {
     /// <summary>
-    /// Użytkownicy programu: lista profili, logowanie wybranego, nowy profil i odtworzenie profilu z
-    /// kopii zapasowej (.bak1..9).
+    /// The program's users: the list of profiles, logging in the chosen one, a new profile and a
+    /// profile restored from one of its backup copies (.bak1..9).
     /// </summary>
     public partial class Form_Users : Form
     {

@@ -6,8 +6,9 @@ using System.Windows.Forms;
 namespace AllePomocnik2
 {
     /// <summary>
-    /// Okno ustawień kolumn grida: kolejność (Wyżej/Niżej) i widoczność (zaznaczenie). OK zapisuje
-    /// układ do grida przez Set_ColumnsArrange; co najmniej jedna kolumna zostaje widoczna.
+    /// Column settings of a grid: the order (Wyżej/Niżej) and visibility (the tick). OK hands the
+    /// layout to the grid through Set_ColumnsArrange. With no column ticked the first one stays
+    /// visible, so the grid cannot be left without columns.
     /// </summary>
     public partial class GC_DataGridView_ColumnArrange_Tool : Form
     {

@@ -290,7 +290,8 @@ namespace AllePomocnik2
         }
 
         /// <summary>
-        /// Wątek wysyłania: wysyła wszystkie pliki, zeruje flagę życia wątku i powiadamia o końcu.
+        /// The upload thread. The live flag is cleared before the last progress event, so the listener
+        /// (Form_UploadImages) already sees the upload as finished.
         /// </summary>
         private void UploadAllFiles_Thread()
         {

@@ -415,7 +415,7 @@ namespace AllePomocnik2
         }
 
         /// <summary>
-        /// Szablony galerii z pliku (lista GC_Gallery_Template zapisana przez GC_Serializer).
+        /// Reads the gallery templates from a file, a GC_Gallery_Template list as GC_Serializer wrote it.
         /// </summary>
         private Boolean LoadTemplates(String FileName)
         {

@@ -3374,7 +3374,8 @@ namespace AllePomocnik2 {
         private void tabPageEditVisual_Enter(object sender, EventArgs e) {
             // The toolbar refresh timer runs only while the visual tab is active.
             this.timerRefresh.Enabled = true;
-            // Mono's TabControl enters its page again while the view is being selected; the nested Enter has nothing left to do.
+            // Mono's TabControl enters its page again while the view is being selected; the nested
+            // Enter has nothing left to do.
             if (this.tabPageEditVisual_Entering) return;
             this.tabPageEditVisual_Entering = true;
             try {

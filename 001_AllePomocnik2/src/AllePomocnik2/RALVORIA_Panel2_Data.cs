@@ -85,7 +85,7 @@ namespace AllePomocnik2
         public long DateShow_Ticks;
 
         /// <summary>
-        /// Daty jako DateTime (null - brak daty), przechowywane w polach *_Ticks
+        /// The dates as DateTime, null for no date. They are stored in the *_Ticks fields.
         /// </summary>
         public DateTime? DateCreate { get { return Ticks_ToDate(DateCreate_Ticks); } set { DateCreate_Ticks = value.HasValue ? value.Value.Ticks : 0; } }
         public DateTime? DateUpdate { get { return Ticks_ToDate(DateUpdate_Ticks); } set { DateUpdate_Ticks = value.HasValue ? value.Value.Ticks : 0; } }

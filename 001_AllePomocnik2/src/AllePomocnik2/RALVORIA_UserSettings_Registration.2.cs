@@ -5,7 +5,8 @@ using System.Collections.Generic;
 namespace AllePomocnik2
   {
   /// <summary>
-  /// Stan klucza rejestracyjnego; kolejność jak obrazki listy kluczy (gwiazdka, OK, stop, zegar).
+  /// State of a registration key. The values are the indexes of the key list's images (star, OK,
+  /// stop, clock), so the order has to stay.
   /// </summary>
   public enum GC_Registration_Key_Enum_Statute
     {
@@ -40,7 +41,7 @@ namespace AllePomocnik2
       }  // DateExpired
 
     /// <summary>
-    /// Tekst węzła na liście kluczy.
+    /// Text of the key's node in the key list.
     /// </summary>
     public override string ToString()
       {
@@ -51,9 +52,6 @@ namespace AllePomocnik2
 
   public partial class GC_User_Registration
     {
-    /// <summary>
-    /// Klucz działa gdy jest aktywowany lub kredytowy i nie minęła data ważności.
-    /// </summary>
     public bool IsActive(GC_Registration_Key RegKey)
       {
       if (RegKey == null) return false;
@@ -64,8 +62,9 @@ namespace AllePomocnik2
 
 
     /// <summary>
-    /// Pobiera klucze z serwera (wymuszone lub po zmianie loginu/hasła) i ustala stan rejestracji
-    /// dla wybranego serwisu aukcyjnego i loginu w tym serwisie.
+    /// The keys are fetched from the server again only when forced or when the login or password
+    /// changed since the last fetch. The state is then set for the chosen auction service and the
+    /// login on it.
     /// </summary>
     public void Registration_Update(bool ForceImportKeys)
       {
@@ -78,7 +77,7 @@ namespace AllePomocnik2
       _RegistrationExpiredDays = -1;
       _RegistrationExpiredDescription = null;
 
-      // najblizszy koniec waznosci sposrod aktywnych kluczy
+      // The expiry warning counts from the active key that runs out first.
       List<GC_Registration_Key> yList = Get_Keys(AuctionService, yAuctionLogin, true);
       if (yList != null)
         foreach (GC_Registration_Key yRegKey in yList)
@@ -97,9 +96,6 @@ namespace AllePomocnik2
       }  // Registration_Update
 
 
-    /// <summary>
-    /// Usuwa pobrane klucze i stan rejestracji.
-    /// </summary>
     public virtual void Dispose()
       {
       Clear();

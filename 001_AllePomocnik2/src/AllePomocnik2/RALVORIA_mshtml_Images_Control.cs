@@ -6,12 +6,13 @@ using System.Net;
 namespace AllePomocnik2
 {
     /// <summary>
-    /// Kontrola zdjęć dokumentu HTML edytora: lista zdjęć, których nie można wyświetlić (brak pliku, błąd serwera).
+    /// Checks the images of the editor's HTML document and lists those that cannot be shown (a missing
+    /// file, a server error).
     /// </summary>
     public class RALVORIA_mshtml_Images_Control
     {
         /// <summary>
-        /// Pozycja listy: adres zdjęcia i opis problemu
+        /// One row of the list: the image's address and what is wrong with it.
         /// </summary>
         public class RALVORIA_mshtml_Image_Item
         {
@@ -22,7 +23,7 @@ namespace AllePomocnik2
         private MSHTML.IHTMLDocument2 _HtmlDocument;
 
         /// <summary>
-        /// Źródło danych siatki - ten sam obiekt po każdym skanowaniu
+        /// The grid's data source. Each scan refills the same object, so the grid stays bound to it.
         /// </summary>
         public BindingList<RALVORIA_mshtml_Image_Item> List_Images { get; private set; }
 
@@ -32,7 +33,8 @@ namespace AllePomocnik2
         }
 
         /// <summary>
-        /// Dokument edytora, którego zdjęcia są sprawdzane (podawany przez edytor po załadowaniu dokumentu)
+        /// The editor's document whose images are checked; the editor hands it over once the document
+        /// is loaded.
         /// </summary>
         public void Set_HtmlDocument(MSHTML.IHTMLDocument2 HtmlDocument)
         {
@@ -40,7 +42,8 @@ namespace AllePomocnik2
         }
 
         /// <summary>
-        /// Sprawdza wszystkie zdjęcia dokumentu (src obrazków, atrybut background) i wypisuje niedostępne.
+        /// Checks every image of the document (the src of IMG elements and background attributes) and
+        /// lists those that cannot be shown. An address used more than once is checked once.
         /// </summary>
         public void RescanImages()
         {
@@ -73,7 +76,7 @@ namespace AllePomocnik2
         }
 
         /// <summary>
-        /// Opis problemu ze zdjęciem albo null, gdy zdjęcie jest dostępne
+        /// What is wrong with the image, or null when it can be shown.
         /// </summary>
         public static string Get_ImageStatus(string Url)
         {
@@ -110,8 +113,8 @@ namespace AllePomocnik2
         }
 
         /// <summary>
-        /// Usuwa tymczasowe pliki internetowe (pamięć podręczna Internet Explorera, tylko Windows), aby zdjęcia
-        /// zostały pobrane ponownie.
+        /// Deletes the temporary internet files (Internet Explorer's cache, so Windows only), so that the
+        /// images are downloaded again.
         /// </summary>
         public void Clear_TemporaryInternetFiles()
         {
@@ -130,7 +133,7 @@ namespace AllePomocnik2
                 }
                 catch (Exception)
                 {
-                    // Pliki używane przez przeglądarkę zostają.
+                    // A file the browser still holds cannot be deleted, so it stays.
                 }
             }
         }

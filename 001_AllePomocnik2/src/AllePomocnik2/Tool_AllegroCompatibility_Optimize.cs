@@ -6,9 +6,9 @@ using MSHTML;
 namespace AllePomocnik2
 {
     /// <summary>
-    /// Zgodność z Allegro i optymalizacja: zastępuje elementy niedozwolone przez Allegro, usuwa zbędne
-    /// style i klasy, optymalizuje kod wybranym poziomem oraz zastępuje lub usuwa wybrane wartości
-    /// klas, stylów i atrybutów opisu.
+    /// Allegro compatibility and optimisation: replaces the elements Allegro does not allow, removes
+    /// needless styles and classes, optimises the code at the chosen level, and replaces or removes
+    /// the chosen values of the description's classes, styles and attributes.
     /// </summary>
     public partial class Tool_AllegroCompatibility_Optimize : Form
     {
@@ -30,7 +30,7 @@ namespace AllePomocnik2
         #region Public
 
         /// <summary>
-        /// Kod HTML opisu; lista klas, stylów i atrybutów jest z niego wypełniana.
+        /// The description's HTML code; the list of classes, styles and attributes is filled from it.
         /// </summary>
         public void Set_HtmlCode(string HtmlCode)
         {
@@ -48,7 +48,7 @@ namespace AllePomocnik2
         }
 
         /// <summary>
-        /// Kod HTML po wykonaniu (bez zmian, gdy okno anulowano).
+        /// The HTML code after the run; unchanged when the window was cancelled.
         /// </summary>
         public string Get_HtmlCode()
         {

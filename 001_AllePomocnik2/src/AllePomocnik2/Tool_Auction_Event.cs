@@ -5,8 +5,8 @@ using AllePomocnik;
 namespace AllePomocnik2
 {
     /// <summary>
-    /// Okienko z powiadomieniem o zdarzeniu na liście aukcji (nowa, sprzedana, niesprzedana);
-    /// zamyka się samo po 10 s.
+    /// A small window telling of an event on the auction list (new, sold, not sold). It closes by
+    /// itself after 10 seconds.
     /// </summary>
     public partial class Tool_Auction_Event : Form
     {

@@ -7,7 +7,8 @@ namespace AllePomocnik2 {
 	public partial class Tool_GalleryEdit : Form {
 
 		/// <summary>
-		/// Zakładki bez nagłówków, na start zakładka "Ogólne".
+		/// The panel's tab headers are hidden, since the buttons switch the pages; the form opens on
+		/// "Ogólne".
 		/// </summary>
 		private void Init() {
 			MultiPanel_Main.TabsVisible = false;
@@ -17,7 +18,8 @@ namespace AllePomocnik2 {
 		} // end of function Init
 
 		/// <summary>
-		/// Menedżer galerii użytkownika (zapis, podgląd, szablony); wypełnia listę stylów galerii.
+		/// The user's gallery manager, which saves, previews and holds the templates; the gallery styles
+		/// are listed from its templates.
 		/// </summary>
 		public void Set_GalleryManager(GC_User_Gallery_Manager GalleryManager) {
 			_GalleryManager = GalleryManager;
@@ -29,7 +31,8 @@ namespace AllePomocnik2 {
 		} // end of function Set_GalleryManager
 
 		/// <summary>
-		/// Wypełnia formularz danymi galerii: styl (szablon), potem własne wartości galerii i lista zdjęć.
+		/// Fills the form from the gallery: its style (template) first, then the gallery's own values and
+		/// its images.
 		/// </summary>
 		public void WriteToForm(GC_Gallery Item) {
 			if (Item == null) {
@@ -38,7 +41,8 @@ namespace AllePomocnik2 {
 			textBox_Title.Text = Item._Title;
 			label_DateCreate.Text = (Item.DateCreate_Ticks > 0) ? new DateTime(Item.DateCreate_Ticks).ToString() : "-";
 
-			// Wybór stylu wypełnia formularz wartościami domyślnymi szablonu - nadpisywane niżej.
+			// Choosing the style fills the form with the template's defaults, which the gallery's own
+			// values below then overwrite.
 			if (!Set_Selected(comboBox_GaleryStyle, (Item._Gallery_Template_Name != null) ? Item._Gallery_Template_Name : "Galeria prosta") && comboBox_GaleryStyle.SelectedIndex < 0 && comboBox_GaleryStyle.Items.Count > 0) {
 				comboBox_GaleryStyle.SelectedIndex = 0;
 			}
@@ -60,7 +64,8 @@ namespace AllePomocnik2 {
 				CollectionPresentation_Control_Params.WriteToForm(Item._Gallery_Template_Params);
 			}
 
-			// Kopia listy: ReadFromForm czyści Item.Images i wypełnia je z listy siatki.
+			// The grid gets a copy, because ReadFromForm clears Item.Images and refills it from the grid's
+			// list.
 			BindingList<GC_Gallery_Image> List = new BindingList<GC_Gallery_Image>(new List<GC_Gallery_Image>(Item.Images != null ? Item.Images : new List<GC_Gallery_Image>()));
 			List.ListChanged += OnImageList_ListChanged;
 			dataGridViewImages.AutoGenerateColumns = false;

@@ -6,7 +6,8 @@ using System.Windows.Forms;
 namespace AllePomocnik2
 {
     /// <summary>
-    /// Okno zarządzania galeriami zdjęć użytkownika (lista z serwera, nowa, edycja, usuwanie, podgląd, wstawienie)
+    /// Manages the user's image galleries: the list from the server, new, edit, delete, preview and
+    /// insert.
     /// </summary>
     public partial class Tool_GalleryManager : Form
     {
@@ -24,7 +25,7 @@ namespace AllePomocnik2
         }
 
         /// <summary>
-        /// Włącza przycisk wstawienia galerii (okno otwarte z edytora opisu)
+        /// Turns the insert button on; only the description editor opens the window with it.
         /// </summary>
         public void Set_EnableButton_InsertGallery()
         {
@@ -33,7 +34,7 @@ namespace AllePomocnik2
         }
 
         /// <summary>
-        /// Kod HTML galerii wybranej przyciskiem "Wstaw galerię"
+        /// The HTML of the gallery chosen with "Wstaw galerię".
         /// </summary>
         public string Get_GalleryHtml()
         {
@@ -41,7 +42,8 @@ namespace AllePomocnik2
         }
 
         /// <summary>
-        /// Lista galerii z serwera; zapamiętywana w danych użytkownika (naprawa galerii w opisach).
+        /// Lists the galleries from the server. The list is also kept with the user's data, because
+        /// Gallery_Repair_InHtml mends the galleries in descriptions from it.
         /// </summary>
         public void Gallery_List()
         {
@@ -73,7 +75,7 @@ namespace AllePomocnik2
         }
 
         /// <summary>
-        /// Kod HTML galerii (adresy na serwerze)
+        /// The gallery's HTML, pointing at the images on the server.
         /// </summary>
         private string Get_Html(GC_Gallery Gallery)
         {
@@ -96,9 +98,6 @@ namespace AllePomocnik2
             button_Insert.Enabled = Html != null && EnableButton_InsertGallery;
         }
 
-        /// <summary>
-        /// Edycja galerii w Tool_GalleryEdit, potem odświeżenie listy
-        /// </summary>
         private void Gallery_Edit(GC_Gallery Gallery)
         {
             if (User == null || Gallery == null)

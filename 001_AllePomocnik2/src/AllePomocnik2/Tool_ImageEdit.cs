@@ -7,7 +7,8 @@ using System.Windows.Forms;
 namespace AllePomocnik2
 {
     /// <summary>
-    /// Edycja zdjęcia: przycinanie do zaznaczenia, obrót, odbicie, zmiana rozmiaru, znak wodny, zapis
+    /// Edits one image: cropping to the selection, rotating, flipping, resizing, a watermark and
+    /// saving.
     /// </summary>
     public partial class Tool_ImageEdit : Form
     {
@@ -29,7 +30,7 @@ namespace AllePomocnik2
         }
 
         /// <summary>
-        /// Wczytuje zdjęcie z dysku albo z adresu URL
+        /// Reads the image from disk or from a URL.
         /// </summary>
         public bool OpenImage(string FileName)
         {
@@ -63,9 +64,6 @@ namespace AllePomocnik2
             button_Save.Enabled = IsImage;
         }
 
-        /// <summary>
-        /// Ustawienia zmiany rozmiaru (User.ImageEdit_Resize) do formularza; brak ustawień - 800 x 600 px proporcjonalnie.
-        /// </summary>
         private void Resize_WriteToForm(GC_UserSettings_Image_Resize Resize)
         {
             radioButton_Resize_Percent.Checked = Resize != null && Resize.Mode == GC_UserSettings_Image_Resize.GC_Image_Resize_Mode.PERCENT;
@@ -133,7 +131,7 @@ namespace AllePomocnik2
         }
 
         /// <summary>
-        /// Zmiana rozmiaru według wymiarów (px) albo procentu; ustawienia zapamiętywane w User.ImageEdit_Resize.
+        /// The resize settings are kept in User.ImageEdit_Resize, so the next edit starts from them.
         /// </summary>
         private void button_Resize_Click(object sender, EventArgs e)
         {
@@ -160,7 +158,8 @@ namespace AllePomocnik2
         }
 
         /// <summary>
-        /// Znak wodny; ustawienia znaku wodnego zapamiętywane w User.ImageEdit_Batch_Params (też dla masowej edycji).
+        /// The watermark settings are kept in User.ImageEdit_Batch_Params, which the batch edit reads
+        /// too, so both put on the same watermark.
         /// </summary>
         private void button_WaterMark_Click(object sender, EventArgs e)
         {
@@ -177,9 +176,6 @@ namespace AllePomocnik2
             }
         }
 
-        /// <summary>
-        /// Zapis w formacie według rozszerzenia (JPEG jakość 90, PNG, BMP)
-        /// </summary>
         private void button_Save_Click(object sender, EventArgs e)
         {
             string Name = null;

@@ -5,8 +5,9 @@ using System.Windows.Forms;
 namespace AllePomocnik2
 {
     /// <summary>
-    /// Masowa edycja zdjęć: zmiana rozmiaru (procent, maksymalne wymiary), znak wodny, limit rozmiaru pliku;
-    /// wyniki jako JPEG w wybranym katalogu. Ustawienia w User.ImageEdit_Batch_Params.
+    /// Batch edit of images: resizing (by percent or to the largest dimensions), a watermark and a
+    /// file size limit, each result saved as JPEG in the chosen folder. The settings are kept in
+    /// User.ImageEdit_Batch_Params.
     /// </summary>
     public partial class Tool_ImageEdit_Batch : Form
     {
@@ -72,9 +73,6 @@ namespace AllePomocnik2
                 textBox_Dir.Text = folderBrowserDialog1.SelectedPath;
         }
 
-        /// <summary>
-        /// Ustawienia znaku wodnego na podglądzie pierwszego zdjęcia z listy
-        /// </summary>
         private void button_WaterMark_Click(object sender, EventArgs e)
         {
             Tool_ImageEdit_WaterMark Dlg = new Tool_ImageEdit_WaterMark();

@@ -262,7 +262,8 @@ namespace AllePomocnik2
         }
 
         /// <summary>
-        /// Tylko zdjęcia dostępne w internecie - bez zakładki zdjęć z dysku.
+        /// Hides the tab of images from disk, for a picture that must already be online, such as a
+        /// panel's background.
         /// </summary>
         public void SetMode_OnlyOnline()
         {            

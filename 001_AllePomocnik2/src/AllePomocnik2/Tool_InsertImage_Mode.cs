@@ -4,7 +4,8 @@ using System.Windows.Forms;
 namespace AllePomocnik2
 {
     /// <summary>
-    /// Wybór separatora wstawianego między kolejne zdjęcia (spacja, nowa linia, inny kod HTML)
+    /// Choice of the separator put between images inserted together: a space, a new line or other
+    /// HTML code.
     /// </summary>
     public partial class Tool_InsertImage_Mode : Form
     {
@@ -40,9 +41,6 @@ namespace AllePomocnik2
             return Separator;
         }
 
-        /// <summary>
-        /// Ukrywa przycisk zapisu separatora jako domyślnego (np. gdy okno otwierają ustawienia użytkownika)
-        /// </summary>
         public void Hide_Button_SetDefault()
         {
             button_SetDefault.Visible = false;
@@ -53,9 +51,6 @@ namespace AllePomocnik2
             textBox_HtmlCode.Enabled = radioButton_HtmlCode.Checked;
         }
 
-        /// <summary>
-        /// Zapisuje wybrany separator jako domyślny w ustawieniach bieżącego użytkownika i zamyka okno.
-        /// </summary>
         private void button_SetDefault_Click(object sender, EventArgs e)
         {
             GC_User User = (Module1.GC_UsersManager_Instance != null) ? Module1.GC_UsersManager_Instance.CurrentUser : null;

@@ -5,18 +5,12 @@ namespace AllePomocnik2
 {
     public partial class Tool_Panel2_Manager : Form
     {
-        /// <summary>
-        /// Panele aukcji bieżącego użytkownika
-        /// </summary>
         private void Init()
         {
             Panel2 = new RALVORIA_Panel2();
             Panel2.Set_User((Module1.GC_UsersManager_Instance != null) ? Module1.GC_UsersManager_Instance.CurrentUser : null);
         }
 
-        /// <summary>
-        /// Kopiuje kod HTML zaznaczonego panelu do schowka
-        /// </summary>
         private void button_Copy_HTML_Click(object sender, EventArgs e)
         {
             string Html = RALVORIA_Panel2.Get_Panel_Html(Get_Current_Selected());
@@ -28,16 +22,14 @@ namespace AllePomocnik2
         }
 
         /// <summary>
-        /// Zapamiętuje kod HTML zaznaczonego panelu do wstawienia (Get_PanelHtml); okno zamyka DialogResult przycisku.
+        /// Only keeps the selected panel's HTML for Get_PanelHtml; the button's DialogResult closes the
+        /// window.
         /// </summary>
         private void button_OK_WstawPanel_Click(object sender, EventArgs e)
         {
             PanelHtml = RALVORIA_Panel2.Get_Panel_Html(Get_Current_Selected());
         }
 
-        /// <summary>
-        /// Układ kolumn listy paneli z ustawień użytkownika
-        /// </summary>
         private void Load_Settings()
         {
             GC_User User = (Panel2 != null) ? Panel2.Get_User() as GC_User : null;

@@ -5,8 +5,9 @@ using AllePomocnik;
 namespace AllePomocnik2
 {
     /// <summary>
-    /// Panele aukcji (wersja 1): lista paneli użytkownika, nowy panel lub zmiana wybranego na serwerze
-    /// paneli (GC_AP_Panel) i kopiowanie kodu HTML panelu. Panele zapisują się w profilu.
+    /// Auction panels (version 1): the user's panels are listed, a new one is made or the chosen one
+    /// changed on the panel server (GC_AP_Panel), and a panel's HTML can be copied. The panels are
+    /// saved in the user's profile.
     /// </summary>
     public partial class Tool_Panel_Manager : Form
     {
