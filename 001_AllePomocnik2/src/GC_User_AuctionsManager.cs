@@ -75,9 +75,16 @@ public partial class GC_User_AuctionsManager : GC_User_Gallery_Manager
     // Allegro soap doCheckNewAuctionExt
     public Result_doCheckNewAuctionExt Allegro_CheckNewAuction(RALVORIA_TemplateAuction TemplateAuction)
     {
+        return (Result_doCheckNewAuctionExt)Allegro_CheckNewAuction(TemplateAuction, null);
+    }
+
+    // Given an Auction, the template is listed (doNewAuctionExt) instead of checked, and Auction_Add
+    // has prepared it already. The listing must send the description fields the same way as the check.
+    private Result_AllegroWebApi_Base Allegro_CheckNewAuction(RALVORIA_TemplateAuction TemplateAuction, GC_AuctionInfo Auction)
+    {
         if (_User_AllegroSOAP == null) return null;
         if (TemplateAuction == null) return null; 
-        if (PrepareAuction(TemplateAuction) == null) return null;
+        if ((Auction == null) && (PrepareAuction(TemplateAuction) == null)) return null;
 
         // Problemy ze zdjęciami pojawiają sie jeżeli:
         // Pola 24 i 31 sa uzupełnone lub 341 jest uzupełnione
@@ -104,7 +111,12 @@ public partial class GC_User_AuctionsManager : GC_User_Gallery_Manager
             TemplateAuction.RemoveField(341);
         }//end if
 
-        Result_doCheckNewAuctionExt Result = _User_AllegroSOAP.GC_doCheckNewAuctionExt(TemplateAuction.Allegro_FieldsValue,
+        Result_AllegroWebApi_Base Result;
+        if (Auction != null)
+            Result = _User_AllegroSOAP.GC_doNewAuctionExt(TemplateAuction.Allegro_FieldsValue, TemplateAuction.Allegro_VariantStruct,
+                                                          TemplateAuction.Allegro_afterSalesServiceConditions, Auction.Auction_LocalID);
+        else
+            Result = _User_AllegroSOAP.GC_doCheckNewAuctionExt(TemplateAuction.Allegro_FieldsValue,
                                                                    TemplateAuction.Allegro_VariantStruct,
                                                                    TemplateAuction.Allegro_afterSalesServiceConditions);
 
@@ -1232,7 +1244,7 @@ public partial class GC_User_AuctionsManager : GC_User_Gallery_Manager
 
     //-----------------------------------------------------------------------
     //-----------------------------------------------------------------------
-    // Import szablonów aukcji z pliku CSV (UTF-8, separator ';' jak w polskim arkuszu). The first row
+    // Imports auction templates from a CSV file (UTF-8, ';' as a Polish spreadsheet writes it). The first row
     // names the columns: the template's name, then sell-form field numbers; every further row is one
     // template. A value is stored as the field type it reads as: a whole number as an integer, a
     // number with a decimal comma as a float, anything else as text; an empty cell sets nothing.
@@ -1343,9 +1355,11 @@ public partial class GC_User_AuctionsManager : GC_User_Gallery_Manager
     {
         // Light mode never starts the background thread.
         if (Light_Mode)  return;
-        // The UI context the user got on the UI thread (LogIn runs on the task thread); the list
-        // changes of the sync are made on it.
-        uiContext = (this as GC_User_Session)?.SynchronizationContext_Main_UI ?? SynchronizationContext.Current;
+        // LogIn runs on the task thread, so the UI context the session stored on the UI thread is
+        // preferred; the sync makes its list changes on it.
+        uiContext = SynchronizationContext.Current;
+        GC_User_Session Session = this as GC_User_Session;
+        if ((Session != null) && (Session.SynchronizationContext_Main_UI != null)) uiContext = Session.SynchronizationContext_Main_UI;
         // Starts a new thread only when none is marked live or none exists, so repeated calls do
         // not create parallel workers.
         if (!AuctionsManager_Thread_Live || AuctionsManager_Thread == null)
@@ -1358,8 +1372,8 @@ public partial class GC_User_AuctionsManager : GC_User_Gallery_Manager
     }//end AuctionsManager_Thread_Start
 
     //------------------------------------------------------------------------------
-    // Zatrzymaj wątek Allegro Live; Wait_For_End - poczekaj (najwyżej 10 s) na koniec bieżącej
-    // synchronizacji. W tym czasie okno obsługuje komunikaty, bo wątek przenosi zmiany list na wątek okna.
+    // While waiting for the running sync, the window keeps handling its messages, because the thread
+    // makes its list changes on the UI thread and could not end otherwise.
     public void AuctionsManager_Thread_Stop(bool Wait_For_End)
     {
         AuctionsManager_Thread_Live = false;
@@ -1376,12 +1390,12 @@ public partial class GC_User_AuctionsManager : GC_User_Gallery_Manager
     }//end AuctionsManager_Thread_Stop
 
     //------------------------------------------------------------------------------
-    // Wątek Allegro Live: synchronizacja list zlecona przez AddTask_* (z komunikatami błędów) oraz,
-    // wg ustawień konta, przy logowaniu lub co Synchronize_Mode_Every_Seconds (po cichu).
+    // The syncs asked for by AddTask_* show their errors; those the account settings start (at log-in
+    // or every Synchronize_Mode_Every_Seconds) run silently.
     private void AuctionsManager_Thread_Func()
     {
         DateTime? Synchronize_Next = DateTime.Now;
-        // Wątek, na którego koniec Stop przestał czekać, nie działa obok nowo uruchomionego.
+        // A thread that Stop gave up waiting for ends here instead of running beside a new one.
         while (AuctionsManager_Thread_Live && (AuctionsManager_Thread == Thread.CurrentThread))
         {
             try
@@ -1396,7 +1410,8 @@ public partial class GC_User_AuctionsManager : GC_User_Gallery_Manager
                         Synchronize_Auctions(true);
                 }
 
-                // Flagi są zerowane przed synchronizacją, więc zlecenie w jej trakcie czeka na następny obieg.
+                // The flags are cleared before the sync, so a task asked for during it waits for the next
+                // pass instead of being lost.
                 bool Sell = AuctionsManager_Thread_Task_Synchronize_Auctions_Sell;
                 bool Sold = AuctionsManager_Thread_Task_Synchronize_Auctions_Sold;
                 bool NotSold = AuctionsManager_Thread_Task_Synchronize_Auctions_NotSold;
@@ -1416,8 +1431,7 @@ public partial class GC_User_AuctionsManager : GC_User_Gallery_Manager
     }//end AuctionsManager_Thread_Func
 
     //------------------------------------------------------------------------------
-    // Zmiany list aukcji (podpiętych do gridów) wykonuje na wątku okna - w kontekście UI użytkownika;
-    // bez kontekstu lub już na wątku okna od razu.
+    // The auction lists are bound to grids, so they may only be changed on the UI thread.
     private void Run_On_UI(Action Change)
     {
         SynchronizationContext Context = uiContext;
@@ -1428,36 +1442,14 @@ public partial class GC_User_AuctionsManager : GC_User_Gallery_Manager
     }//end Run_On_UI
 
     //------------------------------------------------------------------------------
-    // Allegro soap doNewAuctionExt: wystawia aukcję z pól szablonu pod LocalID aukcji (do weryfikacji).
-    // Jak przy sprawdzeniu aukcji wysyłany jest jeden opis: 24 (przy nowym opisie tylko informacja) albo 341.
+    // Allegro soap doNewAuctionExt
     private Result_doNewAuctionExt Allegro_NewAuctionExt(GC_AuctionInfo Auction, RALVORIA_TemplateAuction TemplateAuction)
     {
-        if ((_User_AllegroSOAP == null) || (Auction == null) || (TemplateAuction == null)) return null;
-
-        string oldItemDescription = null, oldNewItemDescription = null;
-        if (TemplateAuction.NewItemDescription == true)
-        {
-            oldItemDescription = TemplateAuction.GetField_Value_String(24);
-            TemplateAuction.SetField(24, "Informacje w nowym opisie.");
-        }
-        else
-        {
-            oldNewItemDescription = TemplateAuction.GetField_Value_String(341);
-            TemplateAuction.RemoveField(341);
-        }//end if
-
-        Result_doNewAuctionExt Result = _User_AllegroSOAP.GC_doNewAuctionExt(TemplateAuction.Allegro_FieldsValue,
-                                                                            TemplateAuction.Allegro_VariantStruct,
-                                                                            TemplateAuction.Allegro_afterSalesServiceConditions,
-                                                                            Auction.Auction_LocalID);
-        // Przywróc pola
-        if (oldNewItemDescription != null) TemplateAuction.SetField(341, oldNewItemDescription);
-        if (oldItemDescription != null) TemplateAuction.SetField(24, oldItemDescription); else if (TemplateAuction.NewItemDescription == true) TemplateAuction.RemoveField(24);
-        return Result;
+        if (Auction == null) return null;
+        return (Result_doNewAuctionExt)Allegro_CheckNewAuction(TemplateAuction, Auction);
     }//end Allegro_NewAuctionExt
 
     //------------------------------------------------------------------------------
-    // Remove_Duplicate_Auctions: usuwa z listy powtórzenia (ten sam obiekt lub numer aukcji), zostaje pierwsze.
     public void Remove_Duplicate_Auctions(GC_List_Uniqe<GC_AuctionInfo> Auctions)
     {
         if (Auctions == null) return;
@@ -1475,8 +1467,7 @@ public partial class GC_User_AuctionsManager : GC_User_Gallery_Manager
 
     //------------------------------------------------------------------------------
     #region Archiwum aukcji
-    // Archiwizacja: zakończone aukcje (sprzedane i niesprzedane) trafiają do archiwum miesiąca, w którym się
-    // zakończyły; zmienione archiwa zapisuje Auctions_Archive_Save.
+    // Changed archives are only marked here; Auctions_Archive_Save writes them.
     public void Auctions_Archive_Update()
     {
         Run_On_UI(delegate
@@ -1489,14 +1480,14 @@ public partial class GC_User_AuctionsManager : GC_User_Gallery_Manager
             DateTime Now = DateTime.Now;
             foreach (GC_AuctionInfo Auction in Ended)
             {
-                // Sprzedane, ale jeszcze trwające, czekają na swój koniec.
+                // A sold item whose auction still runs waits for the auction's end.
                 if ((Auction == null) || (Auction.Auction_ID <= 0) || !(Auction.End_Time_DateTime is DateTime)) continue;
                 DateTime End = (DateTime)Auction.End_Time_DateTime;
                 if (End > Now) continue;
 
                 GC_AuctionInfo_Archive Archive = Auctions_Archive_Get(new DateTime(End.Year, End.Month, 1));
                 Auctions_Archive_Load_Full(Archive);
-                // Nieczytelny plik archiwum nie jest nadpisywany.
+                // An archive file that could not be read is left as it is, not overwritten.
                 if (Archive.Auctions == null) continue;
 
                 GC_AuctionInfo Archived = Archive.Auctions.Find_ByID(Auction.ID);
@@ -1509,7 +1500,6 @@ public partial class GC_User_AuctionsManager : GC_User_Gallery_Manager
     }//end Auctions_Archive_Update
 
     //------------------------------------------------------------------------------
-    // Archiwum miesiąca zaczynającego się w Date_Begin; brakujące jest tworzone (puste).
     private GC_AuctionInfo_Archive Auctions_Archive_Get(DateTime Date_Begin)
     {
         foreach (GC_AuctionInfo_Archive Archive in Auctions_Archive)
@@ -1525,7 +1515,6 @@ public partial class GC_User_AuctionsManager : GC_User_Gallery_Manager
     }//end Auctions_Archive_Get
 
     //------------------------------------------------------------------------------
-    // Wczytaj archiwum aukcji z pliku (XML); null, gdy pliku brak lub jest nieczytelny.
     public GC_AuctionInfo_Archive Auctions_Archive_Load_Full(string FileName)
     {
         if ((FileName == null) || (File.Exists(FileName) == false)) return null;
@@ -1550,7 +1539,6 @@ public partial class GC_User_AuctionsManager : GC_User_Gallery_Manager
     }//end Auctions_Archive_Load_Full
 
     //------------------------------------------------------------------------------
-    // Zapisz zmienione archiwa aukcji w katalogu archiwum użytkownika ("Archiwum Allegro - RRRR-MM.aarch").
     public bool Auctions_Archive_Save()
     {
         var Archives = Auctions_Archive;
@@ -1566,7 +1554,7 @@ public partial class GC_User_AuctionsManager : GC_User_Gallery_Manager
             {
                 Directory.CreateDirectory(Dir);
                 if (Archive.FileName == null)
-                    Archive.FileName = Path.Combine(Dir, FileNames.AuctionsArchive_Allegro_prefix + ((DateTime)(Archive.Date_Begin ?? DateTime.Now)).ToString("yyyy-MM") + FileNames.AuctionsArchive_Ext);
+                    Archive.FileName = Path.Combine(Dir, FileNames.AuctionsArchive_Allegro_prefix + ((Archive.Date_Begin != null) ? (DateTime)Archive.Date_Begin : DateTime.Now).ToString("yyyy-MM") + FileNames.AuctionsArchive_Ext);
                 using (FileStream Stream = File.Create(Archive.FileName))
                 {
                     GC_Serializer.SerializeXML(Archive, Stream);

@@ -7,19 +7,13 @@ using System.Text;
 internal partial class RALVORIA_Server_Communication_Client
 {
     /// <summary>
-    /// Czas oczekiwania na serwer [ms]; krótki, bo zapytania idą też z wątku okna.
+    /// In milliseconds; short, because some queries are sent from the UI thread.
     /// </summary>
     private const int ServerQuery_Timeout = 5000;
 
-    /// <summary>
-    /// Nazwa pola formularza z zapytaniem (metoda 3).
-    /// </summary>
     private const string ServerQuery_FormField = "Query";
 
     //##################################################################################
-    /// <summary>
-    /// Wysyła zaszyfrowane zapytanie z nagłówkiem i odczytuje odpowiedź; null gdy serwer nie odpowiedział.
-    /// </summary>
     public static RALVORIA_Server_Communication_Response ServerQuery_POST(string url, RALVORIA_Server_Communication_Query Query)
     {
         string Response = ServerQuery_POST(url, RALVORIA_Server_Communication_Query.RALVORIA_RequestHeader_v10 + Query.Create_Query_XML_Crypt_Base64());
@@ -28,9 +22,6 @@ internal partial class RALVORIA_Server_Communication_Client
         return RALVORIA_Server_Communication_Response.Create_Response_From_XML_Crypt_Base64(Response);
     }
 
-    /// <summary>
-    /// Metoda 1: HttpWebRequest, zapytanie jako treść POST; null przy błędzie.
-    /// </summary>
     private static string ServerQuery_POST_m1(string url, string Params)
     {
         try
@@ -55,9 +46,6 @@ internal partial class RALVORIA_Server_Communication_Client
         return null;
     }
 
-    /// <summary>
-    /// Metoda 2: WebClient.UploadString; null przy błędzie.
-    /// </summary>
     private static string ServerQuery_POST_m2(string url, string Params)
     {
         try
@@ -74,9 +62,6 @@ internal partial class RALVORIA_Server_Communication_Client
         return null;
     }
 
-    /// <summary>
-    /// Metoda 3: zapytanie jako pole formularza (application/x-www-form-urlencoded); null przy błędzie.
-    /// </summary>
     private static string ServerQuery_POST_m3(string url, string Params)
     {
         try
@@ -101,7 +86,7 @@ internal partial class RALVORIA_Server_Communication_Client
     }
 
     /// <summary>
-    /// WebClient z krótkim czasem oczekiwania.
+    /// WebClient has no timeout of its own, so the request it makes gets one here.
     /// </summary>
     private class GC_ServerQuery_WebClient : WebClient
     {

@@ -28,8 +28,8 @@ namespace AllePomocnik2
         }
 
         /// <summary>
-        /// Wczytuje użytkowników i loguje pierwszego z listy (bez profilu tworzy domyślny), potem
-        /// otwiera projekt podany przy starcie.
+        /// The project given at start is opened only after the log-in, because its editor takes the
+        /// user's settings.
         /// </summary>
         private void FormMain_Load(object sender, EventArgs e)
         {
@@ -55,7 +55,7 @@ namespace AllePomocnik2
 
         #region User_Event ...
         /// <summary>
-        /// Zgłaszane z wątku zadań użytkownika po zalogowaniu; przenosi się na wątek okna.
+        /// Raised on the user's task thread after the log-in, so it moves itself to the UI thread.
         /// </summary>
         public void On_User_LogIn_Session()
         {
@@ -127,8 +127,8 @@ namespace AllePomocnik2
         #endregion User_Event ...
 
         /// <summary>
-        /// Ustawienia użytkownika; OK zapisuje profil i loguje użytkownika ponownie z nowymi
-        /// ustawieniami (serwer AllePomocnik, serwis aukcyjny, hosting).
+        /// OK logs the user in again, because the log-in to the AllePomocnik server and to the
+        /// auction service is made with these settings.
         /// </summary>
         void UserSettings_Dlg(bool ShowPage_Keys)
         {

@@ -1044,14 +1044,13 @@ public partial class Form_Auctions_Control : System.Windows.Forms.UserControl
 	}
 
 	/// <summary>
-	/// Wystawia ponownie bieżącą aukcję: przez obsługę zdarzenia On_Auction_SellSomeAgain_Click, a bez
-	/// niej przez bieżącego użytkownika (czas trwania z szablonu aukcji). Nowa aukcja czeka na weryfikację
-	/// przy najbliższym odświeżeniu listy trwających aukcji.
+	/// The new auction is verified by the next refresh of the running auctions, so that refresh is
+	/// asked for at once.
 	/// </summary>
 	public void SellSomeAgain()
 	{
 		GC_AuctionInfo Auction = Get_Current_AuctionInfo();
-		GC_User User = Module1.GC_UsersManager_Instance?.CurrentUser;
+		GC_User User = (Module1.GC_UsersManager_Instance != null) ? Module1.GC_UsersManager_Instance.CurrentUser : null;
 		if (Auction == null || User == null)
 		{
 			return;
@@ -1072,13 +1071,12 @@ public partial class Form_Auctions_Control : System.Windows.Forms.UserControl
 	}
 
 	/// <summary>
-	/// Kończy zaznaczone aukcje (Tak - z odwołaniem ofert kupujących, Nie - bez); niezakończone dostają
-	/// opis błędu, a listy aukcji są odświeżane.
+	/// All three lists are refreshed, because a finished auction moves to the sold or the not-sold list.
 	/// </summary>
 	public void Auction_Finish()
 	{
 		List<GC_AuctionInfo> Auctions = Get_Selected_AuctionInfo();
-		GC_User User = Module1.GC_UsersManager_Instance?.CurrentUser;
+		GC_User User = (Module1.GC_UsersManager_Instance != null) ? Module1.GC_UsersManager_Instance.CurrentUser : null;
 		if (Auctions == null || User == null)
 		{
 			return;
@@ -1103,14 +1101,13 @@ public partial class Form_Auctions_Control : System.Windows.Forms.UserControl
 	}
 
 	/// <summary>
-	/// Tworzy z opisu bieżącej aukcji projekt opisu aukcji w bibliotece użytkownika; brakujący opis
-	/// pobiera najpierw z serwisu aukcyjnego.
+	/// The auction lists carry no description, so a missing one is fetched from the auction service first.
 	/// </summary>
 	public void Create_TPD_From_Auction()
 	{
 		GC_AuctionInfo Auction = Get_Current_AuctionInfo();
 		GC_UsersManager UsersManager = Module1.GC_UsersManager_Instance;
-		GC_User User = UsersManager?.CurrentUser;
+		GC_User User = (UsersManager != null) ? UsersManager.CurrentUser : null;
 		if (Auction == null || User == null)
 		{
 			return;
@@ -1139,19 +1136,16 @@ public partial class Form_Auctions_Control : System.Windows.Forms.UserControl
 		}
 	}
 
-	/// <summary>
-	/// Komunikat z dołączonym ostatnim błędem serwisu aukcyjnego, jeśli był.
-	/// </summary>
 	private static string Get_Error_Message(GC_User User, string Message)
 	{
-		GC_AllegroSOAP AllegroSOAP = User?.Get_AllegroSOAP();
+		GC_AllegroSOAP AllegroSOAP = User.Get_AllegroSOAP();
 		string SOAP_Message = (AllegroSOAP != null && AllegroSOAP.Is_Error_SOAP()) ? AllegroSOAP.Get_Error_SOAP_Message() : null;
 		return (SOAP_Message != null) ? (Message + "\n" + SOAP_Message) : Message;
 	}
 
 	private void dataGridView_Auctions_DataError(object sender, DataGridViewDataErrorEventArgs e)
 	{
-		// Wartość, której komórka nie umie pokazać, nie przerywa wyświetlania listy.
+		// A value that a cell cannot show must not stop the list from being shown.
 		e.ThrowException = false;
 	}
 

@@ -6,9 +6,8 @@ using AllePomocnik;
 namespace AllePomocnik2
 {
     /// <summary>
-    /// Okno edycji szablonu aukcji: name, description project, category, the sale-form fields
-    /// (general and of the category) and the shipping prices; the template takes the form's
-    /// values only when saved.
+    /// The template takes the form's values only when saved, so closing without saving leaves it
+    /// unchanged.
     /// </summary>
     public partial class Form_Templates_Auction_Edit : Form
     {
@@ -236,11 +235,8 @@ namespace AllePomocnik2
 
         private void Form_Templates_Auction_Edit_Load(object sender, EventArgs e)
         {
-            GC_User User = (Module1.GC_UsersManager_Instance != null) ? Module1.GC_UsersManager_Instance.CurrentUser : null;
-            if (User != null && User.UserSettings_UI != null && User.UserSettings_UI.Window_Info_Form_Templates_Auction_Edit != null)
-            {
-                User.UserSettings_UI.Window_Info_Form_Templates_Auction_Edit.WriteToForm(this);
-            }
+            GC_User User = Form_Templates_ProductDescription_Edit.Get_User();
+            if (User != null && User.UserSettings_UI != null) Form_Templates_ProductDescription_Edit.Window_Info_Load_Save(this, ref User.UserSettings_UI.Window_Info_Form_Templates_Auction_Edit, false);
         }
 
         private void Form_Templates_Auction_Edit_FormClosing(object sender, FormClosingEventArgs e)
@@ -251,12 +247,8 @@ namespace AllePomocnik2
                 return;
             }
 
-            GC_User User = (Module1.GC_UsersManager_Instance != null) ? Module1.GC_UsersManager_Instance.CurrentUser : null;
-            if (User != null && User.UserSettings_UI != null)
-            {
-                if (User.UserSettings_UI.Window_Info_Form_Templates_Auction_Edit == null) User.UserSettings_UI.Window_Info_Form_Templates_Auction_Edit = new GC_UserSettings_UI.GC_Window_Info();
-                User.UserSettings_UI.Window_Info_Form_Templates_Auction_Edit.ReadFromForm(this);
-            }
+            GC_User User = Form_Templates_ProductDescription_Edit.Get_User();
+            if (User != null && User.UserSettings_UI != null) Form_Templates_ProductDescription_Edit.Window_Info_Load_Save(this, ref User.UserSettings_UI.Window_Info_Form_Templates_Auction_Edit, true);
         }
     }
 }

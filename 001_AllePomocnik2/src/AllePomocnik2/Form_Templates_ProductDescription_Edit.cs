@@ -7,8 +7,8 @@ using System.Windows.Forms;
 namespace AllePomocnik2
 {
     /// <summary>
-    /// Okno edycji projektu opisu aukcji: every setting of the project on its own page, a preview
-    /// with the project check; the project takes the form's values only when saved.
+    /// The project takes the form's values only when saved, so closing without saving leaves it
+    /// unchanged.
     /// </summary>
     public partial class Form_Templates_ProductDescription_Edit : Form
     {
@@ -307,7 +307,7 @@ namespace AllePomocnik2
             foreach (DataGridViewRow Row in Grid.Rows)
             {
                 if (Row.IsNewRow) continue;
-                GC_Item_Pair_Enabled Item = (Row.Tag as GC_Item_Pair_Enabled) ?? new GC_Item_Pair_Enabled();
+                GC_Item_Pair_Enabled Item = (Row.Tag is GC_Item_Pair_Enabled) ? (GC_Item_Pair_Enabled)Row.Tag : new GC_Item_Pair_Enabled();
                 Item.Enabled = Row.Cells[0].Value is bool && (bool)Row.Cells[0].Value;
                 Item.Name = Row.Cells[1].Value as string;
                 Item.Value = Row.Cells[2].Value as string;
@@ -386,7 +386,7 @@ namespace AllePomocnik2
 
         #region Save
 
-        private GC_User Get_User()
+        internal static GC_User Get_User()
         {
             return (Module1.GC_UsersManager_Instance != null) ? Module1.GC_UsersManager_Instance.CurrentUser : null;
         }
@@ -664,10 +664,7 @@ namespace AllePomocnik2
         private void Form_Templates_ProductDescription_Edit_Load(object sender, EventArgs e)
         {
             GC_User User = Get_User();
-            if (User != null && User.UserSettings_UI != null && User.UserSettings_UI.Window_Info_Form_Templates_ProductDescription_Edit != null)
-            {
-                User.UserSettings_UI.Window_Info_Form_Templates_ProductDescription_Edit.WriteToForm(this);
-            }
+            if (User != null && User.UserSettings_UI != null) Window_Info_Load_Save(this, ref User.UserSettings_UI.Window_Info_Form_Templates_ProductDescription_Edit, false);
         }
 
         private void Form_Templates_ProductDescription_Edit_FormClosing(object sender, FormClosingEventArgs e)
@@ -679,11 +676,16 @@ namespace AllePomocnik2
             }
 
             GC_User User = Get_User();
-            if (User != null && User.UserSettings_UI != null)
-            {
-                if (User.UserSettings_UI.Window_Info_Form_Templates_ProductDescription_Edit == null) User.UserSettings_UI.Window_Info_Form_Templates_ProductDescription_Edit = new GC_UserSettings_UI.GC_Window_Info();
-                User.UserSettings_UI.Window_Info_Form_Templates_ProductDescription_Edit.ReadFromForm(this);
-            }
+            if (User != null && User.UserSettings_UI != null) Window_Info_Load_Save(this, ref User.UserSettings_UI.Window_Info_Form_Templates_ProductDescription_Edit, true);
+        }
+
+        /// <summary>
+        /// The auction template editor keeps its window layout the same way, in its own field.
+        /// </summary>
+        internal static void Window_Info_Load_Save(Form Form, ref GC_UserSettings_UI.GC_Window_Info Info, bool Save)
+        {
+            if (Save && Info == null) Info = new GC_UserSettings_UI.GC_Window_Info();
+            if (Save) Info.ReadFromForm(Form); else if (Info != null) Info.WriteToForm(Form);
         }
 
         #endregion

@@ -127,9 +127,6 @@ namespace AllePomocnik2
             return (xRALVORIA_Server_Communication_Response.Error_ID == RALVORIA_Server_Communication_Response.RALVORIA_Server_Communication_Response_Error_ID.NO_ERROR)? true : false;
         }
 
-        /// <summary>
-        /// Pyta serwer o najnowszą wersję; true gdy serwer odpowiedział bez błędu.
-        /// </summary>
         [return: MarshalAs(UnmanagedType.U1)]
         public bool UpdateCheck()
         {
@@ -147,9 +144,6 @@ namespace AllePomocnik2
             return true;
         }
 
-        /// <summary>
-        /// Otwiera adres (www, mailto) w programie systemu; true gdy program został uruchomiony.
-        /// </summary>
         [return: MarshalAs(UnmanagedType.U1)]
         public static bool GoToURL(string Url)
         {

@@ -10,10 +10,6 @@ namespace AllePomocnik2
     partial class GC_UsersManager
     {
         #region public
-            /// <summary>
-            /// Wczytuje wszystkie profile *.eau z katalogu użytkowników do listy Users. Profil, którego
-            /// nie da się odczytać, trafia na koniec listy pod nazwą pliku (ShowError: z komunikatem).
-            /// </summary>
             public bool Load(bool ShowError)
             {
                 FreeUsersList();
@@ -42,8 +38,8 @@ namespace AllePomocnik2
             }
 
             /// <summary>
-            /// Wylogowuje bieżącego użytkownika, wczytuje wskazany profil z pliku i loguje go (klient
-            /// SOAP i kontekst wątku UI są podpinane przed zgłoszeniem On_User_Load).
+            /// The UI thread's context is stored here, because the log-in itself runs on the user's
+            /// task thread.
             /// </summary>
             public bool LogIn(GC_User_Base UserBase, bool Force_UI_Mode_Full, bool Force_UI_Mode_Light)
             {
@@ -70,9 +66,6 @@ namespace AllePomocnik2
                 return true;
             }
 
-            /// <summary>
-            /// Zapisuje profil bieżącego użytkownika, zatrzymuje jego wątki i zgłasza wylogowanie.
-            /// </summary>
             public bool LogOut()
             {
                 GC_User User = _CurrentUser;
@@ -89,10 +82,6 @@ namespace AllePomocnik2
                 return Result;
             }
 
-            /// <summary>
-            /// Wczytuje pełny profil: plik .eau, szablony z katalogów -[EAP] i -[EAA] (błędny plik
-            /// zgłasza *_FileLoad_Fail) oraz archiwum aukcji. Wymuszenie trybu ustawia Light_Mode.
-            /// </summary>
             public GC_User Load_User(string FileName, bool Force_UI_Mode_Full, bool Force_UI_Mode_Light)
             {
                 GC_User User;
@@ -173,8 +162,8 @@ namespace AllePomocnik2
             }
 
             /// <summary>
-            /// Zapisuje profil (.eau) i jego niezapisane szablony. Profil bez pliku dostaje nową
-            /// nazwę w katalogu użytkowników; poprzednie wersje pliku przechodzą w .bak1..9.
+            /// The earlier files are kept as .bak1 to .bak9, so a profile that can no longer be read
+            /// can be recovered.
             /// </summary>
             public bool Save_User(GC_User User)
             {
@@ -217,8 +206,7 @@ namespace AllePomocnik2
             }
 
             /// <summary>
-            /// Domyślny regulamin (DefaultTemplateStatute.eas w katalogu programu, DataSet XML:
-            /// Enabled, Name, Value) do szablonów regulaminu użytkownika; bez pliku nic nie zmienia.
+            /// The file is DataSet XML whose first table holds the columns Enabled, Name and Value.
             /// </summary>
             public bool LoadDefaultTemplatesStatute(GC_User User)
             {
@@ -238,9 +226,6 @@ namespace AllePomocnik2
                 return true;
             }
 
-            /// <summary>
-            /// Wspólny klient SOAP z pliku podręcznego kraju/piaskownicy użytkownika, a bez niego nowy.
-            /// </summary>
             public bool Load_AllegroSOAP(GC_User User)
             {
                 if (User == null)
@@ -248,7 +233,7 @@ namespace AllePomocnik2
                     return false;
                 }
 
-                GC_UserSettings_Allegro Allegro = User.UserSettings_Allegro ?? new GC_UserSettings_Allegro();
+                GC_UserSettings_Allegro Allegro = (User.UserSettings_Allegro != null) ? User.UserSettings_Allegro : new GC_UserSettings_Allegro();
                 string FileName = FileNames.GetAllegroWebAPIFileName((int)Allegro.Allegro_COUNTRY, Allegro.Allegro_SandBox);
                 AllegroSOAP = null;
                 try
@@ -319,7 +304,7 @@ namespace AllePomocnik2
                     return false;
                 }
                 File.Delete(Get_User_TemplateProductDescription_FileName(Dir, Item));
-                _CurrentUser?.TemplateProductDescription?.Remove(Item);
+                if ((_CurrentUser != null) && (_CurrentUser.TemplateProductDescription != null)) _CurrentUser.TemplateProductDescription.Remove(Item);
                 return true;
             }
 
@@ -350,7 +335,7 @@ namespace AllePomocnik2
                     return false;
                 }
                 File.Delete(Get_User_TemplateAuction_FileName(Dir, Item));
-                _CurrentUser?.TemplateAuction?.Remove(Item);
+                if ((_CurrentUser != null) && (_CurrentUser.TemplateAuction != null)) _CurrentUser.TemplateAuction.Remove(Item);
                 return true;
             }
         #endregion private

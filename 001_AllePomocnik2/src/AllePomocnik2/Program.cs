@@ -7,7 +7,8 @@ namespace AllePomocnik2
     static class Program
     {
         /// <summary>
-        /// Punkt startowy; pierwszy argument to projekt opisu aukcji (.eap/.eap2) do otwarcia.
+        /// The first argument is a description project (.eap or .eap2) to open, so a project file
+        /// can be opened with the program.
         /// </summary>
         [STAThread]
         static void Main(string[] args)
