@@ -19,7 +19,7 @@ namespace AllePomocnik2
         {
             InitializeComponent();
 
-            User = (Module1.GC_UsersManager_Instance != null) ? Module1.GC_UsersManager_Instance.CurrentUser : null;
+            User = Form_Templates_ProductDescription_Edit.Get_User();
             GalleryHtml = null;
             EnableButton_InsertGallery = false;
         }

@@ -20,7 +20,7 @@ namespace AllePomocnik2
         {
             InitializeComponent();
 
-            User = (Module1.GC_UsersManager_Instance != null) ? Module1.GC_UsersManager_Instance.CurrentUser : null;
+            User = Form_Templates_ProductDescription_Edit.Get_User();
             EditedImage = null;
             ImageFileName = null;
 

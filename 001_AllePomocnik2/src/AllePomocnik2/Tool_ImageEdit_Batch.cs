@@ -18,7 +18,7 @@ namespace AllePomocnik2
         {
             InitializeComponent();
 
-            User = (Module1.GC_UsersManager_Instance != null) ? Module1.GC_UsersManager_Instance.CurrentUser : null;
+            User = Form_Templates_ProductDescription_Edit.Get_User();
             Params = (User != null && User.ImageEdit_Batch_Params != null) ? User.ImageEdit_Batch_Params : new GC_ImageTransform_ImageEdit_Batch_Params();
             WriteToForm();
         }
