@@ -55,7 +55,7 @@ namespace AllePomocnik2
 
             if (!User.Gallery_List(Galleries))
             {
-                MessageBox.Show(this, "Nie powiodło się pobranie listy galerii zdjęć.\n" + ((User.Response_Error != null) ? User.Response_Error.Error_Message : ""), "AllePomocnik", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                MessageBox.Show(this, "Nie powiodło się pobranie listy galerii zdjęć.\n" + User.Get_Response_Error_Message(), "AllePomocnik", MessageBoxButtons.OK, MessageBoxIcon.Hand);
                 return;
             }
 
@@ -140,7 +140,7 @@ namespace AllePomocnik2
             if (MessageBox.Show(this, "Czy chcesz usunąć galerię: " + Gallery.ToString() + " ?", "AllePomocnik", MessageBoxButtons.YesNo, MessageBoxIcon.Exclamation) == DialogResult.Yes)
             {
                 if (!User.Gallery_Delete(Gallery._Gallery_ID))
-                    MessageBox.Show(this, "Wystąpił błąd.\n" + ((User.Response_Error != null) ? User.Response_Error.Error_Message : ""), "AllePomocnik", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                    MessageBox.Show(this, "Wystąpił błąd.\n" + User.Get_Response_Error_Message(), "AllePomocnik", MessageBoxButtons.OK, MessageBoxIcon.Hand);
 
                 Gallery_List();
             }
