@@ -29,7 +29,7 @@ namespace AllePomocnik2
             if (ItemInfo == null)
                 return;
 
-            string Parent_HttpUrl = GC_Hosting_ImageList.CombineUrl(ItemInfo.HttpRoot, ItemInfo.Name);
+            string Parent_HttpUrl = ItemInfo.HttpName;
             Image Img = GC_ImageTransform.LoadImage(Parent_HttpUrl);
             if (Img == null)
             {
