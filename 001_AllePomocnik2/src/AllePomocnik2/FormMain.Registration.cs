@@ -12,8 +12,7 @@ namespace AllePomocnik2
         /// </summary>
         private void timer_Registration_Check_Tick(object sender, EventArgs e)
         {
-            GC_UsersManager UsersManager = Module1.GC_UsersManager_Instance;
-            GC_User User = (UsersManager != null) ? UsersManager.CurrentUser : null;
+            GC_User User = UsersManager.CurrentUser;
             if (User == null)
             {
                 toolStripMenuItem_Login_Fail.Visible = false;
@@ -31,9 +30,6 @@ namespace AllePomocnik2
 
         private void TESTregistrationUpdateToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            GC_UsersManager UsersManager = Module1.GC_UsersManager_Instance;
-            if (UsersManager == null) return;
-
             UsersManager.Registration_Update(true);
             MessageBox.Show(UsersManager.Registration_Description() + "\n" + UsersManager.Registration_DaysToRegistrationExpiredDescription(), "AllePomocnik",
                 MessageBoxButtons.OK, MessageBoxIcon.Information);
@@ -50,8 +46,7 @@ namespace AllePomocnik2
                 byte[] Error_Log = Module1.GC_Error_Log_LoadLogFile_Last(Log);
                 if (Error_Log == null) return true;  // No new errors, so nothing to send.
 
-                GC_UsersManager UsersManager = Module1.GC_UsersManager_Instance;
-                GC_User User = (UsersManager != null) ? UsersManager.CurrentUser : null;
+                GC_User User = UsersManager.CurrentUser;
 
                 RALVORIA_Server_Communication_Response Response = RALVORIA_Server_Communication.AllePomocnik_AllePomocnik_Error_Log((User != null) ? User.User_Login : null, Error_Log);
                 if (Response == null || Response.Error_ID != RALVORIA_Server_Communication_Response.RALVORIA_Server_Communication_Response_Error_ID.NO_ERROR)
