@@ -102,16 +102,8 @@ public partial class GC_AllegroSOAP_Client : GC_AllegroSOAP_Data
             long userId;
             long serverTime;
 
-            if (X.Allegro_SandBox)
-            {
-                SessionHandlePart = AllegroClient_SandBox.doLoginEnc(X.Login, PasswordHash, (int)X.Allegro_COUNTRY, CurrentAllegroKey, localVersion,
-                    out userId, out serverTime);
-            }
-            else
-            {
-                SessionHandlePart = AllegroClient.doLoginEnc(X.Login, PasswordHash, (int)X.Allegro_COUNTRY, CurrentAllegroKey, localVersion,
-                    out userId, out serverTime);
-            }
+            SessionHandlePart = (X.Allegro_SandBox ? AllegroClient_SandBox : AllegroClient).doLoginEnc(X.Login, PasswordHash, (int)X.Allegro_COUNTRY,
+                CurrentAllegroKey, localVersion, out userId, out serverTime);
             SessionDateTime = DateTime.Now;
 
             ErrorLogin_Result = null;
