@@ -1059,8 +1059,7 @@ public partial class Form_Auctions_Control : System.Windows.Forms.UserControl
 		{
 			return;
 		}
-		bool Done = (On_Auction_SellSomeAgain_Click != null) ? raise_On_Auction_SellSomeAgain_Click(Auction) : User.Auction_Add_SellSomeAgain(Auction);
-		if (Done)
+		if (User.Auction_Add_SellSomeAgain(Auction))
 		{
 			User.AddTask_Allegro_doGetMySellItem_Update();
 		}
