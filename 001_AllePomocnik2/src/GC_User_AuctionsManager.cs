@@ -122,7 +122,8 @@ public partial class GC_User_AuctionsManager : GC_User_Gallery_Manager
 
         // Przywróc pole
         if (oldNewItemDescription != null) TemplateAuction.SetField(341, oldNewItemDescription);
-        if (oldItemDescription != null) TemplateAuction.SetField(24, oldItemDescription); else if (TemplateAuction.NewItemDescription == true) TemplateAuction.RemoveField(24);
+        if (oldItemDescription != null) TemplateAuction.SetField(24, oldItemDescription);
+        else if (TemplateAuction.NewItemDescription == true) TemplateAuction.RemoveField(24);
         return Result;
     }//end Allegro_CheckNewAuction
     
