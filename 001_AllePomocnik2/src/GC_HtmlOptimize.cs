@@ -402,10 +402,7 @@ using Microsoft.VisualBasic.CompilerServices;
 
                 // The string is written into a blank document so it can be walked as an MSHTML
                 // DOM; attributes are then counted from the body down.
-                IHTMLDocument2 Hd = new HTMLDocumentClass();
-
-                Hd.write(HtmlElementRoot);
-                Hd.close();
+                IHTMLDocument2 Hd = Module1.GetIHTMLDocument2(HtmlElementRoot);
 
                 return Property_Occurrence_Parse(Hd.body, Property_Occurrence);
 
@@ -662,9 +659,7 @@ using Microsoft.VisualBasic.CompilerServices;
 
                     string Html;
 
-                    IHTMLDocument2 Hd = new HTMLDocumentClass();
-                    Hd.write(HtmlElementRoot);
-                    Hd.close();
+                    IHTMLDocument2 Hd = Module1.GetIHTMLDocument2(HtmlElementRoot);
 
                     Html = null;
                     if (Property_Occurrence_Process(Hd.body, Property_Occurrence_List))

@@ -493,10 +493,7 @@ public partial class RALVORIA_HtmlDocument : RALVORIA_HtmlDocument_Functions
 	public bool Create_HtmlDocument(string HtmlCode)
 	{
 		if (HtmlCode == null) { return false; }
-		MSHTML.IHTMLDocument2 doc = new MSHTML.HTMLDocumentClass();
-		doc.write(HtmlCode);
-		doc.close();
-		Set_HtmlDocument(doc);
+		Set_HtmlDocument(Module1.GetIHTMLDocument2(HtmlCode));
 		return true;
 	}
 	//------------------------------------------------------------------------------------

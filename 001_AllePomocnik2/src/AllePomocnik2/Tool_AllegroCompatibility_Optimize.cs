@@ -78,11 +78,8 @@ namespace AllePomocnik2
                 Item.ReplaceValue = (ReplaceValue != null && ReplaceValue.Length > 0) ? ReplaceValue : null;
             }
 
-            IHTMLDocument2 HtmlDocument = new HTMLDocumentClass();
-            HtmlDocument.designMode = "On";
-            HtmlDocument.write(HtmlCode);
-            HtmlDocument.close();
-            if (HtmlDocument.body == null) return HtmlCode;
+            IHTMLDocument2 HtmlDocument = Module1.GetIHTMLDocument2(HtmlCode);
+            if (HtmlDocument == null || HtmlDocument.body == null) return HtmlCode;
 
             GC_HtmlOptimize.Property_Occurrence_Process(HtmlDocument.body, _Occurrences);
 
