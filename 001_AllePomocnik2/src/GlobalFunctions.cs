@@ -806,12 +806,15 @@ internal static partial class Module1
         {
             return null;
         }
-        IHTMLDocument2 iHTMLDocument = new HTMLDocumentClass();
+        WebBrowser webBrowser = new WebBrowser();
+        webBrowser.Navigate("about:blank");
+        webBrowser.DocumentText = "";
+        IHTMLDocument2 iHTMLDocument = (IHTMLDocument2)webBrowser.Document.DomDocument;
         // The document is put into design mode and cleared before the HTML is written into it.
         iHTMLDocument.designMode = "On";
         iHTMLDocument.clear();
-        iHTMLDocument.write(HtmlCode);
-        iHTMLDocument.close();
+        webBrowser.Document.Write(HtmlCode);
+        webBrowser.DocumentText = HtmlCode;
         // When ReplaceImages fails, the untouched input is returned, not a partially edited
         // document.
         if (!ReplaceImages(iHTMLDocument, dt))
@@ -820,9 +823,9 @@ internal static partial class Module1
         }
         if (ReturnInnerBody)
         {
-            return iHTMLDocument.body.innerHTML;
+            return webBrowser.Document.Body.InnerHtml;
         }
-        return ((IHTMLDocument3)iHTMLDocument).documentElement.outerHTML;
+        return webBrowser.DocumentText;
     }
 
     /// <summary>
