@@ -1189,23 +1189,12 @@ namespace AllePomocnik2 {
         /// Asks for the address and links the selected text to it; false when cancelled or empty.
         /// </summary>
         public bool VisualEditor_ExecCommand_CreateLink() {
-            using (Form form_Link = new Form()) {
-                TextBox textBox_Url = new TextBox();
-                Button button_Ok = new Button();
-                textBox_Url.Text = "http://";
-                textBox_Url.Dock = DockStyle.Top;
-                button_Ok.Text = "OK";
-                button_Ok.DialogResult = DialogResult.OK;
-                button_Ok.Dock = DockStyle.Bottom;
-                form_Link.Controls.Add(textBox_Url);
-                form_Link.Controls.Add(button_Ok);
-                form_Link.AcceptButton = button_Ok;
-                form_Link.ClientSize = new Size(400, 50);
-                form_Link.FormBorderStyle = FormBorderStyle.FixedToolWindow;
-                form_Link.StartPosition = FormStartPosition.CenterParent;
-                form_Link.Text = "Wstaw odnośnik - adres strony";
-                if (form_Link.ShowDialog(this) != DialogResult.OK || textBox_Url.Text.Trim().Length == 0) return false;
-                return this.VisualEditor_ExecCommand("CreateLink", false, textBox_Url.Text.Trim());
+            using (Dialog_GetText form_Link = new Dialog_GetText()) {
+                form_Link.SetDialogTitle("Wstaw odnośnik");
+                form_Link.SetDialogLabel("Adres strony:");
+                form_Link.SetText("http://");
+                if (form_Link.ShowDialog(this) != DialogResult.OK || form_Link.GetText().Trim().Length == 0) return false;
+                return this.VisualEditor_ExecCommand("CreateLink", false, form_Link.GetText().Trim());
             }
         }
 
