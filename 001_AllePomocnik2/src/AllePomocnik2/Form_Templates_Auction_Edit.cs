@@ -37,8 +37,7 @@ namespace AllePomocnik2
         private void WriteToForm(RALVORIA_TemplateAuction TemplateAuction)
         {
             if (TemplateAuction == null) return;
-            GC_UsersManager UsersManager = Module1.GC_UsersManager_Instance;
-            GC_User User = (UsersManager != null) ? UsersManager.CurrentUser : null;
+            GC_User User = Form_Templates_ProductDescription_Edit.Get_User();
 
             textBox_Title.Text = TemplateAuction.Title;
 
