@@ -1,7 +1,6 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
-using System.ComponentModel;
 using System.Windows.Forms;
 
 namespace AllePomocnik2
@@ -26,10 +25,6 @@ namespace AllePomocnik2
         private E_SaveToMode _SaveToMode;
         private bool _Saved = true;
 
-        private BindingList<GC_Item_Pair_Enabled> _Contacts;
-        private BindingList<GC_Item_Pair_Enabled> _Sendings;
-        private BindingList<GC_Item_Pair_Enabled> _Payments;
-
         public Form_Templates_ProductDescription_Edit()
         {
             InitializeComponent();
@@ -40,9 +35,6 @@ namespace AllePomocnik2
                 HtmlEdit.Set_Use_DTD_HTML_4_01_Transitional();
                 HtmlEdit.Set_VisualEditor_Mode((User != null) ? User.VisualEditor_Mode : RALVORIA_HtmlEdit_Base.RALVORIA_VisualEditor_Mode.Standard);
             }
-            dataGridView_Contacts.AutoGenerateColumns = false;
-            dataGridView_Sendings.AutoGenerateColumns = false;
-            dataGridView_Payments.AutoGenerateColumns = false;
         }
 
         public void Set_TemplateProductDescription(RALVORIA_TemplateProductDescription TemplateProductDescription, E_SaveToMode SaveToMode)
@@ -76,14 +68,14 @@ namespace AllePomocnik2
             HtmlEdit_Description.Set_Settings(Editor_Settings.Description);
 
             checkBox_ShowContacts.Checked = Item.ShowContacts;
-            _Contacts = Set_Items(dataGridView_Contacts, Item.Contacts);
+            Set_Items(dataGridView_Contacts, Item.Contacts);
             checkBox_ShowContactsOther.Checked = Item.ShowContactsOther;
             HtmlEdit_ContactsOther.SetHTMLCode(Item.ContactsOtherHtml);
             HtmlEdit_ContactsOther.Set_Settings(Editor_Settings.Contacts);
             Populate_Templates(comboBox_Contacts_Templates, (User != null) ? User.Contacts_Templates : null);
 
             checkBox_ShowSendings.Checked = Item.ShowSendings;
-            _Sendings = Set_Items(dataGridView_Sendings, Item.Sendings);
+            Set_Items(dataGridView_Sendings, Item.Sendings);
             checkBox_ShowSendingsOther.Checked = Item.ShowSendingsOther;
             HtmlEdit_SendingsOther.SetHTMLCode(Item.SendingsOtherHtml);
             HtmlEdit_SendingsOther.Set_Settings(Editor_Settings.Sendings);
@@ -92,7 +84,7 @@ namespace AllePomocnik2
             Populate_Templates(comboBox_Sendings_Templates, (User != null) ? User.Sendings_Templates : null);
 
             checkBox_ShowPayments.Checked = Item.ShowPayments;
-            _Payments = Set_Items(dataGridView_Payments, Item.Payments);
+            Set_Items(dataGridView_Payments, Item.Payments);
             checkBox_ShowPaymentsOther.Checked = Item.ShowPaymentsOther;
             HtmlEdit_PaymentsOther.SetHTMLCode(Item.PaymentsOtherHtml);
             HtmlEdit_PaymentsOther.Set_Settings(Editor_Settings.Payments);
@@ -161,13 +153,13 @@ namespace AllePomocnik2
             HtmlEdit_Description.Get_Settings(Editor_Settings.Description);
 
             Item.ShowContacts = checkBox_ShowContacts.Checked;
-            Item.Contacts = Get_Items(dataGridView_Contacts, _Contacts);
+            Item.Contacts = Get_Items(dataGridView_Contacts);
             Item.ShowContactsOther = checkBox_ShowContactsOther.Checked;
             Item.ContactsOtherHtml = HtmlEdit_ContactsOther.GetHTMLCode(true);
             HtmlEdit_ContactsOther.Get_Settings(Editor_Settings.Contacts);
 
             Item.ShowSendings = checkBox_ShowSendings.Checked;
-            Item.Sendings = Get_Items(dataGridView_Sendings, _Sendings);
+            Item.Sendings = Get_Items(dataGridView_Sendings);
             Item.ShowSendingsOther = checkBox_ShowSendingsOther.Checked;
             Item.SendingsOtherHtml = HtmlEdit_SendingsOther.GetHTMLCode(true);
             HtmlEdit_SendingsOther.Get_Settings(Editor_Settings.Sendings);
@@ -175,7 +167,7 @@ namespace AllePomocnik2
             Item.KurJerzy_Value = textBox_KurJerzy_Value.Text;
 
             Item.ShowPayments = checkBox_ShowPayments.Checked;
-            Item.Payments = Get_Items(dataGridView_Payments, _Payments);
+            Item.Payments = Get_Items(dataGridView_Payments);
             Item.ShowPaymentsOther = checkBox_ShowPaymentsOther.Checked;
             Item.PaymentsOtherHtml = HtmlEdit_PaymentsOther.GetHTMLCode(true);
             HtmlEdit_PaymentsOther.Get_Settings(Editor_Settings.Payments);
@@ -286,21 +278,20 @@ namespace AllePomocnik2
 
         #region Lists and presets
 
-        private BindingList<GC_Item_Pair_Enabled> Set_Items(DataGridView Grid, List<GC_Item_Pair_Enabled> Items)
+        private void Set_Items(DataGridView Grid, List<GC_Item_Pair_Enabled> Items)
         {
             List<GC_Item_Pair_Enabled> Copy = (Items != null) ? GC_Clone<List<GC_Item_Pair_Enabled>>.Clone(Items) : null;
-            BindingList<GC_Item_Pair_Enabled> List = new BindingList<GC_Item_Pair_Enabled>((Copy != null) ? Copy : new List<GC_Item_Pair_Enabled>());
             // The grid is filled by hand, not bound: Mono's DataGridView loses its current cell when a bound
             // grid commits its new row, and Tab after typing there ends the dialog's message loop.
             Grid.Rows.Clear();
-            foreach (GC_Item_Pair_Enabled Item in List)
+            if (Copy == null) return;
+            foreach (GC_Item_Pair_Enabled Item in Copy)
             {
                 Grid.Rows[Grid.Rows.Add(Item.Enabled, Item.Name, Item.Value)].Tag = Item;
             }
-            return List;
         }
 
-        private List<GC_Item_Pair_Enabled> Get_Items(DataGridView Grid, BindingList<GC_Item_Pair_Enabled> List)
+        private List<GC_Item_Pair_Enabled> Get_Items(DataGridView Grid)
         {
             Grid.EndEdit();
             List<GC_Item_Pair_Enabled> Items = new List<GC_Item_Pair_Enabled>();
@@ -329,18 +320,18 @@ namespace AllePomocnik2
         /// <summary>
         /// Replaces the list's rows with a copy of the preset chosen in the combo box.
         /// </summary>
-        private void Load_Template_Items(ComboBox Combo, DataGridView Grid, ref BindingList<GC_Item_Pair_Enabled> List)
+        private void Load_Template_Items(ComboBox Combo, DataGridView Grid)
         {
             GC_Item_Pair_Enabled_List Template = Combo.SelectedItem as GC_Item_Pair_Enabled_List;
             if (Template == null) return;
-            List = Set_Items(Grid, Template.Items);
+            Set_Items(Grid, Template.Items);
             SetSaved(false);
         }
 
         /// <summary>
         /// Stores a copy of the list's rows as a new preset of the user under a name asked for.
         /// </summary>
-        private void Save_Template_Items(ComboBox Combo, DataGridView Grid, BindingList<GC_Item_Pair_Enabled> List, List<GC_Item_Pair_Enabled_List> Templates)
+        private void Save_Template_Items(ComboBox Combo, DataGridView Grid, List<GC_Item_Pair_Enabled_List> Templates)
         {
             if (Templates == null) return;
             string Title = Ask_Template_Title();
@@ -348,7 +339,7 @@ namespace AllePomocnik2
 
             GC_Item_Pair_Enabled_List Template = new GC_Item_Pair_Enabled_List();
             Template.Title = Title;
-            Template.Items = GC_Clone<List<GC_Item_Pair_Enabled>>.Clone(Get_Items(Grid, List));
+            Template.Items = GC_Clone<List<GC_Item_Pair_Enabled>>.Clone(Get_Items(Grid));
             Templates.Add(Template);
             Populate_Templates(Combo, Templates);
             Combo.SelectedItem = Template;
@@ -533,35 +524,35 @@ namespace AllePomocnik2
 
         private void button_Contacts_Templates_Load_Click(object sender, EventArgs e)
         {
-            Load_Template_Items(comboBox_Contacts_Templates, dataGridView_Contacts, ref _Contacts);
+            Load_Template_Items(comboBox_Contacts_Templates, dataGridView_Contacts);
         }
 
         private void button_Contacts_Templates_Save_Click(object sender, EventArgs e)
         {
             GC_User User = Get_User();
-            Save_Template_Items(comboBox_Contacts_Templates, dataGridView_Contacts, _Contacts, (User != null) ? User.Contacts_Templates : null);
+            Save_Template_Items(comboBox_Contacts_Templates, dataGridView_Contacts, (User != null) ? User.Contacts_Templates : null);
         }
 
         private void button_Sendings_Templates_Load_Click(object sender, EventArgs e)
         {
-            Load_Template_Items(comboBox_Sendings_Templates, dataGridView_Sendings, ref _Sendings);
+            Load_Template_Items(comboBox_Sendings_Templates, dataGridView_Sendings);
         }
 
         private void button_Sendings_Templates_Save_Click(object sender, EventArgs e)
         {
             GC_User User = Get_User();
-            Save_Template_Items(comboBox_Sendings_Templates, dataGridView_Sendings, _Sendings, (User != null) ? User.Sendings_Templates : null);
+            Save_Template_Items(comboBox_Sendings_Templates, dataGridView_Sendings, (User != null) ? User.Sendings_Templates : null);
         }
 
         private void button_Payments_Templates_Load_Click(object sender, EventArgs e)
         {
-            Load_Template_Items(comboBox_Payments_Templates, dataGridView_Payments, ref _Payments);
+            Load_Template_Items(comboBox_Payments_Templates, dataGridView_Payments);
         }
 
         private void button_Payments_Templates_Save_Click(object sender, EventArgs e)
         {
             GC_User User = Get_User();
-            Save_Template_Items(comboBox_Payments_Templates, dataGridView_Payments, _Payments, (User != null) ? User.Payments_Templates : null);
+            Save_Template_Items(comboBox_Payments_Templates, dataGridView_Payments, (User != null) ? User.Payments_Templates : null);
         }
 
         private void button_Statute_Templates_Load_Click(object sender, EventArgs e)
