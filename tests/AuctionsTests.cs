@@ -4,7 +4,6 @@ using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Net;
-using System.Net.Sockets;
 using System.Threading;
 using System.Windows.Forms;
 using AllePomocnik;
@@ -27,23 +26,14 @@ namespace AllePomocnik2.Tests
 
         public WebAPIStandIn()
         {
-            var Listener = new TcpListener(IPAddress.Loopback, 0);
-            Listener.Start();
-            Port = ((IPEndPoint)Listener.LocalEndpoint).Port;
-            Listener.Stop();
+            Port = StandIn.FreePort();
             Start();
             Environment.SetEnvironmentVariable("ALLEPOMOCNIK_WEBAPI_URL", "http://127.0.0.1:" + Port + "/service.php");
         }
 
         private void Start()
         {
-            string Root = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../.."));
-            Server = Process.Start(new ProcessStartInfo("mono", "\"" + Path.Combine(Root, "stubs/WebAPI/bin/Debug/net48/WebAPIServer.exe") + "\" " + Port + " " + Login + " " + Password + " " + User_ID) { UseShellExecute = false });
-            for (int i = 0; i < 100; i++)
-            {
-                try { using (new TcpClient("127.0.0.1", Port)) return; }
-                catch (SocketException) { Thread.Sleep(100); }
-            }
+            Server = StandIn.Start(new ProcessStartInfo("mono", "\"" + StandIn.Root + "/stubs/WebAPI/bin/Debug/net48/WebAPIServer.exe\" " + Port + " " + Login + " " + Password + " " + User_ID), Port);
         }
 
         private void Stop()

@@ -3,11 +3,8 @@ using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
-using System.Net;
-using System.Net.Sockets;
 using System.Reflection;
 using System.Runtime.ExceptionServices;
-using System.Threading;
 using System.Windows.Forms;
 using AllePomocnik_2.KompositPresentationLayer;
 using Xunit;
@@ -411,23 +408,11 @@ namespace AllePomocnik2.Tests
 
         public YouTubeStandIn()
         {
-            var Listener = new TcpListener(IPAddress.Loopback, 0);
-            Listener.Start();
-            Port = ((IPEndPoint)Listener.LocalEndpoint).Port;
-            Listener.Stop();
-
-            string Root = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../.."));
-            Server = Process.Start(new ProcessStartInfo("mono", "\"" + Path.Combine(Root, "stubs/YouTube/bin/Debug/net48/YouTubeServer.exe") + "\" " + Port)
-                { UseShellExecute = false, RedirectStandardOutput = true });
+            Port = StandIn.FreePort();
+            Environment.SetEnvironmentVariable("ALLEPOMOCNIK_YOUTUBE_API_URL", "http://127.0.0.1:" + Port + "/youtube/v3/");
+            Server = StandIn.Start(new ProcessStartInfo("mono", "\"" + StandIn.Root + "/stubs/YouTube/bin/Debug/net48/YouTubeServer.exe\" " + Port) { RedirectStandardOutput = true }, Port);
             Server.OutputDataReceived += (s, e) => { };
             Server.BeginOutputReadLine();
-            Environment.SetEnvironmentVariable("ALLEPOMOCNIK_YOUTUBE_API_URL", "http://127.0.0.1:" + Port + "/youtube/v3/");
-
-            for (int i = 0; i < 100; i++)
-            {
-                try { using (new TcpClient("127.0.0.1", Port)) return; }
-                catch (SocketException) { Thread.Sleep(100); }
-            }
         }
 
         public void Dispose()

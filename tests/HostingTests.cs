@@ -6,10 +6,8 @@ using System.Drawing.Imaging;
 using System.IO;
 using System.Linq;
 using System.Net;
-using System.Net.Sockets;
 using System.Reflection;
 using System.Runtime.InteropServices;
-using System.Threading;
 using System.Windows.Forms;
 using Xunit;
 
@@ -29,17 +27,8 @@ namespace AllePomocnik2.Tests
         public FtpServer()
         {
             Directory.CreateDirectory(Root);
-            var Listener = new TcpListener(IPAddress.Loopback, 0);
-            Listener.Start();
-            Port = ((IPEndPoint)Listener.LocalEndpoint).Port;
-            Listener.Stop();
-
-            Server = Process.Start(new ProcessStartInfo("/usr/bin/python3", "-m pyftpdlib -i 127.0.0.1 -p " + Port + " -w -d \"" + Root + "\" -u " + User + " -P " + Pass) { UseShellExecute = false });
-            for (int i = 0; i < 100; i++)
-            {
-                try { using (new TcpClient("127.0.0.1", Port)) return; }
-                catch (SocketException) { Thread.Sleep(100); }
-            }
+            Port = StandIn.FreePort();
+            Server = StandIn.Start(new ProcessStartInfo("/usr/bin/python3", "-m pyftpdlib -i 127.0.0.1 -p " + Port + " -w -d \"" + Root + "\" -u " + User + " -P " + Pass), Port);
         }
 
         public void Dispose()

@@ -10,6 +10,35 @@ using Xunit;
 
 namespace AllePomocnik2.Tests
 {
+    /// <summary>Starts the stand-in servers of the test fixtures on free loopback ports.</summary>
+    internal static class StandIn
+    {
+        /// <summary>The repository root (the tests run in tests/bin/Debug/net48).</summary>
+        internal static readonly string Root = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../.."));
+
+        internal static int FreePort()
+        {
+            var Listener = new TcpListener(IPAddress.Loopback, 0);
+            Listener.Start();
+            int Port = ((IPEndPoint)Listener.LocalEndpoint).Port;
+            Listener.Stop();
+            return Port;
+        }
+
+        /// <summary>Starts the server and waits (up to 10 s) until it accepts connections on Port.</summary>
+        internal static Process Start(ProcessStartInfo Info, int Port)
+        {
+            Info.UseShellExecute = false;
+            Process Server = Process.Start(Info);
+            for (int i = 0; i < 100; i++)
+            {
+                try { using (new TcpClient("127.0.0.1", Port)) break; }
+                catch (SocketException) { Thread.Sleep(100); }
+            }
+            return Server;
+        }
+    }
+
     /// <summary>
     /// Starts the vendor server stand-in (stubs/VendorServer, built before the tests) on a free
     /// loopback port and points ALLEPOMOCNIK_SERVER_URL at it.
@@ -21,20 +50,9 @@ namespace AllePomocnik2.Tests
 
         public VendorServer()
         {
-            var Listener = new TcpListener(IPAddress.Loopback, 0);
-            Listener.Start();
-            int Port = ((IPEndPoint)Listener.LocalEndpoint).Port;
-            Listener.Stop();
-
-            string Root = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../.."));
-            Server = Process.Start(new ProcessStartInfo("mono", "\"" + Path.Combine(Root, "stubs/VendorServer/bin/Debug/net48/VendorServer.exe") + "\" " + Port + " \"" + Storage + "\"") { UseShellExecute = false });
+            int Port = StandIn.FreePort();
             Environment.SetEnvironmentVariable("ALLEPOMOCNIK_SERVER_URL", "http://127.0.0.1:" + Port + "/service/Query.php");
-
-            for (int i = 0; i < 100; i++)
-            {
-                try { using (new TcpClient("127.0.0.1", Port)) return; }
-                catch (SocketException) { Thread.Sleep(100); }
-            }
+            Server = StandIn.Start(new ProcessStartInfo("mono", "\"" + StandIn.Root + "/stubs/VendorServer/bin/Debug/net48/VendorServer.exe\" " + Port + " \"" + Storage + "\""), Port);
         }
 
         public void Dispose()

@@ -87,9 +87,8 @@ namespace AllePomocnik2.Tests
         [Fact]
         public void HelpLink_ReachesTheBrowser()
         {
-            string Root = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../.."));
             string Log = Path.Combine(Path.GetTempPath(), "ap2-browser-" + Guid.NewGuid().ToString("N") + ".log");
-            Environment.SetEnvironmentVariable("PATH", Path.Combine(Root, "stubs/browser") + ":" + Environment.GetEnvironmentVariable("PATH"));
+            Environment.SetEnvironmentVariable("PATH", Path.Combine(StandIn.Root, "stubs/browser") + ":" + Environment.GetEnvironmentVariable("PATH"));
             Environment.SetEnvironmentVariable("ALLEPOMOCNIK_BROWSER_LOG", Log);
 
             Assert.True(GC_Update.GoToWWW_FAQ());
