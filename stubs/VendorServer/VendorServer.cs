@@ -160,8 +160,10 @@ internal static partial class VendorServer
         }
 
         R.Query_ID = Q.Query_ID;
+        // a query without params has none in its XML
+        if (Q.Params == null) Q.Params = new List<GC_Item_Pair>();
         // names only, never values (passwords)
-        Console.WriteLine(Q.Query_ID + " [" + string.Join(", ", (Q.Params ?? new List<GC_Item_Pair>()).Select(P => P.Name)) + "]" + (Q.Bytes != null ? " + " + Q.Bytes.Length + " B" : ""));
+        Console.WriteLine(Q.Query_ID + " [" + string.Join(", ", Q.Params.Select(P => P.Name)) + "]" + (Q.Bytes != null ? " + " + Q.Bytes.Length + " B" : ""));
 
         try
         {
@@ -182,7 +184,7 @@ internal static partial class VendorServer
                 case QID.ALLEPOMOCNIK_UPDATE_CHECK: return Update_Check(Q, R);
                 case QID.ALLEPOMOCNIK_ERROR_LOG: return Error_Log(Q, R);
                 case QID.TEST:
-                    foreach (GC_Item_Pair P in Q.Params ?? new List<GC_Item_Pair>()) Add(R.Params, P.Name, P.Value);
+                    foreach (GC_Item_Pair P in Q.Params) Add(R.Params, P.Name, P.Value);
                     return R;
             }
 
@@ -344,7 +346,7 @@ internal static partial class VendorServer
     /// </summary>
     private static void Copy(Query Q, GC_Item_Pair_List Record)
     {
-        foreach (GC_Item_Pair P in Q.Params ?? new List<GC_Item_Pair>())
+        foreach (GC_Item_Pair P in Q.Params)
             if (P.Name != QP.User_Pass) Set(Record, P.Name, P.Value);
     }
 
@@ -376,9 +378,8 @@ internal static partial class VendorServer
 
     private static string Param(Query Q, string Name)
     {
-        if (Q.Params != null)
-            foreach (GC_Item_Pair P in Q.Params)
-                if (P != null && P.Name == Name) return P.Value;
+        foreach (GC_Item_Pair P in Q.Params)
+            if (P != null && P.Name == Name) return P.Value;
         return null;
     }
 
