@@ -34,8 +34,7 @@ namespace EnterpriseDT.Net.Ftp
         /// <summary>The entry, or null when the line is not a Unix listing entry.</summary>
         public FTPFile Parse(string line)
         {
-            FtpListItem item = ListLine.Parse(line, FtpParser.Unix);
-            return item == null ? null : new FTPFile(item);
+            return ListLine.Parse(line, FtpParser.Unix);
         }
     }
 
@@ -45,8 +44,7 @@ namespace EnterpriseDT.Net.Ftp
         /// <summary>The entry, or null when the line is not a Windows listing entry.</summary>
         public FTPFile Parse(string line)
         {
-            FtpListItem item = ListLine.Parse(line, FtpParser.Windows);
-            return item == null ? null : new FTPFile(item);
+            return ListLine.Parse(line, FtpParser.Windows);
         }
     }
 
@@ -57,7 +55,7 @@ namespace EnterpriseDT.Net.Ftp
 
         /// <summary>Parses a line and keeps the result only if FluentFTP recognised it as the
         /// wanted format (an unconfirmed FtpListParser detects the format from the line).</summary>
-        internal static FtpListItem Parse(string line, FtpParser format)
+        internal static FTPFile Parse(string line, FtpParser format)
         {
             if (string.IsNullOrEmpty(line)) return null;
             FtpListParser parser = new FtpListParser(Settings);
@@ -66,7 +64,7 @@ namespace EnterpriseDT.Net.Ftp
             bool wanted = format == FtpParser.Unix
                 ? parser.CurrentParser == FtpParser.Unix || parser.CurrentParser == FtpParser.UnixAlt
                 : parser.CurrentParser == format;
-            return wanted ? item : null;
+            return wanted && item != null ? new FTPFile(item) : null;
         }
     }
 }
