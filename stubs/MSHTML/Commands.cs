@@ -30,6 +30,8 @@ namespace MSHTML
             "UL", "OL", "TABLE", "TBODY", "TR", "HR", "FORM" };
         static readonly int[] fontPixels = { 10, 13, 16, 18, 24, 32, 48 };
 
+        static string Command(string cmdID) => cmdID == null ? "" : cmdID.ToLowerInvariant();
+
         (string, int, int) Snapshot() => (Dom.Body?.InnerHtml ?? "", Selected.Start, Selected.End);
 
         internal void RecordUndo()
@@ -52,7 +54,7 @@ namespace MSHTML
         /// <summary>Runs an editing command on the selection; false when it does nothing.</summary>
         public bool execCommand(string cmdID, bool showUI = false, object value = null)
         {
-            string cmd = (cmdID ?? "").ToLowerInvariant();
+            string cmd = Command(cmdID);
             switch (cmd)
             {
                 case "undo": return Restore(undo, redo);
@@ -88,7 +90,7 @@ namespace MSHTML
 
         public bool queryCommandState(string cmdID)
         {
-            string cmd = (cmdID ?? "").ToLowerInvariant();
+            string cmd = Command(cmdID);
             var nodes = TouchedTexts();
             if (inlineTags.TryGetValue(cmd, out var tags))
                 return nodes.Count > 0 && nodes.All(t => t.Ancestors<IElement>().Any(a => tags.Contains(a.TagName)));
@@ -107,7 +109,7 @@ namespace MSHTML
             var element = text?.ParentElement ?? Dom.Body;
             if (element == null) return null;
             var font = new[] { element }.Concat(element.Ancestors<IElement>()).ToList();
-            switch ((cmdID ?? "").ToLowerInvariant())
+            switch (Command(cmdID))
             {
                 case "fontname": return font.Select(e => e.TagName == "FONT" ? e.GetAttribute("face") : null).FirstOrDefault(f => f != null) ?? Css.Current(element, "font-family").Trim('"', '\'');
                 case "fontsize":
@@ -125,7 +127,7 @@ namespace MSHTML
 
         public bool queryCommandEnabled(string cmdID)
         {
-            string c = (cmdID ?? "").ToLowerInvariant();
+            string c = Command(cmdID);
             switch (c)
             {
                 case "undo": return undo.Count > 0;
