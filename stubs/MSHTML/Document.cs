@@ -33,9 +33,6 @@ namespace MSHTML
         /// <summary>The text selection of the document.</summary>
         internal HTMLTxtRangeClass Selected;
 
-        /// <summary>Element that scrollIntoView asked to show; a view scrolls to it.</summary>
-        public IHTMLElement ScrollTarget { get; internal set; }
-
         public HTMLDocumentClass()
         {
             formatter = new Formatter(this);
@@ -485,6 +482,8 @@ namespace MSHTML
         }
 
         public void select() => doc.Selected = Copy();
-        public void scrollIntoView(bool fStart = true) => doc.ScrollTarget = parentElement();
+        /// <summary>The document has no layout to scroll: HTMLEditView scrolls to the selection it shows, and the
+        /// program selects a range before it scrolls to it.</summary>
+        public void scrollIntoView(bool fStart = true) { }
     }
 }
