@@ -185,7 +185,7 @@ namespace AllePomocnik2.Tests
                 using (var Page = new Form_Templates_Auction())
                 {
                     Page.Refresh_User();
-                    foreach (DataGridViewRow Row in ((DataGridView)Page.Controls.Find("dataGridView_Templates", true).Single()).Rows) Row.Selected = true;
+                    foreach (DataGridViewRow Row in EditorTests.Find<DataGridView>(Page, "dataGridView_Templates").Rows) Row.Selected = true;
                     // As "Wystaw aukcje..." after its question is answered Yes.
                     Assert.Equal("Szablon: Rower Kross: opłata 0,10 zł, wystawiono (czeka na potwierdzenie serwisu).\nBez opisu: brak powiązanego projektu opisu aukcji.\n",
                                  Page.Check_Add_Selected_TemplateAuctions(true).Replace("\r", ""));
@@ -439,7 +439,7 @@ namespace AllePomocnik2.Tests
             Window.Show();
             var Auctions = new GC_List_Uniqe<GC_AuctionInfo> { new GC_AuctionInfo { _Title = "Lampa" }, new GC_AuctionInfo { _Title = "Biurko" } };
             Grid_Control.Set_Auctions(Auctions);
-            var Grid = (GC_DataGridView)Grid_Control.Controls.Find("dataGridView_Auctions", true).Single();
+            var Grid = EditorTests.Find<GC_DataGridView>(Grid_Control, "dataGridView_Auctions");
             DataGridViewColumn Title = Grid.Columns.Cast<DataGridViewColumn>().First(c => c.DataPropertyName == "Title");
             Title.Width = 150;
             // The grid's header click as Mono raises it, at a point relative to the header cell.
@@ -467,10 +467,10 @@ namespace AllePomocnik2.Tests
         public void ColumnOrder_SavedAtLogOut_IsRestoredAtTheNextLogIn()
         {
             // As FormMain: Get_DataGridView_Settings at logout, Set_DataGridView_Settings on a new grid at login.
-            Func<Form_Auctions_Control, int[]> Order = Control => ((DataGridView)Control.Controls.Find("dataGridView_Auctions", true).Single())
+            Func<Form_Auctions_Control, int[]> Order = Control => EditorTests.Find<DataGridView>(Control, "dataGridView_Auctions")
                 .Columns.Cast<DataGridViewColumn>().Select(c => c.DisplayIndex).ToArray();
             var Saved = new Form_Auctions_Control();
-            ((DataGridView)Saved.Controls.Find("dataGridView_Auctions", true).Single()).Columns[17].DisplayIndex = 1;
+            EditorTests.Find<DataGridView>(Saved, "dataGridView_Auctions").Columns[17].DisplayIndex = 1;
             var Restored = new Form_Auctions_Control();
             Restored.Set_DataGridView_Settings(Saved.Get_DataGridView_Settings());
             Assert.Equal(Order(Saved), Order(Restored));
@@ -493,9 +493,9 @@ namespace AllePomocnik2.Tests
                 Grid_Control.On_Refresh_Auctions_Click += (s, e) => User.AddTask_Allegro_doGetMySellItem_Update();
 
                 Assert.True(User.Auction_Add(Template("Aparat Nikon")));
-                var Refresh = (ToolStrip)Grid_Control.Controls.Find("toolStrip_Main", true).Single();
+                var Refresh = EditorTests.Find<ToolStrip>(Grid_Control, "toolStrip_Main");
                 Refresh.Items["toolStripButton_Refresh_Auctions"].PerformClick();
-                var Grid = (DataGridView)Grid_Control.Controls.Find("dataGridView_Auctions", true).Single();
+                var Grid = EditorTests.Find<DataGridView>(Grid_Control, "dataGridView_Auctions");
                 Wait_Until(() => Grid.Rows.Count == 1);
 
                 GC_AuctionInfo Auction = User.Auctions_Sell.Single();

@@ -285,7 +285,7 @@ namespace AllePomocnik2.Tests
                 else if (Application.OpenForms.OfType<Tool_GalleryEdit>().FirstOrDefault(f => f.Visible) is Tool_GalleryEdit Edit)
                 {
                     // Clicked after this tick returns, so a question shown by the click gets ticks too.
-                    if (Asked.Count == 0) Edit.BeginInvoke((Action)((Button)Edit.Controls.Find("button_Ok", true).Single()).PerformClick);
+                    if (Asked.Count == 0) Edit.BeginInvoke((Action)EditorTests.Find<Button>(Edit, "button_Ok").PerformClick);
                     else { Edit.SetSaved(true); Edit.Close(); }
                 }
             };

@@ -29,7 +29,7 @@ namespace AllePomocnik2.Tests
             GC_User User = Module1.GC_UsersManager_Instance.CurrentUser;
             Assert.Equal(Profile, Path.GetFullPath(User.PathFileName.Replace('\\', '/')));
 
-            foreach (Button Navigation in new[] { "button_Auctions_Sell", "button_Templates_Auction", "button_StartPage" }.Select(n => (Button)First.Controls.Find(n, true).Single()))
+            foreach (Button Navigation in new[] { "button_Auctions_Sell", "button_Templates_Auction", "button_StartPage" }.Select(n => EditorTests.Find<Button>(First, n)))
             {
                 Navigation.PerformClick();
                 Assert.Equal(Navigation.Text.Replace("\r\n", ", ").Trim(), First.Controls.Find("Label_Container", true).Single().Text);

@@ -242,7 +242,7 @@ namespace AllePomocnik2.Tests
                     Editor.Set_TemplateProductDescription(Item, Form_Templates_ProductDescription_Edit.E_SaveToMode.ToFile);
                     Editor.Controls.Find("textBox_Title", true).Single().Text = "Rower górski";
                     Editor.Controls.Find("textBox_KurJerzy_Value", true).Single().Text = "Paczkomat";
-                    ((CheckBox)Editor.Controls.Find("checkBox_ShowStatute", true).Single()).Checked = true;
+                    EditorTests.Find<CheckBox>(Editor, "checkBox_ShowStatute").Checked = true;
                     Assert.True(Editor.Save());
                 }
                 RALVORIA_TemplateProductDescription Expected = Sample();
@@ -321,12 +321,12 @@ namespace AllePomocnik2.Tests
                     Library.Refresh_User();
                     Application.DoEvents();
 
-                    var Grid = (DataGridView)Library.Controls.Find("dataGridView_Templates", true).Single();
+                    var Grid = EditorTests.Find<DataGridView>(Library, "dataGridView_Templates");
                     Assert.Equal(new[] { "Rower" }, Grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["Title"].Value));
                     Assert.Same(Item, Library.Get_Current_TemplateProductDescription());
 
                     Clipboard.Clear();
-                    var Tools = (ToolStrip)Library.Controls.Find("toolStrip_Main", true).Single();
+                    var Tools = EditorTests.Find<ToolStrip>(Library, "toolStrip_Main");
                     Tools.Items["toolStripButton_CopyHtmlCode"].PerformClick();
                     Assert.Equal(Item.GetHtml_InnerAndStyles(), Clipboard.GetText());
                     Assert.Contains("<p>Rower miejski</p>", Clipboard.GetText());
@@ -359,7 +359,7 @@ namespace AllePomocnik2.Tests
                 using (var Page = new Form_Templates_Auction())
                 {
                     Page.Refresh_User();
-                    var Grid = (DataGridView)Page.Controls.Find("dataGridView_Templates", true).Single();
+                    var Grid = EditorTests.Find<DataGridView>(Page, "dataGridView_Templates");
                     Assert.Single(Grid.Rows.Cast<DataGridViewRow>(), r => r.DataBoundItem == Read);
                 }
             }
@@ -372,7 +372,7 @@ namespace AllePomocnik2.Tests
         private static ComboBox.ObjectCollection Editor_Templates(Form_Templates_ProductDescription_Edit Editor)
         {
             Editor.Set_TemplateProductDescription(new RALVORIA_TemplateProductDescription(), Form_Templates_ProductDescription_Edit.E_SaveToMode.None);
-            return ((ComboBox)Editor.Controls.Find("comboBox_TemplateName", true).Single()).Items;
+            return EditorTests.Find<ComboBox>(Editor, "comboBox_TemplateName").Items;
         }
 
         [Fact]
@@ -414,7 +414,7 @@ namespace AllePomocnik2.Tests
                     Page.Refresh_User();
                     Form.Show();
                     for (int i = 0; i < 20; i++) { Application.DoEvents(); System.Threading.Thread.Sleep(20); }
-                    Assert.Equal(2, ((DataGridView)Page.Controls.Find("dataGridView_Templates", true).Single()).Rows.Count);
+                    Assert.Equal(2, EditorTests.Find<DataGridView>(Page, "dataGridView_Templates").Rows.Count);
                 }
             }
             finally
@@ -444,7 +444,7 @@ namespace AllePomocnik2.Tests
                 using (var Page = new Form_Templates_Auction())
                 {
                     Page.Refresh_User();
-                    Assert.Equal(2, ((DataGridView)Page.Controls.Find("dataGridView_Templates", true).Single()).Rows.Count);
+                    Assert.Equal(2, EditorTests.Find<DataGridView>(Page, "dataGridView_Templates").Rows.Count);
                 }
             }
             finally
