@@ -230,11 +230,18 @@ namespace AllePomocnik2.Tests
 
         // ---------------------------------------------------------------- galleries, panels
 
+        /// <summary>A user of a vendor account, with the task thread its constructor starts stopped.</summary>
+        private static GC_User Account(string Login, string Password = "haslo")
+        {
+            var User = new GC_User { User_Login = Login, User_Pass = Password };
+            User.Task_Thread_Stop();
+            return User;
+        }
+
         [Fact]
         public void Gallery_ThumbsSaveModifyListDelete_AgainstTheVendor()
         {
-            var User = new GC_User { User_Login = "jan", User_Pass = "haslo" };
-            User.Task_Thread_Stop();
+            var User = Account("jan");
             User.Gallery_Settings = new GC_UserSettings_Gallery { Thumbs_Storage_Place = GC_UserSettings_Gallery.Enum_Thumbs_Storage_Place.Custom_Dir, Thumbs_Storage_Custom_Dir = Temp };
 
             string Local = Path.Combine(Temp, "a.png");
@@ -272,8 +279,7 @@ namespace AllePomocnik2.Tests
         [Fact]
         public void GalleryEdit_Ok_CreatesANewGalleryOnce_WithoutAskingToSaveIt()
         {
-            var User = new GC_User { User_Login = "ola", User_Pass = "haslo" };
-            User.Task_Thread_Stop();
+            var User = Account("ola");
             var Gallery = new GC_Gallery { _Title = "Jesień", Images = new[] { "a", "b" }.Select(Name => new GC_Gallery_Image { Image_Url = "http://img.example/" + Name + ".jpg", Thumb_Url_Online = "http://img.example/" + Name + "_m.jpg" }).ToList() };
             var Asked = new System.Collections.Generic.List<string>();
             var Timer = new System.Windows.Forms.Timer { Interval = 50 };
@@ -308,8 +314,7 @@ namespace AllePomocnik2.Tests
         [Fact]
         public void ShippedTemplates_MakeTheGalleryHtml_AndThePanelHtml()
         {
-            var User = new GC_User { User_Login = "jan", User_Pass = "haslo" };
-            User.Task_Thread_Stop();
+            var User = Account("jan");
             var Gallery = new GC_Gallery { Images = new[] { new GC_Gallery_Image { Image_Url = "http://img.example/a.jpg", Thumb_Url_Online = "http://img.example/a_m.jpg" } }.ToList() };
             Assert.Equal(new[] { "Galeria prosta" }, User.Get_GalleryTemplates().Select(T => T.Name));
             Assert.True(User.GenerateGallery(Gallery, false, true));
@@ -329,8 +334,7 @@ namespace AllePomocnik2.Tests
         [Fact]
         public void Panel2_CreateListDelete_AgainstTheVendor()
         {
-            var User = new GC_User { User_Login = "jan", User_Pass = "haslo" };
-            User.Task_Thread_Stop();
+            var User = Account("jan");
             User.UserSettings_Allegro.Login = "sklep_jana";
             var Panel2 = new RALVORIA_Panel2();
             Panel2.Set_User(User);
@@ -353,8 +357,7 @@ namespace AllePomocnik2.Tests
         [Fact]
         public void AccountServices_AreRefused_ForALoginAndPasswordNotStoredOnTheVendor()
         {
-            var User = new GC_User { User_Login = "jan", User_Pass = "zle" };
-            User.Task_Thread_Stop();
+            var User = Account("jan", "zle");
             var Panel2 = new RALVORIA_Panel2();
             Panel2.Set_User(User);
 
