@@ -398,9 +398,8 @@ internal static partial class VendorServer
     /// </summary>
     private static string Safe(string Name)
     {
-        if (string.IsNullOrEmpty(Name)) return "_";
-        foreach (char c in Path.GetInvalidFileNameChars().Concat(new[] { '/', '\\', ':' })) Name = Name.Replace(c, '_');
-        return Name.Trim('.', ' ').Length == 0 ? "_" : Name;
+        Name = AllePomocnik2.FileNames.GenerateValidateFileName(Name);
+        return Name == null || Name.Trim('.', ' ').Length == 0 ? "_" : Name.Replace('\\', '_').Replace(':', '_');
     }
     #endregion
 }
