@@ -80,6 +80,7 @@ namespace AllePomocnik2.Tests
 
         public void Dispose()
         {
+            Module1.GC_UsersManager_Instance = null;
             foreach (GC_User User in Users)
             {
                 User.LogOut();
@@ -178,26 +179,19 @@ namespace AllePomocnik2.Tests
         {
             GC_User User = Seller();
             Module1.GC_UsersManager_Instance = new GC_UsersManager { CurrentUser = User };
-            try
+            User.TemplateAuction.Add(Template("Rower Kross"));
+            User.TemplateAuction.Add(new RALVORIA_TemplateAuction { Title = "Bez opisu" });
+            using (var Page = new Form_Templates_Auction())
             {
-                User.TemplateAuction.Add(Template("Rower Kross"));
-                User.TemplateAuction.Add(new RALVORIA_TemplateAuction { Title = "Bez opisu" });
-                using (var Page = new Form_Templates_Auction())
-                {
-                    Page.Refresh_User();
-                    foreach (DataGridViewRow Row in EditorTests.Find<DataGridView>(Page, "dataGridView_Templates").Rows) Row.Selected = true;
-                    // As "Wystaw aukcje..." after its question is answered Yes.
-                    Assert.Equal("Szablon: Rower Kross: opłata 0,10 zł, wystawiono (czeka na potwierdzenie serwisu).\nBez opisu: brak powiązanego projektu opisu aukcji.\n",
-                                 Page.Check_Add_Selected_TemplateAuctions(true).Replace("\r", ""));
-                }
-                GC_AuctionInfo Listed = Assert.Single(User.Auctions_ToVerify);
-                Wait_Until(() => User.Auctions_Sell.Contains(Listed));
-                Assert.Equal("Rower Kross", Listed.Title);
+                Page.Refresh_User();
+                foreach (DataGridViewRow Row in EditorTests.Find<DataGridView>(Page, "dataGridView_Templates").Rows) Row.Selected = true;
+                // As "Wystaw aukcje..." after its question is answered Yes.
+                Assert.Equal("Szablon: Rower Kross: opłata 0,10 zł, wystawiono (czeka na potwierdzenie serwisu).\nBez opisu: brak powiązanego projektu opisu aukcji.\n",
+                             Page.Check_Add_Selected_TemplateAuctions(true).Replace("\r", ""));
             }
-            finally
-            {
-                Module1.GC_UsersManager_Instance = null;
-            }
+            GC_AuctionInfo Listed = Assert.Single(User.Auctions_ToVerify);
+            Wait_Until(() => User.Auctions_Sell.Contains(Listed));
+            Assert.Equal("Rower Kross", Listed.Title);
         }
 
         [Fact]
@@ -322,25 +316,18 @@ namespace AllePomocnik2.Tests
             // As GC_UsersManager.LogIn: the user gets the manager's shared SOAP client (its cache).
             var Manager = new GC_UsersManager { CurrentUser = User };
             Module1.GC_UsersManager_Instance = Manager;
-            try
-            {
-                GC_AllegroSOAP AllegroSOAP = Manager.Get_AllegroSOAP();
-                AllegroSOAP.Silent_Mode = true;
-                User.Set_AllegroSOAP(AllegroSOAP);
-                AllegroSOAP.Set_UserSettings(User.UserSettings_Allegro);
-                GC_AuctionInfo Auction = List_Auction(User, "Laptop Asus");
-                Wait_Until(() => AllegroSOAP.CatsData != null);
-                Assert.Equal(6, AllegroSOAP.CountryList.Length);
+            GC_AllegroSOAP AllegroSOAP = Manager.Get_AllegroSOAP();
+            AllegroSOAP.Silent_Mode = true;
+            User.Set_AllegroSOAP(AllegroSOAP);
+            AllegroSOAP.Set_UserSettings(User.UserSettings_Allegro);
+            GC_AuctionInfo Auction = List_Auction(User, "Laptop Asus");
+            Wait_Until(() => AllegroSOAP.CatsData != null);
+            Assert.Equal(6, AllegroSOAP.CountryList.Length);
 
-                User.AddTask_Allegro_doGetMySellItem_Update();
-                Wait_Until(() => Auction.Category_ID_Description == "Komputery > Laptopy");
-                Manager.LogOut();
-                Assert.Equal(6, new GC_UsersManager { CurrentUser = User }.Get_AllegroSOAP().CatsData.Length);
-            }
-            finally
-            {
-                Module1.GC_UsersManager_Instance = null;
-            }
+            User.AddTask_Allegro_doGetMySellItem_Update();
+            Wait_Until(() => Auction.Category_ID_Description == "Komputery > Laptopy");
+            Manager.LogOut();
+            Assert.Equal(6, new GC_UsersManager { CurrentUser = User }.Get_AllegroSOAP().CatsData.Length);
         }
 
         [Fact]

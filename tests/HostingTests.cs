@@ -59,6 +59,7 @@ namespace AllePomocnik2.Tests
 
         public void Dispose()
         {
+            Module1.GC_UsersManager_Instance = null;
             Directory.Delete(Temp, true);
         }
 
@@ -321,14 +322,10 @@ namespace AllePomocnik2.Tests
             Assert.Equal("<div style=\"text-align:center;\"><a href=\"\" target=\"_blank\"><img style=\"border:none;\" src=\"http://img.example/a_m.jpg\" alt=\"\"></a> </div>", Gallery._Gallery_Html_Online);
 
             Module1.GC_UsersManager_Instance = new GC_UsersManager { CurrentUser = User };
-            try
-            {
-                var Panel = new RALVORIA_Panel2_Data();
-                using (var Edit = new Tool_Panel2_Edit()) Edit.ReadFromForm(Panel);
-                Assert.Equal("Panel prosty", Panel.TemplateName);
-                Assert.StartsWith("<div style=\"text-align:center;\"><a href=", RALVORIA_Panel2.Get_Panel_Html(Panel));
-            }
-            finally { Module1.GC_UsersManager_Instance = null; }
+            var Panel = new RALVORIA_Panel2_Data();
+            using (var Edit = new Tool_Panel2_Edit()) Edit.ReadFromForm(Panel);
+            Assert.Equal("Panel prosty", Panel.TemplateName);
+            Assert.StartsWith("<div style=\"text-align:center;\"><a href=", RALVORIA_Panel2.Get_Panel_Html(Panel));
         }
 
         [Fact]

@@ -12,8 +12,14 @@ namespace AllePomocnik2.Tests
     /// Product-description projects, their files (.eap, .eap2), the user's library, the HTML
     /// generator and the template creator.
     /// </summary>
-    public class TemplatesTests
+    public class TemplatesTests : IDisposable
     {
+        /// <summary>New_UsersManager sets the program's users manager; the next test starts without it.</summary>
+        public void Dispose()
+        {
+            Module1.GC_UsersManager_Instance = null;
+        }
+
         private static string NewDir(string Name)
         {
             string Dir = Path.Combine(Path.GetTempPath(), "ap2-" + Name + "-" + Guid.NewGuid().ToString("N"));
@@ -233,49 +239,42 @@ namespace AllePomocnik2.Tests
         public void Editor_Save_WritesBackToProjectFile_OrIntoUserLibraryLoadedWithUser()
         {
             GC_UsersManager Manager = New_UsersManager(out GC_User Jan);
-            try
+            RALVORIA_TemplateProductDescription Item = Sample();
+            Item._FileName = Path.Combine(NewDir("edit"), "Rower.eap2");
+            using (var Editor = new Form_Templates_ProductDescription_Edit())
             {
-                RALVORIA_TemplateProductDescription Item = Sample();
-                Item._FileName = Path.Combine(NewDir("edit"), "Rower.eap2");
-                using (var Editor = new Form_Templates_ProductDescription_Edit())
-                {
-                    Editor.Set_TemplateProductDescription(Item, Form_Templates_ProductDescription_Edit.E_SaveToMode.ToFile);
-                    Editor.Controls.Find("textBox_Title", true).Single().Text = "Rower górski";
-                    Editor.Controls.Find("textBox_KurJerzy_Value", true).Single().Text = "Paczkomat";
-                    EditorTests.Find<CheckBox>(Editor, "checkBox_ShowStatute").Checked = true;
-                    Assert.True(Editor.Save());
-                }
-                RALVORIA_TemplateProductDescription Expected = Sample();
-                Expected.KurJerzy_Value = "Paczkomat";
-                Expected.ShowStatute = true;
-                RALVORIA_TemplateProductDescription Written = GC_ImportExport.Import_TemplateProductDescription(Item._FileName);
-                Assert.Equal(Fields(Expected), Fields(Written));
-                Assert.Equal("Rower górski", Written.Title);
-                Assert.Empty(Manager.Get_TemplateProductDescription(Jan));
-
-                using (var Editor = new Form_Templates_ProductDescription_Edit())
-                {
-                    Editor.Set_TemplateProductDescription(Item, Form_Templates_ProductDescription_Edit.E_SaveToMode.None);
-                    Assert.True(Editor.Save());
-                }
-                string Library = FileNames.GetUser_TPD_Dir(Jan.PathFileName);
-                File.WriteAllText(Path.Combine(Library, "uszkodzony.eap2"), "uszkodzony");
-                var Failed = new List<string>();
-                Manager.On_TemplateProductDescription_FileLoad_Fail += Info => Failed.Add(Path.GetFileName(Info.FileName));
-
-                GC_User Loaded = Manager.Load_User(Jan.PathFileName, false, false);
-                Loaded.Task_Thread_Stop();
-                RALVORIA_TemplateProductDescription Read = Assert.Single(Loaded.TemplateProductDescription);
-                Assert.Equal(Item.ID, Read.ID);
-                Assert.Equal("Rower górski", Read.Title);
-                Assert.Equal(Fields(Expected), Fields(Read));
-                Assert.True(Read.IsSaved());
-                Assert.Equal(new[] { "uszkodzony.eap2" }, Failed);
+                Editor.Set_TemplateProductDescription(Item, Form_Templates_ProductDescription_Edit.E_SaveToMode.ToFile);
+                Editor.Controls.Find("textBox_Title", true).Single().Text = "Rower górski";
+                Editor.Controls.Find("textBox_KurJerzy_Value", true).Single().Text = "Paczkomat";
+                EditorTests.Find<CheckBox>(Editor, "checkBox_ShowStatute").Checked = true;
+                Assert.True(Editor.Save());
             }
-            finally
+            RALVORIA_TemplateProductDescription Expected = Sample();
+            Expected.KurJerzy_Value = "Paczkomat";
+            Expected.ShowStatute = true;
+            RALVORIA_TemplateProductDescription Written = GC_ImportExport.Import_TemplateProductDescription(Item._FileName);
+            Assert.Equal(Fields(Expected), Fields(Written));
+            Assert.Equal("Rower górski", Written.Title);
+            Assert.Empty(Manager.Get_TemplateProductDescription(Jan));
+
+            using (var Editor = new Form_Templates_ProductDescription_Edit())
             {
-                Module1.GC_UsersManager_Instance = null;
+                Editor.Set_TemplateProductDescription(Item, Form_Templates_ProductDescription_Edit.E_SaveToMode.None);
+                Assert.True(Editor.Save());
             }
+            string Library = FileNames.GetUser_TPD_Dir(Jan.PathFileName);
+            File.WriteAllText(Path.Combine(Library, "uszkodzony.eap2"), "uszkodzony");
+            var Failed = new List<string>();
+            Manager.On_TemplateProductDescription_FileLoad_Fail += Info => Failed.Add(Path.GetFileName(Info.FileName));
+
+            GC_User Loaded = Manager.Load_User(Jan.PathFileName, false, false);
+            Loaded.Task_Thread_Stop();
+            RALVORIA_TemplateProductDescription Read = Assert.Single(Loaded.TemplateProductDescription);
+            Assert.Equal(Item.ID, Read.ID);
+            Assert.Equal("Rower górski", Read.Title);
+            Assert.Equal(Fields(Expected), Fields(Read));
+            Assert.True(Read.IsSaved());
+            Assert.Equal(new[] { "uszkodzony.eap2" }, Failed);
         }
 
         [Fact]
@@ -304,37 +303,30 @@ namespace AllePomocnik2.Tests
         public void LibraryTab_ListsTheUsersProjects_CopyHtmlPutsTheGeneratedCodeOnTheClipboard()
         {
             GC_UsersManager Manager = New_UsersManager(out GC_User Jan);
-            try
+            var Template = new GC_TemplateManager();
+            Assert.True(Template.LoadTemplateFileName_v4(Write_Template(NewDir("tpl"), "Prosty"), "RT1", null, null));
+            var Item = new RALVORIA_TemplateProductDescription { Title = "Rower", TemplateEnabled = true, Description = "<p>Rower miejski</p>" };
+            Item.TemplateHtml = Template.GetTemplateOnline();
+            Item.TemplateHtmlOffline = Template.GetTemplateOffline();
+            Assert.True(Manager.Save_User_TemplateProductDescription(Item));
+
+            using (var Host = new Form())
             {
-                var Template = new GC_TemplateManager();
-                Assert.True(Template.LoadTemplateFileName_v4(Write_Template(NewDir("tpl"), "Prosty"), "RT1", null, null));
-                var Item = new RALVORIA_TemplateProductDescription { Title = "Rower", TemplateEnabled = true, Description = "<p>Rower miejski</p>" };
-                Item.TemplateHtml = Template.GetTemplateOnline();
-                Item.TemplateHtmlOffline = Template.GetTemplateOffline();
-                Assert.True(Manager.Save_User_TemplateProductDescription(Item));
+                var Library = new Form_Templates_ProductDescription { Dock = DockStyle.Fill };
+                Host.Controls.Add(Library);
+                Host.Show();
+                Library.Refresh_User();
+                Application.DoEvents();
 
-                using (var Host = new Form())
-                {
-                    var Library = new Form_Templates_ProductDescription { Dock = DockStyle.Fill };
-                    Host.Controls.Add(Library);
-                    Host.Show();
-                    Library.Refresh_User();
-                    Application.DoEvents();
+                var Grid = EditorTests.Find<DataGridView>(Library, "dataGridView_Templates");
+                Assert.Equal(new[] { "Rower" }, Grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["Title"].Value));
+                Assert.Same(Item, Library.Get_Current_TemplateProductDescription());
 
-                    var Grid = EditorTests.Find<DataGridView>(Library, "dataGridView_Templates");
-                    Assert.Equal(new[] { "Rower" }, Grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["Title"].Value));
-                    Assert.Same(Item, Library.Get_Current_TemplateProductDescription());
-
-                    Clipboard.Clear();
-                    var Tools = EditorTests.Find<ToolStrip>(Library, "toolStrip_Main");
-                    Tools.Items["toolStripButton_CopyHtmlCode"].PerformClick();
-                    Assert.Equal(Item.GetHtml_InnerAndStyles(), Clipboard.GetText());
-                    Assert.Contains("<p>Rower miejski</p>", Clipboard.GetText());
-                }
-            }
-            finally
-            {
-                Module1.GC_UsersManager_Instance = null;
+                Clipboard.Clear();
+                var Tools = EditorTests.Find<ToolStrip>(Library, "toolStrip_Main");
+                Tools.Items["toolStripButton_CopyHtmlCode"].PerformClick();
+                Assert.Equal(Item.GetHtml_InnerAndStyles(), Clipboard.GetText());
+                Assert.Contains("<p>Rower miejski</p>", Clipboard.GetText());
             }
         }
 
@@ -342,30 +334,23 @@ namespace AllePomocnik2.Tests
         public void AuctionTemplates_SavedForUser_AreLoadedBackAndListedOnTheirTab()
         {
             GC_UsersManager Manager = New_UsersManager(out GC_User Jan);
-            try
-            {
-                var Item = new RALVORIA_TemplateAuction { Title = "Aukcja roweru", TemplateProductDescription_ID = "opis-1" };
-                Item.SetField((int)RALVORIA_TemplateAuction.Allegro_FieldsID.Kategoria, 1234);
-                Item.SetField((int)RALVORIA_TemplateAuction.Allegro_FieldsID.NazwaPrzedmiotu, "Rower miejski");
-                Assert.True(Manager.Save_User_TemplateAuction(Item));
+            var Item = new RALVORIA_TemplateAuction { Title = "Aukcja roweru", TemplateProductDescription_ID = "opis-1" };
+            Item.SetField((int)RALVORIA_TemplateAuction.Allegro_FieldsID.Kategoria, 1234);
+            Item.SetField((int)RALVORIA_TemplateAuction.Allegro_FieldsID.NazwaPrzedmiotu, "Rower miejski");
+            Assert.True(Manager.Save_User_TemplateAuction(Item));
 
-                GC_User Loaded = Manager.Load_User(Jan.PathFileName, false, false);
-                Loaded.Task_Thread_Stop();
-                RALVORIA_TemplateAuction Read = Assert.Single(Loaded.TemplateAuction);
-                Assert.Equal(new object[] { Item.ID, "Aukcja roweru", "opis-1", 1234, "Rower miejski", true },
-                             new object[] { Read.ID, Read.Title, Read.TemplateProductDescription_ID, Read.Auction_Category, Read.Auction_Title, Read.IsSaved() });
+            GC_User Loaded = Manager.Load_User(Jan.PathFileName, false, false);
+            Loaded.Task_Thread_Stop();
+            RALVORIA_TemplateAuction Read = Assert.Single(Loaded.TemplateAuction);
+            Assert.Equal(new object[] { Item.ID, "Aukcja roweru", "opis-1", 1234, "Rower miejski", true },
+                         new object[] { Read.ID, Read.Title, Read.TemplateProductDescription_ID, Read.Auction_Category, Read.Auction_Title, Read.IsSaved() });
 
-                Manager.CurrentUser = Loaded;
-                using (var Page = new Form_Templates_Auction())
-                {
-                    Page.Refresh_User();
-                    var Grid = EditorTests.Find<DataGridView>(Page, "dataGridView_Templates");
-                    Assert.Single(Grid.Rows.Cast<DataGridViewRow>(), r => r.DataBoundItem == Read);
-                }
-            }
-            finally
+            Manager.CurrentUser = Loaded;
+            using (var Page = new Form_Templates_Auction())
             {
-                Module1.GC_UsersManager_Instance = null;
+                Page.Refresh_User();
+                var Grid = EditorTests.Find<DataGridView>(Page, "dataGridView_Templates");
+                Assert.Single(Grid.Rows.Cast<DataGridViewRow>(), r => r.DataBoundItem == Read);
             }
         }
 
@@ -403,23 +388,16 @@ namespace AllePomocnik2.Tests
         public void AuctionTemplatesPage_DrawsTwoSavedTemplates()
         {
             GC_UsersManager Manager = New_UsersManager(out GC_User Jan);
-            try
+            foreach (string Title in new[] { "Rower", "Hulajnoga" })
+                Assert.True(Manager.Save_User_TemplateAuction(new RALVORIA_TemplateAuction { Title = Title }));
+            using (var Form = new Form { Width = 800, Height = 600 })
             {
-                foreach (string Title in new[] { "Rower", "Hulajnoga" })
-                    Assert.True(Manager.Save_User_TemplateAuction(new RALVORIA_TemplateAuction { Title = Title }));
-                using (var Form = new Form { Width = 800, Height = 600 })
-                {
-                    var Page = new Form_Templates_Auction { Dock = DockStyle.Fill };
-                    Form.Controls.Add(Page);
-                    Page.Refresh_User();
-                    Form.Show();
-                    for (int i = 0; i < 20; i++) { Application.DoEvents(); System.Threading.Thread.Sleep(20); }
-                    Assert.Equal(2, EditorTests.Find<DataGridView>(Page, "dataGridView_Templates").Rows.Count);
-                }
-            }
-            finally
-            {
-                Module1.GC_UsersManager_Instance = null;
+                var Page = new Form_Templates_Auction { Dock = DockStyle.Fill };
+                Form.Controls.Add(Page);
+                Page.Refresh_User();
+                Form.Show();
+                for (int i = 0; i < 20; i++) { Application.DoEvents(); System.Threading.Thread.Sleep(20); }
+                Assert.Equal(2, EditorTests.Find<DataGridView>(Page, "dataGridView_Templates").Rows.Count);
             }
         }
 
@@ -427,29 +405,22 @@ namespace AllePomocnik2.Tests
         public void AuctionTemplates_ImportedFromCsv_AreSavedWithTheUser_AndListedOnTheirTab()
         {
             GC_UsersManager Manager = New_UsersManager(out GC_User Jan);
-            try
-            {
-                string Csv = Path.Combine(NewDir("csv"), "szablony.csv");
-                File.WriteAllText(Csv, "Nazwa;1;2;8;4\r\n\"Rower; miejski\";Rower Kross;1234;799,99;2\r\nLampa;Lampa biurkowa;5678;;\r\n");
-                Assert.True(Jan.Load_TA_FromCSV(Csv));
-                Assert.True(Manager.Save_User(Jan));
+            string Csv = Path.Combine(NewDir("csv"), "szablony.csv");
+            File.WriteAllText(Csv, "Nazwa;1;2;8;4\r\n\"Rower; miejski\";Rower Kross;1234;799,99;2\r\nLampa;Lampa biurkowa;5678;;\r\n");
+            Assert.True(Jan.Load_TA_FromCSV(Csv));
+            Assert.True(Manager.Save_User(Jan));
 
-                GC_User Loaded = Manager.Load_User(Jan.PathFileName, false, false);
-                Loaded.Task_Thread_Stop();
-                RALVORIA_TemplateAuction[] Read = Loaded.TemplateAuction.OrderBy(t => t.Title).ToArray();
-                Assert.Equal(new object[] { "Lampa", "Lampa biurkowa", 5678, null, "Rower; miejski", "Rower Kross", 1234, 799.99f, 2 },
-                             new object[] { Read[0].Title, Read[0].GetField_Value_String(1), Read[0].GetField_Value_Int(2), Read[0].FindField(8),
-                                            Read[1].Title, Read[1].GetField_Value_String(1), Read[1].GetField_Value_Int(2), Read[1].GetField_Value_Float(8), Read[1].GetField_Value_Int(4) });
-                Manager.CurrentUser = Loaded;
-                using (var Page = new Form_Templates_Auction())
-                {
-                    Page.Refresh_User();
-                    Assert.Equal(2, EditorTests.Find<DataGridView>(Page, "dataGridView_Templates").Rows.Count);
-                }
-            }
-            finally
+            GC_User Loaded = Manager.Load_User(Jan.PathFileName, false, false);
+            Loaded.Task_Thread_Stop();
+            RALVORIA_TemplateAuction[] Read = Loaded.TemplateAuction.OrderBy(t => t.Title).ToArray();
+            Assert.Equal(new object[] { "Lampa", "Lampa biurkowa", 5678, null, "Rower; miejski", "Rower Kross", 1234, 799.99f, 2 },
+                         new object[] { Read[0].Title, Read[0].GetField_Value_String(1), Read[0].GetField_Value_Int(2), Read[0].FindField(8),
+                                        Read[1].Title, Read[1].GetField_Value_String(1), Read[1].GetField_Value_Int(2), Read[1].GetField_Value_Float(8), Read[1].GetField_Value_Int(4) });
+            Manager.CurrentUser = Loaded;
+            using (var Page = new Form_Templates_Auction())
             {
-                Module1.GC_UsersManager_Instance = null;
+                Page.Refresh_User();
+                Assert.Equal(2, EditorTests.Find<DataGridView>(Page, "dataGridView_Templates").Rows.Count);
             }
         }
 
