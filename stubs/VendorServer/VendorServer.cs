@@ -238,7 +238,8 @@ internal static partial class VendorServer
 
         string Dir = Path.Combine(Storage, "error_log");
         Directory.CreateDirectory(Dir);
-        string Name = DateTime.Now.ToString("yyyyMMdd_HHmmss_fff") + "_" + Safe(Param(Q, QP.User_Login) ?? "anonim") + "_" + Safe(Param(Q, QP.AllePomocnik_Local_Version));
+        string Login = Param(Q, QP.User_Login);
+        string Name = DateTime.Now.ToString("yyyyMMdd_HHmmss_fff") + "_" + Safe(Login != null ? Login : "anonim") + "_" + Safe(Param(Q, QP.AllePomocnik_Local_Version));
         string FileName = Path.Combine(Dir, Name + ".log");
         for (int i = 1; File.Exists(FileName); i++) FileName = Path.Combine(Dir, Name + "_" + i + ".log");
 

@@ -47,8 +47,8 @@ internal static partial class VendorServer
                 byte[] Data = Q.Bytes;
                 if (Q.Query_ID == QID.HOSTING_UPLOAD_USER_URL)
                     using (WebClient Client = new WebClient()) Data = Client.DownloadData(Param(Q, QP.SourceURL));
-                string Name = Path.GetFileName(Param(Q, QP.Server_FileName) ?? "");
-                if (Data == null || Name.Length == 0) return Fail(R, Fail_Code, "Brak pliku do zapisania.");
+                string Name = Path.GetFileName(Param(Q, QP.Server_FileName));
+                if (Data == null || string.IsNullOrEmpty(Name)) return Fail(R, Fail_Code, "Brak pliku do zapisania.");
 
                 Name = Safe(Name);
                 string Base = Path.GetFileNameWithoutExtension(Name), Ext = Path.GetExtension(Name);
@@ -97,7 +97,7 @@ internal static partial class VendorServer
                 Directory.CreateDirectory(Variants);
                 if (File.Exists(Variant)) File.Delete(Variant);
                 File.Move(Tmp, Variant);
-                File.WriteAllText(Path.Combine(Variants, VariantID + ".txt"), Param(Q, QP.Description) ?? "");
+                File.WriteAllText(Path.Combine(Variants, VariantID + ".txt"), Param(Q, QP.Description));
                 break;
 
             case QID.HOSTING_IMAGEVARIANT_REMOVE:
