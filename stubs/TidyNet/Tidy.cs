@@ -28,7 +28,7 @@ namespace TidyNet
                 var error = (HtmlErrorEvent)e;
                 messages?.Add(new TidyMessage(error.Position.Line, error.Position.Column, error.Message));
             };
-            using (var document = parser.ParseDocument(input ?? ""))
+            using (var document = parser.ParseDocument(input == null ? "" : input))
                 return document.ToHtml();
         }
     }

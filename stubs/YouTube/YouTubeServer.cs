@@ -69,7 +69,8 @@ internal static class YouTubeServer
         if (!path.StartsWith("/youtube/v3/")) { Error(context, 404, "Not found."); return; }
         if (string.IsNullOrEmpty(q["key"])) { Error(context, 403, "The request is missing a valid API key."); return; }
         if (string.IsNullOrEmpty(q["part"])) { Error(context, 400, "Required parameter: part"); return; }
-        if (!int.TryParse(q["maxResults"] ?? "5", out int max) || max < 0 || max > 50) { Error(context, 400, "Invalid value for maxResults."); return; }
+        int max = 5;
+        if (q["maxResults"] != null && !int.TryParse(q["maxResults"], out max) || max < 0 || max > 50) { Error(context, 400, "Invalid value for maxResults."); return; }
         int from = 0;
         if (q["pageToken"] != null && !(q["pageToken"].StartsWith("P") && int.TryParse(q["pageToken"].Substring(1), out from) && from >= 0))
         {
@@ -121,7 +122,7 @@ internal static class YouTubeServer
             new JProperty("url", Base + "vi/" + v.id + "/" + t.file), new JProperty("width", t.width), new JProperty("height", t.height)))));
         var snippet = new JObject(new JProperty("publishedAt", "2015-01-01T00:00:00.000Z"), new JProperty("channelId", v.channelId),
             new JProperty("title", v.title), new JProperty("description", v.description), new JProperty("thumbnails", thumbnails),
-            new JProperty("channelTitle", channel?.title ?? ""));
+            new JProperty("channelTitle", channel == null || channel.title == null ? "" : channel.title));
         foreach (var p in more) snippet.Add(p);
         return snippet;
     }
