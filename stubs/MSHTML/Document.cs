@@ -365,12 +365,8 @@ namespace MSHTML
         #endregion
     }
 
-    /// <summary>Event object passed to the sinks by FireEvent.</summary>
-    public sealed class HTMLEventObjClass : IHTMLEventObj
-    {
-        public string type;
-        public int keyCode;
-    }
+    /// <summary>Event object passed to the sinks by FireEvent; the program's handlers read nothing from it.</summary>
+    public sealed class HTMLEventObjClass : IHTMLEventObj { }
 
     /// <summary>The document's selection: "None" when collapsed, else "Text".</summary>
     public sealed class HTMLSelectionObjectClass : IHTMLSelectionObject

@@ -116,7 +116,7 @@ namespace MSHTML
         {
             base.OnKeyDown(e);
             TakeSelection();
-            Document.FireEvent("keydown", new HTMLEventObjClass { type = "keydown", keyCode = (int)e.KeyCode });
+            Document.FireEvent("keydown", new HTMLEventObjClass());
             if (e.KeyCode != Keys.Back || !Editable) return;
             int start = Document.Selected.Start, end = Document.Selected.End;
             if (start == end && start > 0) Document.Selected = new HTMLTxtRangeClass(Document, start - 1, start);
@@ -129,7 +129,7 @@ namespace MSHTML
         {
             base.OnKeyPress(e);
             TakeSelection();
-            bool go = Document.FireEvent("keypress", new HTMLEventObjClass { type = "keypress", keyCode = e.KeyChar });
+            bool go = Document.FireEvent("keypress", new HTMLEventObjClass());
             if (go && Editable && (e.KeyChar == '\r' || !char.IsControl(e.KeyChar)))
             {
                 int start = Document.Selected.Start;
@@ -158,7 +158,7 @@ namespace MSHTML
         {
             base.OnMouseUp(e);
             TakeSelection();
-            Document.FireEvent("click", new HTMLEventObjClass { type = "click" });
+            Document.FireEvent("click", new HTMLEventObjClass());
         }
 
         protected override void OnHandleCreated(EventArgs e)
