@@ -32,7 +32,7 @@ namespace MSHTML
 
         static string Command(string cmdID) => cmdID == null ? "" : cmdID.ToLowerInvariant();
 
-        (string, int, int) Snapshot() => (Dom.Body?.InnerHtml ?? "", Selected.Start, Selected.End);
+        (string, int, int) Snapshot() => (Dom.Body == null ? "" : Dom.Body.InnerHtml, Selected.Start, Selected.End);
 
         internal void RecordUndo()
         {
@@ -96,7 +96,7 @@ namespace MSHTML
                 return nodes.Count > 0 && nodes.All(t => t.Ancestors<IElement>().Any(a => tags.Contains(a.TagName)));
             var block = nodes.Select(t => t.Ancestors<IElement>().FirstOrDefault(a => blockTags.Contains(a.TagName))).FirstOrDefault();
             if (aligns.TryGetValue(cmd, out var align) && block != null)
-                return string.Equals(block.GetAttribute("align") ?? Css.Current(block, "text-align"), align, StringComparison.OrdinalIgnoreCase);
+                return string.Equals(block.GetAttribute("align") is string own ? own : Css.Current(block, "text-align"), align, StringComparison.OrdinalIgnoreCase);
             if (lists.TryGetValue(cmd, out var list))
                 return nodes.Count > 0 && nodes[0].Ancestors<IElement>().FirstOrDefault(a => a.TagName == "OL" || a.TagName == "UL")?.TagName == list;
             return false;
@@ -106,21 +106,21 @@ namespace MSHTML
         public object queryCommandValue(string cmdID)
         {
             var text = TouchedTexts().FirstOrDefault();
-            var element = text?.ParentElement ?? Dom.Body;
+            var element = text != null && text.ParentElement != null ? text.ParentElement : Dom.Body;
             if (element == null) return null;
             var font = new[] { element }.Concat(element.Ancestors<IElement>()).ToList();
             switch (Command(cmdID))
             {
-                case "fontname": return font.Select(e => e.TagName == "FONT" ? e.GetAttribute("face") : null).FirstOrDefault(f => f != null) ?? Css.Current(element, "font-family").Trim('"', '\'');
+                case "fontname": return font.Select(e => e.TagName == "FONT" ? e.GetAttribute("face") : null).FirstOrDefault(f => f != null) is string face ? face : Css.Current(element, "font-family").Trim('"', '\'');
                 case "fontsize":
                     string size = font.Select(e => e.TagName == "FONT" ? e.GetAttribute("size") : null).FirstOrDefault(f => f != null);
                     if (size != null) return size;
-                    int px = Css.Pixels(Css.Current(element, "font-size")) ?? 16;
+                    int px = Css.Pixels(Css.Current(element, "font-size")).GetValueOrDefault(16);
                     return (Array.FindIndex(fontPixels, p => p >= px) is int i && i >= 0 ? i : fontPixels.Length - 1) + 1;
-                case "forecolor": return font.Select(e => e.TagName == "FONT" ? e.GetAttribute("color") : null).FirstOrDefault(f => f != null) ?? Css.Current(element, "color");
+                case "forecolor": return font.Select(e => e.TagName == "FONT" ? e.GetAttribute("color") : null).FirstOrDefault(f => f != null) is string color ? color : Css.Current(element, "color");
                 case "backcolor":
                     return font.Select(e => Css.Norm(e.GetStyle().GetPropertyValue("background-color")))
-                        .FirstOrDefault(c => !string.IsNullOrEmpty(c) && c != "transparent") ?? "#ffffff";
+                        .FirstOrDefault(c => !string.IsNullOrEmpty(c) && c != "transparent") is string back ? back : "#ffffff";
                 default: return null;
             }
         }

@@ -53,7 +53,7 @@ namespace MSHTML
         public void write(params object[] psarray)
         {
             if (!writing) { written.Clear(); writing = true; }
-            foreach (var part in psarray ?? new object[0]) written.Append(Convert.ToString(part));
+            if (psarray != null) foreach (var part in psarray) written.Append(Convert.ToString(part));
             Load(written.ToString());
         }
 
@@ -130,7 +130,7 @@ namespace MSHTML
             string Rules(INode style) =>
                 style is IHtmlStyleElement e && e.Sheet is ICssStyleSheet sheet && doc.changedSheets.Contains(sheet) ? doc.Wrap(sheet).cssText : null;
 
-            public override string LiteralText(ICharacterData text) => Rules(text.Parent) ?? base.LiteralText(text);
+            public override string LiteralText(ICharacterData text) => Rules(text.Parent) is string rules ? rules : base.LiteralText(text);
 
             /// <summary>Attribute values keep '<' and '>' as written (as MSHTML writes them), only '&' and '"' escaped.</summary>
             protected override string Attribute(IAttr attribute) => base.Attribute(attribute).Replace("&lt;", "<").Replace("&gt;", ">");
@@ -218,7 +218,7 @@ namespace MSHTML
                 if (pos < end || (!forward && pos == end) || i == texts.Count - 1) return (texts[i], Math.Max(0, Math.Min(pos - at, texts[i].Length)));
                 at = end;
             }
-            return (Dom.Body, Dom.Body?.ChildNodes.Length ?? 0);
+            return (Dom.Body, Dom.Body == null ? 0 : Dom.Body.ChildNodes.Length);
         }
 
         internal static int TextLength(INode node) =>
@@ -408,13 +408,13 @@ namespace MSHTML
                 var breaks = doc.Breaks();
                 return string.Concat(doc.AllText.Substring(s, End - s).Select((c, i) => (i > 0 && breaks.Contains(s + i) ? "\r\n" : "") + c));
             }
-            set => Replace(new INode[] { doc.Dom.CreateTextNode(value ?? "") });
+            set => Replace(new INode[] { doc.Dom.CreateTextNode(value == null ? "" : value) });
         }
 
         public void pasteHTML(string html)
         {
-            var at = start.node as IElement ?? start.node?.ParentElement ?? doc.Dom.Body;
-            Replace(doc.ParseFragment(html ?? "", at));
+            var at = start.node is IElement e ? e : start.node != null && start.node.ParentElement != null ? start.node.ParentElement : doc.Dom.Body;
+            Replace(doc.ParseFragment(html == null ? "" : html, at));
         }
 
         /// <summary>Replaces the range with nodes; the range then sits just after them. After markup that ends in an
@@ -434,9 +434,9 @@ namespace MSHTML
 
         public IHTMLElement parentElement()
         {
-            var common = start.node as IElement ?? start.node.ParentElement;
+            var common = start.node is IElement e ? e : start.node.ParentElement;
             while (common != null && common != end.node && !common.Contains(end.node)) common = common.ParentElement;
-            return (IHTMLElement)doc.Wrap(common ?? doc.Dom.Body);
+            return (IHTMLElement)doc.Wrap(common != null ? common : doc.Dom.Body);
         }
 
         /// <summary>Only "word": widens to whole words and the spaces after them.</summary>
@@ -468,7 +468,7 @@ namespace MSHTML
             HashSet<int> breaks = null;
             for (int i = all.IndexOf(String, from, how); i >= 0 && i + String.Length <= limit; i = all.IndexOf(String, i + 1, how))
             {
-                breaks = breaks ?? doc.Breaks();
+                if (breaks == null) breaks = doc.Breaks();
                 bool whole = (i == 0 || !char.IsLetterOrDigit(all[i - 1]) || breaks.Contains(i)) && (i + String.Length == all.Length || !char.IsLetterOrDigit(all[i + String.Length]) || breaks.Contains(i + String.Length));
                 if ((Flags & 2) != 0 && !whole) continue;
                 Set(i, i + String.Length);

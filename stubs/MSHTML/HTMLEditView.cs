@@ -52,7 +52,7 @@ namespace MSHTML
         {
             set
             {
-                Document.write(value ?? "");
+                Document.write(value == null ? "" : value);
                 Document.close();
                 loaded = true;
                 ShowDocument();

@@ -100,7 +100,7 @@ namespace MSHTML
         public string innerHTML
         {
             get => string.Concat(E.ChildNodes.Select(Doc.Markup));
-            set => E.InnerHtml = value ?? "";
+            set => E.InnerHtml = value == null ? "" : value;
         }
 
         /// <summary>Setting it replaces the element with the parsed markup (none for null).</summary>
@@ -109,8 +109,9 @@ namespace MSHTML
             get => Doc.Markup(E);
             set
             {
-                var parent = E.Parent ?? throw new InvalidOperationException("The element is not in a document.");
-                foreach (var node in Doc.ParseFragment(value ?? "", E.ParentElement ?? Doc.Dom.Body)) parent.InsertBefore(node, E);
+                var parent = E.Parent;
+                if (parent == null) throw new InvalidOperationException("The element is not in a document.");
+                foreach (var node in Doc.ParseFragment(value == null ? "" : value, E.ParentElement != null ? E.ParentElement : Doc.Dom.Body)) parent.InsertBefore(node, E);
                 parent.RemoveChild(E);
             }
         }
@@ -124,10 +125,11 @@ namespace MSHTML
 
         int Offset(string size, string side1, string side2)
         {
-            int? px = Css.Pixels(Css.Current(E, size)) ?? Css.Pixels(E.GetAttribute(size) + "px");
+            int? px = Css.Pixels(Css.Current(E, size));
+            if (px == null) px = Css.Pixels(E.GetAttribute(size) + "px");
             if (px == null) return 0;
             foreach (var p in new[] { "padding-" + side1, "padding-" + side2, "border-" + side1 + "-width", "border-" + side2 + "-width" })
-                if (p.StartsWith("padding") || Css.Current(E, p.Replace("-width", "-style")) != "none") px += Css.Pixels(Css.Current(E, p)) ?? 0;
+                if (p.StartsWith("padding") || Css.Current(E, p.Replace("-width", "-style")) != "none") px += Css.Pixels(Css.Current(E, p)).GetValueOrDefault();
             return px.Value;
         }
 
@@ -167,7 +169,7 @@ namespace MSHTML
     {
         internal HTMLBodyClass(HTMLDocumentClass doc, IElement element) : base(doc, element) { }
 
-        public object bgColor { get => E.GetAttribute("bgcolor") ?? ""; set => setAttribute("bgcolor", value); }
+        public object bgColor { get => E.GetAttribute("bgcolor") is string color ? color : ""; set => setAttribute("bgcolor", value); }
         public IHTMLTxtRange createTextRange() => HTMLTxtRangeClass.Whole(Doc);
     }
 
@@ -220,15 +222,15 @@ namespace MSHTML
         public int width { get => Size("width"); set => E.SetAttribute("width", Text(value)); }
         public int height { get => Size("height"); set => E.SetAttribute("height", Text(value)); }
 
-        int Size(string name) => int.TryParse(E.GetAttribute(name), out int n) ? n : Css.Pixels(Css.Current(E, name)) ?? 0;
+        int Size(string name) => int.TryParse(E.GetAttribute(name), out int n) ? n : Css.Pixels(Css.Current(E, name)).GetValueOrDefault();
     }
 
     public sealed class HTMLScriptClass : HTMLElementClass, IHTMLScriptElement
     {
         internal HTMLScriptClass(HTMLDocumentClass doc, IElement element) : base(doc, element) { }
 
-        public string type { get => E.GetAttribute("type") ?? ""; set => E.SetAttribute("type", value); }
-        public string text { get => E.TextContent; set => E.TextContent = value ?? ""; }
+        public string type { get => E.GetAttribute("type") is string t ? t : ""; set => E.SetAttribute("type", value); }
+        public string text { get => E.TextContent; set => E.TextContent = value == null ? "" : value; }
     }
 
     public sealed class HTMLStyleElementClass : HTMLElementClass, IHTMLStyleElement

@@ -68,7 +68,7 @@ namespace MSHTML
             if (string.IsNullOrEmpty(v) && (css.StartsWith("margin") || css.StartsWith("padding"))) v = "0px";
             if (string.IsNullOrEmpty(v) && css.StartsWith("border-") && css.EndsWith("-style")) v = "none";
             if (string.IsNullOrEmpty(v)) defaults.TryGetValue(css, out v);
-            return Norm(v ?? "");
+            return Norm(v == null ? "" : v);
         }
 
         /// <summary>Whole pixels of a "12px"-like value, or null.</summary>
@@ -90,7 +90,7 @@ namespace MSHTML
         public object getAttribute(string strAttributeName, int lFlags = 0)
         {
             string css = Css.Name(strAttributeName);
-            return css == null ? null : Css.Norm(decl().GetPropertyValue(css) ?? "");
+            return css == null ? null : Css.Norm(decl().GetPropertyValue(css) is string value ? value : "");
         }
 
         public void setAttribute(string strAttributeName, object AttributeValue, int lFlags = 1)
@@ -116,7 +116,7 @@ namespace MSHTML
         {
             // MSHTML gives null, not "", for a style without declarations.
             get { string text = Css.Norm(decl().CssText); return string.IsNullOrEmpty(text) ? null : text; }
-            set { decl().CssText = value ?? ""; changed(); }
+            set { decl().CssText = value == null ? "" : value; changed(); }
         }
 
         public object backgroundColor { get => getAttribute("background-color"); set => setAttribute("background-color", value); }
@@ -219,15 +219,17 @@ namespace MSHTML
             set
             {
                 while (Sheet.Rules.Length > 0) Sheet.RemoveAt(0);
-                foreach (var r in new AngleSharp.Css.Parser.CssParser().ParseStyleSheet(value ?? "").Rules)
+                foreach (var r in new AngleSharp.Css.Parser.CssParser().ParseStyleSheet(value == null ? "" : value).Rules)
                     Sheet.Insert(r.CssText, Sheet.Rules.Length);
                 doc.SheetChanged(Sheet);
             }
         }
-        public string id => Sheet.OwnerNode?.Id ?? "";
-        public string type => Sheet.OwnerNode?.GetAttribute("type") ?? "text/css";
+        /// <summary>An attribute of the sheet's STYLE or LINK element; absent when it has none or there is no element.</summary>
+        string Owner(string name, string absent) => Sheet.OwnerNode?.GetAttribute(name) is string value ? value : absent;
 
-        public string title => Sheet.OwnerNode?.GetAttribute("title") ?? "";
+        public string id => Owner("id", "");
+        public string type => Owner("type", "text/css");
+        public string title => Owner("title", "");
 
         public IHTMLElement owningElement => Sheet.OwnerNode == null ? null : (IHTMLElement)doc.Wrap(Sheet.OwnerNode);
     }
