@@ -109,15 +109,16 @@ namespace MSHTML
             var element = text != null && text.ParentElement != null ? text.ParentElement : Dom.Body;
             if (element == null) return null;
             var font = new[] { element }.Concat(element.Ancestors<IElement>()).ToList();
+            Func<string, string> FontAttribute = name => font.Select(e => e.TagName == "FONT" ? e.GetAttribute(name) : null).FirstOrDefault(f => f != null);
             switch (Command(cmdID))
             {
-                case "fontname": return font.Select(e => e.TagName == "FONT" ? e.GetAttribute("face") : null).FirstOrDefault(f => f != null) is string face ? face : Css.Current(element, "font-family").Trim('"', '\'');
+                case "fontname": return FontAttribute("face") is string face ? face : Css.Current(element, "font-family").Trim('"', '\'');
                 case "fontsize":
-                    string size = font.Select(e => e.TagName == "FONT" ? e.GetAttribute("size") : null).FirstOrDefault(f => f != null);
+                    string size = FontAttribute("size");
                     if (size != null) return size;
                     int px = Css.Pixels(Css.Current(element, "font-size")).GetValueOrDefault(16);
                     return (Array.FindIndex(fontPixels, p => p >= px) is int i && i >= 0 ? i : fontPixels.Length - 1) + 1;
-                case "forecolor": return font.Select(e => e.TagName == "FONT" ? e.GetAttribute("color") : null).FirstOrDefault(f => f != null) is string color ? color : Css.Current(element, "color");
+                case "forecolor": return FontAttribute("color") is string color ? color : Css.Current(element, "color");
                 case "backcolor":
                     return font.Select(e => Css.Norm(e.GetStyle().GetPropertyValue("background-color")))
                         .FirstOrDefault(c => !string.IsNullOrEmpty(c) && c != "transparent") is string back ? back : "#ffffff";
