@@ -70,7 +70,7 @@ namespace AllePomocnik2.Tests
     public class AuctionsTests : IClassFixture<VendorServer>, IDisposable
     {
         private readonly WebAPIStandIn WebAPI = new WebAPIStandIn();
-        private readonly string Dir = Path.Combine(Path.GetTempPath(), "ap2-auctions-" + Guid.NewGuid().ToString("N"));
+        private readonly string Dir = TemplatesTests.NewDir("auctions");
         private readonly System.Collections.Generic.List<GC_User> Users = new System.Collections.Generic.List<GC_User>();
 
         public AuctionsTests()

@@ -376,7 +376,7 @@ namespace AllePomocnik2.Tests
             User.Task_Thread_Stop();
             Module1.GC_UsersManager_Instance = new GC_UsersManager { CurrentUser = User };
             RALVORIA_HtmlEdit Editor = this.Editor("<p>opis</p>");
-            string Dir = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "ap2-img-" + Guid.NewGuid().ToString("N"))).FullName;
+            string Dir = TemplatesTests.NewDir("img");
             foreach (string Name in new[] { "a.png", "b.png" }) File.WriteAllBytes(Path.Combine(Dir, Name), new byte[1]);
             // Mono's open-file dialog: both names typed in its file name box, then "Open".
             var Timer = new System.Windows.Forms.Timer { Interval = 50 };

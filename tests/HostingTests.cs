@@ -20,13 +20,12 @@ namespace AllePomocnik2.Tests
     public sealed class FtpServer : IDisposable
     {
         public const string User = "ftpjan", Pass = "ftphaslo";
-        public readonly string Root = Path.Combine(Path.GetTempPath(), "ap2-ftp-" + Guid.NewGuid().ToString("N"));
+        public readonly string Root = TemplatesTests.NewDir("ftp");
         public readonly int Port;
         private readonly Process Server;
 
         public FtpServer()
         {
-            Directory.CreateDirectory(Root);
             Port = StandIn.FreePort();
             Server = StandIn.Start(new ProcessStartInfo("/usr/bin/python3", "-m pyftpdlib -i 127.0.0.1 -p " + Port + " -w -d \"" + Root + "\" -u " + User + " -P " + Pass), Port);
         }
@@ -47,12 +46,11 @@ namespace AllePomocnik2.Tests
     public class HostingTests : IClassFixture<FtpServer>, IClassFixture<VendorServer>, IDisposable
     {
         private readonly FtpServer Ftp;
-        private readonly string Temp = Path.Combine(Path.GetTempPath(), "ap2-hosting-" + Guid.NewGuid().ToString("N"));
+        private readonly string Temp = TemplatesTests.NewDir("hosting");
 
         public HostingTests(FtpServer Ftp, VendorServer Vendor)
         {
             this.Ftp = Ftp;
-            Directory.CreateDirectory(Temp);
             // The vendor stand-in answers hosting, gallery and panel queries only for its stored accounts.
             File.WriteAllText(Path.Combine(Vendor.Storage, "accounts.txt"), "jan=haslo\nola=haslo\n");
         }

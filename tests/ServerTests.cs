@@ -46,7 +46,7 @@ namespace AllePomocnik2.Tests
     public sealed class VendorServer : IDisposable
     {
         private readonly Process Server;
-        public readonly string Storage = Path.Combine(Path.GetTempPath(), "ap2-vendor-" + Guid.NewGuid().ToString("N"));
+        public readonly string Storage = TemplatesTests.NewDir("vendor");
 
         public VendorServer()
         {
@@ -87,7 +87,6 @@ namespace AllePomocnik2.Tests
         [Fact]
         public void UpdateCheck_ReportsTheNewerVersionTheServerOffers()
         {
-            Directory.CreateDirectory(Server.Storage);
             File.WriteAllLines(Path.Combine(Server.Storage, "update.txt"), new[] { "AllePomocnik_Latest_Version=v2.0.75", "AllePomocnik_Latest_Version_Date=2026-12-01" });
             var Update = new GC_Update();
 

@@ -18,7 +18,7 @@ namespace AllePomocnik2.Tests
         [Fact]
         public void Start_LogsInDefaultUser_SavesOnClose_AndLoadsSameUserAgain()
         {
-            string Config = Path.Combine(Path.GetTempPath(), "ap2-start-" + Guid.NewGuid().ToString("N"));
+            string Config = TemplatesTests.NewDir("start");
             Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", Config);
             string Profile = Path.Combine(Config, "AllePomocnik", "Users", "default.eau");
 
@@ -52,7 +52,7 @@ namespace AllePomocnik2.Tests
         [Fact]
         public void ProgramMain_WritesAnExceptionOnTheUiThreadToTheErrorLog_AndGoesOn()
         {
-            Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", Path.Combine(Path.GetTempPath(), "ap2-log-" + Guid.NewGuid().ToString("N")));
+            Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", TemplatesTests.NewDir("log"));
             string Marker = "Błąd w obsłudze zdarzenia " + Guid.NewGuid();
             var Main = new Thread(() => typeof(FormMain).Assembly.EntryPoint.Invoke(null, new object[] { new string[0] }));
             Main.SetApartmentState(ApartmentState.STA);
@@ -101,7 +101,7 @@ namespace AllePomocnik2.Tests
         [Fact]
         public void Settings_Ok_SavesTheProfileOnce()
         {
-            Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", Path.Combine(Path.GetTempPath(), "ap2-settings-" + Guid.NewGuid().ToString("N")));
+            Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", TemplatesTests.NewDir("settings"));
             var Main = new FormMain();
             Main.Show();
             Application.DoEvents();

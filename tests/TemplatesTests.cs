@@ -20,7 +20,8 @@ namespace AllePomocnik2.Tests
             Module1.GC_UsersManager_Instance = null;
         }
 
-        private static string NewDir(string Name)
+        /// <summary>A new empty folder under the temp path, for any test.</summary>
+        internal static string NewDir(string Name)
         {
             string Dir = Path.Combine(Path.GetTempPath(), "ap2-" + Name + "-" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(Dir);

@@ -10,7 +10,7 @@ namespace AllePomocnik2.Tests
         [Fact]
         public void Save_User_KeepsBackups_AndABrokenProfileIsListed_AndRecoveredFromThem()
         {
-            string Config = Path.Combine(Path.GetTempPath(), "ap2-users-" + Guid.NewGuid().ToString("N"));
+            string Config = TemplatesTests.NewDir("users");
             Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", Config);
 
             var Manager = new GC_UsersManager();
@@ -37,7 +37,7 @@ namespace AllePomocnik2.Tests
         [Fact]
         public void NewUser_Settings_SelectTheDefaultAuctionService_AndOkKeepsIt()
         {
-            Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", Path.Combine(Path.GetTempPath(), "ap2-service-" + Guid.NewGuid().ToString("N")));
+            Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", TemplatesTests.NewDir("service"));
             var Manager = new GC_UsersManager();
             Assert.True(Manager.AddNewUser("Ola", false));
             GC_User Ola = (GC_User)Manager.Get_UsersList()[0];
