@@ -43,8 +43,7 @@ namespace EnterpriseDT.Net.Ftp
         /// <summary>ASCII or BINARY; Put sends the file in this mode.</summary>
         public FTPTransferType TransferType { get; set; } = FTPTransferType.BINARY;
 
-        /// <summary>Opens the control connection; the login follows in Login, since FluentFTP logs in
-        /// while it connects.</summary>
+        /// <summary>Only checks the host: FluentFTP logs in while it connects, so the connection opens in Login.</summary>
         public void Connect()
         {
             if (string.IsNullOrEmpty(client.Host))
