@@ -190,11 +190,12 @@ internal static partial class VendorServer
 
             // account services (all but the public template lists) answer only a login and password of accounts.txt
             bool Hosting_Query = Q.Query_ID >= QID.HOSTING_UPLOAD_ANONYMOUSE && Q.Query_ID <= QID.HOSTING_IMAGEVARIANT_LIST;
-            if ((Hosting_Query || Q.Query_ID >= QID.PANEL2_CREATE && Q.Query_ID <= QID.GALLERY_LIST_TEMPLATES) && Q.Query_ID != QID.PANEL2_LIST_TEMPLATES
+            bool Records_Query = Q.Query_ID >= QID.PANEL2_CREATE && Q.Query_ID <= QID.GALLERY_LIST_TEMPLATES;
+            if ((Hosting_Query || Records_Query) && Q.Query_ID != QID.PANEL2_LIST_TEMPLATES
                 && Q.Query_ID != QID.GALLERY_LIST_TEMPLATES && !Account_Valid(Param(Q, QP.User_Login), Param(Q, QP.User_Pass)))
                 return Fail(R, Hosting_Query ? EID.ERROR_HOSTING_NO_PERMISSION : Fail_Codes[Q.Query_ID], "Nieprawidłowy login lub hasło konta AllePomocnik.");
             if (Hosting_Query) return Hosting(Q, R);
-            if (Q.Query_ID >= QID.PANEL2_CREATE && Q.Query_ID <= QID.GALLERY_LIST_TEMPLATES) return Records(Q, R);
+            if (Records_Query) return Records(Q, R);
         }
         catch (Exception e)
         {
