@@ -4,7 +4,6 @@ using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Net;
-using System.Net.Sockets;
 using System.Threading;
 using System.Windows.Forms;
 using AllePomocnik;
@@ -27,23 +26,14 @@ namespace AllePomocnik2.Tests
 
         public WebAPIStandIn()
         {
-            var Listener = new TcpListener(IPAddress.Loopback, 0);
-            Listener.Start();
-            Port = ((IPEndPoint)Listener.LocalEndpoint).Port;
-            Listener.Stop();
+            Port = StandIn.FreePort();
             Start();
             Environment.SetEnvironmentVariable("ALLEPOMOCNIK_WEBAPI_URL", "http://127.0.0.1:" + Port + "/service.php");
         }
 
         private void Start()
         {
-            string Root = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../.."));
-            Server = Process.Start(new ProcessStartInfo("mono", "\"" + Path.Combine(Root, "stubs/WebAPI/bin/Debug/net48/WebAPIServer.exe") + "\" " + Port + " " + Login + " " + Password + " " + User_ID) { UseShellExecute = false });
-            for (int i = 0; i < 100; i++)
-            {
-                try { using (new TcpClient("127.0.0.1", Port)) return; }
-                catch (SocketException) { Thread.Sleep(100); }
-            }
+            Server = StandIn.Start(new ProcessStartInfo("mono", "\"" + StandIn.Root + "/stubs/WebAPI/bin/Debug/net48/WebAPIServer.exe\" " + Port + " " + Login + " " + Password + " " + User_ID), Port);
         }
 
         private void Stop()
@@ -80,7 +70,7 @@ namespace AllePomocnik2.Tests
     public class AuctionsTests : IClassFixture<VendorServer>, IDisposable
     {
         private readonly WebAPIStandIn WebAPI = new WebAPIStandIn();
-        private readonly string Dir = Path.Combine(Path.GetTempPath(), "ap2-auctions-" + Guid.NewGuid().ToString("N"));
+        private readonly string Dir = TemplatesTests.NewDir("auctions");
         private readonly System.Collections.Generic.List<GC_User> Users = new System.Collections.Generic.List<GC_User>();
 
         public AuctionsTests()
@@ -90,6 +80,7 @@ namespace AllePomocnik2.Tests
 
         public void Dispose()
         {
+            Module1.GC_UsersManager_Instance = null;
             foreach (GC_User User in Users)
             {
                 User.LogOut();
@@ -188,26 +179,19 @@ namespace AllePomocnik2.Tests
         {
             GC_User User = Seller();
             Module1.GC_UsersManager_Instance = new GC_UsersManager { CurrentUser = User };
-            try
+            User.TemplateAuction.Add(Template("Rower Kross"));
+            User.TemplateAuction.Add(new RALVORIA_TemplateAuction { Title = "Bez opisu" });
+            using (var Page = new Form_Templates_Auction())
             {
-                User.TemplateAuction.Add(Template("Rower Kross"));
-                User.TemplateAuction.Add(new RALVORIA_TemplateAuction { Title = "Bez opisu" });
-                using (var Page = new Form_Templates_Auction())
-                {
-                    Page.Refresh_User();
-                    foreach (DataGridViewRow Row in ((DataGridView)Page.Controls.Find("dataGridView_Templates", true).Single()).Rows) Row.Selected = true;
-                    // As "Wystaw aukcje..." after its question is answered Yes.
-                    Assert.Equal("Szablon: Rower Kross: opłata 0,10 zł, wystawiono (czeka na potwierdzenie serwisu).\nBez opisu: brak powiązanego projektu opisu aukcji.\n",
-                                 Page.Check_Add_Selected_TemplateAuctions(true).Replace("\r", ""));
-                }
-                GC_AuctionInfo Listed = Assert.Single(User.Auctions_ToVerify);
-                Wait_Until(() => User.Auctions_Sell.Contains(Listed));
-                Assert.Equal("Rower Kross", Listed.Title);
+                Page.Refresh_User();
+                foreach (DataGridViewRow Row in EditorTests.Find<DataGridView>(Page, "dataGridView_Templates").Rows) Row.Selected = true;
+                // As "Wystaw aukcje..." after its question is answered Yes.
+                Assert.Equal("Szablon: Rower Kross: opłata 0,10 zł, wystawiono (czeka na potwierdzenie serwisu).\nBez opisu: brak powiązanego projektu opisu aukcji.\n",
+                             Page.Check_Add_Selected_TemplateAuctions(true).Replace("\r", ""));
             }
-            finally
-            {
-                Module1.GC_UsersManager_Instance = null;
-            }
+            GC_AuctionInfo Listed = Assert.Single(User.Auctions_ToVerify);
+            Wait_Until(() => User.Auctions_Sell.Contains(Listed));
+            Assert.Equal("Rower Kross", Listed.Title);
         }
 
         [Fact]
@@ -332,25 +316,18 @@ namespace AllePomocnik2.Tests
             // As GC_UsersManager.LogIn: the user gets the manager's shared SOAP client (its cache).
             var Manager = new GC_UsersManager { CurrentUser = User };
             Module1.GC_UsersManager_Instance = Manager;
-            try
-            {
-                GC_AllegroSOAP AllegroSOAP = Manager.Get_AllegroSOAP();
-                AllegroSOAP.Silent_Mode = true;
-                User.Set_AllegroSOAP(AllegroSOAP);
-                AllegroSOAP.Set_UserSettings(User.UserSettings_Allegro);
-                GC_AuctionInfo Auction = List_Auction(User, "Laptop Asus");
-                Wait_Until(() => AllegroSOAP.CatsData != null);
-                Assert.Equal(6, AllegroSOAP.CountryList.Length);
+            GC_AllegroSOAP AllegroSOAP = Manager.Get_AllegroSOAP();
+            AllegroSOAP.Silent_Mode = true;
+            User.Set_AllegroSOAP(AllegroSOAP);
+            AllegroSOAP.Set_UserSettings(User.UserSettings_Allegro);
+            GC_AuctionInfo Auction = List_Auction(User, "Laptop Asus");
+            Wait_Until(() => AllegroSOAP.CatsData != null);
+            Assert.Equal(6, AllegroSOAP.CountryList.Length);
 
-                User.AddTask_Allegro_doGetMySellItem_Update();
-                Wait_Until(() => Auction.Category_ID_Description == "Komputery > Laptopy");
-                Manager.LogOut();
-                Assert.Equal(6, new GC_UsersManager { CurrentUser = User }.Get_AllegroSOAP().CatsData.Length);
-            }
-            finally
-            {
-                Module1.GC_UsersManager_Instance = null;
-            }
+            User.AddTask_Allegro_doGetMySellItem_Update();
+            Wait_Until(() => Auction.Category_ID_Description == "Komputery > Laptopy");
+            Manager.LogOut();
+            Assert.Equal(6, new GC_UsersManager { CurrentUser = User }.Get_AllegroSOAP().CatsData.Length);
         }
 
         [Fact]
@@ -449,7 +426,7 @@ namespace AllePomocnik2.Tests
             Window.Show();
             var Auctions = new GC_List_Uniqe<GC_AuctionInfo> { new GC_AuctionInfo { _Title = "Lampa" }, new GC_AuctionInfo { _Title = "Biurko" } };
             Grid_Control.Set_Auctions(Auctions);
-            var Grid = (GC_DataGridView)Grid_Control.Controls.Find("dataGridView_Auctions", true).Single();
+            var Grid = EditorTests.Find<GC_DataGridView>(Grid_Control, "dataGridView_Auctions");
             DataGridViewColumn Title = Grid.Columns.Cast<DataGridViewColumn>().First(c => c.DataPropertyName == "Title");
             Title.Width = 150;
             // The grid's header click as Mono raises it, at a point relative to the header cell.
@@ -477,10 +454,10 @@ namespace AllePomocnik2.Tests
         public void ColumnOrder_SavedAtLogOut_IsRestoredAtTheNextLogIn()
         {
             // As FormMain: Get_DataGridView_Settings at logout, Set_DataGridView_Settings on a new grid at login.
-            Func<Form_Auctions_Control, int[]> Order = Control => ((DataGridView)Control.Controls.Find("dataGridView_Auctions", true).Single())
+            Func<Form_Auctions_Control, int[]> Order = Control => EditorTests.Find<DataGridView>(Control, "dataGridView_Auctions")
                 .Columns.Cast<DataGridViewColumn>().Select(c => c.DisplayIndex).ToArray();
             var Saved = new Form_Auctions_Control();
-            ((DataGridView)Saved.Controls.Find("dataGridView_Auctions", true).Single()).Columns[17].DisplayIndex = 1;
+            EditorTests.Find<DataGridView>(Saved, "dataGridView_Auctions").Columns[17].DisplayIndex = 1;
             var Restored = new Form_Auctions_Control();
             Restored.Set_DataGridView_Settings(Saved.Get_DataGridView_Settings());
             Assert.Equal(Order(Saved), Order(Restored));
@@ -503,9 +480,9 @@ namespace AllePomocnik2.Tests
                 Grid_Control.On_Refresh_Auctions_Click += (s, e) => User.AddTask_Allegro_doGetMySellItem_Update();
 
                 Assert.True(User.Auction_Add(Template("Aparat Nikon")));
-                var Refresh = (ToolStrip)Grid_Control.Controls.Find("toolStrip_Main", true).Single();
+                var Refresh = EditorTests.Find<ToolStrip>(Grid_Control, "toolStrip_Main");
                 Refresh.Items["toolStripButton_Refresh_Auctions"].PerformClick();
-                var Grid = (DataGridView)Grid_Control.Controls.Find("dataGridView_Auctions", true).Single();
+                var Grid = EditorTests.Find<DataGridView>(Grid_Control, "dataGridView_Auctions");
                 Wait_Until(() => Grid.Rows.Count == 1);
 
                 GC_AuctionInfo Auction = User.Auctions_Sell.Single();

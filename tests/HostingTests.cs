@@ -6,10 +6,8 @@ using System.Drawing.Imaging;
 using System.IO;
 using System.Linq;
 using System.Net;
-using System.Net.Sockets;
 using System.Reflection;
 using System.Runtime.InteropServices;
-using System.Threading;
 using System.Windows.Forms;
 using Xunit;
 
@@ -22,24 +20,14 @@ namespace AllePomocnik2.Tests
     public sealed class FtpServer : IDisposable
     {
         public const string User = "ftpjan", Pass = "ftphaslo";
-        public readonly string Root = Path.Combine(Path.GetTempPath(), "ap2-ftp-" + Guid.NewGuid().ToString("N"));
+        public readonly string Root = TemplatesTests.NewDir("ftp");
         public readonly int Port;
         private readonly Process Server;
 
         public FtpServer()
         {
-            Directory.CreateDirectory(Root);
-            var Listener = new TcpListener(IPAddress.Loopback, 0);
-            Listener.Start();
-            Port = ((IPEndPoint)Listener.LocalEndpoint).Port;
-            Listener.Stop();
-
-            Server = Process.Start(new ProcessStartInfo("/usr/bin/python3", "-m pyftpdlib -i 127.0.0.1 -p " + Port + " -w -d \"" + Root + "\" -u " + User + " -P " + Pass) { UseShellExecute = false });
-            for (int i = 0; i < 100; i++)
-            {
-                try { using (new TcpClient("127.0.0.1", Port)) return; }
-                catch (SocketException) { Thread.Sleep(100); }
-            }
+            Port = StandIn.FreePort();
+            Server = StandIn.Start(new ProcessStartInfo("/usr/bin/python3", "-m pyftpdlib -i 127.0.0.1 -p " + Port + " -w -d \"" + Root + "\" -u " + User + " -P " + Pass), Port);
         }
 
         public void Dispose()
@@ -58,18 +46,18 @@ namespace AllePomocnik2.Tests
     public class HostingTests : IClassFixture<FtpServer>, IClassFixture<VendorServer>, IDisposable
     {
         private readonly FtpServer Ftp;
-        private readonly string Temp = Path.Combine(Path.GetTempPath(), "ap2-hosting-" + Guid.NewGuid().ToString("N"));
+        private readonly string Temp = TemplatesTests.NewDir("hosting");
 
         public HostingTests(FtpServer Ftp, VendorServer Vendor)
         {
             this.Ftp = Ftp;
-            Directory.CreateDirectory(Temp);
             // The vendor stand-in answers hosting, gallery and panel queries only for its stored accounts.
             File.WriteAllText(Path.Combine(Vendor.Storage, "accounts.txt"), "jan=haslo\nola=haslo\n");
         }
 
         public void Dispose()
         {
+            Module1.GC_UsersManager_Instance = null;
             Directory.Delete(Temp, true);
         }
 
@@ -241,11 +229,18 @@ namespace AllePomocnik2.Tests
 
         // ---------------------------------------------------------------- galleries, panels
 
+        /// <summary>A user of a vendor account, with the task thread its constructor starts stopped.</summary>
+        private static GC_User Account(string Login, string Password = "haslo")
+        {
+            var User = new GC_User { User_Login = Login, User_Pass = Password };
+            User.Task_Thread_Stop();
+            return User;
+        }
+
         [Fact]
         public void Gallery_ThumbsSaveModifyListDelete_AgainstTheVendor()
         {
-            var User = new GC_User { User_Login = "jan", User_Pass = "haslo" };
-            User.Task_Thread_Stop();
+            var User = Account("jan");
             User.Gallery_Settings = new GC_UserSettings_Gallery { Thumbs_Storage_Place = GC_UserSettings_Gallery.Enum_Thumbs_Storage_Place.Custom_Dir, Thumbs_Storage_Custom_Dir = Temp };
 
             string Local = Path.Combine(Temp, "a.png");
@@ -283,8 +278,7 @@ namespace AllePomocnik2.Tests
         [Fact]
         public void GalleryEdit_Ok_CreatesANewGalleryOnce_WithoutAskingToSaveIt()
         {
-            var User = new GC_User { User_Login = "ola", User_Pass = "haslo" };
-            User.Task_Thread_Stop();
+            var User = Account("ola");
             var Gallery = new GC_Gallery { _Title = "Jesień", Images = new[] { "a", "b" }.Select(Name => new GC_Gallery_Image { Image_Url = "http://img.example/" + Name + ".jpg", Thumb_Url_Online = "http://img.example/" + Name + "_m.jpg" }).ToList() };
             var Asked = new System.Collections.Generic.List<string>();
             var Timer = new System.Windows.Forms.Timer { Interval = 50 };
@@ -296,7 +290,7 @@ namespace AllePomocnik2.Tests
                 else if (Application.OpenForms.OfType<Tool_GalleryEdit>().FirstOrDefault(f => f.Visible) is Tool_GalleryEdit Edit)
                 {
                     // Clicked after this tick returns, so a question shown by the click gets ticks too.
-                    if (Asked.Count == 0) Edit.BeginInvoke((Action)((Button)Edit.Controls.Find("button_Ok", true).Single()).PerformClick);
+                    if (Asked.Count == 0) Edit.BeginInvoke((Action)EditorTests.Find<Button>(Edit, "button_Ok").PerformClick);
                     else { Edit.SetSaved(true); Edit.Close(); }
                 }
             };
@@ -319,29 +313,23 @@ namespace AllePomocnik2.Tests
         [Fact]
         public void ShippedTemplates_MakeTheGalleryHtml_AndThePanelHtml()
         {
-            var User = new GC_User { User_Login = "jan", User_Pass = "haslo" };
-            User.Task_Thread_Stop();
+            var User = Account("jan");
             var Gallery = new GC_Gallery { Images = new[] { new GC_Gallery_Image { Image_Url = "http://img.example/a.jpg", Thumb_Url_Online = "http://img.example/a_m.jpg" } }.ToList() };
             Assert.Equal(new[] { "Galeria prosta" }, User.Get_GalleryTemplates().Select(T => T.Name));
             Assert.True(User.GenerateGallery(Gallery, false, true));
             Assert.Equal("<div style=\"text-align:center;\"><a href=\"\" target=\"_blank\"><img style=\"border:none;\" src=\"http://img.example/a_m.jpg\" alt=\"\"></a> </div>", Gallery._Gallery_Html_Online);
 
             Module1.GC_UsersManager_Instance = new GC_UsersManager { CurrentUser = User };
-            try
-            {
-                var Panel = new RALVORIA_Panel2_Data();
-                using (var Edit = new Tool_Panel2_Edit()) Edit.ReadFromForm(Panel);
-                Assert.Equal("Panel prosty", Panel.TemplateName);
-                Assert.StartsWith("<div style=\"text-align:center;\"><a href=", RALVORIA_Panel2.Get_Panel_Html(Panel));
-            }
-            finally { Module1.GC_UsersManager_Instance = null; }
+            var Panel = new RALVORIA_Panel2_Data();
+            using (var Edit = new Tool_Panel2_Edit()) Edit.ReadFromForm(Panel);
+            Assert.Equal("Panel prosty", Panel.TemplateName);
+            Assert.StartsWith("<div style=\"text-align:center;\"><a href=", RALVORIA_Panel2.Get_Panel_Html(Panel));
         }
 
         [Fact]
         public void Panel2_CreateListDelete_AgainstTheVendor()
         {
-            var User = new GC_User { User_Login = "jan", User_Pass = "haslo" };
-            User.Task_Thread_Stop();
+            var User = Account("jan");
             User.UserSettings_Allegro.Login = "sklep_jana";
             var Panel2 = new RALVORIA_Panel2();
             Panel2.Set_User(User);
@@ -364,8 +352,7 @@ namespace AllePomocnik2.Tests
         [Fact]
         public void AccountServices_AreRefused_ForALoginAndPasswordNotStoredOnTheVendor()
         {
-            var User = new GC_User { User_Login = "jan", User_Pass = "zle" };
-            User.Task_Thread_Stop();
+            var User = Account("jan", "zle");
             var Panel2 = new RALVORIA_Panel2();
             Panel2.Set_User(User);
 

@@ -18,7 +18,7 @@ namespace AllePomocnik2.Tests
         [Fact]
         public void Start_LogsInDefaultUser_SavesOnClose_AndLoadsSameUserAgain()
         {
-            string Config = Path.Combine(Path.GetTempPath(), "ap2-start-" + Guid.NewGuid().ToString("N"));
+            string Config = TemplatesTests.NewDir("start");
             Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", Config);
             string Profile = Path.Combine(Config, "AllePomocnik", "Users", "default.eau");
 
@@ -29,7 +29,7 @@ namespace AllePomocnik2.Tests
             GC_User User = Module1.GC_UsersManager_Instance.CurrentUser;
             Assert.Equal(Profile, Path.GetFullPath(User.PathFileName.Replace('\\', '/')));
 
-            foreach (Button Navigation in new[] { "button_Auctions_Sell", "button_Templates_Auction", "button_StartPage" }.Select(n => (Button)First.Controls.Find(n, true).Single()))
+            foreach (Button Navigation in new[] { "button_Auctions_Sell", "button_Templates_Auction", "button_StartPage" }.Select(n => EditorTests.Find<Button>(First, n)))
             {
                 Navigation.PerformClick();
                 Assert.Equal(Navigation.Text.Replace("\r\n", ", ").Trim(), First.Controls.Find("Label_Container", true).Single().Text);
@@ -52,7 +52,7 @@ namespace AllePomocnik2.Tests
         [Fact]
         public void ProgramMain_WritesAnExceptionOnTheUiThreadToTheErrorLog_AndGoesOn()
         {
-            Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", Path.Combine(Path.GetTempPath(), "ap2-log-" + Guid.NewGuid().ToString("N")));
+            Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", TemplatesTests.NewDir("log"));
             string Marker = "Błąd w obsłudze zdarzenia " + Guid.NewGuid();
             var Main = new Thread(() => typeof(FormMain).Assembly.EntryPoint.Invoke(null, new object[] { new string[0] }));
             Main.SetApartmentState(ApartmentState.STA);
@@ -87,9 +87,8 @@ namespace AllePomocnik2.Tests
         [Fact]
         public void HelpLink_ReachesTheBrowser()
         {
-            string Root = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../.."));
             string Log = Path.Combine(Path.GetTempPath(), "ap2-browser-" + Guid.NewGuid().ToString("N") + ".log");
-            Environment.SetEnvironmentVariable("PATH", Path.Combine(Root, "stubs/browser") + ":" + Environment.GetEnvironmentVariable("PATH"));
+            Environment.SetEnvironmentVariable("PATH", Path.Combine(StandIn.Root, "stubs/browser") + ":" + Environment.GetEnvironmentVariable("PATH"));
             Environment.SetEnvironmentVariable("ALLEPOMOCNIK_BROWSER_LOG", Log);
 
             Assert.True(GC_Update.GoToWWW_FAQ());
@@ -102,7 +101,7 @@ namespace AllePomocnik2.Tests
         [Fact]
         public void Settings_Ok_SavesTheProfileOnce()
         {
-            Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", Path.Combine(Path.GetTempPath(), "ap2-settings-" + Guid.NewGuid().ToString("N")));
+            Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", TemplatesTests.NewDir("settings"));
             var Main = new FormMain();
             Main.Show();
             Application.DoEvents();

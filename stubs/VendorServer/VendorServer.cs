@@ -160,8 +160,10 @@ internal static partial class VendorServer
         }
 
         R.Query_ID = Q.Query_ID;
+        // a query without params has none in its XML
+        if (Q.Params == null) Q.Params = new List<GC_Item_Pair>();
         // names only, never values (passwords)
-        Console.WriteLine(Q.Query_ID + " [" + string.Join(", ", (Q.Params ?? new List<GC_Item_Pair>()).Select(P => P.Name)) + "]" + (Q.Bytes != null ? " + " + Q.Bytes.Length + " B" : ""));
+        Console.WriteLine(Q.Query_ID + " [" + string.Join(", ", Q.Params.Select(P => P.Name)) + "]" + (Q.Bytes != null ? " + " + Q.Bytes.Length + " B" : ""));
 
         try
         {
@@ -182,17 +184,18 @@ internal static partial class VendorServer
                 case QID.ALLEPOMOCNIK_UPDATE_CHECK: return Update_Check(Q, R);
                 case QID.ALLEPOMOCNIK_ERROR_LOG: return Error_Log(Q, R);
                 case QID.TEST:
-                    foreach (GC_Item_Pair P in Q.Params ?? new List<GC_Item_Pair>()) Add(R.Params, P.Name, P.Value);
+                    foreach (GC_Item_Pair P in Q.Params) Add(R.Params, P.Name, P.Value);
                     return R;
             }
 
             // account services (all but the public template lists) answer only a login and password of accounts.txt
             bool Hosting_Query = Q.Query_ID >= QID.HOSTING_UPLOAD_ANONYMOUSE && Q.Query_ID <= QID.HOSTING_IMAGEVARIANT_LIST;
-            if ((Hosting_Query || Q.Query_ID >= QID.PANEL2_CREATE && Q.Query_ID <= QID.GALLERY_LIST_TEMPLATES) && Q.Query_ID != QID.PANEL2_LIST_TEMPLATES
+            bool Records_Query = Q.Query_ID >= QID.PANEL2_CREATE && Q.Query_ID <= QID.GALLERY_LIST_TEMPLATES;
+            if ((Hosting_Query || Records_Query) && Q.Query_ID != QID.PANEL2_LIST_TEMPLATES
                 && Q.Query_ID != QID.GALLERY_LIST_TEMPLATES && !Account_Valid(Param(Q, QP.User_Login), Param(Q, QP.User_Pass)))
                 return Fail(R, Hosting_Query ? EID.ERROR_HOSTING_NO_PERMISSION : Fail_Codes[Q.Query_ID], "Nieprawidłowy login lub hasło konta AllePomocnik.");
             if (Hosting_Query) return Hosting(Q, R);
-            if (Q.Query_ID >= QID.PANEL2_CREATE && Q.Query_ID <= QID.GALLERY_LIST_TEMPLATES) return Records(Q, R);
+            if (Records_Query) return Records(Q, R);
         }
         catch (Exception e)
         {
@@ -236,7 +239,8 @@ internal static partial class VendorServer
 
         string Dir = Path.Combine(Storage, "error_log");
         Directory.CreateDirectory(Dir);
-        string Name = DateTime.Now.ToString("yyyyMMdd_HHmmss_fff") + "_" + Safe(Param(Q, QP.User_Login) ?? "anonim") + "_" + Safe(Param(Q, QP.AllePomocnik_Local_Version));
+        string Login = Param(Q, QP.User_Login);
+        string Name = DateTime.Now.ToString("yyyyMMdd_HHmmss_fff") + "_" + Safe(Login != null ? Login : "anonim") + "_" + Safe(Param(Q, QP.AllePomocnik_Local_Version));
         string FileName = Path.Combine(Dir, Name + ".log");
         for (int i = 1; File.Exists(FileName); i++) FileName = Path.Combine(Dir, Name + "_" + i + ".log");
 
@@ -344,7 +348,7 @@ internal static partial class VendorServer
     /// </summary>
     private static void Copy(Query Q, GC_Item_Pair_List Record)
     {
-        foreach (GC_Item_Pair P in Q.Params ?? new List<GC_Item_Pair>())
+        foreach (GC_Item_Pair P in Q.Params)
             if (P.Name != QP.User_Pass) Set(Record, P.Name, P.Value);
     }
 
@@ -376,9 +380,8 @@ internal static partial class VendorServer
 
     private static string Param(Query Q, string Name)
     {
-        if (Q.Params != null)
-            foreach (GC_Item_Pair P in Q.Params)
-                if (P != null && P.Name == Name) return P.Value;
+        foreach (GC_Item_Pair P in Q.Params)
+            if (P != null && P.Name == Name) return P.Value;
         return null;
     }
 
@@ -397,9 +400,8 @@ internal static partial class VendorServer
     /// </summary>
     private static string Safe(string Name)
     {
-        if (string.IsNullOrEmpty(Name)) return "_";
-        foreach (char c in Path.GetInvalidFileNameChars().Concat(new[] { '/', '\\', ':' })) Name = Name.Replace(c, '_');
-        return Name.Trim('.', ' ').Length == 0 ? "_" : Name;
+        Name = AllePomocnik2.FileNames.GenerateValidateFileName(Name);
+        return Name == null || Name.Trim('.', ' ').Length == 0 ? "_" : Name.Replace('\\', '_').Replace(':', '_');
     }
     #endregion
 }
