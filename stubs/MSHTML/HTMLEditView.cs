@@ -35,7 +35,10 @@ namespace MSHTML
         }
 
         /// <summary>The edited document; never null.</summary>
-        public HTMLDocumentClass Document { get; } = new HTMLDocumentClass();
+        public HTMLDocumentClass Dom { get; } = new HTMLDocumentClass();
+
+        /// <summary>What the program reads of WebBrowser.Document: the DOM, editing commands and focus.</summary>
+        public HTMLEditViewDocument Document => new HTMLEditViewDocument(this);
 
         /// <summary>False keeps Navigate from replacing a loaded document.</summary>
         public bool AllowNavigation { get; set; } = true;
@@ -52,8 +55,8 @@ namespace MSHTML
         {
             set
             {
-                Document.write(value == null ? "" : value);
-                Document.close();
+                Dom.write(value == null ? "" : value);
+                Dom.close();
                 loaded = true;
                 ShowDocument();
                 DocumentCompleted?.Invoke(this, new WebBrowserDocumentCompletedEventArgs(new Uri("about:blank")));
@@ -89,10 +92,10 @@ namespace MSHTML
         /// <summary>Shows the document's text and selection where they changed since the last call.</summary>
         public void ShowDocument()
         {
-            string all = Document.AllText.Replace('\r', ' ').Replace('\n', ' ').Replace('\t', ' ');
-            breaks = Document.Breaks().Where(b => b > 0).OrderBy(b => b).ToArray();
+            string all = Dom.AllText.Replace('\r', ' ').Replace('\n', ' ').Replace('\t', ' ');
+            breaks = Dom.Breaks().Where(b => b > 0).OrderBy(b => b).ToArray();
             string text = string.Concat(all.Select((c, i) => (Array.BinarySearch(breaks, i) >= 0 ? "\r\n" : "") + c));
-            var selected = (Document.Selected.Start, Document.Selected.End);
+            var selected = (Dom.Selected.Start, Dom.Selected.End);
             if (Text != text) { Text = text; shown = (-1, -1); }
             if (selected == shown) return;
             Select(ViewPos(selected.Item1), ViewPos(selected.Item2) - ViewPos(selected.Item1));
@@ -106,21 +109,21 @@ namespace MSHTML
             var selected = (DocPos(SelectionStart), DocPos(SelectionStart + SelectionLength));
             lineStart = SelectionLength == 0 && Array.BinarySearch(breaks, selected.Item1) >= 0 && ViewPos(selected.Item1) == SelectionStart ? selected.Item1 : -1;
             if (selected == shown) return;
-            Document.Selected = new HTMLTxtRangeClass(Document, selected.Item1, selected.Item2);
+            Dom.Selected = new HTMLTxtRangeClass(Dom, selected.Item1, selected.Item2);
             shown = selected;
         }
 
-        bool Editable => Document.designMode == "On";
+        bool Editable => Dom.designMode == "On";
 
         protected override void OnKeyDown(KeyEventArgs e)
         {
             base.OnKeyDown(e);
             TakeSelection();
-            Document.FireEvent("keydown", new HTMLEventObjClass());
+            Dom.FireEvent("keydown", new HTMLEventObjClass());
             if (e.KeyCode != Keys.Back || !Editable) return;
-            int start = Document.Selected.Start, end = Document.Selected.End;
-            if (start == end && start > 0) Document.Selected = new HTMLTxtRangeClass(Document, start - 1, start);
-            Document.execCommand("Delete");
+            int start = Dom.Selected.Start, end = Dom.Selected.End;
+            if (start == end && start > 0) Dom.Selected = new HTMLTxtRangeClass(Dom, start - 1, start);
+            Dom.execCommand("Delete");
             ShowDocument();
             e.Handled = true;
         }
@@ -129,18 +132,18 @@ namespace MSHTML
         {
             base.OnKeyPress(e);
             TakeSelection();
-            bool go = Document.FireEvent("keypress", new HTMLEventObjClass());
+            bool go = Dom.FireEvent("keypress", new HTMLEventObjClass());
             if (go && Editable && (e.KeyChar == '\r' || !char.IsControl(e.KeyChar)))
             {
-                int start = Document.Selected.Start;
-                if (e.KeyChar == '\r') Document.Selected.pasteHTML("<br>");
-                else if (start != lineStart || Document.Selected.End != start) Document.Selected.text = e.KeyChar.ToString();
+                int start = Dom.Selected.Start;
+                if (e.KeyChar == '\r') Dom.Selected.pasteHTML("<br>");
+                else if (start != lineStart || Dom.Selected.End != start) Dom.Selected.text = e.KeyChar.ToString();
                 else
                 {
                     // The first character of the line is retyped behind the new one, so both stay in that line.
-                    var first = new HTMLTxtRangeClass(Document, start, start + 1);
+                    var first = new HTMLTxtRangeClass(Dom, start, start + 1);
                     first.text = e.KeyChar + first.text;
-                    Document.Selected = new HTMLTxtRangeClass(Document, start + 1, start + 1);
+                    Dom.Selected = new HTMLTxtRangeClass(Dom, start + 1, start + 1);
                 }
                 lineStart = -1;
                 ShowDocument();
@@ -158,7 +161,7 @@ namespace MSHTML
         {
             base.OnMouseUp(e);
             TakeSelection();
-            Document.FireEvent("click", new HTMLEventObjClass());
+            Dom.FireEvent("click", new HTMLEventObjClass());
         }
 
         protected override void OnHandleCreated(EventArgs e)
@@ -178,5 +181,16 @@ namespace MSHTML
             if (disposing) poll.Dispose();
             base.Dispose(disposing);
         }
+    }
+
+    /// <summary>Stand-in for the WinForms HtmlDocument of the view: the members the program calls.</summary>
+    public sealed class HTMLEditViewDocument
+    {
+        readonly HTMLEditView view;
+        internal HTMLEditViewDocument(HTMLEditView View) { view = View; }
+
+        public object DomDocument => view.Dom;
+        public void ExecCommand(string Command, bool ShowUI, object Value) => view.Dom.execCommand(Command, ShowUI, Value);
+        public void Focus() => view.Focus();
     }
 }

@@ -254,8 +254,8 @@ namespace AllePomocnik2 {
             this.Init_VisualEditor_FontSize_Dictionary(RALVORIA_VisualEditor_Mode.Standard);
 
             if (this.webBrowserEditorVisual.Document != null) { 
-                this._gdoc_Main.Set_HtmlDocument(this.webBrowserEditorVisual.Document);
-                this._gdoc_Content.Set_HtmlDocument(this.webBrowserEditorVisual.Document);
+                this._gdoc_Main.Set_HtmlDocument((IHTMLDocument2) this.webBrowserEditorVisual.Document.DomDocument);
+                this._gdoc_Content.Set_HtmlDocument((IHTMLDocument2) this.webBrowserEditorVisual.Document.DomDocument);
                 this._gdoc_Content.Set_DesignMode_On();
             }
             return true;
@@ -275,7 +275,7 @@ namespace AllePomocnik2 {
             if (this.webBrowserEditorVisual.Document != null) {
                 // Only _gdoc_Main is bound here; _gdoc_Content keeps whatever binding it had
                 // before.
-                this._gdoc_Main.Set_HtmlDocument(this.webBrowserEditorVisual.Document);
+                this._gdoc_Main.Set_HtmlDocument((IHTMLDocument2) this.webBrowserEditorVisual.Document.DomDocument);
                 // DoEvents processes pending window messages so the page can progress before its
                 // script is called. Other event handlers of this control can run during that call.
                 Application.DoEvents();
@@ -1085,7 +1085,7 @@ namespace AllePomocnik2 {
 
         public bool VisualEditor_ExecCommand_Standard(string CommandName, bool ShowUI, object Value) { 
             // Returns true whatever ExecCommand does.
-            this.webBrowserEditorVisual.Document.execCommand(CommandName, ShowUI, Value);
+            this.webBrowserEditorVisual.Document.ExecCommand(CommandName, ShowUI, Value);
             return true;
         }
 
@@ -1307,7 +1307,7 @@ namespace AllePomocnik2 {
         public void VisualEditor_Set_Focus() {
             // Falls back to focusing the control itself when no document is loaded.
             if (this.webBrowserEditorVisual.Document != null) {
-                this.webBrowserEditorVisual.Focus();
+                this.webBrowserEditorVisual.Document.Focus();
             } else {
                 this.webBrowserEditorVisual.Focus();
             }
@@ -2896,8 +2896,8 @@ namespace AllePomocnik2 {
         /// </summary>
         private void webBrowserEditorVisual_DocumentCompleted(object sender, WebBrowserDocumentCompletedEventArgs e) {
             if (this._VisualEditor_Mode != RALVORIA_VisualEditor_Mode.Standard) return;
-            this._gdoc_Main.Set_HtmlDocument(this.webBrowserEditorVisual.Document);
-            this._gdoc_Content.Set_HtmlDocument(this.webBrowserEditorVisual.Document);
+            this._gdoc_Main.Set_HtmlDocument((IHTMLDocument2) this.webBrowserEditorVisual.Document.DomDocument);
+            this._gdoc_Content.Set_HtmlDocument((IHTMLDocument2) this.webBrowserEditorVisual.Document.DomDocument);
             this._gdoc_Content.Set_DesignMode_On();
             this._gdoc_Content.AttachEvent(new HTMLDocumentEvents2_onkeydownEventHandler(this.On_VisualEditor_keydown));
             this._gdoc_Content.AttachEvent(new HTMLDocumentEvents2_onkeypressEventHandler(this.On_VisualEditor_keypress));
