@@ -101,6 +101,15 @@ internal static partial class Module1
         return Default;
     }
 
+    /// <summary>
+    /// The logged-in user of the program's users manager; null before the main window has made
+    /// the manager, as when a dialog is used on its own.
+    /// </summary>
+    internal static GC_User GC_Get_CurrentUser()
+    {
+        return (GC_UsersManager_Instance != null) ? GC_UsersManager_Instance.CurrentUser : null;
+    }
+
     internal static unsafe AllePomocnik2.ErrorLog* GC_Error_Log_GetInstance(AllePomocnik2.ErrorLog* s)
     {
         return s;

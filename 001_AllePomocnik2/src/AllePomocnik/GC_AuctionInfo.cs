@@ -332,8 +332,7 @@ namespace AllePomocnik
         /// </summary>
         public RALVORIA_TemplateAuction Find_TemplateAuction_ByID()
         {
-            var UsersManager = Module1.GC_UsersManager_Instance;
-            GC_User User = (UsersManager != null) ? UsersManager.CurrentUser : null;
+            GC_User User = Module1.GC_Get_CurrentUser();
             if ((User == null) || (User.TemplateAuction == null) || (TemplateAuction_ID == null)) return null;
             return User.TemplateAuction.Find_ByID(TemplateAuction_ID);
         }

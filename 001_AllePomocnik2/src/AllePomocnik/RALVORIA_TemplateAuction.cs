@@ -578,8 +578,7 @@ namespace AllePomocnik
         /// </summary>
         public RALVORIA_TemplateProductDescription Find_TemplateProductDescription_ByID()
         {
-            var UsersManager = Module1.GC_UsersManager_Instance;
-            GC_User User = (UsersManager != null) ? UsersManager.CurrentUser : null;
+            GC_User User = Module1.GC_Get_CurrentUser();
             return (User != null) ? User.Find_TemplateProductDescription_ByID(_TemplateProductDescription_ID) : null;
         }
         public string TemplateProductDescription_Title

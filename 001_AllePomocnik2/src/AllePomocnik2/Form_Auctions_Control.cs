@@ -1050,7 +1050,7 @@ public partial class Form_Auctions_Control : System.Windows.Forms.UserControl
 	public void SellSomeAgain()
 	{
 		GC_AuctionInfo Auction = Get_Current_AuctionInfo();
-		GC_User User = (Module1.GC_UsersManager_Instance != null) ? Module1.GC_UsersManager_Instance.CurrentUser : null;
+		GC_User User = Module1.GC_Get_CurrentUser();
 		if (Auction == null || User == null)
 		{
 			return;
@@ -1075,7 +1075,7 @@ public partial class Form_Auctions_Control : System.Windows.Forms.UserControl
 	public void Auction_Finish()
 	{
 		List<GC_AuctionInfo> Auctions = Get_Selected_AuctionInfo();
-		GC_User User = (Module1.GC_UsersManager_Instance != null) ? Module1.GC_UsersManager_Instance.CurrentUser : null;
+		GC_User User = Module1.GC_Get_CurrentUser();
 		if (Auctions == null || User == null)
 		{
 			return;

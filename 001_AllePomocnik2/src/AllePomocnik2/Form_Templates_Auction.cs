@@ -95,8 +95,7 @@ namespace AllePomocnik2
         /// </summary>
         public bool Import_TemplateAuctions_From_CSV()
         {
-            GC_UsersManager UsersManager = Module1.GC_UsersManager_Instance;
-            GC_User User = (UsersManager != null) ? UsersManager.CurrentUser : null;
+            GC_User User = Module1.GC_Get_CurrentUser();
             if (User == null) return false;
 
             string FileName = GC_Dialogs.OpenFileDialog_Show(null, "Plik CSV (*.csv)|*.csv|Wszystkie pliki (*.*)|*.*");
@@ -239,8 +238,7 @@ namespace AllePomocnik2
         /// </summary>
         public string Check_Add_Selected_TemplateAuctions(bool List)
         {
-            GC_UsersManager UsersManager = Module1.GC_UsersManager_Instance;
-            GC_User User = (UsersManager != null) ? UsersManager.CurrentUser : null;
+            GC_User User = Module1.GC_Get_CurrentUser();
             if (User == null) return null;
 
             System.Text.StringBuilder Answer = new System.Text.StringBuilder();

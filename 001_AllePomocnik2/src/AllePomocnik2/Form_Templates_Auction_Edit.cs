@@ -37,7 +37,7 @@ namespace AllePomocnik2
         private void WriteToForm(RALVORIA_TemplateAuction TemplateAuction)
         {
             if (TemplateAuction == null) return;
-            GC_User User = Form_Templates_ProductDescription_Edit.Get_User();
+            GC_User User = Module1.GC_Get_CurrentUser();
 
             textBox_Title.Text = TemplateAuction.Title;
 
@@ -234,7 +234,7 @@ namespace AllePomocnik2
 
         private void Form_Templates_Auction_Edit_Load(object sender, EventArgs e)
         {
-            GC_User User = Form_Templates_ProductDescription_Edit.Get_User();
+            GC_User User = Module1.GC_Get_CurrentUser();
             if (User != null && User.UserSettings_UI != null) Form_Templates_ProductDescription_Edit.Window_Info_Load_Save(this, ref User.UserSettings_UI.Window_Info_Form_Templates_Auction_Edit, false);
         }
 
@@ -246,7 +246,7 @@ namespace AllePomocnik2
                 return;
             }
 
-            GC_User User = Form_Templates_ProductDescription_Edit.Get_User();
+            GC_User User = Module1.GC_Get_CurrentUser();
             if (User != null && User.UserSettings_UI != null) Form_Templates_ProductDescription_Edit.Window_Info_Load_Save(this, ref User.UserSettings_UI.Window_Info_Form_Templates_Auction_Edit, true);
         }
     }

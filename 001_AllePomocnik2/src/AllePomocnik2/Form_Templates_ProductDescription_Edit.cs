@@ -29,7 +29,7 @@ namespace AllePomocnik2
         {
             InitializeComponent();
 
-            GC_User User = Get_User();
+            GC_User User = Module1.GC_Get_CurrentUser();
             foreach (RALVORIA_HtmlEdit HtmlEdit in Get_HtmlEdits())
             {
                 HtmlEdit.Set_Use_DTD_HTML_4_01_Transitional();
@@ -49,7 +49,7 @@ namespace AllePomocnik2
         private void WriteToForm(RALVORIA_TemplateProductDescription Item)
         {
             if (Item == null) return;
-            GC_User User = Get_User();
+            GC_User User = Module1.GC_Get_CurrentUser();
             RALVORIA_TemplateProductDescription.RALVORIA_Editor_Settings Editor_Settings = Item.Editor_Settings;
 
             this.Text = "Projekt opisu aukcji - " + Item.Title;
@@ -141,7 +141,7 @@ namespace AllePomocnik2
         private void ReadFromForm(RALVORIA_TemplateProductDescription Item)
         {
             if (Item == null) return;
-            GC_User User = Get_User();
+            GC_User User = Module1.GC_Get_CurrentUser();
             RALVORIA_TemplateProductDescription.RALVORIA_Editor_Settings Editor_Settings = Item.Editor_Settings;
 
             Item.Title = textBox_Title.Text;
@@ -377,11 +377,6 @@ namespace AllePomocnik2
 
         #region Save
 
-        internal static GC_User Get_User()
-        {
-            return (Module1.GC_UsersManager_Instance != null) ? Module1.GC_UsersManager_Instance.CurrentUser : null;
-        }
-
         private IEnumerable<RALVORIA_HtmlEdit> Get_HtmlEdits()
         {
             return new RALVORIA_HtmlEdit[] { HtmlEdit_Description, HtmlEdit_ContactsOther, HtmlEdit_SendingsOther, HtmlEdit_PaymentsOther, HtmlEdit_Statute, HtmlEdit_Other, HtmlEdit_Foot, HtmlEdit_Header };
@@ -529,7 +524,7 @@ namespace AllePomocnik2
 
         private void button_Contacts_Templates_Save_Click(object sender, EventArgs e)
         {
-            GC_User User = Get_User();
+            GC_User User = Module1.GC_Get_CurrentUser();
             Save_Template_Items(comboBox_Contacts_Templates, dataGridView_Contacts, (User != null) ? User.Contacts_Templates : null);
         }
 
@@ -540,7 +535,7 @@ namespace AllePomocnik2
 
         private void button_Sendings_Templates_Save_Click(object sender, EventArgs e)
         {
-            GC_User User = Get_User();
+            GC_User User = Module1.GC_Get_CurrentUser();
             Save_Template_Items(comboBox_Sendings_Templates, dataGridView_Sendings, (User != null) ? User.Sendings_Templates : null);
         }
 
@@ -551,7 +546,7 @@ namespace AllePomocnik2
 
         private void button_Payments_Templates_Save_Click(object sender, EventArgs e)
         {
-            GC_User User = Get_User();
+            GC_User User = Module1.GC_Get_CurrentUser();
             Save_Template_Items(comboBox_Payments_Templates, dataGridView_Payments, (User != null) ? User.Payments_Templates : null);
         }
 
@@ -562,7 +557,7 @@ namespace AllePomocnik2
 
         private void button_Statute_Templates_Save_Click(object sender, EventArgs e)
         {
-            GC_User User = Get_User();
+            GC_User User = Module1.GC_Get_CurrentUser();
             Save_Template_Html(comboBox_Statute_Templates, HtmlEdit_Statute, (User != null) ? User.Statute_Templates : null);
         }
 
@@ -573,7 +568,7 @@ namespace AllePomocnik2
 
         private void button_Other_Templates_Save_Click(object sender, EventArgs e)
         {
-            GC_User User = Get_User();
+            GC_User User = Module1.GC_Get_CurrentUser();
             Save_Template_Html(comboBox_Other_Templates, HtmlEdit_Other, (User != null) ? User.Other_Templates : null);
         }
 
@@ -584,7 +579,7 @@ namespace AllePomocnik2
 
         private void button_Foot_Templates_Save_Click(object sender, EventArgs e)
         {
-            GC_User User = Get_User();
+            GC_User User = Module1.GC_Get_CurrentUser();
             Save_Template_Html(comboBox_Foot_Templates, HtmlEdit_Foot, (User != null) ? User.Foot_Templates : null);
         }
 
@@ -595,7 +590,7 @@ namespace AllePomocnik2
 
         private void button_Header_Templates_Save_Click(object sender, EventArgs e)
         {
-            GC_User User = Get_User();
+            GC_User User = Module1.GC_Get_CurrentUser();
             if (User != null && User.Header_Templates == null) User.Header_Templates = new List<GC_Item_Pair_Enabled>();
             Save_Template_Html(comboBox_Header_Templates, HtmlEdit_Header, (User != null) ? User.Header_Templates : null);
         }
@@ -654,7 +649,7 @@ namespace AllePomocnik2
 
         private void Form_Templates_ProductDescription_Edit_Load(object sender, EventArgs e)
         {
-            GC_User User = Get_User();
+            GC_User User = Module1.GC_Get_CurrentUser();
             if (User != null && User.UserSettings_UI != null) Window_Info_Load_Save(this, ref User.UserSettings_UI.Window_Info_Form_Templates_ProductDescription_Edit, false);
         }
 
@@ -666,7 +661,7 @@ namespace AllePomocnik2
                 return;
             }
 
-            GC_User User = Get_User();
+            GC_User User = Module1.GC_Get_CurrentUser();
             if (User != null && User.UserSettings_UI != null) Window_Info_Load_Save(this, ref User.UserSettings_UI.Window_Info_Form_Templates_ProductDescription_Edit, true);
         }
 

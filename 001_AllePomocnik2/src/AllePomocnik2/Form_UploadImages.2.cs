@@ -24,7 +24,7 @@ namespace AllePomocnik2
         {
             if (Hosting == null) return;
 
-            GC_User User = Form_Templates_ProductDescription_Edit.Get_User();
+            GC_User User = Module1.GC_Get_CurrentUser();
 
             // A caller may hand over a client that is not logged in yet.
             if (!Hosting.IsLoged() && User != null)
@@ -98,7 +98,7 @@ namespace AllePomocnik2
         {
             if (Items == null) return;
 
-            GC_User User = Form_Templates_ProductDescription_Edit.Get_User();
+            GC_User User = Module1.GC_Get_CurrentUser();
             GC_ImageTransform_ImageEdit_Batch_Params Params = (User != null && User.ImageEdit_Batch_Params != null) ? User.ImageEdit_Batch_Params : new GC_ImageTransform_ImageEdit_Batch_Params();
 
             string TempDir = (User != null) ? FileNames.GetUser_Temp_Dir(User.PathFileName) : null;
@@ -144,7 +144,7 @@ namespace AllePomocnik2
         /// </summary>
         private void buttonAccountConfigure_Click(object sender, EventArgs e)
         {
-            GC_User User = Form_Templates_ProductDescription_Edit.Get_User();
+            GC_User User = Module1.GC_Get_CurrentUser();
             if (User == null) return;
 
             Form_User_Settings Settings = new Form_User_Settings();

@@ -756,7 +756,7 @@ namespace AllePomocnik2 {
         /// space, so the images stand one under another.
         /// </summary>
         private void InsertImages_Paste(List<string> ImagesHtmlTagList) {
-            GC_User User = (Module1.GC_UsersManager_Instance != null) ? Module1.GC_UsersManager_Instance.CurrentUser : null;
+            GC_User User = Module1.GC_Get_CurrentUser();
             if (User != null && User.ImageInsert_Separator_Enabled && User.ImageInsert_Separator != null) {
                 this.PasteHtml( string.Join(User.ImageInsert_Separator.Separator, ImagesHtmlTagList));
                 return;

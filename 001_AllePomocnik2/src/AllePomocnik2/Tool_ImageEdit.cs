@@ -20,7 +20,7 @@ namespace AllePomocnik2
         {
             InitializeComponent();
 
-            User = Form_Templates_ProductDescription_Edit.Get_User();
+            User = Module1.GC_Get_CurrentUser();
             EditedImage = null;
             ImageFileName = null;
 

@@ -18,7 +18,7 @@ namespace AllePomocnik2
         {
             InitializeComponent();
 
-            User = Form_Templates_ProductDescription_Edit.Get_User();
+            User = Module1.GC_Get_CurrentUser();
             Params = (User != null && User.ImageEdit_Batch_Params != null) ? User.ImageEdit_Batch_Params : new GC_ImageTransform_ImageEdit_Batch_Params();
             WriteToForm();
         }

@@ -9,7 +9,7 @@ namespace AllePomocnik2
     {
         bool LogIn()
         {
-            GC_User User = Form_Templates_ProductDescription_Edit.Get_User();
+            GC_User User = Module1.GC_Get_CurrentUser();
             if (User == null)
                 return false;
 
@@ -37,7 +37,7 @@ namespace AllePomocnik2
                 return;
             }
 
-            GC_User User = Form_Templates_ProductDescription_Edit.Get_User();
+            GC_User User = Module1.GC_Get_CurrentUser();
 
             Tool_ImageEdit_WaterMark Dlg = new Tool_ImageEdit_WaterMark();
             Dlg.SetImage(Img);

@@ -53,7 +53,7 @@ namespace AllePomocnik2
 
         private void button_SetDefault_Click(object sender, EventArgs e)
         {
-            GC_User User = Form_Templates_ProductDescription_Edit.Get_User();
+            GC_User User = Module1.GC_Get_CurrentUser();
             if (User != null)
             {
                 User.ImageInsert_Separator = Get_Separator();

@@ -13,7 +13,7 @@ namespace AllePomocnik2
             Container_Flip(button_Ogolne, null);
 
             _Panel2 = new RALVORIA_Panel2();
-            _Panel2.Set_User(Form_Templates_ProductDescription_Edit.Get_User());
+            _Panel2.Set_User(Module1.GC_Get_CurrentUser());
             _Panel2.Panel2_List_Templates();
 
             Fill_ComboBox(comboBox_SortMode, new string[] { "Czas do końca - rosnąco", "Czas do końca - malejąco", "Czas rozpoczęcia - rosnąco", "Czas rozpoczęcia - malejąco",

@@ -8,7 +8,7 @@ namespace AllePomocnik2
         private void Init()
         {
             Panel2 = new RALVORIA_Panel2();
-            Panel2.Set_User(Form_Templates_ProductDescription_Edit.Get_User());
+            Panel2.Set_User(Module1.GC_Get_CurrentUser());
         }
 
         private void button_Copy_HTML_Click(object sender, EventArgs e)

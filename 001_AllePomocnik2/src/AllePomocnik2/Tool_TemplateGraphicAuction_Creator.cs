@@ -1430,8 +1430,7 @@ namespace AllePomocnik2
         /// </summary>
         public bool UploadFiles()
         {
-            GC_UsersManager UsersManager = Module1.GC_UsersManager_Instance;
-            GC_User User = (UsersManager != null) ? UsersManager.CurrentUser : null;
+            GC_User User = Module1.GC_Get_CurrentUser();
             if (User == null) return false;
 
             if (MultiPanel_Main.SelectedTab == Container_MappingData) AppyHtmlFrom_MappingData();
