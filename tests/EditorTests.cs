@@ -141,6 +141,27 @@ namespace AllePomocnik2.Tests
         }
 
         [Fact]
+        public void RightClick_InTheHtmlTab_ShowsTheEditorsMenu_WithCopyOnlyForASelection()
+        {
+            RALVORIA_HtmlEdit Editor = this.Editor("<p>tekst</p>");
+            Find<TabControl>(Editor, "tabControl").SelectedTab = Find<TabPage>(Editor, "tabPageEditHTML");
+            var Box = Find<TextBox>(Editor, "textBoxHTML");
+            // Mono's TextBox.ContextMenu hides its own menu, which Control.WndProc would show modally instead of the strip.
+            Assert.Null(typeof(Control).GetField("context_menu", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(Box));
+            var Menu = Box.ContextMenuStrip;
+            Action RightClick = () => typeof(Control).GetMethod("WndProc", BindingFlags.Instance | BindingFlags.NonPublic)
+                .Invoke(Box, new object[] { System.Windows.Forms.Message.Create(Box.Handle, 0x7B /* WM_CONTEXTMENU */, Box.Handle, (IntPtr)(-1)) });
+            RightClick();
+            Assert.True(Menu.Visible);
+            Assert.False(Menu.Items["toolStripMenuItem_HtmlEditCopy"].Enabled);
+            Menu.Items["toolStripMenuItem_HtmlEditSelectAll"].PerformClick();
+            Assert.Equal("<p>tekst</p>", Box.SelectedText);
+            RightClick();
+            Assert.True(Menu.Items["toolStripMenuItem_HtmlEditCopy"].Enabled);
+            Menu.Close();
+        }
+
+        [Fact]
         public void HtmlTab_ShowsVisualCode_AndItsEditComesBackToTheVisualEditor()
         {
             RALVORIA_HtmlEdit Editor = this.Editor("<p>Ala ma kota.</p>");

@@ -12,6 +12,8 @@ public class GC_TextBox : TextBox
     public GC_TextBox(IContainer container) : base()
     {
         container.Add(this);
+        // Mono's TextBox brings its own Undo/Cut/Copy/Paste menu, which would show instead of the editor's ContextMenuStrip.
+        ContextMenu = null;
     }
 
     /// <summary>
