@@ -8,11 +8,20 @@ using Microsoft.VisualBasic;
 
 /// <summary>
 /// Owner-drawn tooltip that renders HTML through an off-screen WebBrowser into a bitmap, which then
-/// sets the size and content of the next popup.
+/// sets the size and content of that control's popups.
 /// </summary>
 internal class GC_ToolTip : ToolTip
 {
     Bitmap Img_Html;
+    Dictionary<Control, Bitmap> Html_Images = new Dictionary<Control, Bitmap>();
+
+    private Bitmap GetHtmlImage(Control ctrl)
+    {
+        Bitmap found = null;
+        if (ctrl != null)
+            Html_Images.TryGetValue(ctrl, out found);
+        return found;
+    }
 
     public GC_ToolTip()
         : base()
@@ -48,12 +57,13 @@ internal class GC_ToolTip : ToolTip
         DU_WebBrowser.Document.Write(HtmlCode);
 
         Bitmap bmp;
-        bmp = Img_Html;
+        bmp = GetHtmlImage(ctrl);
         // The previous bitmap is released before a new one replaces it.
         if (bmp != null)
         {
             bmp.Dispose();
             Img_Html = null;
+            Html_Images.Remove(ctrl);
         }
 
         try
@@ -78,6 +88,7 @@ internal class GC_ToolTip : ToolTip
             DU_WebBrowser.DrawToBitmap(bmp2, rect);
             bmp = Img_Html;
             bmp.MakeTransparent();
+            Html_Images[ctrl] = bmp;
         }
         catch (Exception)
         {
@@ -89,7 +100,7 @@ internal class GC_ToolTip : ToolTip
     }
     private void OnPopup(Object sender, PopupEventArgs e)
     {
-        Bitmap bmp = Img_Html;
+        Bitmap bmp = GetHtmlImage(e.AssociatedControl);
         if (bmp != null)
         {
             Size DispSize = bmp.Size;
@@ -106,14 +117,11 @@ internal class GC_ToolTip : ToolTip
         G.FillRectangle(_Brush, e.Bounds);
         _Brush.Dispose();
 
-        Bitmap bmp = Img_Html;
+        Bitmap bmp = GetHtmlImage(e.AssociatedControl);
         if (bmp != null)
         {
             G.DrawImage(bmp, 0, 0);
-            // The bitmap is painted once and released; later showings get only the gradient until
-            // SetToolTip_Html runs again.
-            IDisposable disposable = Img_Html; if (disposable != null) disposable.Dispose();
-            Img_Html = null;
+            // The bitmap stays with its control, so later showings paint it again.
         }
     }
 }
