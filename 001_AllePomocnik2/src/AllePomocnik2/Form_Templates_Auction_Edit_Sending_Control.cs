@@ -172,7 +172,7 @@ namespace AllePomocnik2
         {
             // The new row goes in at the current position, not at the end, since the grid does not
             // allow users to add rows.
-            bindingSource_Items.Insert(bindingSource_Items.Position, new RALVORIA_TemplateAuction_Sending_Item());
+            bindingSource_Items.Insert(Math.Max(bindingSource_Items.Position, 0), new RALVORIA_TemplateAuction_Sending_Item());
             SetSaved(false);
         }
 
