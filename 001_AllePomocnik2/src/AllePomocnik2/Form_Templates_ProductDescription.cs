@@ -131,7 +131,12 @@ namespace AllePomocnik2 {
             if (Settings != null) {
                 Int32 num = Settings.List_Width;
                 // Widths below the panel minimum are raised to it. A saved width of 40 with
-                // Panel1MinSize 60 becomes 60. There is no upper limit.
+                // Panel1MinSize 60 becomes 60. Widths above the largest the container allows are
+                // lowered to it.
+                Int32 maxDistance = this.splitContainer_LibraryTPD.Width - this.splitContainer_LibraryTPD.Panel2MinSize - this.splitContainer_LibraryTPD.SplitterWidth;
+                if (num > maxDistance) {
+                    num = maxDistance;
+                }
                 if (num < this.splitContainer_LibraryTPD.Panel1MinSize) {
                     num = this.splitContainer_LibraryTPD.Panel1MinSize;
                 }
