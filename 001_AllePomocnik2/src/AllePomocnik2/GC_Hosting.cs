@@ -350,9 +350,13 @@ namespace AllePomocnik2
 
                 // A stop request does not leave the loop. Every remaining item is skipped, so the
                 // totals stop changing but the loop still runs to the end. The check applies only
-                // when a background thread was started, so a foreground call ignores the flag.
-                if (Thread_Background != null && Thread_Background_Live == false)
+                // when running on the background thread, so a foreground call ignores the flag.
+                // A skipped item still counts against the overall result.
+                if (Thread_Background == Thread.CurrentThread && Thread_Background_Live == false)
+                {
+                    ALL_OK = false;
                     continue;
+                }
 
                 Thread_Backgraund_CurrentFile_LocalUrl = Item.FileLocal;
                 Thread_Backgraund_CurrentFile_FileSize_kB = Item.FileSize_kB;
@@ -1156,16 +1160,20 @@ namespace AllePomocnik2
                 // is. The item being sent may keep its old state, and the counters stay as they
                 // were at that moment.
                 Thread_Background.Abort();
+                Thread_Background.Join();
 
-                // The flag is cleared again after Abort, so Is_SendingThread_Run reports false
-                // even if the thread has not ended yet.
+                // A slot held by the aborted thread would never be released, so the lock starts
+                // fresh once the thread has ended.
+                DataSemaphore = new Semaphore(1, 1);
+
+                // The flag is cleared again after the thread has ended.
                 Thread_Background_Live = false;
 
                 EventArgs e1 = EventArgs.Empty;
                 if (FileUpload_Progress != null)
                     FileUpload_Progress(this, e1);
 
-                // The return value is true while the aborted thread is still finishing.
+                // The aborted thread has ended by now, so the return value is false.
                 return Thread_Background.IsAlive;
             }
 
