@@ -340,7 +340,7 @@ namespace AllePomocnik2
             try
             {
                 bool boolValue = DefaultValue;
-                bool.TryParse(dr[CollumnNum].ToString(), out boolValue);
+                if (!bool.TryParse(dr[CollumnNum].ToString(), out boolValue)) boolValue = DefaultValue;
                 return boolValue;
             }
             catch (Exception)
@@ -357,7 +357,7 @@ namespace AllePomocnik2
             try
             {
                 bool boolValue = DefaultValue;
-                bool.TryParse(dr[CollumnName].ToString(), out boolValue);
+                if (!bool.TryParse(dr[CollumnName].ToString(), out boolValue)) boolValue = DefaultValue;
                 return boolValue;
             }
             catch (Exception)
