@@ -65,8 +65,8 @@ namespace AllePomocnik2
 				}
 			}
 
-			// The inner width adds the padding to offsetWidth and is capped at MaxWidth. For
-			// example, with offsetWidth 1300, 10 px padding on each side and MaxWidth 1200, 1320
+			// The inner width subtracts the padding from offsetWidth and is capped at MaxWidth. For
+			// example, with offsetWidth 1300, 10 px padding on each side and MaxWidth 1200, 1280
 			// becomes 1200 for the children. A MaxWidth of 0 or less leaves the measured width.
 			int iWidth_InSide = Adjust_Calculate_Width_InSide(HtmlElement);
 			if (iWidth_InSide > MaxWidth) { iWidth_InSide = (MaxWidth <= 0 ? iWidth_InSide : MaxWidth); }
@@ -191,7 +191,7 @@ namespace AllePomocnik2
 		{
 			if (element == null) { return -1; }
 
-			// offsetWidth already includes padding, so padding is counted twice here. This value
+			// offsetWidth already includes padding, so padding is subtracted here. This value
 			// only bounds children, and the same formula is used on every level.
 			int iWidth		= element.offsetWidth;
 			MSHTML.IHTMLCurrentStyle currentStyle = ((MSHTML.IHTMLElement2)element).currentStyle;
@@ -201,10 +201,10 @@ namespace AllePomocnik2
 				int iPixels;
 				
 				iPixels = Adjust_ToInt(currentStyle.paddingLeft);
-				if (iPixels > 0) { iWidth = iPixels + iWidth; }
+				if (iPixels > 0) { iWidth = iWidth - iPixels; }
 
 				iPixels = Adjust_ToInt(currentStyle.paddingRight);
-				if (iPixels > 0) { iWidth = iPixels + iWidth; }
+				if (iPixels > 0) { iWidth = iWidth - iPixels; }
 			}
 
 			return iWidth;
