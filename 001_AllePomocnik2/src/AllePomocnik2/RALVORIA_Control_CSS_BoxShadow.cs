@@ -97,7 +97,7 @@ namespace AllePomocnik2
                         decimal iOffsetX = 0;
                         // An unreadable number leaves the result at 0.
                         decimal.TryParse(sOffsetX, out iOffsetX);
-                        // A value outside the field's range of 0 to 255 throws
+                        // A value outside the field's range of -255 to 255 throws
                         // ArgumentOutOfRangeException.
                         numericUpDown_OffsetX.Value = iOffsetX;
                     }
@@ -185,6 +185,11 @@ namespace AllePomocnik2
             0,
             0,
             0});
+            this.numericUpDown_OffsetX.Minimum = new decimal(new int[] {
+            255,
+            0,
+            0,
+            -2147483648});
             this.numericUpDown_OffsetX.Name = "numericUpDown_OffsetX";
             this.numericUpDown_OffsetX.Size = new System.Drawing.Size(40, 20);
             this.numericUpDown_OffsetX.TabIndex = 7;
@@ -209,6 +214,11 @@ namespace AllePomocnik2
             0,
             0,
             0});
+            this.numericUpDown_OffsetY.Minimum = new decimal(new int[] {
+            255,
+            0,
+            0,
+            -2147483648});
             this.numericUpDown_OffsetY.Name = "numericUpDown_OffsetY";
             this.numericUpDown_OffsetY.Size = new System.Drawing.Size(40, 20);
             this.numericUpDown_OffsetY.TabIndex = 7;
