@@ -208,7 +208,11 @@ namespace AllePomocnik2
 				bool flag = this._ColorValue != value;
 				if (flag)
 				{
-					this.SetColor(value);
+					if (!this._NotUpdate)
+					{
+						this.SetColor(value);
+						return;
+					}
 					this._ColorValue = value;
 					this.raise_ColorChanged(null, null);
 				}
