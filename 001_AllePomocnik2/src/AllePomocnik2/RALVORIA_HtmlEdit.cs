@@ -1052,7 +1052,7 @@ namespace AllePomocnik2 {
             // From the visual tab, the editor is emptied and then given the same markup again so
             // the document is rebuilt. From the HTML tab, the text box markup is loaded.
             if (ltp == this.tabPageEditVisual) {
-                string html = this.GetHTMLCode(false);
+                string html = this.VisualEditor_GetHtml();
                 this.SetHTMLCode("");
                 this.SetHTMLCode(html);
             }
