@@ -1645,6 +1645,13 @@ namespace AllePomocnik2
             PrepareTemplate_DIV_RALVORIA_AP_VER();
             Prepare_TreeView_Mapping_HtmlElements();
 
+            if (webBrowser_Mapping.Document != null)
+            {
+                bool WasSaved = _Saved;
+                Mapping_UpdatePair_AllExisting(this.treeView_Mapping.Nodes, webBrowser_Mapping.Document.Body);
+                _Saved = WasSaved;
+            }
+
             WebBrowser_Mapping_AppyDocumentEventHandler();
         }
 
@@ -1720,7 +1727,7 @@ namespace AllePomocnik2
                     Select_Node_In_TreeView_Mapping(e2);
                     // The click selects only the element that is currently highlighted, meaning
                     // one that can be mapped under the selected node.
-                    SetStyle_Selected(HtmlElement_UnderMouse);
+                    SetStyle_Selected(e2);
                 }
             }
         }
@@ -2012,7 +2019,7 @@ namespace AllePomocnik2
 
         private void Mapping_UpdatePair_AllExisting(TreeNodeCollection Root, HtmlElement Element)
         {
-            if (Root != null && Element != null)
+            if (Root != null)
             {
                 for (int i = 0; i < Root.Count; ++i)
                 {
@@ -2024,9 +2031,17 @@ namespace AllePomocnik2
                     if (v != null)
                     {
                         // Each node is searched only inside the element bound to its parent. A
-                        // child of an unbound parent passes null, and the recursion then stops for
-                        // that branch.
-                        this.Mapping_UpdatePair(n, Module1.FindHtmlElement_IDClass(Element, v.ElementClass));
+                        // child of an unbound parent passes null, and every node in that branch is
+                        // then left unbound.
+                        HtmlElement found = (Element != null) ? Module1.FindHtmlElement_IDClass(Element, v.ElementClass) : null;
+
+                        if (found == null)
+                        {
+                            v.Element = null;
+                            n.ImageIndex = 0;
+                        }
+
+                        this.Mapping_UpdatePair(n, found);
                         this.Mapping_UpdatePair_AllExisting(n.Nodes, v.Element);
                     }
                 }
@@ -2419,7 +2434,18 @@ namespace AllePomocnik2
         {
             if (FileName != null && TemplateName != null)
             {
-                if (this.SaveTemplate_V4(FileName, TemplateName) == false)
+                bool saved;
+
+                try
+                {
+                    saved = this.SaveTemplate_V4(FileName, TemplateName);
+                }
+                catch (Exception)
+                {
+                    saved = false;
+                }
+
+                if (saved == false)
                 {
                     MessageBox.Show("Zapis graficznego szablonu aukcji AllePomocnik nie powiódł się! \n" + FileName, "AllePomocnik", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     return false;
