@@ -171,11 +171,11 @@ class GC_AP_Panel
 			line = line.Replace(Environment.NewLine, "");
 		}
 
-		if (line != null && line.StartsWith("RALVORIA-APP-"))
+		bool panelModified = (line != null && line.StartsWith("RALVORIA-APP-"));
+		if (panelModified)
 			PanelInfo.PanelID = line;
 		else
 		{
-			PanelInfo.PanelID = null;
 			ServerErrorCode = line;
 		}
 			
@@ -191,7 +191,7 @@ class GC_AP_Panel
 		
 		SR.Close();
 		
-		return (PanelInfo.PanelID != null);
+		return panelModified;
 	}
 	
 	// -------------------------------------------------------------
