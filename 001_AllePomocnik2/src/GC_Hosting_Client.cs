@@ -223,11 +223,15 @@ public partial class GC_Hosting_Client
             Set_No_Error();
 
 
-			// new Uri throws UriFormatException on a malformed or relative URL instead of
-			// returning null, so the check below never fires.
-			Uri uri = new Uri(SourceURL);
+			// Uri.TryCreate yields no Uri for a malformed, relative or null URL; that case is
+			// reported as an error and gives null.
+			Uri uri;
+			Uri.TryCreate(SourceURL, UriKind.Absolute, out uri);
             if (uri == null)
+            {
+                Hosting_Client_Error(E_Hosting_Client_Error_Mode.RALVORIA_Hosting_GenereteServerFileName, "Błąd podczas generowania nazwy pliku na serwerze.", null);
                 return null;
+            }
 
 			//test czy możliwe jest wygenerowanie poprawnej nazwy pliku na serwerze
 			ServerFileName = ValidateServerFileName(System.IO.Path.GetFileName(uri.AbsolutePath), false);
