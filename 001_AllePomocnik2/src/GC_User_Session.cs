@@ -100,7 +100,6 @@ public class GC_User_Session : GC_User_AuctionsManager
         // callers have to check Is_Logged_Server for the result.
         this.LogIn_Server();
 
-
         if (this.isAuctionService_GrupaAllegro)
         {
             if (this.UserSettings_Allegro != null)
@@ -114,18 +113,23 @@ public class GC_User_Session : GC_User_AuctionsManager
                         // List change events are posted through the UI context, so it has to be
                         // set before LogIn runs.
                         this.Auctions_Sell.Custom_SynchronizationContext = this.SynchronizationContext_Main_UI;
+                        // A handler left from an earlier login is removed first, so a retried login
+                        // does not deliver each change twice.
+                        this.Auctions_Sell.ListChanged -= new ListChangedEventHandler(this.On_Auction_Sell_ListChanged_Mediator);
                         this.Auctions_Sell.ListChanged += new ListChangedEventHandler(this.On_Auction_Sell_ListChanged_Mediator);
                     }
 
                     if (this.Auctions_Sold != null)
                     {
                         this.Auctions_Sold.Custom_SynchronizationContext = this.SynchronizationContext_Main_UI;
+                        this.Auctions_Sold.ListChanged -= new ListChangedEventHandler(this.On_Auction_Sold_ListChanged_Mediator);
                         this.Auctions_Sold.ListChanged += new ListChangedEventHandler(this.On_Auction_Sold_ListChanged_Mediator);
                     }
 
                     if (this.Auctions_NotSold != null)
                     {
                         this.Auctions_NotSold.Custom_SynchronizationContext = this.SynchronizationContext_Main_UI;
+                        this.Auctions_NotSold.ListChanged -= new ListChangedEventHandler(this.On_Auction_NotSold_ListChanged_Mediator);
                         this.Auctions_NotSold.ListChanged += new ListChangedEventHandler(this.On_Auction_NotSold_ListChanged_Mediator);
                     }
 
@@ -166,6 +170,8 @@ public class GC_User_Session : GC_User_AuctionsManager
         this.Auctions_Archive_Save();//Przerywamy wykonywanie w celu zapisania pobranych juz danych o archiwalnych aukcjach.
 
         this.Set_AllegroSOAP(null);
+
+        this.Response_LogIn_Server = null;
 
         return true;
     }
