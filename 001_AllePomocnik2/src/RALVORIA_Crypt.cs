@@ -17,7 +17,9 @@ internal class RALVORIA_Crypt
         if (data != null && data.Length > 0)
         {
             byte[] binaryData = EnCrypt_CurrentUser_ToBytes(data);
-            return System.Text.Encoding.Unicode.GetString(binaryData);
+            if (binaryData == null)
+            { return null; }
+            return Convert.ToBase64String(binaryData);
         }
         else
         {
@@ -50,7 +52,7 @@ internal class RALVORIA_Crypt
     {
         if (data != null && data.Length > 0)
         {
-            byte[] binaryData = System.Text.Encoding.Unicode.GetBytes(data);
+            byte[] binaryData = FromBase64(data);
 
             binaryData = DeCrypt_CurrentUser(binaryData);
             if (binaryData == null)
@@ -101,7 +103,7 @@ internal class RALVORIA_Crypt
     {
         if (data != null && data.Length > 0)
         {
-            byte[] binaryData = System.Text.Encoding.Unicode.GetBytes(data);
+            byte[] binaryData = FromBase64(data);
 
             binaryData = DeCrypt_CurrentUser(binaryData);
             if (binaryData != null)
