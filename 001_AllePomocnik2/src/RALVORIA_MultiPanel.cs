@@ -48,7 +48,6 @@ public class RALVORIA_MultiPanel: TabControl {
 		}
 	}
 
-	[DefaultValue(false)]
 	public bool TabsVisible {
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
 		get {
