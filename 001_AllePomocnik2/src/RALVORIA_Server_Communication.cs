@@ -33,14 +33,14 @@ partial class RALVORIA_Server_Communication : RALVORIA_Server_Communication_Clie
         if (User_Login != null && User_Login.Length > 0)
         {
             // Check pass
-            if (Query_ID != RALVORIA_Server_Communication_Query.RALVORIA_Server_Communication_Query_ID.USER_PASSWORD_RESET)
+            if (Query_ID != RALVORIA_Server_Communication_Query.RALVORIA_Server_Communication_Query_ID.USER_PASSWORD_RESET
+                && Query_ID != RALVORIA_Server_Communication_Query.RALVORIA_Server_Communication_Query_ID.USER_PASSWORD_SEND)
                 if (User_Pass == null || User_Pass.Length < 1)
                 {
                     // Generate error
                     R = new RALVORIA_Server_Communication_Response();
-                    // The password check is skipped only for USER_PASSWORD_RESET;
-                    // USER_PASSWORD_SEND also passes a null password, so it always ends here with
-                    // the missing-password error and never reaches the server.
+                    // The password check is skipped for USER_PASSWORD_RESET and
+                    // USER_PASSWORD_SEND, which both pass a null password.
                     R.Query_ID = Query_ID;
                     // The error response carries the caller's Query_ID so the caller can tell
                     // which request failed, even though nothing was sent.
@@ -161,8 +161,8 @@ partial class RALVORIA_Server_Communication : RALVORIA_Server_Communication_Clie
     /// </summary>
     public static RALVORIA_Server_Communication_Response User_Password_Send(string User_Login, string User_email)
     {
-        // A null password is passed here, and User_Query exempts only USER_PASSWORD_RESET from the
-        // password check, so this call always returns ERROR_USER_LOGIN_FAIL locally.
+        // A null password is passed here; User_Query skips the password check for this query ID,
+        // so only a login or an email is needed.
         return User_Query(User_Login, User_email, null, RALVORIA_Server_Communication_Query.RALVORIA_Server_Communication_Query_ID.USER_PASSWORD_SEND);
     }
     /// <summary>
