@@ -44,7 +44,7 @@ class RALVORIA_Wait
                 // thread has a target on this thread.
                 IntPtr dummy = RALVORIA_Wait.WaitForm.Handle;
             }
-            RALVORIA_Wait.WaitForm.Show();
+            Application.Run(RALVORIA_Wait.WaitForm);
         }
         catch (Exception)
         {
