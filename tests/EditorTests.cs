@@ -177,6 +177,14 @@ namespace AllePomocnik2.Tests
 
             Tabs.SelectedTab = Find<TabPage>(Editor, "tabPageEditVisual");
             Assert.Equal("<p>Ala ma <u>psa</u>.</p>", Html(Editor));
+
+            // The images tab's reload rebuilds the visual editor from its own code, not from the
+            // HTML tab's older text.
+            Assert.True(Editor.FindFirst("psa", true, false));
+            Click(Editor, "toolStripButtonBold");
+            Tabs.SelectedTab = Find<TabPage>(Editor, "tabPageImagesControl");
+            Find<Button>(Editor, "buttonClearTemporaryInternetFiles").PerformClick();
+            Assert.Equal("<p>Ala ma <u><b>psa</b></u>.</p>", Html(Editor));
         }
 
         [Fact]
