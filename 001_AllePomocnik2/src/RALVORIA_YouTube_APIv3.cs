@@ -1,4 +1,4 @@
-using VelviFen.Apis.YouTube.v3.Data;
+using Google.Apis.YouTube.v3.Data;
 using System;
 using System.Collections.Generic;
 using System.Linq;

@@ -1,4 +1,4 @@
-using VelviFen.Apis.YouTube.v3.Data;
+using Google.Apis.YouTube.v3.Data;
 
 /// <summary>
 /// Wraps either a video or a playlist entry; every getter prefers item_Video and falls back to

@@ -5,7 +5,7 @@ using System.Drawing;
 using System.Runtime.ExceptionServices;
 using System.Runtime.InteropServices;
 using System.Windows.Forms;
-using VelviFen.Apis.YouTube.v3.Data;
+using Google.Apis.YouTube.v3.Data;
 
 
 namespace AllePomocnik2 {

@@ -1,4 +1,4 @@
-namespace VelviFen.Apis.Requests {
+namespace Google.Apis.Requests {
 	// IDirectResponseSchema
 	public interface IDirectResponseSchema {
 		/// <summary>

@@ -1,8 +1,8 @@
-using VelviFen.Apis.Requests;
+using Google.Apis.Requests;
 using Newtonsoft.Json;
 using System.Collections.Generic;
 
-namespace VelviFen.Apis.YouTube.v3.Data
+namespace Google.Apis.YouTube.v3.Data
 {
     /// <summary>
     /// Maps the "contentDetails" part of a channel resource; only RelatedPlaylists.Uploads is read
