@@ -53,8 +53,7 @@ namespace AllePomocnik2
 			{
 				try
 				{
-					bool flag = this.components != null;
-					if (flag)
+					if (this.components != null)
 					{
 						this.components.Dispose();
 					}
@@ -153,8 +152,7 @@ namespace AllePomocnik2
 			}
 			else
 			{
-				bool flag = !this.Transparency;
-				if (flag)
+				if (!this.Transparency)
 				{
 					// With transparency off, alpha is forced to 255, so the stored colour is
 					// always opaque.
@@ -163,18 +161,16 @@ namespace AllePomocnik2
 				this._NotUpdate = true;
 				// While the user is typing, the text box is not rewritten. This leaves their text
 				// and caret alone and stops TextChanged from firing again.
-				bool flag2 = !this._NotUpdate_TextBox;
-				if (flag2)
+				if (!this._NotUpdate_TextBox)
 				{
 					this.textBox_Color.Text = this.ColorFormatTo_ARGB(col);
 				}
-				this.numericUpDown_R.Value = (decimal)col.R;
-				this.numericUpDown_G.Value = (decimal)col.G;
-				this.numericUpDown_B.Value = (decimal)col.B;
-				bool flag3 = this.Transparency;
-				if (flag3)
+				this.numericUpDown_R.Value = col.R;
+				this.numericUpDown_G.Value = col.G;
+				this.numericUpDown_B.Value = col.B;
+				if (this.Transparency)
 				{
-					this.trackBar_A.Value = (int)col.A;
+					this.trackBar_A.Value = col.A;
 				}
 				this.panel_Color.BackColor = col;
 				// _NotUpdate is still set here, so the setter's own SetColor call returns at once.
@@ -205,8 +201,7 @@ namespace AllePomocnik2
 			{
 				// ColorChanged is raised only when the value actually differs. Setting the same
 				// colour again notifies no one.
-				bool flag = this._ColorValue != value;
-				if (flag)
+				if (this._ColorValue != value)
 				{
 					if (!this._NotUpdate)
 					{
@@ -227,8 +222,7 @@ namespace AllePomocnik2
 			}
 			set
 			{
-				bool flag = !value;
-				if (flag)
+				if (!value)
 				{
 					// The slider is moved to its maximum of 255 before hiding, so later spinner
 					// edits read a fully opaque alpha.
