@@ -95,11 +95,11 @@ public partial class serviceService {
     private void OndoGetMyPayoutsDetailsOperationCompleted(object arg) {
         // With no subscriber the result is dropped, including any Error, so a failure goes
         // unnoticed.
-        if ((this.hm != null)) {
+        if ((this._doGetMyPayoutsDetailsCompleted != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
             // Results is passed through even on error or cancellation. Reading Result properties
             // in that state throws instead of returning data.
-            this.hm(this, new doGetMyPayoutsDetailsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this._doGetMyPayoutsDetailsCompleted(this, new doGetMyPayoutsDetailsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
 

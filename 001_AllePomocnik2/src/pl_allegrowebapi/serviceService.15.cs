@@ -104,11 +104,11 @@ namespace pl_allegrowebapi {
         /// </summary>
         private void OndoMyContactOperationCompleted(object arg) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            if ((this.jc != null)) {
+            if ((this._doMyContactCompleted != null)) {
                 // The event args get the raw results array, the error and the cancelled flag.
                 // Reading the result when Error is set or Cancelled is true throws from the
                 // event-args accessor, so handlers should check those first.
-                this.jc(this, new doMyContactCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this._doMyContactCompleted(this, new doMyContactCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -190,8 +190,8 @@ namespace pl_allegrowebapi {
         
         private void OndoNewAuctionExtOperationCompleted(object arg) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            if ((this.jd != null)) {
-                this.jd(this, new doNewAuctionExtCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            if ((this._doNewAuctionExtCompleted != null)) {
+                this._doNewAuctionExtCompleted(this, new doNewAuctionExtCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -236,8 +236,8 @@ namespace pl_allegrowebapi {
         
         private void OndoQueryAllSysStatusOperationCompleted(object arg) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            if ((this.je != null)) {
-                this.je(this, new doQueryAllSysStatusCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            if ((this._doQueryAllSysStatusCompleted != null)) {
+                this._doQueryAllSysStatusCompleted(this, new doQueryAllSysStatusCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -287,8 +287,8 @@ namespace pl_allegrowebapi {
         
         private void OndoQuerySysStatusOperationCompleted(object arg) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            if ((this.jf != null)) {
-                this.jf(this, new doQuerySysStatusCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            if ((this._doQuerySysStatusCompleted != null)) {
+                this._doQuerySysStatusCompleted(this, new doQuerySysStatusCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -332,8 +332,8 @@ namespace pl_allegrowebapi {
         
         private void OndoRemoveFromBlackListOperationCompleted(object arg) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            if ((this.jg != null)) {
-                this.jg(this, new doRemoveFromBlackListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            if ((this._doRemoveFromBlackListCompleted != null)) {
+                this._doRemoveFromBlackListCompleted(this, new doRemoveFromBlackListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -377,8 +377,8 @@ namespace pl_allegrowebapi {
         
         private void OndoRemoveItemTemplatesOperationCompleted(object arg) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            if ((this.jh != null)) {
-                this.jh(this, new doRemoveItemTemplatesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            if ((this._doRemoveItemTemplatesCompleted != null)) {
+                this._doRemoveItemTemplatesCompleted(this, new doRemoveItemTemplatesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -424,8 +424,8 @@ namespace pl_allegrowebapi {
         
         private void OndoRequestCancelBidOperationCompleted(object arg) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            if ((this.ji != null)) {
-                this.ji(this, new doRequestCancelBidCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            if ((this._doRequestCancelBidCompleted != null)) {
+                this._doRequestCancelBidCompleted(this, new doRequestCancelBidCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -465,8 +465,8 @@ namespace pl_allegrowebapi {
         
         private void OndoRequestPayoutOperationCompleted(object arg) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            if ((this.jj != null)) {
-                this.jj(this, new doRequestPayoutCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            if ((this._doRequestPayoutCompleted != null)) {
+                this._doRequestPayoutCompleted(this, new doRequestPayoutCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -517,8 +517,8 @@ namespace pl_allegrowebapi {
         
         private void OndoRequestSurchargeOperationCompleted(object arg) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            if ((this.jk != null)) {
-                this.jk(this, new doRequestSurchargeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            if ((this._doRequestSurchargeCompleted != null)) {
+                this._doRequestSurchargeCompleted(this, new doRequestSurchargeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

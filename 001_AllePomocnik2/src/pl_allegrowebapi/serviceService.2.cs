@@ -8,37 +8,37 @@ namespace pl_allegrowebapi
     public partial class serviceService : System.Web.Services.Protocols.SoapHttpClientProtocol {
 
         // Handler lists behind the completion events below (their add/remove accessors and raise_ methods).
-        private doGetArchiveRefundsListCompletedEventHandler gi;
-        private doGetBidItem2CompletedEventHandler gj;
-        private doGetBlackListUsersCompletedEventHandler gk;
-        private doGetCategoryPathCompletedEventHandler gl;
-        private doGetCatsDataCompletedEventHandler gm;
-        private doGetCatsDataCountCompletedEventHandler gn;
-        private doGetCatsDataLimitCompletedEventHandler go;
-        private doGetCountriesCompletedEventHandler gp;
-        private doGetDealsCompletedEventHandler gq;
-        private doGetFilledPostBuyFormsCompletedEventHandler gr;
-        private doGetFreeDeliveryAmountCompletedEventHandler gs;
-        private doGetItemFieldsCompletedEventHandler gt;
-        private doGetItemTemplatesCompletedEventHandler gu;
-        private doGetItemsImagesCompletedEventHandler gv;
-        private doGetItemsInfoCompletedEventHandler gw;
-        private doGetItemsListCompletedEventHandler gx;
-        private doGetMessageToBuyerCompletedEventHandler gy;
-        private doGetMyAddressesCompletedEventHandler gz;
-        private doGetMyBidItemsCompletedEventHandler ha;
-        private doGetMyCurrentShipmentPriceTypeCompletedEventHandler hb;
-        private doGetMyDataCompletedEventHandler hc;
-        private doGetMyFutureItemsCompletedEventHandler hd;
-        private doGetMyIncomingPaymentsCompletedEventHandler he;
-        private doGetMyIncomingPaymentsRefundsCompletedEventHandler hf;
-        private doGetMyNotSoldItemsCompletedEventHandler hg;
-        private doGetMyNotWonItemsCompletedEventHandler hh;
-        private doGetMyPaymentsCompletedEventHandler hi;
-        private doGetMyPaymentsInfoCompletedEventHandler hj;
-        private doGetMyPaymentsRefundsCompletedEventHandler hk;
-        private doGetMyPayoutsCompletedEventHandler hl;
-        private doGetMyPayoutsDetailsCompletedEventHandler hm;
+        private doGetArchiveRefundsListCompletedEventHandler _doGetArchiveRefundsListCompleted;
+        private doGetBidItem2CompletedEventHandler _doGetBidItem2Completed;
+        private doGetBlackListUsersCompletedEventHandler _doGetBlackListUsersCompleted;
+        private doGetCategoryPathCompletedEventHandler _doGetCategoryPathCompleted;
+        private doGetCatsDataCompletedEventHandler _doGetCatsDataCompleted;
+        private doGetCatsDataCountCompletedEventHandler _doGetCatsDataCountCompleted;
+        private doGetCatsDataLimitCompletedEventHandler _doGetCatsDataLimitCompleted;
+        private doGetCountriesCompletedEventHandler _doGetCountriesCompleted;
+        private doGetDealsCompletedEventHandler _doGetDealsCompleted;
+        private doGetFilledPostBuyFormsCompletedEventHandler _doGetFilledPostBuyFormsCompleted;
+        private doGetFreeDeliveryAmountCompletedEventHandler _doGetFreeDeliveryAmountCompleted;
+        private doGetItemFieldsCompletedEventHandler _doGetItemFieldsCompleted;
+        private doGetItemTemplatesCompletedEventHandler _doGetItemTemplatesCompleted;
+        private doGetItemsImagesCompletedEventHandler _doGetItemsImagesCompleted;
+        private doGetItemsInfoCompletedEventHandler _doGetItemsInfoCompleted;
+        private doGetItemsListCompletedEventHandler _doGetItemsListCompleted;
+        private doGetMessageToBuyerCompletedEventHandler _doGetMessageToBuyerCompleted;
+        private doGetMyAddressesCompletedEventHandler _doGetMyAddressesCompleted;
+        private doGetMyBidItemsCompletedEventHandler _doGetMyBidItemsCompleted;
+        private doGetMyCurrentShipmentPriceTypeCompletedEventHandler _doGetMyCurrentShipmentPriceTypeCompleted;
+        private doGetMyDataCompletedEventHandler _doGetMyDataCompleted;
+        private doGetMyFutureItemsCompletedEventHandler _doGetMyFutureItemsCompleted;
+        private doGetMyIncomingPaymentsCompletedEventHandler _doGetMyIncomingPaymentsCompleted;
+        private doGetMyIncomingPaymentsRefundsCompletedEventHandler _doGetMyIncomingPaymentsRefundsCompleted;
+        private doGetMyNotSoldItemsCompletedEventHandler _doGetMyNotSoldItemsCompleted;
+        private doGetMyNotWonItemsCompletedEventHandler _doGetMyNotWonItemsCompleted;
+        private doGetMyPaymentsCompletedEventHandler _doGetMyPaymentsCompleted;
+        private doGetMyPaymentsInfoCompletedEventHandler _doGetMyPaymentsInfoCompleted;
+        private doGetMyPaymentsRefundsCompletedEventHandler _doGetMyPaymentsRefundsCompleted;
+        private doGetMyPayoutsCompletedEventHandler _doGetMyPayoutsCompleted;
+        private doGetMyPayoutsDetailsCompletedEventHandler _doGetMyPayoutsDetailsCompleted;
         
 
         /// <remarks/>
@@ -48,12 +48,12 @@ namespace pl_allegrowebapi
             // Any code elsewhere that holds lock on this client also blocks subscribing until it
             // lets go.
             [MethodImpl(MethodImplOptions.Synchronized)]
-            add { gi += value; }
+            add { _doGetArchiveRefundsListCompleted += value; }
             // Removal takes the same lock as add. A handler that was never added, or null, leaves
             // the list as it was and throws nothing. If one handler was added twice, one removal
             // takes out only its last occurrence.
             [MethodImpl(MethodImplOptions.Synchronized)]
-            remove { gi -= value; }
+            remove { _doGetArchiveRefundsListCompleted -= value; }
         }
 
         /// <summary>
@@ -66,7 +66,7 @@ namespace pl_allegrowebapi
             // or -= only swaps in a new one. This copy therefore cannot turn null between the
             // check and the call, even if the last handler is removed on another thread in
             // between.
-            doGetArchiveRefundsListCompletedEventHandler handler = gi;
+            doGetArchiveRefundsListCompletedEventHandler handler = _doGetArchiveRefundsListCompleted;
             // No handler subscribed means the field is null, and completion is then silently
             // dropped rather than raising NullReferenceException.
             if (handler != null) {
@@ -81,9 +81,9 @@ namespace pl_allegrowebapi
             // Same locking as every other completion event in this class: each accessor locks the
             // client instance, so all events here share one lock.
             [MethodImpl(MethodImplOptions.Synchronized)]
-            add { gj += value; }
+            add { _doGetBidItem2Completed += value; }
             [MethodImpl(MethodImplOptions.Synchronized)]
-            remove { gj -= value; }
+            remove { _doGetBidItem2Completed -= value; }
         }
 
         /// <summary>
@@ -94,7 +94,7 @@ namespace pl_allegrowebapi
         protected void raise_doGetBidItem2Completed(object sender, doGetBidItem2CompletedEventArgs e) {
             // Same reason as the other raise methods: a single read of the field, so a concurrent
             // unsubscribe cannot cause a null call.
-            doGetBidItem2CompletedEventHandler handler = gj;
+            doGetBidItem2CompletedEventHandler handler = _doGetBidItem2Completed;
             if (handler != null) {
                 handler(sender, e);
             }
@@ -103,13 +103,13 @@ namespace pl_allegrowebapi
         /// <remarks/>
         public event doGetBlackListUsersCompletedEventHandler doGetBlackListUsersCompleted {
             [MethodImpl(MethodImplOptions.Synchronized)]
-            add { gk += value; }
+            add { _doGetBlackListUsersCompleted += value; }
             [MethodImpl(MethodImplOptions.Synchronized)]
-            remove { gk -= value; }
+            remove { _doGetBlackListUsersCompleted -= value; }
         }
 
         protected void raise_doGetBlackListUsersCompleted(object sender, doGetBlackListUsersCompletedEventArgs e) {
-            doGetBlackListUsersCompletedEventHandler handler = gk;
+            doGetBlackListUsersCompletedEventHandler handler = _doGetBlackListUsersCompleted;
             if (handler != null) {
                 handler(sender, e);
             }
@@ -120,13 +120,13 @@ namespace pl_allegrowebapi
             // Adding the same handler twice makes it run twice per completion. Each instance needs
             // its own removal.
             [MethodImpl(MethodImplOptions.Synchronized)]
-            add { gl += value; }
+            add { _doGetCategoryPathCompleted += value; }
             [MethodImpl(MethodImplOptions.Synchronized)]
-            remove { gl -= value; }
+            remove { _doGetCategoryPathCompleted -= value; }
         }
 
         protected void raise_doGetCategoryPathCompleted(object sender, doGetCategoryPathCompletedEventArgs e) {
-            doGetCategoryPathCompletedEventHandler handler = gl;
+            doGetCategoryPathCompletedEventHandler handler = _doGetCategoryPathCompleted;
             if (handler != null) {
                 handler(sender, e);
             }
@@ -135,9 +135,9 @@ namespace pl_allegrowebapi
         /// <remarks/>
         public event doGetCatsDataCompletedEventHandler doGetCatsDataCompleted {
             [MethodImpl(MethodImplOptions.Synchronized)]
-            add { gm += value; }
+            add { _doGetCatsDataCompleted += value; }
             [MethodImpl(MethodImplOptions.Synchronized)]
-            remove { gm -= value; }
+            remove { _doGetCatsDataCompleted -= value; }
         }
 
         /// <summary>
@@ -145,7 +145,7 @@ namespace pl_allegrowebapi
         /// see the same args object, so one handler's changes to it are visible to the later ones.
         /// </summary>
         protected void raise_doGetCatsDataCompleted(object sender, doGetCatsDataCompletedEventArgs e) {
-            doGetCatsDataCompletedEventHandler handler = gm;
+            doGetCatsDataCompletedEventHandler handler = _doGetCatsDataCompleted;
             if (handler != null) {
                 handler(sender, e);
             }
@@ -154,13 +154,13 @@ namespace pl_allegrowebapi
         /// <remarks/>
         public event doGetCatsDataCountCompletedEventHandler doGetCatsDataCountCompleted {
             [MethodImpl(MethodImplOptions.Synchronized)]
-            add { gn += value; }
+            add { _doGetCatsDataCountCompleted += value; }
             [MethodImpl(MethodImplOptions.Synchronized)]
-            remove { gn -= value; }
+            remove { _doGetCatsDataCountCompleted -= value; }
         }
 
         protected void raise_doGetCatsDataCountCompleted(object sender, doGetCatsDataCountCompletedEventArgs e) {
-            doGetCatsDataCountCompletedEventHandler handler = gn;
+            doGetCatsDataCountCompletedEventHandler handler = _doGetCatsDataCountCompleted;
             if (handler != null) {
                 handler(sender, e);
             }
@@ -169,13 +169,13 @@ namespace pl_allegrowebapi
         /// <remarks/>
         public event doGetCatsDataLimitCompletedEventHandler doGetCatsDataLimitCompleted {
             [MethodImpl(MethodImplOptions.Synchronized)]
-            add { go += value; }
+            add { _doGetCatsDataLimitCompleted += value; }
             [MethodImpl(MethodImplOptions.Synchronized)]
-            remove { go -= value; }
+            remove { _doGetCatsDataLimitCompleted -= value; }
         }
 
         protected void raise_doGetCatsDataLimitCompleted(object sender, doGetCatsDataLimitCompletedEventArgs e) {
-            doGetCatsDataLimitCompletedEventHandler handler = go;
+            doGetCatsDataLimitCompletedEventHandler handler = _doGetCatsDataLimitCompleted;
             if (handler != null) {
                 handler(sender, e);
             }
@@ -184,13 +184,13 @@ namespace pl_allegrowebapi
         /// <remarks/>
         public event doGetCountriesCompletedEventHandler doGetCountriesCompleted {
             [MethodImpl(MethodImplOptions.Synchronized)]
-            add { gp += value; }
+            add { _doGetCountriesCompleted += value; }
             [MethodImpl(MethodImplOptions.Synchronized)]
-            remove { gp -= value; }
+            remove { _doGetCountriesCompleted -= value; }
         }
 
         protected void raise_doGetCountriesCompleted(object sender, doGetCountriesCompletedEventArgs e) {
-            doGetCountriesCompletedEventHandler handler = gp;
+            doGetCountriesCompletedEventHandler handler = _doGetCountriesCompleted;
             if (handler != null) {
                 handler(sender, e);
             }
@@ -199,9 +199,9 @@ namespace pl_allegrowebapi
         /// <remarks/>
         public event doGetDealsCompletedEventHandler doGetDealsCompleted {
             [MethodImpl(MethodImplOptions.Synchronized)]
-            add { gq += value; }
+            add { _doGetDealsCompleted += value; }
             [MethodImpl(MethodImplOptions.Synchronized)]
-            remove { gq -= value; }
+            remove { _doGetDealsCompleted -= value; }
         }
 
         /// <summary>
@@ -209,7 +209,7 @@ namespace pl_allegrowebapi
         /// directly and then calling it would reopen the race with remove.
         /// </summary>
         protected void raise_doGetDealsCompleted(object sender, doGetDealsCompletedEventArgs e) {
-            doGetDealsCompletedEventHandler handler = gq;
+            doGetDealsCompletedEventHandler handler = _doGetDealsCompleted;
             if (handler != null) {
                 handler(sender, e);
             }
@@ -218,13 +218,13 @@ namespace pl_allegrowebapi
         /// <remarks/>
         public event doGetFilledPostBuyFormsCompletedEventHandler doGetFilledPostBuyFormsCompleted {
             [MethodImpl(MethodImplOptions.Synchronized)]
-            add { gr += value; }
+            add { _doGetFilledPostBuyFormsCompleted += value; }
             [MethodImpl(MethodImplOptions.Synchronized)]
-            remove { gr -= value; }
+            remove { _doGetFilledPostBuyFormsCompleted -= value; }
         }
 
         protected void raise_doGetFilledPostBuyFormsCompleted(object sender, doGetFilledPostBuyFormsCompletedEventArgs e) {
-            doGetFilledPostBuyFormsCompletedEventHandler handler = gr;
+            doGetFilledPostBuyFormsCompletedEventHandler handler = _doGetFilledPostBuyFormsCompleted;
             if (handler != null) {
                 handler(sender, e);
             }
@@ -233,13 +233,13 @@ namespace pl_allegrowebapi
         /// <remarks/>
         public event doGetFreeDeliveryAmountCompletedEventHandler doGetFreeDeliveryAmountCompleted {
             [MethodImpl(MethodImplOptions.Synchronized)]
-            add { gs += value; }
+            add { _doGetFreeDeliveryAmountCompleted += value; }
             [MethodImpl(MethodImplOptions.Synchronized)]
-            remove { gs -= value; }
+            remove { _doGetFreeDeliveryAmountCompleted -= value; }
         }
 
         protected void raise_doGetFreeDeliveryAmountCompleted(object sender, doGetFreeDeliveryAmountCompletedEventArgs e) {
-            doGetFreeDeliveryAmountCompletedEventHandler handler = gs;
+            doGetFreeDeliveryAmountCompletedEventHandler handler = _doGetFreeDeliveryAmountCompleted;
             if (handler != null) {
                 handler(sender, e);
             }
@@ -248,9 +248,9 @@ namespace pl_allegrowebapi
         /// <remarks/>
         public event doGetItemFieldsCompletedEventHandler doGetItemFieldsCompleted {
             [MethodImpl(MethodImplOptions.Synchronized)]
-            add { gt += value; }
+            add { _doGetItemFieldsCompleted += value; }
             [MethodImpl(MethodImplOptions.Synchronized)]
-            remove { gt -= value; }
+            remove { _doGetItemFieldsCompleted -= value; }
         }
 
         /// <summary>
@@ -258,7 +258,7 @@ namespace pl_allegrowebapi
         /// for every other raise method.
         /// </summary>
         protected void raise_doGetItemFieldsCompleted(object sender, doGetItemFieldsCompletedEventArgs e) {
-            doGetItemFieldsCompletedEventHandler handler = gt;
+            doGetItemFieldsCompletedEventHandler handler = _doGetItemFieldsCompleted;
             if (handler != null) {
                 handler(sender, e);
             }
@@ -267,13 +267,13 @@ namespace pl_allegrowebapi
         /// <remarks/>
         public event doGetItemTemplatesCompletedEventHandler doGetItemTemplatesCompleted {
             [MethodImpl(MethodImplOptions.Synchronized)]
-            add { gu += value; }
+            add { _doGetItemTemplatesCompleted += value; }
             [MethodImpl(MethodImplOptions.Synchronized)]
-            remove { gu -= value; }
+            remove { _doGetItemTemplatesCompleted -= value; }
         }
 
         protected void raise_doGetItemTemplatesCompleted(object sender, doGetItemTemplatesCompletedEventArgs e) {
-            doGetItemTemplatesCompletedEventHandler handler = gu;
+            doGetItemTemplatesCompletedEventHandler handler = _doGetItemTemplatesCompleted;
             if (handler != null) {
                 handler(sender, e);
             }
@@ -282,13 +282,13 @@ namespace pl_allegrowebapi
         /// <remarks/>
         public event doGetItemsImagesCompletedEventHandler doGetItemsImagesCompleted {
             [MethodImpl(MethodImplOptions.Synchronized)]
-            add { gv += value; }
+            add { _doGetItemsImagesCompleted += value; }
             [MethodImpl(MethodImplOptions.Synchronized)]
-            remove { gv -= value; }
+            remove { _doGetItemsImagesCompleted -= value; }
         }
 
         protected void raise_doGetItemsImagesCompleted(object sender, doGetItemsImagesCompletedEventArgs e) {
-            doGetItemsImagesCompletedEventHandler handler = gv;
+            doGetItemsImagesCompletedEventHandler handler = _doGetItemsImagesCompleted;
             if (handler != null) {
                 handler(sender, e);
             }
@@ -297,13 +297,13 @@ namespace pl_allegrowebapi
         /// <remarks/>
         public event doGetItemsInfoCompletedEventHandler doGetItemsInfoCompleted {
             [MethodImpl(MethodImplOptions.Synchronized)]
-            add { gw += value; }
+            add { _doGetItemsInfoCompleted += value; }
             [MethodImpl(MethodImplOptions.Synchronized)]
-            remove { gw -= value; }
+            remove { _doGetItemsInfoCompleted -= value; }
         }
 
         protected void raise_doGetItemsInfoCompleted(object sender, doGetItemsInfoCompletedEventArgs e) {
-            doGetItemsInfoCompletedEventHandler handler = gw;
+            doGetItemsInfoCompletedEventHandler handler = _doGetItemsInfoCompleted;
             if (handler != null) {
                 handler(sender, e);
             }
@@ -312,13 +312,13 @@ namespace pl_allegrowebapi
         /// <remarks/>
         public event doGetItemsListCompletedEventHandler doGetItemsListCompleted {
             [MethodImpl(MethodImplOptions.Synchronized)]
-            add { gx += value; }
+            add { _doGetItemsListCompleted += value; }
             [MethodImpl(MethodImplOptions.Synchronized)]
-            remove { gx -= value; }
+            remove { _doGetItemsListCompleted -= value; }
         }
 
         protected void raise_doGetItemsListCompleted(object sender, doGetItemsListCompletedEventArgs e) {
-            doGetItemsListCompletedEventHandler handler = gx;
+            doGetItemsListCompletedEventHandler handler = _doGetItemsListCompleted;
             if (handler != null) {
                 handler(sender, e);
             }
@@ -327,13 +327,13 @@ namespace pl_allegrowebapi
         /// <remarks/>
         public event doGetMessageToBuyerCompletedEventHandler doGetMessageToBuyerCompleted {
             [MethodImpl(MethodImplOptions.Synchronized)]
-            add { gy += value; }
+            add { _doGetMessageToBuyerCompleted += value; }
             [MethodImpl(MethodImplOptions.Synchronized)]
-            remove { gy -= value; }
+            remove { _doGetMessageToBuyerCompleted -= value; }
         }
 
         protected void raise_doGetMessageToBuyerCompleted(object sender, doGetMessageToBuyerCompletedEventArgs e) {
-            doGetMessageToBuyerCompletedEventHandler handler = gy;
+            doGetMessageToBuyerCompletedEventHandler handler = _doGetMessageToBuyerCompleted;
             if (handler != null) {
                 handler(sender, e);
             }
@@ -342,9 +342,9 @@ namespace pl_allegrowebapi
         /// <remarks/>
         public event doGetMyAddressesCompletedEventHandler doGetMyAddressesCompleted {
             [MethodImpl(MethodImplOptions.Synchronized)]
-            add { gz += value; }
+            add { _doGetMyAddressesCompleted += value; }
             [MethodImpl(MethodImplOptions.Synchronized)]
-            remove { gz -= value; }
+            remove { _doGetMyAddressesCompleted -= value; }
         }
 
         /// <summary>
@@ -352,7 +352,7 @@ namespace pl_allegrowebapi
         /// back to the caller, and handlers run on the raising thread.
         /// </summary>
         protected void raise_doGetMyAddressesCompleted(object sender, doGetMyAddressesCompletedEventArgs e) {
-            doGetMyAddressesCompletedEventHandler handler = gz;
+            doGetMyAddressesCompletedEventHandler handler = _doGetMyAddressesCompleted;
             if (handler != null) {
                 handler(sender, e);
             }
@@ -361,13 +361,13 @@ namespace pl_allegrowebapi
         /// <remarks/>
         public event doGetMyBidItemsCompletedEventHandler doGetMyBidItemsCompleted {
             [MethodImpl(MethodImplOptions.Synchronized)]
-            add { ha += value; }
+            add { _doGetMyBidItemsCompleted += value; }
             [MethodImpl(MethodImplOptions.Synchronized)]
-            remove { ha -= value; }
+            remove { _doGetMyBidItemsCompleted -= value; }
         }
 
         protected void raise_doGetMyBidItemsCompleted(object sender, doGetMyBidItemsCompletedEventArgs e) {
-            doGetMyBidItemsCompletedEventHandler handler = ha;
+            doGetMyBidItemsCompletedEventHandler handler = _doGetMyBidItemsCompleted;
             if (handler != null) {
                 handler(sender, e);
             }
@@ -376,13 +376,13 @@ namespace pl_allegrowebapi
         /// <remarks/>
         public event doGetMyCurrentShipmentPriceTypeCompletedEventHandler doGetMyCurrentShipmentPriceTypeCompleted {
             [MethodImpl(MethodImplOptions.Synchronized)]
-            add { hb += value; }
+            add { _doGetMyCurrentShipmentPriceTypeCompleted += value; }
             [MethodImpl(MethodImplOptions.Synchronized)]
-            remove { hb -= value; }
+            remove { _doGetMyCurrentShipmentPriceTypeCompleted -= value; }
         }
 
         protected void raise_doGetMyCurrentShipmentPriceTypeCompleted(object sender, doGetMyCurrentShipmentPriceTypeCompletedEventArgs e) {
-            doGetMyCurrentShipmentPriceTypeCompletedEventHandler handler = hb;
+            doGetMyCurrentShipmentPriceTypeCompletedEventHandler handler = _doGetMyCurrentShipmentPriceTypeCompleted;
             if (handler != null) {
                 handler(sender, e);
             }
@@ -391,13 +391,13 @@ namespace pl_allegrowebapi
         /// <remarks/>
         public event doGetMyDataCompletedEventHandler doGetMyDataCompleted {
             [MethodImpl(MethodImplOptions.Synchronized)]
-            add { hc += value; }
+            add { _doGetMyDataCompleted += value; }
             [MethodImpl(MethodImplOptions.Synchronized)]
-            remove { hc -= value; }
+            remove { _doGetMyDataCompleted -= value; }
         }
 
         protected void raise_doGetMyDataCompleted(object sender, doGetMyDataCompletedEventArgs e) {
-            doGetMyDataCompletedEventHandler handler = hc;
+            doGetMyDataCompletedEventHandler handler = _doGetMyDataCompleted;
             if (handler != null) {
                 handler(sender, e);
             }
@@ -406,13 +406,13 @@ namespace pl_allegrowebapi
         /// <remarks/>
         public event doGetMyFutureItemsCompletedEventHandler doGetMyFutureItemsCompleted {
             [MethodImpl(MethodImplOptions.Synchronized)]
-            add { hd += value; }
+            add { _doGetMyFutureItemsCompleted += value; }
             [MethodImpl(MethodImplOptions.Synchronized)]
-            remove { hd -= value; }
+            remove { _doGetMyFutureItemsCompleted -= value; }
         }
 
         protected void raise_doGetMyFutureItemsCompleted(object sender, doGetMyFutureItemsCompletedEventArgs e) {
-            doGetMyFutureItemsCompletedEventHandler handler = hd;
+            doGetMyFutureItemsCompletedEventHandler handler = _doGetMyFutureItemsCompleted;
             if (handler != null) {
                 handler(sender, e);
             }
@@ -421,9 +421,9 @@ namespace pl_allegrowebapi
         /// <remarks/>
         public event doGetMyIncomingPaymentsCompletedEventHandler doGetMyIncomingPaymentsCompleted {
             [MethodImpl(MethodImplOptions.Synchronized)]
-            add { he += value; }
+            add { _doGetMyIncomingPaymentsCompleted += value; }
             [MethodImpl(MethodImplOptions.Synchronized)]
-            remove { he -= value; }
+            remove { _doGetMyIncomingPaymentsCompleted -= value; }
         }
 
         /// <summary>
@@ -431,7 +431,7 @@ namespace pl_allegrowebapi
         /// when this is raised from another thread. Nothing here switches threads.
         /// </summary>
         protected void raise_doGetMyIncomingPaymentsCompleted(object sender, doGetMyIncomingPaymentsCompletedEventArgs e) {
-            doGetMyIncomingPaymentsCompletedEventHandler handler = he;
+            doGetMyIncomingPaymentsCompletedEventHandler handler = _doGetMyIncomingPaymentsCompleted;
             if (handler != null) {
                 handler(sender, e);
             }
@@ -440,13 +440,13 @@ namespace pl_allegrowebapi
         /// <remarks/>
         public event doGetMyIncomingPaymentsRefundsCompletedEventHandler doGetMyIncomingPaymentsRefundsCompleted {
             [MethodImpl(MethodImplOptions.Synchronized)]
-            add { hf += value; }
+            add { _doGetMyIncomingPaymentsRefundsCompleted += value; }
             [MethodImpl(MethodImplOptions.Synchronized)]
-            remove { hf -= value; }
+            remove { _doGetMyIncomingPaymentsRefundsCompleted -= value; }
         }
 
         protected void raise_doGetMyIncomingPaymentsRefundsCompleted(object sender, doGetMyIncomingPaymentsRefundsCompletedEventArgs e) {
-            doGetMyIncomingPaymentsRefundsCompletedEventHandler handler = hf;
+            doGetMyIncomingPaymentsRefundsCompletedEventHandler handler = _doGetMyIncomingPaymentsRefundsCompleted;
             if (handler != null) {
                 handler(sender, e);
             }
@@ -455,13 +455,13 @@ namespace pl_allegrowebapi
         /// <remarks/>
         public event doGetMyNotSoldItemsCompletedEventHandler doGetMyNotSoldItemsCompleted {
             [MethodImpl(MethodImplOptions.Synchronized)]
-            add { hg += value; }
+            add { _doGetMyNotSoldItemsCompleted += value; }
             [MethodImpl(MethodImplOptions.Synchronized)]
-            remove { hg -= value; }
+            remove { _doGetMyNotSoldItemsCompleted -= value; }
         }
 
         protected void raise_doGetMyNotSoldItemsCompleted(object sender, doGetMyNotSoldItemsCompletedEventArgs e) {
-            doGetMyNotSoldItemsCompletedEventHandler handler = hg;
+            doGetMyNotSoldItemsCompletedEventHandler handler = _doGetMyNotSoldItemsCompleted;
             if (handler != null) {
                 handler(sender, e);
             }
@@ -470,13 +470,13 @@ namespace pl_allegrowebapi
         /// <remarks/>
         public event doGetMyNotWonItemsCompletedEventHandler doGetMyNotWonItemsCompleted {
             [MethodImpl(MethodImplOptions.Synchronized)]
-            add { hh += value; }
+            add { _doGetMyNotWonItemsCompleted += value; }
             [MethodImpl(MethodImplOptions.Synchronized)]
-            remove { hh -= value; }
+            remove { _doGetMyNotWonItemsCompleted -= value; }
         }
 
         protected void raise_doGetMyNotWonItemsCompleted(object sender, doGetMyNotWonItemsCompletedEventArgs e) {
-            doGetMyNotWonItemsCompletedEventHandler handler = hh;
+            doGetMyNotWonItemsCompletedEventHandler handler = _doGetMyNotWonItemsCompleted;
             if (handler != null) {
                 handler(sender, e);
             }
@@ -485,9 +485,9 @@ namespace pl_allegrowebapi
         /// <remarks/>
         public event doGetMyPaymentsCompletedEventHandler doGetMyPaymentsCompleted {
             [MethodImpl(MethodImplOptions.Synchronized)]
-            add { hi += value; }
+            add { _doGetMyPaymentsCompleted += value; }
             [MethodImpl(MethodImplOptions.Synchronized)]
-            remove { hi -= value; }
+            remove { _doGetMyPaymentsCompleted -= value; }
         }
 
         /// <summary>
@@ -495,7 +495,7 @@ namespace pl_allegrowebapi
         /// receive completions of the payments info or refunds variants.
         /// </summary>
         protected void raise_doGetMyPaymentsCompleted(object sender, doGetMyPaymentsCompletedEventArgs e) {
-            doGetMyPaymentsCompletedEventHandler handler = hi;
+            doGetMyPaymentsCompletedEventHandler handler = _doGetMyPaymentsCompleted;
             if (handler != null) {
                 handler(sender, e);
             }
@@ -504,13 +504,13 @@ namespace pl_allegrowebapi
         /// <remarks/>
         public event doGetMyPaymentsInfoCompletedEventHandler doGetMyPaymentsInfoCompleted {
             [MethodImpl(MethodImplOptions.Synchronized)]
-            add { hj += value; }
+            add { _doGetMyPaymentsInfoCompleted += value; }
             [MethodImpl(MethodImplOptions.Synchronized)]
-            remove { hj -= value; }
+            remove { _doGetMyPaymentsInfoCompleted -= value; }
         }
 
         protected void raise_doGetMyPaymentsInfoCompleted(object sender, doGetMyPaymentsInfoCompletedEventArgs e) {
-            doGetMyPaymentsInfoCompletedEventHandler handler = hj;
+            doGetMyPaymentsInfoCompletedEventHandler handler = _doGetMyPaymentsInfoCompleted;
             if (handler != null) {
                 handler(sender, e);
             }
@@ -519,13 +519,13 @@ namespace pl_allegrowebapi
         /// <remarks/>
         public event doGetMyPaymentsRefundsCompletedEventHandler doGetMyPaymentsRefundsCompleted {
             [MethodImpl(MethodImplOptions.Synchronized)]
-            add { hk += value; }
+            add { _doGetMyPaymentsRefundsCompleted += value; }
             [MethodImpl(MethodImplOptions.Synchronized)]
-            remove { hk -= value; }
+            remove { _doGetMyPaymentsRefundsCompleted -= value; }
         }
 
         protected void raise_doGetMyPaymentsRefundsCompleted(object sender, doGetMyPaymentsRefundsCompletedEventArgs e) {
-            doGetMyPaymentsRefundsCompletedEventHandler handler = hk;
+            doGetMyPaymentsRefundsCompletedEventHandler handler = _doGetMyPaymentsRefundsCompleted;
             if (handler != null) {
                 handler(sender, e);
             }
@@ -534,9 +534,9 @@ namespace pl_allegrowebapi
         /// <remarks/>
         public event doGetMyPayoutsCompletedEventHandler doGetMyPayoutsCompleted {
             [MethodImpl(MethodImplOptions.Synchronized)]
-            add { hl += value; }
+            add { _doGetMyPayoutsCompleted += value; }
             [MethodImpl(MethodImplOptions.Synchronized)]
-            remove { hl -= value; }
+            remove { _doGetMyPayoutsCompleted -= value; }
         }
 
         /// <summary>
@@ -544,7 +544,7 @@ namespace pl_allegrowebapi
         /// to one is never called for the other.
         /// </summary>
         protected void raise_doGetMyPayoutsCompleted(object sender, doGetMyPayoutsCompletedEventArgs e) {
-            doGetMyPayoutsCompletedEventHandler handler = hl;
+            doGetMyPayoutsCompletedEventHandler handler = _doGetMyPayoutsCompleted;
             if (handler != null) {
                 handler(sender, e);
             }
@@ -553,9 +553,9 @@ namespace pl_allegrowebapi
         /// <remarks/>
         public event doGetMyPayoutsDetailsCompletedEventHandler doGetMyPayoutsDetailsCompleted {
             [MethodImpl(MethodImplOptions.Synchronized)]
-            add { hm += value; }
+            add { _doGetMyPayoutsDetailsCompleted += value; }
             [MethodImpl(MethodImplOptions.Synchronized)]
-            remove { hm -= value; }
+            remove { _doGetMyPayoutsDetailsCompleted -= value; }
         }
 
         /// <summary>
@@ -563,7 +563,7 @@ namespace pl_allegrowebapi
         /// subscribed handler has finished, so a slow handler delays the caller.
         /// </summary>
         protected void raise_doGetMyPayoutsDetailsCompleted(object sender, doGetMyPayoutsDetailsCompletedEventArgs e) {
-            doGetMyPayoutsDetailsCompletedEventHandler handler = hm;
+            doGetMyPayoutsDetailsCompletedEventHandler handler = _doGetMyPayoutsDetailsCompleted;
             if (handler != null) {
                 handler(sender, e);
             }

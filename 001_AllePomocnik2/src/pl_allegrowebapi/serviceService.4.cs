@@ -9,32 +9,32 @@ namespace pl_allegrowebapi {
     public partial class serviceService : System.Web.Services.Protocols.SoapHttpClientProtocol {
 
         // Handler lists behind the completion events below (their add/remove accessors and raise_ methods).
-        private doLoginEncCompletedEventHandler iw;
-        private doLoginWithAccessTokenCompletedEventHandler ix;
-        private doMyAccount2CompletedEventHandler iy;
-        private doMyAccountItemsCountCompletedEventHandler iz;
-        private doMyBillingCompletedEventHandler ja;
-        private doMyBillingItemCompletedEventHandler jb;
-        private doMyContactCompletedEventHandler jc;
-        private doNewAuctionExtCompletedEventHandler jd;
-        private doQueryAllSysStatusCompletedEventHandler je;
-        private doQuerySysStatusCompletedEventHandler jf;
-        private doRemoveFromBlackListCompletedEventHandler jg;
-        private doRemoveItemTemplatesCompletedEventHandler jh;
-        private doRequestCancelBidCompletedEventHandler ji;
-        private doRequestPayoutCompletedEventHandler jj;
-        private doRequestSurchargeCompletedEventHandler jk;
-        private doSellSomeAgainCompletedEventHandler jl;
-        private doSellSomeAgainInShopCompletedEventHandler jm;
-        private doSendEmailToUserCompletedEventHandler jn;
-        private doSendPostBuyFormCompletedEventHandler jo;
-        private doSendRefundFormCompletedEventHandler jp;
-        private doSetFreeDeliveryAmountCompletedEventHandler jq;
-        private doSetShipmentPriceTypeCompletedEventHandler jr;
-        private doSetUserLicenceDateCompletedEventHandler js;
-        private doShowItemInfoExtCompletedEventHandler jt;
-        private doShowUserCompletedEventHandler ju;
-        private doVerifyItemCompletedEventHandler jv;
+        private doLoginEncCompletedEventHandler _doLoginEncCompleted;
+        private doLoginWithAccessTokenCompletedEventHandler _doLoginWithAccessTokenCompleted;
+        private doMyAccount2CompletedEventHandler _doMyAccount2Completed;
+        private doMyAccountItemsCountCompletedEventHandler _doMyAccountItemsCountCompleted;
+        private doMyBillingCompletedEventHandler _doMyBillingCompleted;
+        private doMyBillingItemCompletedEventHandler _doMyBillingItemCompleted;
+        private doMyContactCompletedEventHandler _doMyContactCompleted;
+        private doNewAuctionExtCompletedEventHandler _doNewAuctionExtCompleted;
+        private doQueryAllSysStatusCompletedEventHandler _doQueryAllSysStatusCompleted;
+        private doQuerySysStatusCompletedEventHandler _doQuerySysStatusCompleted;
+        private doRemoveFromBlackListCompletedEventHandler _doRemoveFromBlackListCompleted;
+        private doRemoveItemTemplatesCompletedEventHandler _doRemoveItemTemplatesCompleted;
+        private doRequestCancelBidCompletedEventHandler _doRequestCancelBidCompleted;
+        private doRequestPayoutCompletedEventHandler _doRequestPayoutCompleted;
+        private doRequestSurchargeCompletedEventHandler _doRequestSurchargeCompleted;
+        private doSellSomeAgainCompletedEventHandler _doSellSomeAgainCompleted;
+        private doSellSomeAgainInShopCompletedEventHandler _doSellSomeAgainInShopCompleted;
+        private doSendEmailToUserCompletedEventHandler _doSendEmailToUserCompleted;
+        private doSendPostBuyFormCompletedEventHandler _doSendPostBuyFormCompleted;
+        private doSendRefundFormCompletedEventHandler _doSendRefundFormCompleted;
+        private doSetFreeDeliveryAmountCompletedEventHandler _doSetFreeDeliveryAmountCompleted;
+        private doSetShipmentPriceTypeCompletedEventHandler _doSetShipmentPriceTypeCompleted;
+        private doSetUserLicenceDateCompletedEventHandler _doSetUserLicenceDateCompleted;
+        private doShowItemInfoExtCompletedEventHandler _doShowItemInfoExtCompleted;
+        private doShowUserCompletedEventHandler _doShowUserCompleted;
+        private doVerifyItemCompletedEventHandler _doVerifyItemCompleted;
 
         /// <summary>
         /// Subscribers receive completions of the matching async login call. The add and remove
@@ -52,14 +52,14 @@ namespace pl_allegrowebapi {
                 // Delegate.Combine returns a new invocation list, and the result is stored back in
                 // place of the old one. Adding the same handler twice makes it run twice per
                 // completion.
-                iw = (doLoginEncCompletedEventHandler)System.Delegate.Combine(iw, value);
+                _doLoginEncCompleted = (doLoginEncCompletedEventHandler)System.Delegate.Combine(_doLoginEncCompleted, value);
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
                 // Delegate.Remove drops the last matching occurrence of the handler. Removing a
                 // handler that was never added leaves the list unchanged and does not throw.
-                iw = (doLoginEncCompletedEventHandler)System.Delegate.Remove(iw, value);
+                _doLoginEncCompleted = (doLoginEncCompletedEventHandler)System.Delegate.Remove(_doLoginEncCompleted, value);
             }
         }
 
@@ -74,7 +74,7 @@ namespace pl_allegrowebapi {
             // The list is read into a local once, so an unsubscribe on another thread between the
             // null check and the call cannot cause a null dereference. A handler removed after
             // this read may still run one more time.
-            doLoginEncCompletedEventHandler handler = this.iw;
+            doLoginEncCompletedEventHandler handler = this._doLoginEncCompleted;
             // With no subscribers, the completion is dropped silently, including any Error it
             // carried.
             if ((handler != null))
@@ -94,19 +94,19 @@ namespace pl_allegrowebapi {
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                ix = (doLoginWithAccessTokenCompletedEventHandler)System.Delegate.Combine(ix, value);
+                _doLoginWithAccessTokenCompleted = (doLoginWithAccessTokenCompletedEventHandler)System.Delegate.Combine(_doLoginWithAccessTokenCompleted, value);
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                ix = (doLoginWithAccessTokenCompletedEventHandler)System.Delegate.Remove(ix, value);
+                _doLoginWithAccessTokenCompleted = (doLoginWithAccessTokenCompletedEventHandler)System.Delegate.Remove(_doLoginWithAccessTokenCompleted, value);
             }
         }
 
         [SpecialName]
         protected void raise_doLoginWithAccessTokenCompleted(object value0, doLoginWithAccessTokenCompletedEventArgs value1)
         {
-            doLoginWithAccessTokenCompletedEventHandler handler = this.ix;
+            doLoginWithAccessTokenCompletedEventHandler handler = this._doLoginWithAccessTokenCompleted;
             if ((handler != null))
             {
                 handler.Invoke(value0, value1);
@@ -122,19 +122,19 @@ namespace pl_allegrowebapi {
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                iy = (doMyAccount2CompletedEventHandler)System.Delegate.Combine(iy, value);
+                _doMyAccount2Completed = (doMyAccount2CompletedEventHandler)System.Delegate.Combine(_doMyAccount2Completed, value);
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                iy = (doMyAccount2CompletedEventHandler)System.Delegate.Remove(iy, value);
+                _doMyAccount2Completed = (doMyAccount2CompletedEventHandler)System.Delegate.Remove(_doMyAccount2Completed, value);
             }
         }
 
         [SpecialName]
         protected void raise_doMyAccount2Completed(object value0, doMyAccount2CompletedEventArgs value1)
         {
-            doMyAccount2CompletedEventHandler handler = this.iy;
+            doMyAccount2CompletedEventHandler handler = this._doMyAccount2Completed;
             if ((handler != null))
             {
                 handler.Invoke(value0, value1);
@@ -146,19 +146,19 @@ namespace pl_allegrowebapi {
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                iz = (doMyAccountItemsCountCompletedEventHandler)System.Delegate.Combine(iz, value);
+                _doMyAccountItemsCountCompleted = (doMyAccountItemsCountCompletedEventHandler)System.Delegate.Combine(_doMyAccountItemsCountCompleted, value);
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                iz = (doMyAccountItemsCountCompletedEventHandler)System.Delegate.Remove(iz, value);
+                _doMyAccountItemsCountCompleted = (doMyAccountItemsCountCompletedEventHandler)System.Delegate.Remove(_doMyAccountItemsCountCompleted, value);
             }
         }
 
         [SpecialName]
         protected void raise_doMyAccountItemsCountCompleted(object value0, doMyAccountItemsCountCompletedEventArgs value1)
         {
-            doMyAccountItemsCountCompletedEventHandler handler = this.iz;
+            doMyAccountItemsCountCompletedEventHandler handler = this._doMyAccountItemsCountCompleted;
             if ((handler != null))
             {
                 handler.Invoke(value0, value1);
@@ -170,19 +170,19 @@ namespace pl_allegrowebapi {
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                ja = (doMyBillingCompletedEventHandler)System.Delegate.Combine(ja, value);
+                _doMyBillingCompleted = (doMyBillingCompletedEventHandler)System.Delegate.Combine(_doMyBillingCompleted, value);
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                ja = (doMyBillingCompletedEventHandler)System.Delegate.Remove(ja, value);
+                _doMyBillingCompleted = (doMyBillingCompletedEventHandler)System.Delegate.Remove(_doMyBillingCompleted, value);
             }
         }
 
         [SpecialName]
         protected void raise_doMyBillingCompleted(object value0, doMyBillingCompletedEventArgs value1)
         {
-            doMyBillingCompletedEventHandler handler = this.ja;
+            doMyBillingCompletedEventHandler handler = this._doMyBillingCompleted;
             if ((handler != null))
             {
                 handler.Invoke(value0, value1);
@@ -194,19 +194,19 @@ namespace pl_allegrowebapi {
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                jb = (doMyBillingItemCompletedEventHandler)System.Delegate.Combine(jb, value);
+                _doMyBillingItemCompleted = (doMyBillingItemCompletedEventHandler)System.Delegate.Combine(_doMyBillingItemCompleted, value);
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                jb = (doMyBillingItemCompletedEventHandler)System.Delegate.Remove(jb, value);
+                _doMyBillingItemCompleted = (doMyBillingItemCompletedEventHandler)System.Delegate.Remove(_doMyBillingItemCompleted, value);
             }
         }
 
         [SpecialName]
         protected void raise_doMyBillingItemCompleted(object value0, doMyBillingItemCompletedEventArgs value1)
         {
-            doMyBillingItemCompletedEventHandler handler = this.jb;
+            doMyBillingItemCompletedEventHandler handler = this._doMyBillingItemCompleted;
             if ((handler != null))
             {
                 handler.Invoke(value0, value1);
@@ -218,19 +218,19 @@ namespace pl_allegrowebapi {
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                jc = (doMyContactCompletedEventHandler)System.Delegate.Combine(jc, value);
+                _doMyContactCompleted = (doMyContactCompletedEventHandler)System.Delegate.Combine(_doMyContactCompleted, value);
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                jc = (doMyContactCompletedEventHandler)System.Delegate.Remove(jc, value);
+                _doMyContactCompleted = (doMyContactCompletedEventHandler)System.Delegate.Remove(_doMyContactCompleted, value);
             }
         }
 
         [SpecialName]
         protected void raise_doMyContactCompleted(object value0, doMyContactCompletedEventArgs value1)
         {
-            doMyContactCompletedEventHandler handler = this.jc;
+            doMyContactCompletedEventHandler handler = this._doMyContactCompleted;
             if ((handler != null))
             {
                 handler.Invoke(value0, value1);
@@ -246,19 +246,19 @@ namespace pl_allegrowebapi {
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                jd = (doNewAuctionExtCompletedEventHandler)System.Delegate.Combine(jd, value);
+                _doNewAuctionExtCompleted = (doNewAuctionExtCompletedEventHandler)System.Delegate.Combine(_doNewAuctionExtCompleted, value);
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                jd = (doNewAuctionExtCompletedEventHandler)System.Delegate.Remove(jd, value);
+                _doNewAuctionExtCompleted = (doNewAuctionExtCompletedEventHandler)System.Delegate.Remove(_doNewAuctionExtCompleted, value);
             }
         }
 
         [SpecialName]
         protected void raise_doNewAuctionExtCompleted(object value0, doNewAuctionExtCompletedEventArgs value1)
         {
-            doNewAuctionExtCompletedEventHandler handler = this.jd;
+            doNewAuctionExtCompletedEventHandler handler = this._doNewAuctionExtCompleted;
             if ((handler != null))
             {
                 handler.Invoke(value0, value1);
@@ -270,19 +270,19 @@ namespace pl_allegrowebapi {
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                je = (doQueryAllSysStatusCompletedEventHandler)System.Delegate.Combine(je, value);
+                _doQueryAllSysStatusCompleted = (doQueryAllSysStatusCompletedEventHandler)System.Delegate.Combine(_doQueryAllSysStatusCompleted, value);
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                je = (doQueryAllSysStatusCompletedEventHandler)System.Delegate.Remove(je, value);
+                _doQueryAllSysStatusCompleted = (doQueryAllSysStatusCompletedEventHandler)System.Delegate.Remove(_doQueryAllSysStatusCompleted, value);
             }
         }
 
         [SpecialName]
         protected void raise_doQueryAllSysStatusCompleted(object value0, doQueryAllSysStatusCompletedEventArgs value1)
         {
-            doQueryAllSysStatusCompletedEventHandler handler = this.je;
+            doQueryAllSysStatusCompletedEventHandler handler = this._doQueryAllSysStatusCompleted;
             if ((handler != null))
             {
                 handler.Invoke(value0, value1);
@@ -294,19 +294,19 @@ namespace pl_allegrowebapi {
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                jf = (doQuerySysStatusCompletedEventHandler)System.Delegate.Combine(jf, value);
+                _doQuerySysStatusCompleted = (doQuerySysStatusCompletedEventHandler)System.Delegate.Combine(_doQuerySysStatusCompleted, value);
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                jf = (doQuerySysStatusCompletedEventHandler)System.Delegate.Remove(jf, value);
+                _doQuerySysStatusCompleted = (doQuerySysStatusCompletedEventHandler)System.Delegate.Remove(_doQuerySysStatusCompleted, value);
             }
         }
 
         [SpecialName]
         protected void raise_doQuerySysStatusCompleted(object value0, doQuerySysStatusCompletedEventArgs value1)
         {
-            doQuerySysStatusCompletedEventHandler handler = this.jf;
+            doQuerySysStatusCompletedEventHandler handler = this._doQuerySysStatusCompleted;
             if ((handler != null))
             {
                 handler.Invoke(value0, value1);
@@ -318,19 +318,19 @@ namespace pl_allegrowebapi {
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                jg = (doRemoveFromBlackListCompletedEventHandler)System.Delegate.Combine(jg, value);
+                _doRemoveFromBlackListCompleted = (doRemoveFromBlackListCompletedEventHandler)System.Delegate.Combine(_doRemoveFromBlackListCompleted, value);
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                jg = (doRemoveFromBlackListCompletedEventHandler)System.Delegate.Remove(jg, value);
+                _doRemoveFromBlackListCompleted = (doRemoveFromBlackListCompletedEventHandler)System.Delegate.Remove(_doRemoveFromBlackListCompleted, value);
             }
         }
 
         [SpecialName]
         protected void raise_doRemoveFromBlackListCompleted(object value0, doRemoveFromBlackListCompletedEventArgs value1)
         {
-            doRemoveFromBlackListCompletedEventHandler handler = this.jg;
+            doRemoveFromBlackListCompletedEventHandler handler = this._doRemoveFromBlackListCompleted;
             if ((handler != null))
             {
                 handler.Invoke(value0, value1);
@@ -342,19 +342,19 @@ namespace pl_allegrowebapi {
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                jh = (doRemoveItemTemplatesCompletedEventHandler)System.Delegate.Combine(jh, value);
+                _doRemoveItemTemplatesCompleted = (doRemoveItemTemplatesCompletedEventHandler)System.Delegate.Combine(_doRemoveItemTemplatesCompleted, value);
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                jh = (doRemoveItemTemplatesCompletedEventHandler)System.Delegate.Remove(jh, value);
+                _doRemoveItemTemplatesCompleted = (doRemoveItemTemplatesCompletedEventHandler)System.Delegate.Remove(_doRemoveItemTemplatesCompleted, value);
             }
         }
 
         [SpecialName]
         protected void raise_doRemoveItemTemplatesCompleted(object value0, doRemoveItemTemplatesCompletedEventArgs value1)
         {
-            doRemoveItemTemplatesCompletedEventHandler handler = this.jh;
+            doRemoveItemTemplatesCompletedEventHandler handler = this._doRemoveItemTemplatesCompleted;
             if ((handler != null))
             {
                 handler.Invoke(value0, value1);
@@ -366,19 +366,19 @@ namespace pl_allegrowebapi {
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                ji = (doRequestCancelBidCompletedEventHandler)System.Delegate.Combine(ji, value);
+                _doRequestCancelBidCompleted = (doRequestCancelBidCompletedEventHandler)System.Delegate.Combine(_doRequestCancelBidCompleted, value);
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                ji = (doRequestCancelBidCompletedEventHandler)System.Delegate.Remove(ji, value);
+                _doRequestCancelBidCompleted = (doRequestCancelBidCompletedEventHandler)System.Delegate.Remove(_doRequestCancelBidCompleted, value);
             }
         }
 
         [SpecialName]
         protected void raise_doRequestCancelBidCompleted(object value0, doRequestCancelBidCompletedEventArgs value1)
         {
-            doRequestCancelBidCompletedEventHandler handler = this.ji;
+            doRequestCancelBidCompletedEventHandler handler = this._doRequestCancelBidCompleted;
             if ((handler != null))
             {
                 handler.Invoke(value0, value1);
@@ -390,19 +390,19 @@ namespace pl_allegrowebapi {
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                jj = (doRequestPayoutCompletedEventHandler)System.Delegate.Combine(jj, value);
+                _doRequestPayoutCompleted = (doRequestPayoutCompletedEventHandler)System.Delegate.Combine(_doRequestPayoutCompleted, value);
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                jj = (doRequestPayoutCompletedEventHandler)System.Delegate.Remove(jj, value);
+                _doRequestPayoutCompleted = (doRequestPayoutCompletedEventHandler)System.Delegate.Remove(_doRequestPayoutCompleted, value);
             }
         }
 
         [SpecialName]
         protected void raise_doRequestPayoutCompleted(object value0, doRequestPayoutCompletedEventArgs value1)
         {
-            doRequestPayoutCompletedEventHandler handler = this.jj;
+            doRequestPayoutCompletedEventHandler handler = this._doRequestPayoutCompleted;
             if ((handler != null))
             {
                 handler.Invoke(value0, value1);
@@ -414,19 +414,19 @@ namespace pl_allegrowebapi {
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                jk = (doRequestSurchargeCompletedEventHandler)System.Delegate.Combine(jk, value);
+                _doRequestSurchargeCompleted = (doRequestSurchargeCompletedEventHandler)System.Delegate.Combine(_doRequestSurchargeCompleted, value);
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                jk = (doRequestSurchargeCompletedEventHandler)System.Delegate.Remove(jk, value);
+                _doRequestSurchargeCompleted = (doRequestSurchargeCompletedEventHandler)System.Delegate.Remove(_doRequestSurchargeCompleted, value);
             }
         }
 
         [SpecialName]
         protected void raise_doRequestSurchargeCompleted(object value0, doRequestSurchargeCompletedEventArgs value1)
         {
-            doRequestSurchargeCompletedEventHandler handler = this.jk;
+            doRequestSurchargeCompletedEventHandler handler = this._doRequestSurchargeCompleted;
             if ((handler != null))
             {
                 handler.Invoke(value0, value1);
@@ -438,19 +438,19 @@ namespace pl_allegrowebapi {
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                jl = (doSellSomeAgainCompletedEventHandler)System.Delegate.Combine(jl, value);
+                _doSellSomeAgainCompleted = (doSellSomeAgainCompletedEventHandler)System.Delegate.Combine(_doSellSomeAgainCompleted, value);
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                jl = (doSellSomeAgainCompletedEventHandler)System.Delegate.Remove(jl, value);
+                _doSellSomeAgainCompleted = (doSellSomeAgainCompletedEventHandler)System.Delegate.Remove(_doSellSomeAgainCompleted, value);
             }
         }
 
         [SpecialName]
         protected void raise_doSellSomeAgainCompleted(object value0, doSellSomeAgainCompletedEventArgs value1)
         {
-            doSellSomeAgainCompletedEventHandler handler = this.jl;
+            doSellSomeAgainCompletedEventHandler handler = this._doSellSomeAgainCompleted;
             if ((handler != null))
             {
                 handler.Invoke(value0, value1);
@@ -462,19 +462,19 @@ namespace pl_allegrowebapi {
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                jm = (doSellSomeAgainInShopCompletedEventHandler)System.Delegate.Combine(jm, value);
+                _doSellSomeAgainInShopCompleted = (doSellSomeAgainInShopCompletedEventHandler)System.Delegate.Combine(_doSellSomeAgainInShopCompleted, value);
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                jm = (doSellSomeAgainInShopCompletedEventHandler)System.Delegate.Remove(jm, value);
+                _doSellSomeAgainInShopCompleted = (doSellSomeAgainInShopCompletedEventHandler)System.Delegate.Remove(_doSellSomeAgainInShopCompleted, value);
             }
         }
 
         [SpecialName]
         protected void raise_doSellSomeAgainInShopCompleted(object value0, doSellSomeAgainInShopCompletedEventArgs value1)
         {
-            doSellSomeAgainInShopCompletedEventHandler handler = this.jm;
+            doSellSomeAgainInShopCompletedEventHandler handler = this._doSellSomeAgainInShopCompleted;
             if ((handler != null))
             {
                 handler.Invoke(value0, value1);
@@ -490,19 +490,19 @@ namespace pl_allegrowebapi {
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                jn = (doSendEmailToUserCompletedEventHandler)System.Delegate.Combine(jn, value);
+                _doSendEmailToUserCompleted = (doSendEmailToUserCompletedEventHandler)System.Delegate.Combine(_doSendEmailToUserCompleted, value);
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                jn = (doSendEmailToUserCompletedEventHandler)System.Delegate.Remove(jn, value);
+                _doSendEmailToUserCompleted = (doSendEmailToUserCompletedEventHandler)System.Delegate.Remove(_doSendEmailToUserCompleted, value);
             }
         }
 
         [SpecialName]
         protected void raise_doSendEmailToUserCompleted(object value0, doSendEmailToUserCompletedEventArgs value1)
         {
-            doSendEmailToUserCompletedEventHandler handler = this.jn;
+            doSendEmailToUserCompletedEventHandler handler = this._doSendEmailToUserCompleted;
             if ((handler != null))
             {
                 handler.Invoke(value0, value1);
@@ -514,19 +514,19 @@ namespace pl_allegrowebapi {
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                jo = (doSendPostBuyFormCompletedEventHandler)System.Delegate.Combine(jo, value);
+                _doSendPostBuyFormCompleted = (doSendPostBuyFormCompletedEventHandler)System.Delegate.Combine(_doSendPostBuyFormCompleted, value);
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                jo = (doSendPostBuyFormCompletedEventHandler)System.Delegate.Remove(jo, value);
+                _doSendPostBuyFormCompleted = (doSendPostBuyFormCompletedEventHandler)System.Delegate.Remove(_doSendPostBuyFormCompleted, value);
             }
         }
 
         [SpecialName]
         protected void raise_doSendPostBuyFormCompleted(object value0, doSendPostBuyFormCompletedEventArgs value1)
         {
-            doSendPostBuyFormCompletedEventHandler handler = this.jo;
+            doSendPostBuyFormCompletedEventHandler handler = this._doSendPostBuyFormCompleted;
             if ((handler != null))
             {
                 handler.Invoke(value0, value1);
@@ -538,19 +538,19 @@ namespace pl_allegrowebapi {
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                jp = (doSendRefundFormCompletedEventHandler)System.Delegate.Combine(jp, value);
+                _doSendRefundFormCompleted = (doSendRefundFormCompletedEventHandler)System.Delegate.Combine(_doSendRefundFormCompleted, value);
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                jp = (doSendRefundFormCompletedEventHandler)System.Delegate.Remove(jp, value);
+                _doSendRefundFormCompleted = (doSendRefundFormCompletedEventHandler)System.Delegate.Remove(_doSendRefundFormCompleted, value);
             }
         }
 
         [SpecialName]
         protected void raise_doSendRefundFormCompleted(object value0, doSendRefundFormCompletedEventArgs value1)
         {
-            doSendRefundFormCompletedEventHandler handler = this.jp;
+            doSendRefundFormCompletedEventHandler handler = this._doSendRefundFormCompleted;
             if ((handler != null))
             {
                 handler.Invoke(value0, value1);
@@ -562,19 +562,19 @@ namespace pl_allegrowebapi {
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                jq = (doSetFreeDeliveryAmountCompletedEventHandler)System.Delegate.Combine(jq, value);
+                _doSetFreeDeliveryAmountCompleted = (doSetFreeDeliveryAmountCompletedEventHandler)System.Delegate.Combine(_doSetFreeDeliveryAmountCompleted, value);
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                jq = (doSetFreeDeliveryAmountCompletedEventHandler)System.Delegate.Remove(jq, value);
+                _doSetFreeDeliveryAmountCompleted = (doSetFreeDeliveryAmountCompletedEventHandler)System.Delegate.Remove(_doSetFreeDeliveryAmountCompleted, value);
             }
         }
 
         [SpecialName]
         protected void raise_doSetFreeDeliveryAmountCompleted(object value0, doSetFreeDeliveryAmountCompletedEventArgs value1)
         {
-            doSetFreeDeliveryAmountCompletedEventHandler handler = this.jq;
+            doSetFreeDeliveryAmountCompletedEventHandler handler = this._doSetFreeDeliveryAmountCompleted;
             if ((handler != null))
             {
                 handler.Invoke(value0, value1);
@@ -586,19 +586,19 @@ namespace pl_allegrowebapi {
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                jr = (doSetShipmentPriceTypeCompletedEventHandler)System.Delegate.Combine(jr, value);
+                _doSetShipmentPriceTypeCompleted = (doSetShipmentPriceTypeCompletedEventHandler)System.Delegate.Combine(_doSetShipmentPriceTypeCompleted, value);
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                jr = (doSetShipmentPriceTypeCompletedEventHandler)System.Delegate.Remove(jr, value);
+                _doSetShipmentPriceTypeCompleted = (doSetShipmentPriceTypeCompletedEventHandler)System.Delegate.Remove(_doSetShipmentPriceTypeCompleted, value);
             }
         }
 
         [SpecialName]
         protected void raise_doSetShipmentPriceTypeCompleted(object value0, doSetShipmentPriceTypeCompletedEventArgs value1)
         {
-            doSetShipmentPriceTypeCompletedEventHandler handler = this.jr;
+            doSetShipmentPriceTypeCompletedEventHandler handler = this._doSetShipmentPriceTypeCompleted;
             if ((handler != null))
             {
                 handler.Invoke(value0, value1);
@@ -610,19 +610,19 @@ namespace pl_allegrowebapi {
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                js = (doSetUserLicenceDateCompletedEventHandler)System.Delegate.Combine(js, value);
+                _doSetUserLicenceDateCompleted = (doSetUserLicenceDateCompletedEventHandler)System.Delegate.Combine(_doSetUserLicenceDateCompleted, value);
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                js = (doSetUserLicenceDateCompletedEventHandler)System.Delegate.Remove(js, value);
+                _doSetUserLicenceDateCompleted = (doSetUserLicenceDateCompletedEventHandler)System.Delegate.Remove(_doSetUserLicenceDateCompleted, value);
             }
         }
 
         [SpecialName]
         protected void raise_doSetUserLicenceDateCompleted(object value0, doSetUserLicenceDateCompletedEventArgs value1)
         {
-            doSetUserLicenceDateCompletedEventHandler handler = this.js;
+            doSetUserLicenceDateCompletedEventHandler handler = this._doSetUserLicenceDateCompleted;
             if ((handler != null))
             {
                 handler.Invoke(value0, value1);
@@ -634,19 +634,19 @@ namespace pl_allegrowebapi {
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                jt = (doShowItemInfoExtCompletedEventHandler)System.Delegate.Combine(jt, value);
+                _doShowItemInfoExtCompleted = (doShowItemInfoExtCompletedEventHandler)System.Delegate.Combine(_doShowItemInfoExtCompleted, value);
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                jt = (doShowItemInfoExtCompletedEventHandler)System.Delegate.Remove(jt, value);
+                _doShowItemInfoExtCompleted = (doShowItemInfoExtCompletedEventHandler)System.Delegate.Remove(_doShowItemInfoExtCompleted, value);
             }
         }
 
         [SpecialName]
         protected void raise_doShowItemInfoExtCompleted(object value0, doShowItemInfoExtCompletedEventArgs value1)
         {
-            doShowItemInfoExtCompletedEventHandler handler = this.jt;
+            doShowItemInfoExtCompletedEventHandler handler = this._doShowItemInfoExtCompleted;
             if ((handler != null))
             {
                 handler.Invoke(value0, value1);
@@ -658,19 +658,19 @@ namespace pl_allegrowebapi {
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                ju = (doShowUserCompletedEventHandler)System.Delegate.Combine(ju, value);
+                _doShowUserCompleted = (doShowUserCompletedEventHandler)System.Delegate.Combine(_doShowUserCompleted, value);
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                ju = (doShowUserCompletedEventHandler)System.Delegate.Remove(ju, value);
+                _doShowUserCompleted = (doShowUserCompletedEventHandler)System.Delegate.Remove(_doShowUserCompleted, value);
             }
         }
 
         [SpecialName]
         protected void raise_doShowUserCompleted(object value0, doShowUserCompletedEventArgs value1)
         {
-            doShowUserCompletedEventHandler handler = this.ju;
+            doShowUserCompletedEventHandler handler = this._doShowUserCompleted;
             if ((handler != null))
             {
                 handler.Invoke(value0, value1);
@@ -682,19 +682,19 @@ namespace pl_allegrowebapi {
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                jv = (doVerifyItemCompletedEventHandler)System.Delegate.Combine(jv, value);
+                _doVerifyItemCompleted = (doVerifyItemCompletedEventHandler)System.Delegate.Combine(_doVerifyItemCompleted, value);
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                jv = (doVerifyItemCompletedEventHandler)System.Delegate.Remove(jv, value);
+                _doVerifyItemCompleted = (doVerifyItemCompletedEventHandler)System.Delegate.Remove(_doVerifyItemCompleted, value);
             }
         }
 
         [SpecialName]
         protected void raise_doVerifyItemCompleted(object value0, doVerifyItemCompletedEventArgs value1)
         {
-            doVerifyItemCompletedEventHandler handler = this.jv;
+            doVerifyItemCompletedEventHandler handler = this._doVerifyItemCompleted;
             if ((handler != null))
             {
                 handler.Invoke(value0, value1);

@@ -401,10 +401,10 @@ namespace pl_allegrowebapi {
         /// Does nothing when no handler is subscribed.
         /// </summary>
         private void OndoGetArchiveRefundsListOperationCompleted(object arg) {
-            if ((this.gi != null)) {
+            if ((this._doGetArchiveRefundsListCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // The event args expose Results and Error unchanged.
-                this.gi(this, new doGetArchiveRefundsListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this._doGetArchiveRefundsListCompleted(this, new doGetArchiveRefundsListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -458,10 +458,10 @@ namespace pl_allegrowebapi {
         /// Does nothing when no handler is subscribed.
         /// </summary>
         private void OndoGetBidItem2OperationCompleted(object arg) {
-            if ((this.gj != null)) {
+            if ((this._doGetBidItem2Completed != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // The event args expose Results and Error unchanged.
-                this.gj(this, new doGetBidItem2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this._doGetBidItem2Completed(this, new doGetBidItem2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -512,10 +512,10 @@ namespace pl_allegrowebapi {
         /// Does nothing when no handler is subscribed.
         /// </summary>
         private void OndoGetBlackListUsersOperationCompleted(object arg) {
-            if ((this.gk != null)) {
+            if ((this._doGetBlackListUsersCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // The event args expose Results and Error unchanged.
-                this.gk(this, new doGetBlackListUsersCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this._doGetBlackListUsersCompleted(this, new doGetBlackListUsersCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -569,10 +569,10 @@ namespace pl_allegrowebapi {
         /// Does nothing when no handler is subscribed.
         /// </summary>
         private void OndoGetCategoryPathOperationCompleted(object arg) {
-            if ((this.gl != null)) {
+            if ((this._doGetCategoryPathCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // The event args expose Results and Error unchanged.
-                this.gl(this, new doGetCategoryPathCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this._doGetCategoryPathCompleted(this, new doGetCategoryPathCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -648,10 +648,10 @@ namespace pl_allegrowebapi {
         /// Does nothing when no handler is subscribed.
         /// </summary>
         private void OndoGetCatsDataOperationCompleted(object arg) {
-            if ((this.gm != null)) {
+            if ((this._doGetCatsDataCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // The event args expose Results and Error unchanged.
-                this.gm(this, new doGetCatsDataCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this._doGetCatsDataCompleted(this, new doGetCatsDataCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     }
