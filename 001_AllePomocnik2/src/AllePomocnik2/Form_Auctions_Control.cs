@@ -184,23 +184,23 @@ public partial class Form_Auctions_Control : System.Windows.Forms.UserControl
 	public event On_Refresh_Auctions_Click_EventHandler On_Refresh_Auctions_Click;
 
 	[SpecialName]
-	protected void raise_On_Refresh_Auctions_Click(object value0, EventArgs value1)
+	protected void raise_On_Refresh_Auctions_Click(object sender, EventArgs e)
 	{
-		On_Refresh_Auctions_Click?.Invoke(value0, value1);
+		On_Refresh_Auctions_Click?.Invoke(sender, e);
 	}
 
 	public event On_Auction_SellSomeAgain_Click_EventHandler On_Auction_SellSomeAgain_Click;
 
 	[SpecialName]
 	[return: MarshalAs(UnmanagedType.U1)]
-	protected bool raise_On_Auction_SellSomeAgain_Click(GC_AuctionInfo value0)
+	protected bool raise_On_Auction_SellSomeAgain_Click(GC_AuctionInfo AuctionInfo)
 	{
 		// The delegate is copied to a local, so a handler removed on another thread cannot null it
 		// between the check and the call.
 		On_Auction_SellSomeAgain_Click_EventHandler on_Auction_SellSomeAgain_Click = this.On_Auction_SellSomeAgain_Click;
 		if (on_Auction_SellSomeAgain_Click != null)
 		{
-			return on_Auction_SellSomeAgain_Click(value0);
+			return on_Auction_SellSomeAgain_Click(AuctionInfo);
 		}
 		// With no subscriber the relist request counts as not handled.
 		return false;

@@ -51,14 +51,14 @@ namespace AllePomocnik2
                 }
             }
         }
-        protected void raise_On_User_Load(GC_User value0)
+        protected void raise_On_User_Load(GC_User User)
         {
             // A local copy is used so that an unsubscribe on another thread cannot null the field
             // between the check and the call.
             On_User_Load_EventHandler On_User_Load_localWatch = this.on_User_Load_Handler;
             if ((On_User_Load_localWatch != null))
             {
-                On_User_Load_localWatch(value0);
+                On_User_Load_localWatch(User);
             }
         }
 
@@ -91,12 +91,12 @@ namespace AllePomocnik2
                 }
             }
         }
-        protected void raise_On_User_LogOut_Before(GC_User value0)
+        protected void raise_On_User_LogOut_Before(GC_User User)
         {
             On_User_LogOut_Before_EventHandler On_User_LogOut_Before_localWatch = this.on_User_LogOut_Before_Handler;
             if ((On_User_LogOut_Before_localWatch != null))
             {
-                On_User_LogOut_Before_localWatch(value0);
+                On_User_LogOut_Before_localWatch(User);
             }
         }
 
@@ -182,12 +182,12 @@ namespace AllePomocnik2
         /// <summary>
         /// Handler exceptions are not caught here and reach the code that raised the event.
         /// </summary>
-        protected void raise_On_TemplateProductDescription_FileLoad_Fail(GC_FileLoadFailInfo value0)
+        protected void raise_On_TemplateProductDescription_FileLoad_Fail(GC_FileLoadFailInfo FailInfo)
         {
             On_FileLoad_Fail_EventHandler On_TemplateProductDescription_FileLoad_Fail_localWatch = this.on_TemplateProductDescription_FileLoad_Fail_Handler;
             if ((On_TemplateProductDescription_FileLoad_Fail_localWatch != null))
             {
-                On_TemplateProductDescription_FileLoad_Fail_localWatch(value0);
+                On_TemplateProductDescription_FileLoad_Fail_localWatch(FailInfo);
             }
         }
 
@@ -213,12 +213,12 @@ namespace AllePomocnik2
                 }
             }
         }
-        protected void raise_On_TemplateAuction_FileLoad_Fail(GC_FileLoadFailInfo value0)
+        protected void raise_On_TemplateAuction_FileLoad_Fail(GC_FileLoadFailInfo FailInfo)
         {
             On_FileLoad_Fail_EventHandler On_TemplateAuction_FileLoad_Fail_localWatch = this.on_TemplateAuction_FileLoad_Fail_Handler;
             if ((On_TemplateAuction_FileLoad_Fail_localWatch != null))
             {
-                On_TemplateAuction_FileLoad_Fail_localWatch(value0);
+                On_TemplateAuction_FileLoad_Fail_localWatch(FailInfo);
             }
         }
 

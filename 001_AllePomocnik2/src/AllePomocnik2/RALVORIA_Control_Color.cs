@@ -265,14 +265,14 @@ namespace AllePomocnik2
 			}
 		}
 
-		protected void raise_ColorChanged(object value0, EventArgs value1)
+		protected void raise_ColorChanged(object sender, EventArgs e)
 		{
 			// The handler is copied first, so a remove on another thread cannot null it between
 			// the check and the call.
 			EventHandler handler = this.colorChangedHandler;
 			if (handler != null)
 			{
-				handler(value0, value1);
+				handler(sender, e);
 			}
 		}
 

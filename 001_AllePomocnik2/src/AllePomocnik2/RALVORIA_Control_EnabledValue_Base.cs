@@ -26,10 +26,10 @@ namespace AllePomocnik2
     /// Copying the delegate first keeps a handler removed on another thread from being called
     /// through null.
     /// </summary>
-    protected void raise_ValueChanged(object value0, EventArgs value1)
+    protected void raise_ValueChanged(object sender, EventArgs e)
     {
       EventHandler eH = ValueChanged;
-      if (eH != null) { eH(value0, value1); }
+      if (eH != null) { eH(sender, e); }
     }
     #endregion Events
 

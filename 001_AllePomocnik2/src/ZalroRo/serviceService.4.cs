@@ -25,10 +25,10 @@ namespace ZalroRo {
         }
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [System.Runtime.CompilerServices.SpecialName()]
-        protected void raise_doMyAccount2Completed(object value0, doMyAccount2CompletedEventArgs value1) {
-            doMyAccount2CompletedEventHandler e = this.mx;
-            if ((e != null)) {
-                e(value0, value1);
+        protected void raise_doMyAccount2Completed(object sender, doMyAccount2CompletedEventArgs e) {
+            doMyAccount2CompletedEventHandler handler = this.mx;
+            if ((handler != null)) {
+                handler(sender, e);
             }
         }
         public event doMyAccountItemsCountCompletedEventHandler doMyAccountItemsCountCompleted {
@@ -45,10 +45,10 @@ namespace ZalroRo {
         }
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [System.Runtime.CompilerServices.SpecialName()]
-        protected void raise_doMyAccountItemsCountCompleted(object value0, doMyAccountItemsCountCompletedEventArgs value1) {
-            doMyAccountItemsCountCompletedEventHandler e = this.my;
-            if ((e != null)) {
-                e(value0, value1);
+        protected void raise_doMyAccountItemsCountCompleted(object sender, doMyAccountItemsCountCompletedEventArgs e) {
+            doMyAccountItemsCountCompletedEventHandler handler = this.my;
+            if ((handler != null)) {
+                handler(sender, e);
             }
         }
         public event doMyBillingCompletedEventHandler doMyBillingCompleted {
@@ -65,10 +65,10 @@ namespace ZalroRo {
         }
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [System.Runtime.CompilerServices.SpecialName()]
-        protected void raise_doMyBillingCompleted(object value0, doMyBillingCompletedEventArgs value1) {
-            doMyBillingCompletedEventHandler e = this.mz;
-            if ((e != null)) {
-                e(value0, value1);
+        protected void raise_doMyBillingCompleted(object sender, doMyBillingCompletedEventArgs e) {
+            doMyBillingCompletedEventHandler handler = this.mz;
+            if ((handler != null)) {
+                handler(sender, e);
             }
         }
         public event doMyBillingItemCompletedEventHandler doMyBillingItemCompleted {
@@ -85,10 +85,10 @@ namespace ZalroRo {
         }
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [System.Runtime.CompilerServices.SpecialName()]
-        protected void raise_doMyBillingItemCompleted(object value0, doMyBillingItemCompletedEventArgs value1) {
-            doMyBillingItemCompletedEventHandler e = this.na;
-            if ((e != null)) {
-                e(value0, value1);
+        protected void raise_doMyBillingItemCompleted(object sender, doMyBillingItemCompletedEventArgs e) {
+            doMyBillingItemCompletedEventHandler handler = this.na;
+            if ((handler != null)) {
+                handler(sender, e);
             }
         }
         public event doMyContactCompletedEventHandler doMyContactCompleted {
@@ -105,10 +105,10 @@ namespace ZalroRo {
         }
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [System.Runtime.CompilerServices.SpecialName()]
-        protected void raise_doMyContactCompleted(object value0, doMyContactCompletedEventArgs value1) {
-            doMyContactCompletedEventHandler e = this.nb;
-            if ((e != null)) {
-                e(value0, value1);
+        protected void raise_doMyContactCompleted(object sender, doMyContactCompletedEventArgs e) {
+            doMyContactCompletedEventHandler handler = this.nb;
+            if ((handler != null)) {
+                handler(sender, e);
             }
         }
         public event doNewAuctionExtCompletedEventHandler doNewAuctionExtCompleted {
@@ -125,10 +125,10 @@ namespace ZalroRo {
         }
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [System.Runtime.CompilerServices.SpecialName()]
-        protected void raise_doNewAuctionExtCompleted(object value0, doNewAuctionExtCompletedEventArgs value1) {
-            doNewAuctionExtCompletedEventHandler e = this.nc;
-            if ((e != null)) {
-                e(value0, value1);
+        protected void raise_doNewAuctionExtCompleted(object sender, doNewAuctionExtCompletedEventArgs e) {
+            doNewAuctionExtCompletedEventHandler handler = this.nc;
+            if ((handler != null)) {
+                handler(sender, e);
             }
         }
         public event doQueryAllSysStatusCompletedEventHandler doQueryAllSysStatusCompleted {
@@ -145,10 +145,10 @@ namespace ZalroRo {
         }
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [System.Runtime.CompilerServices.SpecialName()]
-        protected void raise_doQueryAllSysStatusCompleted(object value0, doQueryAllSysStatusCompletedEventArgs value1) {
-            doQueryAllSysStatusCompletedEventHandler e = this.nd;
-            if ((e != null)) {
-                e(value0, value1);
+        protected void raise_doQueryAllSysStatusCompleted(object sender, doQueryAllSysStatusCompletedEventArgs e) {
+            doQueryAllSysStatusCompletedEventHandler handler = this.nd;
+            if ((handler != null)) {
+                handler(sender, e);
             }
         }
         public event doQuerySysStatusCompletedEventHandler doQuerySysStatusCompleted {
@@ -165,10 +165,10 @@ namespace ZalroRo {
         }
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [System.Runtime.CompilerServices.SpecialName()]
-        protected void raise_doQuerySysStatusCompleted(object value0, doQuerySysStatusCompletedEventArgs value1) {
-            doQuerySysStatusCompletedEventHandler e = this.ne;
-            if ((e != null)) {
-                e(value0, value1);
+        protected void raise_doQuerySysStatusCompleted(object sender, doQuerySysStatusCompletedEventArgs e) {
+            doQuerySysStatusCompletedEventHandler handler = this.ne;
+            if ((handler != null)) {
+                handler(sender, e);
             }
         }
         public event doRemoveFromBlackListCompletedEventHandler doRemoveFromBlackListCompleted {
@@ -185,10 +185,10 @@ namespace ZalroRo {
         }
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [System.Runtime.CompilerServices.SpecialName()]
-        protected void raise_doRemoveFromBlackListCompleted(object value0, doRemoveFromBlackListCompletedEventArgs value1) {
-            doRemoveFromBlackListCompletedEventHandler e = this.nf;
-            if ((e != null)) {
-                e(value0, value1);
+        protected void raise_doRemoveFromBlackListCompleted(object sender, doRemoveFromBlackListCompletedEventArgs e) {
+            doRemoveFromBlackListCompletedEventHandler handler = this.nf;
+            if ((handler != null)) {
+                handler(sender, e);
             }
         }
         public event doRemoveItemTemplatesCompletedEventHandler doRemoveItemTemplatesCompleted {
@@ -205,10 +205,10 @@ namespace ZalroRo {
         }
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [System.Runtime.CompilerServices.SpecialName()]
-        protected void raise_doRemoveItemTemplatesCompleted(object value0, doRemoveItemTemplatesCompletedEventArgs value1) {
-            doRemoveItemTemplatesCompletedEventHandler e = this.ng;
-            if ((e != null)) {
-                e(value0, value1);
+        protected void raise_doRemoveItemTemplatesCompleted(object sender, doRemoveItemTemplatesCompletedEventArgs e) {
+            doRemoveItemTemplatesCompletedEventHandler handler = this.ng;
+            if ((handler != null)) {
+                handler(sender, e);
             }
         }
         public event doRequestCancelBidCompletedEventHandler doRequestCancelBidCompleted {
@@ -225,10 +225,10 @@ namespace ZalroRo {
         }
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [System.Runtime.CompilerServices.SpecialName()]
-        protected void raise_doRequestCancelBidCompleted(object value0, doRequestCancelBidCompletedEventArgs value1) {
-            doRequestCancelBidCompletedEventHandler e = this.nh;
-            if ((e != null)) {
-                e(value0, value1);
+        protected void raise_doRequestCancelBidCompleted(object sender, doRequestCancelBidCompletedEventArgs e) {
+            doRequestCancelBidCompletedEventHandler handler = this.nh;
+            if ((handler != null)) {
+                handler(sender, e);
             }
         }
         public event doRequestPayoutCompletedEventHandler doRequestPayoutCompleted {
@@ -245,10 +245,10 @@ namespace ZalroRo {
         }
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [System.Runtime.CompilerServices.SpecialName()]
-        protected void raise_doRequestPayoutCompleted(object value0, doRequestPayoutCompletedEventArgs value1) {
-            doRequestPayoutCompletedEventHandler e = this.ni;
-            if ((e != null)) {
-                e(value0, value1);
+        protected void raise_doRequestPayoutCompleted(object sender, doRequestPayoutCompletedEventArgs e) {
+            doRequestPayoutCompletedEventHandler handler = this.ni;
+            if ((handler != null)) {
+                handler(sender, e);
             }
         }
         public event doRequestSurchargeCompletedEventHandler doRequestSurchargeCompleted {
@@ -265,10 +265,10 @@ namespace ZalroRo {
         }
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [System.Runtime.CompilerServices.SpecialName()]
-        protected void raise_doRequestSurchargeCompleted(object value0, doRequestSurchargeCompletedEventArgs value1) {
-            doRequestSurchargeCompletedEventHandler e = this.nj;
-            if ((e != null)) {
-                e(value0, value1);
+        protected void raise_doRequestSurchargeCompleted(object sender, doRequestSurchargeCompletedEventArgs e) {
+            doRequestSurchargeCompletedEventHandler handler = this.nj;
+            if ((handler != null)) {
+                handler(sender, e);
             }
         }
         public event doSellSomeAgainCompletedEventHandler doSellSomeAgainCompleted {
@@ -285,10 +285,10 @@ namespace ZalroRo {
         }
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [System.Runtime.CompilerServices.SpecialName()]
-        protected void raise_doSellSomeAgainCompleted(object value0, doSellSomeAgainCompletedEventArgs value1) {
-            doSellSomeAgainCompletedEventHandler e = this.nk;
-            if ((e != null)) {
-                e(value0, value1);
+        protected void raise_doSellSomeAgainCompleted(object sender, doSellSomeAgainCompletedEventArgs e) {
+            doSellSomeAgainCompletedEventHandler handler = this.nk;
+            if ((handler != null)) {
+                handler(sender, e);
             }
         }
         public event doSellSomeAgainInShopCompletedEventHandler doSellSomeAgainInShopCompleted {
@@ -305,10 +305,10 @@ namespace ZalroRo {
         }
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [System.Runtime.CompilerServices.SpecialName()]
-        protected void raise_doSellSomeAgainInShopCompleted(object value0, doSellSomeAgainInShopCompletedEventArgs value1) {
-            doSellSomeAgainInShopCompletedEventHandler e = this.nl;
-            if ((e != null)) {
-                e(value0, value1);
+        protected void raise_doSellSomeAgainInShopCompleted(object sender, doSellSomeAgainInShopCompletedEventArgs e) {
+            doSellSomeAgainInShopCompletedEventHandler handler = this.nl;
+            if ((handler != null)) {
+                handler(sender, e);
             }
         }
         public event doSendEmailToUserCompletedEventHandler doSendEmailToUserCompleted {
@@ -325,10 +325,10 @@ namespace ZalroRo {
         }
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [System.Runtime.CompilerServices.SpecialName()]
-        protected void raise_doSendEmailToUserCompleted(object value0, doSendEmailToUserCompletedEventArgs value1) {
-            doSendEmailToUserCompletedEventHandler e = this.nm;
-            if ((e != null)) {
-                e(value0, value1);
+        protected void raise_doSendEmailToUserCompleted(object sender, doSendEmailToUserCompletedEventArgs e) {
+            doSendEmailToUserCompletedEventHandler handler = this.nm;
+            if ((handler != null)) {
+                handler(sender, e);
             }
         }
         public event doSendPostBuyFormCompletedEventHandler doSendPostBuyFormCompleted {
@@ -345,10 +345,10 @@ namespace ZalroRo {
         }
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [System.Runtime.CompilerServices.SpecialName()]
-        protected void raise_doSendPostBuyFormCompleted(object value0, doSendPostBuyFormCompletedEventArgs value1) {
-            doSendPostBuyFormCompletedEventHandler e = this.nn;
-            if ((e != null)) {
-                e(value0, value1);
+        protected void raise_doSendPostBuyFormCompleted(object sender, doSendPostBuyFormCompletedEventArgs e) {
+            doSendPostBuyFormCompletedEventHandler handler = this.nn;
+            if ((handler != null)) {
+                handler(sender, e);
             }
         }
         public event doSendRefundFormCompletedEventHandler doSendRefundFormCompleted {
@@ -365,10 +365,10 @@ namespace ZalroRo {
         }
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [System.Runtime.CompilerServices.SpecialName()]
-        protected void raise_doSendRefundFormCompleted(object value0, doSendRefundFormCompletedEventArgs value1) {
-            doSendRefundFormCompletedEventHandler e = this.no;
-            if ((e != null)) {
-                e(value0, value1);
+        protected void raise_doSendRefundFormCompleted(object sender, doSendRefundFormCompletedEventArgs e) {
+            doSendRefundFormCompletedEventHandler handler = this.no;
+            if ((handler != null)) {
+                handler(sender, e);
             }
         }
         public event doSetFreeDeliveryAmountCompletedEventHandler doSetFreeDeliveryAmountCompleted {
@@ -385,10 +385,10 @@ namespace ZalroRo {
         }
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [System.Runtime.CompilerServices.SpecialName()]
-        protected void raise_doSetFreeDeliveryAmountCompleted(object value0, doSetFreeDeliveryAmountCompletedEventArgs value1) {
-            doSetFreeDeliveryAmountCompletedEventHandler e = this.np;
-            if ((e != null)) {
-                e(value0, value1);
+        protected void raise_doSetFreeDeliveryAmountCompleted(object sender, doSetFreeDeliveryAmountCompletedEventArgs e) {
+            doSetFreeDeliveryAmountCompletedEventHandler handler = this.np;
+            if ((handler != null)) {
+                handler(sender, e);
             }
         }
         public event doSetShipmentPriceTypeCompletedEventHandler doSetShipmentPriceTypeCompleted {
@@ -405,10 +405,10 @@ namespace ZalroRo {
         }
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [System.Runtime.CompilerServices.SpecialName()]
-        protected void raise_doSetShipmentPriceTypeCompleted(object value0, doSetShipmentPriceTypeCompletedEventArgs value1) {
-            doSetShipmentPriceTypeCompletedEventHandler e = this.nq;
-            if ((e != null)) {
-                e(value0, value1);
+        protected void raise_doSetShipmentPriceTypeCompleted(object sender, doSetShipmentPriceTypeCompletedEventArgs e) {
+            doSetShipmentPriceTypeCompletedEventHandler handler = this.nq;
+            if ((handler != null)) {
+                handler(sender, e);
             }
         }
         public event doSetUserLicenceDateCompletedEventHandler doSetUserLicenceDateCompleted {
@@ -425,10 +425,10 @@ namespace ZalroRo {
         }
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [System.Runtime.CompilerServices.SpecialName()]
-        protected void raise_doSetUserLicenceDateCompleted(object value0, doSetUserLicenceDateCompletedEventArgs value1) {
-            doSetUserLicenceDateCompletedEventHandler e = this.nr;
-            if ((e != null)) {
-                e(value0, value1);
+        protected void raise_doSetUserLicenceDateCompleted(object sender, doSetUserLicenceDateCompletedEventArgs e) {
+            doSetUserLicenceDateCompletedEventHandler handler = this.nr;
+            if ((handler != null)) {
+                handler(sender, e);
             }
         }
         public event doShowItemInfoExtCompletedEventHandler doShowItemInfoExtCompleted {
@@ -445,10 +445,10 @@ namespace ZalroRo {
         }
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [System.Runtime.CompilerServices.SpecialName()]
-        protected void raise_doShowItemInfoExtCompleted(object value0, doShowItemInfoExtCompletedEventArgs value1) {
-            doShowItemInfoExtCompletedEventHandler e = this.ns;
-            if ((e != null)) {
-                e(value0, value1);
+        protected void raise_doShowItemInfoExtCompleted(object sender, doShowItemInfoExtCompletedEventArgs e) {
+            doShowItemInfoExtCompletedEventHandler handler = this.ns;
+            if ((handler != null)) {
+                handler(sender, e);
             }
         }
         public event doShowUserCompletedEventHandler doShowUserCompleted {
@@ -465,10 +465,10 @@ namespace ZalroRo {
         }
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [System.Runtime.CompilerServices.SpecialName()]
-        protected void raise_doShowUserCompleted(object value0, doShowUserCompletedEventArgs value1) {
-            doShowUserCompletedEventHandler e = this.nt;
-            if ((e != null)) {
-                e(value0, value1);
+        protected void raise_doShowUserCompleted(object sender, doShowUserCompletedEventArgs e) {
+            doShowUserCompletedEventHandler handler = this.nt;
+            if ((handler != null)) {
+                handler(sender, e);
             }
         }
         public event doVerifyItemCompletedEventHandler doVerifyItemCompleted {
@@ -485,10 +485,10 @@ namespace ZalroRo {
         }
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [System.Runtime.CompilerServices.SpecialName()]
-        protected void raise_doVerifyItemCompleted(object value0, doVerifyItemCompletedEventArgs value1) {
-            doVerifyItemCompletedEventHandler e = this.nu;
-            if ((e != null)) {
-                e(value0, value1);
+        protected void raise_doVerifyItemCompleted(object sender, doVerifyItemCompletedEventArgs e) {
+            doVerifyItemCompletedEventHandler handler = this.nu;
+            if ((handler != null)) {
+                handler(sender, e);
             }
         }
         /// <remarks/>

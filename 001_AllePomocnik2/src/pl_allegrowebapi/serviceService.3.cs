@@ -21,8 +21,8 @@ namespace pl_allegrowebapi {
         /// every raise_ method below keeps this same order, and reading the field twice would bring
         /// that race back.
         /// </summary>
-        protected void raise_doGetMySellItemsCompleted(object value0, doGetMySellItemsCompletedEventArgs value1)
-        	{doGetMySellItemsCompletedEventHandler e = this.doGetMySellItemsCompleted; if (e != null) { e(value0, value1);}}
+        protected void raise_doGetMySellItemsCompleted(object sender, doGetMySellItemsCompletedEventArgs e)
+        	{doGetMySellItemsCompletedEventHandler handler = this.doGetMySellItemsCompleted; if (handler != null) { handler(sender, e);}}
         
         /// <summary>
         /// Sold-item results arrive here apart from sell-item and won-item results, so a form that
@@ -30,13 +30,13 @@ namespace pl_allegrowebapi {
         /// </summary>
         public event doGetMySoldItemsCompletedEventHandler doGetMySoldItemsCompleted;
         
-        protected void raise_doGetMySoldItemsCompleted(object value0, doGetMySoldItemsCompletedEventArgs value1)
-        	{doGetMySoldItemsCompletedEventHandler e = this.doGetMySoldItemsCompleted; if (e != null) { e(value0, value1);}}
+        protected void raise_doGetMySoldItemsCompleted(object sender, doGetMySoldItemsCompletedEventArgs e)
+        	{doGetMySoldItemsCompletedEventHandler handler = this.doGetMySoldItemsCompleted; if (handler != null) { handler(sender, e);}}
         
         public event doGetMyWonItemsCompletedEventHandler doGetMyWonItemsCompleted;
         
-        protected void raise_doGetMyWonItemsCompleted(object value0, doGetMyWonItemsCompletedEventArgs value1)
-        	{doGetMyWonItemsCompletedEventHandler e = this.doGetMyWonItemsCompleted; if (e != null) { e(value0, value1);}}
+        protected void raise_doGetMyWonItemsCompleted(object sender, doGetMyWonItemsCompletedEventArgs e)
+        	{doGetMyWonItemsCompletedEventHandler handler = this.doGetMyWonItemsCompleted; if (handler != null) { handler(sender, e);}}
         
         /// <summary>
         /// Event arguments carry the result of the finished call; a handler should check for an
@@ -45,13 +45,13 @@ namespace pl_allegrowebapi {
         /// </summary>
         public event doGetPaymentDataCompletedEventHandler doGetPaymentDataCompleted;
         
-        protected void raise_doGetPaymentDataCompleted(object value0, doGetPaymentDataCompletedEventArgs value1)
-        	{doGetPaymentDataCompletedEventHandler e = this.doGetPaymentDataCompleted; if (e != null) { e(value0, value1);}}
+        protected void raise_doGetPaymentDataCompleted(object sender, doGetPaymentDataCompletedEventArgs e)
+        	{doGetPaymentDataCompletedEventHandler handler = this.doGetPaymentDataCompleted; if (handler != null) { handler(sender, e);}}
         
         public event doGetPaymentMethodsCompletedEventHandler doGetPaymentMethodsCompleted;
         
-        protected void raise_doGetPaymentMethodsCompleted(object value0, doGetPaymentMethodsCompletedEventArgs value1)
-        	{doGetPaymentMethodsCompletedEventHandler e = this.doGetPaymentMethodsCompleted; if (e != null) { e(value0, value1);}}
+        protected void raise_doGetPaymentMethodsCompleted(object sender, doGetPaymentMethodsCompletedEventArgs e)
+        	{doGetPaymentMethodsCompletedEventHandler handler = this.doGetPaymentMethodsCompleted; if (handler != null) { handler(sender, e);}}
         
         /// <summary>
         /// The post-purchase events below come in separate buyer-side and seller-side variants; a
@@ -59,28 +59,28 @@ namespace pl_allegrowebapi {
         /// </summary>
         public event doGetPostBuyDataCompletedEventHandler doGetPostBuyDataCompleted;
         
-        protected void raise_doGetPostBuyDataCompleted(object value0, doGetPostBuyDataCompletedEventArgs value1)
-        	{doGetPostBuyDataCompletedEventHandler e = this.doGetPostBuyDataCompleted; if (e != null) { e(value0, value1);}}
+        protected void raise_doGetPostBuyDataCompleted(object sender, doGetPostBuyDataCompletedEventArgs e)
+        	{doGetPostBuyDataCompletedEventHandler handler = this.doGetPostBuyDataCompleted; if (handler != null) { handler(sender, e);}}
         
         public event doGetPostBuyFormsDataForBuyersCompletedEventHandler doGetPostBuyFormsDataForBuyersCompleted;
         
-        protected void raise_doGetPostBuyFormsDataForBuyersCompleted(object value0, doGetPostBuyFormsDataForBuyersCompletedEventArgs value1)
-        	{doGetPostBuyFormsDataForBuyersCompletedEventHandler e = this.doGetPostBuyFormsDataForBuyersCompleted; if (e != null) { e(value0, value1);}}
+        protected void raise_doGetPostBuyFormsDataForBuyersCompleted(object sender, doGetPostBuyFormsDataForBuyersCompletedEventArgs e)
+        	{doGetPostBuyFormsDataForBuyersCompletedEventHandler handler = this.doGetPostBuyFormsDataForBuyersCompleted; if (handler != null) { handler(sender, e);}}
         
         public event doGetPostBuyFormsDataForSellersCompletedEventHandler doGetPostBuyFormsDataForSellersCompleted;
         
-        protected void raise_doGetPostBuyFormsDataForSellersCompleted(object value0, doGetPostBuyFormsDataForSellersCompletedEventArgs value1)
-        	{doGetPostBuyFormsDataForSellersCompletedEventHandler e = this.doGetPostBuyFormsDataForSellersCompleted; if (e != null) { e(value0, value1);}}
+        protected void raise_doGetPostBuyFormsDataForSellersCompleted(object sender, doGetPostBuyFormsDataForSellersCompletedEventArgs e)
+        	{doGetPostBuyFormsDataForSellersCompletedEventHandler handler = this.doGetPostBuyFormsDataForSellersCompleted; if (handler != null) { handler(sender, e);}}
         
         public event doGetPostBuyFormsIdsCompletedEventHandler doGetPostBuyFormsIdsCompleted;
         
-        protected void raise_doGetPostBuyFormsIdsCompleted(object value0, doGetPostBuyFormsIdsCompletedEventArgs value1)
-        	{doGetPostBuyFormsIdsCompletedEventHandler e = this.doGetPostBuyFormsIdsCompleted; if (e != null) { e(value0, value1);}}
+        protected void raise_doGetPostBuyFormsIdsCompleted(object sender, doGetPostBuyFormsIdsCompletedEventArgs e)
+        	{doGetPostBuyFormsIdsCompletedEventHandler handler = this.doGetPostBuyFormsIdsCompleted; if (handler != null) { handler(sender, e);}}
         
         public event doGetPostBuyItemInfoCompletedEventHandler doGetPostBuyItemInfoCompleted;
         
-        protected void raise_doGetPostBuyItemInfoCompleted(object value0, doGetPostBuyItemInfoCompletedEventArgs value1)
-        	{doGetPostBuyItemInfoCompletedEventHandler e = this.doGetPostBuyItemInfoCompleted; if (e != null) { e(value0, value1);}}
+        protected void raise_doGetPostBuyItemInfoCompleted(object sender, doGetPostBuyItemInfoCompletedEventArgs e)
+        	{doGetPostBuyItemInfoCompletedEventHandler handler = this.doGetPostBuyItemInfoCompleted; if (handler != null) { handler(sender, e);}}
         
         /// <summary>
         /// Refund deals, refund list and refund reasons are three independent events, so
@@ -89,53 +89,53 @@ namespace pl_allegrowebapi {
         /// </summary>
         public event doGetRefundsDealsCompletedEventHandler doGetRefundsDealsCompleted;
         
-        protected void raise_doGetRefundsDealsCompleted(object value0, doGetRefundsDealsCompletedEventArgs value1)
-        	{doGetRefundsDealsCompletedEventHandler e = this.doGetRefundsDealsCompleted; if (e != null) { e(value0, value1);}}
+        protected void raise_doGetRefundsDealsCompleted(object sender, doGetRefundsDealsCompletedEventArgs e)
+        	{doGetRefundsDealsCompletedEventHandler handler = this.doGetRefundsDealsCompleted; if (handler != null) { handler(sender, e);}}
         
         public event doGetRefundsListCompletedEventHandler doGetRefundsListCompleted;
         
-        protected void raise_doGetRefundsListCompleted(object value0, doGetRefundsListCompletedEventArgs value1)
-        	{doGetRefundsListCompletedEventHandler e = this.doGetRefundsListCompleted; if (e != null) { e(value0, value1);}}
+        protected void raise_doGetRefundsListCompleted(object sender, doGetRefundsListCompletedEventArgs e)
+        	{doGetRefundsListCompletedEventHandler handler = this.doGetRefundsListCompleted; if (handler != null) { handler(sender, e);}}
         
         public event doGetRefundsReasonsCompletedEventHandler doGetRefundsReasonsCompleted;
         
-        protected void raise_doGetRefundsReasonsCompleted(object value0, doGetRefundsReasonsCompletedEventArgs value1)
-        	{doGetRefundsReasonsCompletedEventHandler e = this.doGetRefundsReasonsCompleted; if (e != null) { e(value0, value1);}}
+        protected void raise_doGetRefundsReasonsCompleted(object sender, doGetRefundsReasonsCompletedEventArgs e)
+        	{doGetRefundsReasonsCompletedEventHandler handler = this.doGetRefundsReasonsCompleted; if (handler != null) { handler(sender, e);}}
         
         public event doGetRelatedItemsCompletedEventHandler doGetRelatedItemsCompleted;
         
-        protected void raise_doGetRelatedItemsCompleted(object value0, doGetRelatedItemsCompletedEventArgs value1)
-        	{doGetRelatedItemsCompletedEventHandler e = this.doGetRelatedItemsCompleted; if (e != null) { e(value0, value1);}}
+        protected void raise_doGetRelatedItemsCompleted(object sender, doGetRelatedItemsCompletedEventArgs e)
+        	{doGetRelatedItemsCompletedEventHandler handler = this.doGetRelatedItemsCompleted; if (handler != null) { handler(sender, e);}}
         
         public event doGetSellFormFieldsForCategoryCompletedEventHandler doGetSellFormFieldsForCategoryCompleted;
         
-        protected void raise_doGetSellFormFieldsForCategoryCompleted(object value0, doGetSellFormFieldsForCategoryCompletedEventArgs value1)
-        	{doGetSellFormFieldsForCategoryCompletedEventHandler e = this.doGetSellFormFieldsForCategoryCompleted; if (e != null) { e(value0, value1);}}
+        protected void raise_doGetSellFormFieldsForCategoryCompleted(object sender, doGetSellFormFieldsForCategoryCompletedEventArgs e)
+        	{doGetSellFormFieldsForCategoryCompletedEventHandler handler = this.doGetSellFormFieldsForCategoryCompleted; if (handler != null) { handler(sender, e);}}
         
         public event doGetSessionHandleForWidgetCompletedEventHandler doGetSessionHandleForWidgetCompleted;
         
-        protected void raise_doGetSessionHandleForWidgetCompleted(object value0, doGetSessionHandleForWidgetCompletedEventArgs value1)
-        	{doGetSessionHandleForWidgetCompletedEventHandler e = this.doGetSessionHandleForWidgetCompleted; if (e != null) { e(value0, value1);}}
+        protected void raise_doGetSessionHandleForWidgetCompleted(object sender, doGetSessionHandleForWidgetCompletedEventArgs e)
+        	{doGetSessionHandleForWidgetCompletedEventHandler handler = this.doGetSessionHandleForWidgetCompleted; if (handler != null) { handler(sender, e);}}
         
         public event doGetShipmentDataCompletedEventHandler doGetShipmentDataCompleted;
         
-        protected void raise_doGetShipmentDataCompleted(object value0, doGetShipmentDataCompletedEventArgs value1)
-        	{doGetShipmentDataCompletedEventHandler e = this.doGetShipmentDataCompleted; if (e != null) { e(value0, value1);}}
+        protected void raise_doGetShipmentDataCompleted(object sender, doGetShipmentDataCompletedEventArgs e)
+        	{doGetShipmentDataCompletedEventHandler handler = this.doGetShipmentDataCompleted; if (handler != null) { handler(sender, e);}}
         
         public event doGetShipmentDataForRelatedItemsCompletedEventHandler doGetShipmentDataForRelatedItemsCompleted;
         
-        protected void raise_doGetShipmentDataForRelatedItemsCompleted(object value0, doGetShipmentDataForRelatedItemsCompletedEventArgs value1)
-        	{doGetShipmentDataForRelatedItemsCompletedEventHandler e = this.doGetShipmentDataForRelatedItemsCompleted; if (e != null) { e(value0, value1);}}
+        protected void raise_doGetShipmentDataForRelatedItemsCompleted(object sender, doGetShipmentDataForRelatedItemsCompletedEventArgs e)
+        	{doGetShipmentDataForRelatedItemsCompletedEventHandler handler = this.doGetShipmentDataForRelatedItemsCompleted; if (handler != null) { handler(sender, e);}}
         
         public event doGetShipmentPriceTypesCompletedEventHandler doGetShipmentPriceTypesCompleted;
         
-        protected void raise_doGetShipmentPriceTypesCompleted(object value0, doGetShipmentPriceTypesCompletedEventArgs value1)
-        	{doGetShipmentPriceTypesCompletedEventHandler e = this.doGetShipmentPriceTypesCompleted; if (e != null) { e(value0, value1);}}
+        protected void raise_doGetShipmentPriceTypesCompleted(object sender, doGetShipmentPriceTypesCompletedEventArgs e)
+        	{doGetShipmentPriceTypesCompletedEventHandler handler = this.doGetShipmentPriceTypesCompleted; if (handler != null) { handler(sender, e);}}
         
         public event doGetShopsTagsCompletedEventHandler doGetShopsTagsCompleted;
         
-        protected void raise_doGetShopsTagsCompleted(object value0, doGetShopsTagsCompletedEventArgs value1)
-        	{doGetShopsTagsCompletedEventHandler e = this.doGetShopsTagsCompleted; if (e != null) { e(value0, value1);}}
+        protected void raise_doGetShopsTagsCompleted(object sender, doGetShopsTagsCompletedEventArgs e)
+        	{doGetShopsTagsCompletedEventHandler handler = this.doGetShopsTagsCompleted; if (handler != null) { handler(sender, e);}}
         
         /// <summary>
         /// The journal events fire once per finished call; a caller that pages through the journal
@@ -144,28 +144,28 @@ namespace pl_allegrowebapi {
         /// </summary>
         public event doGetSiteJournalCompletedEventHandler doGetSiteJournalCompleted;
         
-        protected void raise_doGetSiteJournalCompleted(object value0, doGetSiteJournalCompletedEventArgs value1)
-        	{doGetSiteJournalCompletedEventHandler e = this.doGetSiteJournalCompleted; if (e != null) { e(value0, value1);}}
+        protected void raise_doGetSiteJournalCompleted(object sender, doGetSiteJournalCompletedEventArgs e)
+        	{doGetSiteJournalCompletedEventHandler handler = this.doGetSiteJournalCompleted; if (handler != null) { handler(sender, e);}}
         
         public event doGetSiteJournalDealsCompletedEventHandler doGetSiteJournalDealsCompleted;
         
-        protected void raise_doGetSiteJournalDealsCompleted(object value0, doGetSiteJournalDealsCompletedEventArgs value1)
-        	{doGetSiteJournalDealsCompletedEventHandler e = this.doGetSiteJournalDealsCompleted; if (e != null) { e(value0, value1);}}
+        protected void raise_doGetSiteJournalDealsCompleted(object sender, doGetSiteJournalDealsCompletedEventArgs e)
+        	{doGetSiteJournalDealsCompletedEventHandler handler = this.doGetSiteJournalDealsCompleted; if (handler != null) { handler(sender, e);}}
         
         public event doGetSiteJournalDealsInfoCompletedEventHandler doGetSiteJournalDealsInfoCompleted;
         
-        protected void raise_doGetSiteJournalDealsInfoCompleted(object value0, doGetSiteJournalDealsInfoCompletedEventArgs value1)
-        	{doGetSiteJournalDealsInfoCompletedEventHandler e = this.doGetSiteJournalDealsInfoCompleted; if (e != null) { e(value0, value1);}}
+        protected void raise_doGetSiteJournalDealsInfoCompleted(object sender, doGetSiteJournalDealsInfoCompletedEventArgs e)
+        	{doGetSiteJournalDealsInfoCompletedEventHandler handler = this.doGetSiteJournalDealsInfoCompleted; if (handler != null) { handler(sender, e);}}
         
         public event doGetSiteJournalInfoCompletedEventHandler doGetSiteJournalInfoCompleted;
         
-        protected void raise_doGetSiteJournalInfoCompleted(object value0, doGetSiteJournalInfoCompletedEventArgs value1)
-        	{doGetSiteJournalInfoCompletedEventHandler e = this.doGetSiteJournalInfoCompleted; if (e != null) { e(value0, value1);}}
+        protected void raise_doGetSiteJournalInfoCompleted(object sender, doGetSiteJournalInfoCompletedEventArgs e)
+        	{doGetSiteJournalInfoCompletedEventHandler handler = this.doGetSiteJournalInfoCompleted; if (handler != null) { handler(sender, e);}}
         
         public event doGetStatesInfoCompletedEventHandler doGetStatesInfoCompleted;
         
-        protected void raise_doGetStatesInfoCompleted(object value0, doGetStatesInfoCompletedEventArgs value1)
-        	{doGetStatesInfoCompletedEventHandler e = this.doGetStatesInfoCompleted; if (e != null) { e(value0, value1);}}
+        protected void raise_doGetStatesInfoCompleted(object sender, doGetStatesInfoCompletedEventArgs e)
+        	{doGetStatesInfoCompletedEventHandler handler = this.doGetStatesInfoCompleted; if (handler != null) { handler(sender, e);}}
         
         /// <summary>
         /// Server time is reported only through this event when the call is made asynchronously, so
@@ -173,23 +173,23 @@ namespace pl_allegrowebapi {
         /// </summary>
         public event doGetSystemTimeCompletedEventHandler doGetSystemTimeCompleted;
         
-        protected void raise_doGetSystemTimeCompleted(object value0, doGetSystemTimeCompletedEventArgs value1)
-        	{doGetSystemTimeCompletedEventHandler e = this.doGetSystemTimeCompleted; if (e != null) { e(value0, value1);}}
+        protected void raise_doGetSystemTimeCompleted(object sender, doGetSystemTimeCompletedEventArgs e)
+        	{doGetSystemTimeCompletedEventHandler handler = this.doGetSystemTimeCompleted; if (handler != null) { handler(sender, e);}}
         
         public event doGetTransactionsIDsCompletedEventHandler doGetTransactionsIDsCompleted;
         
-        protected void raise_doGetTransactionsIDsCompleted(object value0, doGetTransactionsIDsCompletedEventArgs value1)
-        	{doGetTransactionsIDsCompletedEventHandler e = this.doGetTransactionsIDsCompleted; if (e != null) { e(value0, value1);}}
+        protected void raise_doGetTransactionsIDsCompleted(object sender, doGetTransactionsIDsCompletedEventArgs e)
+        	{doGetTransactionsIDsCompletedEventHandler handler = this.doGetTransactionsIDsCompleted; if (handler != null) { handler(sender, e);}}
         
         public event doGetUserIDCompletedEventHandler doGetUserIDCompleted;
         
-        protected void raise_doGetUserIDCompleted(object value0, doGetUserIDCompletedEventArgs value1)
-        	{doGetUserIDCompletedEventHandler e = this.doGetUserIDCompleted; if (e != null) { e(value0, value1);}}
+        protected void raise_doGetUserIDCompleted(object sender, doGetUserIDCompletedEventArgs e)
+        	{doGetUserIDCompletedEventHandler handler = this.doGetUserIDCompleted; if (handler != null) { handler(sender, e);}}
         
         public event doGetUserLicenceDateCompletedEventHandler doGetUserLicenceDateCompleted;
         
-        protected void raise_doGetUserLicenceDateCompleted(object value0, doGetUserLicenceDateCompletedEventArgs value1)
-        	{doGetUserLicenceDateCompletedEventHandler e = this.doGetUserLicenceDateCompleted; if (e != null) { e(value0, value1);}}
+        protected void raise_doGetUserLicenceDateCompleted(object sender, doGetUserLicenceDateCompletedEventArgs e)
+        	{doGetUserLicenceDateCompletedEventHandler handler = this.doGetUserLicenceDateCompleted; if (handler != null) { handler(sender, e);}}
         
         /// <summary>
         /// Login result and user login name are reported by different events, and doLoginCompleted
@@ -197,8 +197,8 @@ namespace pl_allegrowebapi {
         /// </summary>
         public event doGetUserLoginCompletedEventHandler doGetUserLoginCompleted;
         
-        protected void raise_doGetUserLoginCompleted(object value0, doGetUserLoginCompletedEventArgs value1)
-        	{doGetUserLoginCompletedEventHandler e = this.doGetUserLoginCompleted; if (e != null) { e(value0, value1);}}
+        protected void raise_doGetUserLoginCompleted(object sender, doGetUserLoginCompletedEventArgs e)
+        	{doGetUserLoginCompletedEventHandler handler = this.doGetUserLoginCompleted; if (handler != null) { handler(sender, e);}}
         
         /// <summary>
         /// Handlers run in whatever context the asynchronous call completes on; when the call was
@@ -211,7 +211,7 @@ namespace pl_allegrowebapi {
         /// Being protected, this raiser can be called by a subclass as well as by the completion
         /// callback, and each such call runs every handler again with the same arguments.
         /// </summary>
-        protected void raise_doLoginCompleted(object value0, doLoginCompletedEventArgs value1)
-        	{doLoginCompletedEventHandler e = this.doLoginCompleted; if (e != null) { e(value0, value1);}}
+        protected void raise_doLoginCompleted(object sender, doLoginCompletedEventArgs e)
+        	{doLoginCompletedEventHandler handler = this.doLoginCompleted; if (handler != null) { handler(sender, e);}}
     }
 }

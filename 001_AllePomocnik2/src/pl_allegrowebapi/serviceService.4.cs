@@ -69,7 +69,7 @@ namespace pl_allegrowebapi {
         /// this client as the sender.
         /// </summary>
         [SpecialName]
-        protected void raise_doLoginEncCompleted(object value0, doLoginEncCompletedEventArgs value1)
+        protected void raise_doLoginEncCompleted(object sender, doLoginEncCompletedEventArgs e)
         {
             // The list is read into a local once, so an unsubscribe on another thread between the
             // null check and the call cannot cause a null dereference. A handler removed after
@@ -81,7 +81,7 @@ namespace pl_allegrowebapi {
             {
                 // Handlers run one after another on the raising thread. An exception in one
                 // handler stops the rest and propagates to the code that posted the completion.
-                handler.Invoke(value0, value1);
+                handler.Invoke(sender, e);
             }
         }
 
@@ -104,12 +104,12 @@ namespace pl_allegrowebapi {
         }
 
         [SpecialName]
-        protected void raise_doLoginWithAccessTokenCompleted(object value0, doLoginWithAccessTokenCompletedEventArgs value1)
+        protected void raise_doLoginWithAccessTokenCompleted(object sender, doLoginWithAccessTokenCompletedEventArgs e)
         {
             doLoginWithAccessTokenCompletedEventHandler handler = this._doLoginWithAccessTokenCompleted;
             if ((handler != null))
             {
-                handler.Invoke(value0, value1);
+                handler.Invoke(sender, e);
             }
         }
 
@@ -132,12 +132,12 @@ namespace pl_allegrowebapi {
         }
 
         [SpecialName]
-        protected void raise_doMyAccount2Completed(object value0, doMyAccount2CompletedEventArgs value1)
+        protected void raise_doMyAccount2Completed(object sender, doMyAccount2CompletedEventArgs e)
         {
             doMyAccount2CompletedEventHandler handler = this._doMyAccount2Completed;
             if ((handler != null))
             {
-                handler.Invoke(value0, value1);
+                handler.Invoke(sender, e);
             }
         }
 
@@ -156,12 +156,12 @@ namespace pl_allegrowebapi {
         }
 
         [SpecialName]
-        protected void raise_doMyAccountItemsCountCompleted(object value0, doMyAccountItemsCountCompletedEventArgs value1)
+        protected void raise_doMyAccountItemsCountCompleted(object sender, doMyAccountItemsCountCompletedEventArgs e)
         {
             doMyAccountItemsCountCompletedEventHandler handler = this._doMyAccountItemsCountCompleted;
             if ((handler != null))
             {
-                handler.Invoke(value0, value1);
+                handler.Invoke(sender, e);
             }
         }
 
@@ -180,12 +180,12 @@ namespace pl_allegrowebapi {
         }
 
         [SpecialName]
-        protected void raise_doMyBillingCompleted(object value0, doMyBillingCompletedEventArgs value1)
+        protected void raise_doMyBillingCompleted(object sender, doMyBillingCompletedEventArgs e)
         {
             doMyBillingCompletedEventHandler handler = this._doMyBillingCompleted;
             if ((handler != null))
             {
-                handler.Invoke(value0, value1);
+                handler.Invoke(sender, e);
             }
         }
 
@@ -204,12 +204,12 @@ namespace pl_allegrowebapi {
         }
 
         [SpecialName]
-        protected void raise_doMyBillingItemCompleted(object value0, doMyBillingItemCompletedEventArgs value1)
+        protected void raise_doMyBillingItemCompleted(object sender, doMyBillingItemCompletedEventArgs e)
         {
             doMyBillingItemCompletedEventHandler handler = this._doMyBillingItemCompleted;
             if ((handler != null))
             {
-                handler.Invoke(value0, value1);
+                handler.Invoke(sender, e);
             }
         }
 
@@ -228,12 +228,12 @@ namespace pl_allegrowebapi {
         }
 
         [SpecialName]
-        protected void raise_doMyContactCompleted(object value0, doMyContactCompletedEventArgs value1)
+        protected void raise_doMyContactCompleted(object sender, doMyContactCompletedEventArgs e)
         {
             doMyContactCompletedEventHandler handler = this._doMyContactCompleted;
             if ((handler != null))
             {
-                handler.Invoke(value0, value1);
+                handler.Invoke(sender, e);
             }
         }
 
@@ -256,12 +256,12 @@ namespace pl_allegrowebapi {
         }
 
         [SpecialName]
-        protected void raise_doNewAuctionExtCompleted(object value0, doNewAuctionExtCompletedEventArgs value1)
+        protected void raise_doNewAuctionExtCompleted(object sender, doNewAuctionExtCompletedEventArgs e)
         {
             doNewAuctionExtCompletedEventHandler handler = this._doNewAuctionExtCompleted;
             if ((handler != null))
             {
-                handler.Invoke(value0, value1);
+                handler.Invoke(sender, e);
             }
         }
 
@@ -280,12 +280,12 @@ namespace pl_allegrowebapi {
         }
 
         [SpecialName]
-        protected void raise_doQueryAllSysStatusCompleted(object value0, doQueryAllSysStatusCompletedEventArgs value1)
+        protected void raise_doQueryAllSysStatusCompleted(object sender, doQueryAllSysStatusCompletedEventArgs e)
         {
             doQueryAllSysStatusCompletedEventHandler handler = this._doQueryAllSysStatusCompleted;
             if ((handler != null))
             {
-                handler.Invoke(value0, value1);
+                handler.Invoke(sender, e);
             }
         }
 
@@ -304,12 +304,12 @@ namespace pl_allegrowebapi {
         }
 
         [SpecialName]
-        protected void raise_doQuerySysStatusCompleted(object value0, doQuerySysStatusCompletedEventArgs value1)
+        protected void raise_doQuerySysStatusCompleted(object sender, doQuerySysStatusCompletedEventArgs e)
         {
             doQuerySysStatusCompletedEventHandler handler = this._doQuerySysStatusCompleted;
             if ((handler != null))
             {
-                handler.Invoke(value0, value1);
+                handler.Invoke(sender, e);
             }
         }
 
@@ -328,12 +328,12 @@ namespace pl_allegrowebapi {
         }
 
         [SpecialName]
-        protected void raise_doRemoveFromBlackListCompleted(object value0, doRemoveFromBlackListCompletedEventArgs value1)
+        protected void raise_doRemoveFromBlackListCompleted(object sender, doRemoveFromBlackListCompletedEventArgs e)
         {
             doRemoveFromBlackListCompletedEventHandler handler = this._doRemoveFromBlackListCompleted;
             if ((handler != null))
             {
-                handler.Invoke(value0, value1);
+                handler.Invoke(sender, e);
             }
         }
 
@@ -352,12 +352,12 @@ namespace pl_allegrowebapi {
         }
 
         [SpecialName]
-        protected void raise_doRemoveItemTemplatesCompleted(object value0, doRemoveItemTemplatesCompletedEventArgs value1)
+        protected void raise_doRemoveItemTemplatesCompleted(object sender, doRemoveItemTemplatesCompletedEventArgs e)
         {
             doRemoveItemTemplatesCompletedEventHandler handler = this._doRemoveItemTemplatesCompleted;
             if ((handler != null))
             {
-                handler.Invoke(value0, value1);
+                handler.Invoke(sender, e);
             }
         }
 
@@ -376,12 +376,12 @@ namespace pl_allegrowebapi {
         }
 
         [SpecialName]
-        protected void raise_doRequestCancelBidCompleted(object value0, doRequestCancelBidCompletedEventArgs value1)
+        protected void raise_doRequestCancelBidCompleted(object sender, doRequestCancelBidCompletedEventArgs e)
         {
             doRequestCancelBidCompletedEventHandler handler = this._doRequestCancelBidCompleted;
             if ((handler != null))
             {
-                handler.Invoke(value0, value1);
+                handler.Invoke(sender, e);
             }
         }
 
@@ -400,12 +400,12 @@ namespace pl_allegrowebapi {
         }
 
         [SpecialName]
-        protected void raise_doRequestPayoutCompleted(object value0, doRequestPayoutCompletedEventArgs value1)
+        protected void raise_doRequestPayoutCompleted(object sender, doRequestPayoutCompletedEventArgs e)
         {
             doRequestPayoutCompletedEventHandler handler = this._doRequestPayoutCompleted;
             if ((handler != null))
             {
-                handler.Invoke(value0, value1);
+                handler.Invoke(sender, e);
             }
         }
 
@@ -424,12 +424,12 @@ namespace pl_allegrowebapi {
         }
 
         [SpecialName]
-        protected void raise_doRequestSurchargeCompleted(object value0, doRequestSurchargeCompletedEventArgs value1)
+        protected void raise_doRequestSurchargeCompleted(object sender, doRequestSurchargeCompletedEventArgs e)
         {
             doRequestSurchargeCompletedEventHandler handler = this._doRequestSurchargeCompleted;
             if ((handler != null))
             {
-                handler.Invoke(value0, value1);
+                handler.Invoke(sender, e);
             }
         }
 
@@ -448,12 +448,12 @@ namespace pl_allegrowebapi {
         }
 
         [SpecialName]
-        protected void raise_doSellSomeAgainCompleted(object value0, doSellSomeAgainCompletedEventArgs value1)
+        protected void raise_doSellSomeAgainCompleted(object sender, doSellSomeAgainCompletedEventArgs e)
         {
             doSellSomeAgainCompletedEventHandler handler = this._doSellSomeAgainCompleted;
             if ((handler != null))
             {
-                handler.Invoke(value0, value1);
+                handler.Invoke(sender, e);
             }
         }
 
@@ -472,12 +472,12 @@ namespace pl_allegrowebapi {
         }
 
         [SpecialName]
-        protected void raise_doSellSomeAgainInShopCompleted(object value0, doSellSomeAgainInShopCompletedEventArgs value1)
+        protected void raise_doSellSomeAgainInShopCompleted(object sender, doSellSomeAgainInShopCompletedEventArgs e)
         {
             doSellSomeAgainInShopCompletedEventHandler handler = this._doSellSomeAgainInShopCompleted;
             if ((handler != null))
             {
-                handler.Invoke(value0, value1);
+                handler.Invoke(sender, e);
             }
         }
 
@@ -500,12 +500,12 @@ namespace pl_allegrowebapi {
         }
 
         [SpecialName]
-        protected void raise_doSendEmailToUserCompleted(object value0, doSendEmailToUserCompletedEventArgs value1)
+        protected void raise_doSendEmailToUserCompleted(object sender, doSendEmailToUserCompletedEventArgs e)
         {
             doSendEmailToUserCompletedEventHandler handler = this._doSendEmailToUserCompleted;
             if ((handler != null))
             {
-                handler.Invoke(value0, value1);
+                handler.Invoke(sender, e);
             }
         }
 
@@ -524,12 +524,12 @@ namespace pl_allegrowebapi {
         }
 
         [SpecialName]
-        protected void raise_doSendPostBuyFormCompleted(object value0, doSendPostBuyFormCompletedEventArgs value1)
+        protected void raise_doSendPostBuyFormCompleted(object sender, doSendPostBuyFormCompletedEventArgs e)
         {
             doSendPostBuyFormCompletedEventHandler handler = this._doSendPostBuyFormCompleted;
             if ((handler != null))
             {
-                handler.Invoke(value0, value1);
+                handler.Invoke(sender, e);
             }
         }
 
@@ -548,12 +548,12 @@ namespace pl_allegrowebapi {
         }
 
         [SpecialName]
-        protected void raise_doSendRefundFormCompleted(object value0, doSendRefundFormCompletedEventArgs value1)
+        protected void raise_doSendRefundFormCompleted(object sender, doSendRefundFormCompletedEventArgs e)
         {
             doSendRefundFormCompletedEventHandler handler = this._doSendRefundFormCompleted;
             if ((handler != null))
             {
-                handler.Invoke(value0, value1);
+                handler.Invoke(sender, e);
             }
         }
 
@@ -572,12 +572,12 @@ namespace pl_allegrowebapi {
         }
 
         [SpecialName]
-        protected void raise_doSetFreeDeliveryAmountCompleted(object value0, doSetFreeDeliveryAmountCompletedEventArgs value1)
+        protected void raise_doSetFreeDeliveryAmountCompleted(object sender, doSetFreeDeliveryAmountCompletedEventArgs e)
         {
             doSetFreeDeliveryAmountCompletedEventHandler handler = this._doSetFreeDeliveryAmountCompleted;
             if ((handler != null))
             {
-                handler.Invoke(value0, value1);
+                handler.Invoke(sender, e);
             }
         }
 
@@ -596,12 +596,12 @@ namespace pl_allegrowebapi {
         }
 
         [SpecialName]
-        protected void raise_doSetShipmentPriceTypeCompleted(object value0, doSetShipmentPriceTypeCompletedEventArgs value1)
+        protected void raise_doSetShipmentPriceTypeCompleted(object sender, doSetShipmentPriceTypeCompletedEventArgs e)
         {
             doSetShipmentPriceTypeCompletedEventHandler handler = this._doSetShipmentPriceTypeCompleted;
             if ((handler != null))
             {
-                handler.Invoke(value0, value1);
+                handler.Invoke(sender, e);
             }
         }
 
@@ -620,12 +620,12 @@ namespace pl_allegrowebapi {
         }
 
         [SpecialName]
-        protected void raise_doSetUserLicenceDateCompleted(object value0, doSetUserLicenceDateCompletedEventArgs value1)
+        protected void raise_doSetUserLicenceDateCompleted(object sender, doSetUserLicenceDateCompletedEventArgs e)
         {
             doSetUserLicenceDateCompletedEventHandler handler = this._doSetUserLicenceDateCompleted;
             if ((handler != null))
             {
-                handler.Invoke(value0, value1);
+                handler.Invoke(sender, e);
             }
         }
 
@@ -644,12 +644,12 @@ namespace pl_allegrowebapi {
         }
 
         [SpecialName]
-        protected void raise_doShowItemInfoExtCompleted(object value0, doShowItemInfoExtCompletedEventArgs value1)
+        protected void raise_doShowItemInfoExtCompleted(object sender, doShowItemInfoExtCompletedEventArgs e)
         {
             doShowItemInfoExtCompletedEventHandler handler = this._doShowItemInfoExtCompleted;
             if ((handler != null))
             {
-                handler.Invoke(value0, value1);
+                handler.Invoke(sender, e);
             }
         }
 
@@ -668,12 +668,12 @@ namespace pl_allegrowebapi {
         }
 
         [SpecialName]
-        protected void raise_doShowUserCompleted(object value0, doShowUserCompletedEventArgs value1)
+        protected void raise_doShowUserCompleted(object sender, doShowUserCompletedEventArgs e)
         {
             doShowUserCompletedEventHandler handler = this._doShowUserCompleted;
             if ((handler != null))
             {
-                handler.Invoke(value0, value1);
+                handler.Invoke(sender, e);
             }
         }
 
@@ -692,12 +692,12 @@ namespace pl_allegrowebapi {
         }
 
         [SpecialName]
-        protected void raise_doVerifyItemCompleted(object value0, doVerifyItemCompletedEventArgs value1)
+        protected void raise_doVerifyItemCompleted(object sender, doVerifyItemCompletedEventArgs e)
         {
             doVerifyItemCompletedEventHandler handler = this._doVerifyItemCompleted;
             if ((handler != null))
             {
-                handler.Invoke(value0, value1);
+                handler.Invoke(sender, e);
             }
         }
 
