@@ -95,18 +95,18 @@ namespace AllePomocnik2
 		/// </summary>
 		public RALVORIA_CollectionPresentation_Control_Params(IContainer container)
 		{
-			bool flag = false;
+			bool Initialized = false;
 			try
 			{
 				// The control is added to the container before its children are built, so on
 				// failure the container still holds a reference to the disposed control.
 				container.Add(this);
 				InitializeComponent();
-				flag = true;
+				Initialized = true;
 			}
 			finally
 			{
-				if (!flag)
+				if (!Initialized)
 				{
 					base.Dispose(true);
 				}
@@ -115,15 +115,15 @@ namespace AllePomocnik2
 
 		public RALVORIA_CollectionPresentation_Control_Params()
 		{
-			bool flag = false;
+			bool Initialized = false;
 			try
 			{
 				InitializeComponent();
-				flag = true;
+				Initialized = true;
 			}
 			finally
 			{
-				if (!flag)
+				if (!Initialized)
 				{
 					base.Dispose(true);
 				}
@@ -184,79 +184,79 @@ namespace AllePomocnik2
 			// disables every control when given null.
 			if (Params != null)
 			{
-				string str = Params.RALVORIA_CollectionPresentation_Thumbnail_BorderColor_value;
+				string BorderColor = Params.RALVORIA_CollectionPresentation_Thumbnail_BorderColor_value;
 				// A null value leaves the control as it is, so a partly filled Params keeps the
 				// previous or designer values for the missing fields instead of clearing them.
-				if (str != null)
+				if (BorderColor != null)
 				{
-					TemplateParam_CollectionPresentation_Thumbnail_BorderColor_value.Text = str;
+					TemplateParam_CollectionPresentation_Thumbnail_BorderColor_value.Text = BorderColor;
 				}
-				string str1 = Params.RALVORIA_CollectionPresentation_Thumbnail_BorderSize_value;
-				if (str1 != null)
+				string BorderSize = Params.RALVORIA_CollectionPresentation_Thumbnail_BorderSize_value;
+				if (BorderSize != null)
 				{
 					// The last argument is passed as true for every numeric field loaded here; the
 					// text may carry a unit such as "px" that GC_SafeSetValue has to accept.
-					Module1.GC_SafeSetValue(TemplateParam_CollectionPresentation_Thumbnail_BorderSize_value, str1, true);
+					Module1.GC_SafeSetValue(TemplateParam_CollectionPresentation_Thumbnail_BorderSize_value, BorderSize, true);
 				}
-				string str2 = Params.RALVORIA_CollectionPresentation_Thumbnail_BorderRound_value;
-				if (str2 != null)
+				string BorderRound = Params.RALVORIA_CollectionPresentation_Thumbnail_BorderRound_value;
+				if (BorderRound != null)
 				{
-					Module1.GC_SafeSetValue(TemplateParam_CollectionPresentation_Thumbnail_BorderRound_value, str2, true);
+					Module1.GC_SafeSetValue(TemplateParam_CollectionPresentation_Thumbnail_BorderRound_value, BorderRound, true);
 				}
-				string str3 = Params.RALVORIA_CollectionPresentation_Thumbnail_Shadow_value;
-				if (str3 != null)
+				string Shadow = Params.RALVORIA_CollectionPresentation_Thumbnail_Shadow_value;
+				if (Shadow != null)
 				{
-					TemplateParam_CollectionPresentation_Thumbnail_Shadow_value.Text = str3;
+					TemplateParam_CollectionPresentation_Thumbnail_Shadow_value.Text = Shadow;
 				}
-				string str4 = Params.RALVORIA_CollectionPresentation_Thumbnail_Scale_value;
-				if (str4 != null)
+				string Scale = Params.RALVORIA_CollectionPresentation_Thumbnail_Scale_value;
+				if (Scale != null)
 				{
-					Module1.GC_SafeSetValue(TemplateParam_CollectionPresentation_Thumbnail_Scale_value, str4, true);
+					Module1.GC_SafeSetValue(TemplateParam_CollectionPresentation_Thumbnail_Scale_value, Scale, true);
 				}
-				string str5 = Params.RALVORIA_CollectionPresentation_Thumbnail_Rotate_value;
-				if (str5 != null)
+				string Rotate = Params.RALVORIA_CollectionPresentation_Thumbnail_Rotate_value;
+				if (Rotate != null)
 				{
-					Module1.GC_SafeSetValue(TemplateParam_CollectionPresentation_Thumbnail_Rotate_value, str5, true);
+					Module1.GC_SafeSetValue(TemplateParam_CollectionPresentation_Thumbnail_Rotate_value, Rotate, true);
 				}
-				string str6 = Params.RALVORIA_CollectionPresentation_Thumbnail_Opacity_value;
-				if (str6 != null)
+				string Opacity = Params.RALVORIA_CollectionPresentation_Thumbnail_Opacity_value;
+				if (Opacity != null)
 				{
-					Module1.GC_SafeSetValue(TemplateParam_CollectionPresentation_Thumbnail_Opacity_value, str6, true);
+					Module1.GC_SafeSetValue(TemplateParam_CollectionPresentation_Thumbnail_Opacity_value, Opacity, true);
 				}
-				string str7 = Params.RALVORIA_CollectionPresentation_Thumbnail_hover_BorderColor_value;
-				if (str7 != null)
+				string HoverBorderColor = Params.RALVORIA_CollectionPresentation_Thumbnail_hover_BorderColor_value;
+				if (HoverBorderColor != null)
 				{
-					TemplateParam_CollectionPresentation_Thumbnail_hover_BorderColor_value.Text = str7;
+					TemplateParam_CollectionPresentation_Thumbnail_hover_BorderColor_value.Text = HoverBorderColor;
 				}
-				string str8 = Params.RALVORIA_CollectionPresentation_Thumbnail_hover_BorderSize_value;
-				if (str8 != null)
+				string HoverBorderSize = Params.RALVORIA_CollectionPresentation_Thumbnail_hover_BorderSize_value;
+				if (HoverBorderSize != null)
 				{
-					Module1.GC_SafeSetValue(TemplateParam_CollectionPresentation_Thumbnail_hover_BorderSize_value, str8, true);
+					Module1.GC_SafeSetValue(TemplateParam_CollectionPresentation_Thumbnail_hover_BorderSize_value, HoverBorderSize, true);
 				}
-				string str9 = Params.RALVORIA_CollectionPresentation_Thumbnail_hover_BorderRound_value;
-				if (str9 != null)
+				string HoverBorderRound = Params.RALVORIA_CollectionPresentation_Thumbnail_hover_BorderRound_value;
+				if (HoverBorderRound != null)
 				{
-					Module1.GC_SafeSetValue(TemplateParam_CollectionPresentation_Thumbnail_hover_BorderRound_value, str9, true);
+					Module1.GC_SafeSetValue(TemplateParam_CollectionPresentation_Thumbnail_hover_BorderRound_value, HoverBorderRound, true);
 				}
-				string str10 = Params.RALVORIA_CollectionPresentation_Thumbnail_hover_Shadow_value;
-				if (str10 != null)
+				string HoverShadow = Params.RALVORIA_CollectionPresentation_Thumbnail_hover_Shadow_value;
+				if (HoverShadow != null)
 				{
-					TemplateParam_CollectionPresentation_Thumbnail_hover_Shadow_value.Text = str10;
+					TemplateParam_CollectionPresentation_Thumbnail_hover_Shadow_value.Text = HoverShadow;
 				}
-				string str11 = Params.RALVORIA_CollectionPresentation_Thumbnail_hover_Scale_value;
-				if (str11 != null)
+				string HoverScale = Params.RALVORIA_CollectionPresentation_Thumbnail_hover_Scale_value;
+				if (HoverScale != null)
 				{
-					Module1.GC_SafeSetValue(TemplateParam_CollectionPresentation_Thumbnail_hover_Scale_value, str11, true);
+					Module1.GC_SafeSetValue(TemplateParam_CollectionPresentation_Thumbnail_hover_Scale_value, HoverScale, true);
 				}
-				string str12 = Params.RALVORIA_CollectionPresentation_Thumbnail_hover_Rotate_value;
-				if (str12 != null)
+				string HoverRotate = Params.RALVORIA_CollectionPresentation_Thumbnail_hover_Rotate_value;
+				if (HoverRotate != null)
 				{
-					Module1.GC_SafeSetValue(TemplateParam_CollectionPresentation_Thumbnail_hover_Rotate_value, str12, true);
+					Module1.GC_SafeSetValue(TemplateParam_CollectionPresentation_Thumbnail_hover_Rotate_value, HoverRotate, true);
 				}
-				string str13 = Params.RALVORIA_CollectionPresentation_Thumbnail_hover_Opacity_value;
-				if (str13 != null)
+				string HoverOpacity = Params.RALVORIA_CollectionPresentation_Thumbnail_hover_Opacity_value;
+				if (HoverOpacity != null)
 				{
-					Module1.GC_SafeSetValue(TemplateParam_CollectionPresentation_Thumbnail_hover_Opacity_value, str13, true);
+					Module1.GC_SafeSetValue(TemplateParam_CollectionPresentation_Thumbnail_hover_Opacity_value, HoverOpacity, true);
 				}
 			}
 		}
@@ -395,11 +395,11 @@ namespace AllePomocnik2
 			this.flowLayoutPanel1.Controls.Add(this.groupBox8);
 			this.flowLayoutPanel1.Controls.Add(this.groupBox6);
 			this.flowLayoutPanel1.FlowDirection = FlowDirection.TopDown;
-			Point point = new Point(3, 3);
-			this.flowLayoutPanel1.Location = point;
+			Point PanelLocation = new Point(3, 3);
+			this.flowLayoutPanel1.Location = PanelLocation;
 			this.flowLayoutPanel1.Name = "flowLayoutPanel1";
-			Size size = new Size(656, 392);
-			this.flowLayoutPanel1.Size = size;
+			Size PanelSize = new Size(656, 392);
+			this.flowLayoutPanel1.Size = PanelSize;
 			this.flowLayoutPanel1.TabIndex = 12;
 			this.groupBox8.Controls.Add(this.groupBox5);
 			this.groupBox8.Controls.Add(this.groupBox9);
@@ -409,11 +409,11 @@ namespace AllePomocnik2
 			this.groupBox8.Controls.Add(this.label23);
 			this.groupBox8.Controls.Add(this.label24);
 			this.groupBox8.Controls.Add(this.label25);
-			Point point1 = new Point(3, 3);
-			this.groupBox8.Location = point1;
+			Point EffectsGroupLocation = new Point(3, 3);
+			this.groupBox8.Location = EffectsGroupLocation;
 			this.groupBox8.Name = "groupBox8";
-			Size size1 = new Size(640, 190);
-			this.groupBox8.Size = size1;
+			Size EffectsGroupSize = new Size(640, 190);
+			this.groupBox8.Size = EffectsGroupSize;
 			this.groupBox8.TabIndex = 11;
 			this.groupBox8.TabStop = false;
 			this.groupBox8.Text = "Efekty miniaturki";
@@ -423,77 +423,77 @@ namespace AllePomocnik2
 			this.groupBox5.Controls.Add(this.label12);
 			this.groupBox5.Controls.Add(this.label8);
 			this.groupBox5.Controls.Add(this.label1);
-			Point point2 = new Point(20, 115);
-			this.groupBox5.Location = point2;
+			Point BorderGroupLocation = new Point(20, 115);
+			this.groupBox5.Location = BorderGroupLocation;
 			this.groupBox5.Name = "groupBox5";
-			Size size2 = new Size(600, 55);
-			this.groupBox5.Size = size2;
+			Size BorderGroupSize = new Size(600, 55);
+			this.groupBox5.Size = BorderGroupSize;
 			this.groupBox5.TabIndex = 11;
 			this.groupBox5.TabStop = false;
 			this.groupBox5.Text = "Obramowanie";
 			this.TemplateParam_CollectionPresentation_Thumbnail_BorderColor_value.AutoScroll = true;
 			this.TemplateParam_CollectionPresentation_Thumbnail_BorderColor_value.AutoSize = true;
-			Color color = Color.FromArgb(255, 0, 0);
-			this.TemplateParam_CollectionPresentation_Thumbnail_BorderColor_value.ColorValue = color;
-			Point point3 = new Point(268, 14);
-			this.TemplateParam_CollectionPresentation_Thumbnail_BorderColor_value.Location = point3;
+			Color BorderColorValue = Color.FromArgb(255, 0, 0);
+			this.TemplateParam_CollectionPresentation_Thumbnail_BorderColor_value.ColorValue = BorderColorValue;
+			Point BorderColorLocation = new Point(268, 14);
+			this.TemplateParam_CollectionPresentation_Thumbnail_BorderColor_value.Location = BorderColorLocation;
 			this.TemplateParam_CollectionPresentation_Thumbnail_BorderColor_value.Name = "TemplateParam_CollectionPresentation_Thumbnail_BorderColor_value";
 			this.TemplateParam_CollectionPresentation_Thumbnail_BorderColor_value.Show_RGB_Control = false;
-			Size size3 = new Size(251, 29);
-			this.TemplateParam_CollectionPresentation_Thumbnail_BorderColor_value.Size = size3;
+			Size BorderColorSize = new Size(251, 29);
+			this.TemplateParam_CollectionPresentation_Thumbnail_BorderColor_value.Size = BorderColorSize;
 			this.TemplateParam_CollectionPresentation_Thumbnail_BorderColor_value.TabIndex = 3;
 			this.TemplateParam_CollectionPresentation_Thumbnail_BorderColor_value.Transparency = false;
 			this.TemplateParam_CollectionPresentation_Thumbnail_BorderColor_value.ColorChanged += new EventHandler(this.Param_Value_Changed);
 			this.TemplateParam_CollectionPresentation_Thumbnail_BorderRound_value.Enabled = false;
-			Point point4 = new Point(187, 19);
-			this.TemplateParam_CollectionPresentation_Thumbnail_BorderRound_value.Location = point4;
+			Point BorderRoundLocation = new Point(187, 19);
+			this.TemplateParam_CollectionPresentation_Thumbnail_BorderRound_value.Location = BorderRoundLocation;
 			this.TemplateParam_CollectionPresentation_Thumbnail_BorderRound_value.Name = "TemplateParam_CollectionPresentation_Thumbnail_BorderRound_value";
-			Size size4 = new Size(35, 20);
-			this.TemplateParam_CollectionPresentation_Thumbnail_BorderRound_value.Size = size4;
+			Size BorderRoundSize = new Size(35, 20);
+			this.TemplateParam_CollectionPresentation_Thumbnail_BorderRound_value.Size = BorderRoundSize;
 			this.TemplateParam_CollectionPresentation_Thumbnail_BorderRound_value.TabIndex = 2;
-			decimal num = new decimal(new Int32[] { 1, 0, 0, 0 });
-			this.TemplateParam_CollectionPresentation_Thumbnail_BorderRound_value.Value = num;
+			decimal BorderRoundValue = new decimal(new Int32[] { 1, 0, 0, 0 });
+			this.TemplateParam_CollectionPresentation_Thumbnail_BorderRound_value.Value = BorderRoundValue;
 			this.TemplateParam_CollectionPresentation_Thumbnail_BorderRound_value.ValueChanged += new EventHandler(this.Param_Value_Changed);
 			this.TemplateParam_CollectionPresentation_Thumbnail_BorderSize_value.Enabled = false;
-			Point point5 = new Point(68, 19);
-			this.TemplateParam_CollectionPresentation_Thumbnail_BorderSize_value.Location = point5;
+			Point BorderSizeLocation = new Point(68, 19);
+			this.TemplateParam_CollectionPresentation_Thumbnail_BorderSize_value.Location = BorderSizeLocation;
 			this.TemplateParam_CollectionPresentation_Thumbnail_BorderSize_value.Name = "TemplateParam_CollectionPresentation_Thumbnail_BorderSize_value";
-			Size size5 = new Size(35, 20);
-			this.TemplateParam_CollectionPresentation_Thumbnail_BorderSize_value.Size = size5;
+			Size BorderSizeFieldSize = new Size(35, 20);
+			this.TemplateParam_CollectionPresentation_Thumbnail_BorderSize_value.Size = BorderSizeFieldSize;
 			this.TemplateParam_CollectionPresentation_Thumbnail_BorderSize_value.TabIndex = 2;
-			decimal num1 = new decimal(new Int32[] { 1, 0, 0, 0 });
-			this.TemplateParam_CollectionPresentation_Thumbnail_BorderSize_value.Value = num1;
+			decimal BorderSizeValue = new decimal(new Int32[] { 1, 0, 0, 0 });
+			this.TemplateParam_CollectionPresentation_Thumbnail_BorderSize_value.Value = BorderSizeValue;
 			this.TemplateParam_CollectionPresentation_Thumbnail_BorderSize_value.ValueChanged += new EventHandler(this.Param_Value_Changed);
 			this.label12.AutoSize = true;
-			Point point6 = new Point(228, 21);
-			this.label12.Location = point6;
+			Point BorderColorLabelLocation = new Point(228, 21);
+			this.label12.Location = BorderColorLabelLocation;
 			this.label12.Name = "label12";
-			Size size6 = new Size(34, 13);
-			this.label12.Size = size6;
+			Size BorderColorLabelSize = new Size(34, 13);
+			this.label12.Size = BorderColorLabelSize;
 			this.label12.TabIndex = 0;
 			this.label12.Text = "Kolor:";
 			this.label8.AutoSize = true;
-			Point point7 = new Point(109, 21);
-			this.label8.Location = point7;
+			Point BorderRoundLabelLocation = new Point(109, 21);
+			this.label8.Location = BorderRoundLabelLocation;
 			this.label8.Name = "label8";
-			Size size7 = new Size(72, 13);
-			this.label8.Size = size7;
+			Size BorderRoundLabelSize = new Size(72, 13);
+			this.label8.Size = BorderRoundLabelSize;
 			this.label8.TabIndex = 0;
 			this.label8.Text = "Zaokrąglenie:";
 			this.label1.AutoSize = true;
-			Point point8 = new Point(11, 21);
-			this.label1.Location = point8;
+			Point BorderSizeLabelLocation = new Point(11, 21);
+			this.label1.Location = BorderSizeLabelLocation;
 			this.label1.Name = "label1";
-			Size size8 = new Size(48, 13);
-			this.label1.Size = size8;
+			Size BorderSizeLabelSize = new Size(48, 13);
+			this.label1.Size = BorderSizeLabelSize;
 			this.label1.TabIndex = 0;
 			this.label1.Text = "Rozmiar:";
 			this.groupBox9.Controls.Add(this.TemplateParam_CollectionPresentation_Thumbnail_Shadow_value);
-			Point point9 = new Point(20, 54);
-			this.groupBox9.Location = point9;
+			Point ShadowGroupLocation = new Point(20, 54);
+			this.groupBox9.Location = ShadowGroupLocation;
 			this.groupBox9.Name = "groupBox9";
-			Size size9 = new Size(600, 55);
-			this.groupBox9.Size = size9;
+			Size ShadowGroupSize = new Size(600, 55);
+			this.groupBox9.Size = ShadowGroupSize;
 			this.groupBox9.TabIndex = 12;
 			this.groupBox9.TabStop = false;
 			this.groupBox9.Text = "Cień";
@@ -501,99 +501,99 @@ namespace AllePomocnik2
 			this.TemplateParam_CollectionPresentation_Thumbnail_Shadow_value.AutoSize = true;
 			this.TemplateParam_CollectionPresentation_Thumbnail_Shadow_value.Controls.Add(this.Control_Color);
 			this.TemplateParam_CollectionPresentation_Thumbnail_Shadow_value.Controls.Add(this.ralvoRia_Control_Color1);
-			Point point10 = new Point(6, 19);
-			this.TemplateParam_CollectionPresentation_Thumbnail_Shadow_value.Location = point10;
+			Point ShadowLocation = new Point(6, 19);
+			this.TemplateParam_CollectionPresentation_Thumbnail_Shadow_value.Location = ShadowLocation;
 			this.TemplateParam_CollectionPresentation_Thumbnail_Shadow_value.Name = "TemplateParam_CollectionPresentation_Thumbnail_Shadow_value";
-			Size size10 = new Size(587, 32);
-			this.TemplateParam_CollectionPresentation_Thumbnail_Shadow_value.Size = size10;
+			Size ShadowSize = new Size(587, 32);
+			this.TemplateParam_CollectionPresentation_Thumbnail_Shadow_value.Size = ShadowSize;
 			this.TemplateParam_CollectionPresentation_Thumbnail_Shadow_value.TabIndex = 9;
 			this.TemplateParam_CollectionPresentation_Thumbnail_Shadow_value.ValueChanged += new EventHandler(this.Param_Value_Changed);
 			this.Control_Color.AutoScroll = true;
 			this.Control_Color.AutoSize = true;
-			Color black = Color.Black;
-			this.Control_Color.ColorValue = black;
-			Point point11 = new Point(341, 0);
-			this.Control_Color.Location = point11;
+			Color ShadowColorValue = Color.Black;
+			this.Control_Color.ColorValue = ShadowColorValue;
+			Point ShadowColorLocation = new Point(341, 0);
+			this.Control_Color.Location = ShadowColorLocation;
 			this.Control_Color.Name = "Control_Color";
 			this.Control_Color.Show_RGB_Control = false;
-			Size size11 = new Size(242, 29);
-			this.Control_Color.Size = size11;
+			Size ShadowColorSize = new Size(242, 29);
+			this.Control_Color.Size = ShadowColorSize;
 			this.Control_Color.TabIndex = 8;
 			this.Control_Color.Transparency = false;
 			this.ralvoRia_Control_Color1.AutoScroll = true;
 			this.ralvoRia_Control_Color1.AutoSize = true;
-			Color color1 = Color.Black;
-			this.ralvoRia_Control_Color1.ColorValue = color1;
-			Point point12 = new Point(341, 0);
-			this.ralvoRia_Control_Color1.Location = point12;
+			Color SecondShadowColorValue = Color.Black;
+			this.ralvoRia_Control_Color1.ColorValue = SecondShadowColorValue;
+			Point SecondShadowColorLocation = new Point(341, 0);
+			this.ralvoRia_Control_Color1.Location = SecondShadowColorLocation;
 			this.ralvoRia_Control_Color1.Name = "ralvoRia_Control_Color1";
 			this.ralvoRia_Control_Color1.Show_RGB_Control = false;
-			Size size12 = new Size(242, 29);
-			this.ralvoRia_Control_Color1.Size = size12;
+			Size SecondShadowColorSize = new Size(242, 29);
+			this.ralvoRia_Control_Color1.Size = SecondShadowColorSize;
 			this.ralvoRia_Control_Color1.TabIndex = 8;
 			this.ralvoRia_Control_Color1.Transparency = false;
 			this.TemplateParam_CollectionPresentation_Thumbnail_Opacity_value.DecimalPlaces = 2;
 			this.TemplateParam_CollectionPresentation_Thumbnail_Opacity_value.Enabled = false;
-			decimal num2 = new decimal(new Int32[] { 1, 0, 0, 65536 });
-			this.TemplateParam_CollectionPresentation_Thumbnail_Opacity_value.Increment = num2;
-			Point point13 = new Point(328, 28);
-			this.TemplateParam_CollectionPresentation_Thumbnail_Opacity_value.Location = point13;
-			decimal num3 = new decimal(new Int32[] { 1, 0, 0, 0 });
-			this.TemplateParam_CollectionPresentation_Thumbnail_Opacity_value.Maximum = num3;
+			decimal OpacityIncrement = new decimal(new Int32[] { 1, 0, 0, 65536 });
+			this.TemplateParam_CollectionPresentation_Thumbnail_Opacity_value.Increment = OpacityIncrement;
+			Point OpacityLocation = new Point(328, 28);
+			this.TemplateParam_CollectionPresentation_Thumbnail_Opacity_value.Location = OpacityLocation;
+			decimal OpacityMaximum = new decimal(new Int32[] { 1, 0, 0, 0 });
+			this.TemplateParam_CollectionPresentation_Thumbnail_Opacity_value.Maximum = OpacityMaximum;
 			this.TemplateParam_CollectionPresentation_Thumbnail_Opacity_value.Name = "TemplateParam_CollectionPresentation_Thumbnail_Opacity_value";
-			Size size13 = new Size(49, 20);
-			this.TemplateParam_CollectionPresentation_Thumbnail_Opacity_value.Size = size13;
+			Size OpacitySize = new Size(49, 20);
+			this.TemplateParam_CollectionPresentation_Thumbnail_Opacity_value.Size = OpacitySize;
 			this.TemplateParam_CollectionPresentation_Thumbnail_Opacity_value.TabIndex = 2;
-			decimal num4 = new decimal(new Int32[] { 1, 0, 0, 0 });
-			this.TemplateParam_CollectionPresentation_Thumbnail_Opacity_value.Value = num4;
+			decimal OpacityValue = new decimal(new Int32[] { 1, 0, 0, 0 });
+			this.TemplateParam_CollectionPresentation_Thumbnail_Opacity_value.Value = OpacityValue;
 			this.TemplateParam_CollectionPresentation_Thumbnail_Opacity_value.ValueChanged += new EventHandler(this.Param_Value_Changed);
 			this.TemplateParam_CollectionPresentation_Thumbnail_Rotate_value.Enabled = false;
-			Point point14 = new Point(175, 28);
-			this.TemplateParam_CollectionPresentation_Thumbnail_Rotate_value.Location = point14;
-			decimal num5 = new decimal(new Int32[] { 3600, 0, 0, 0 });
-			this.TemplateParam_CollectionPresentation_Thumbnail_Rotate_value.Maximum = num5;
+			Point RotateLocation = new Point(175, 28);
+			this.TemplateParam_CollectionPresentation_Thumbnail_Rotate_value.Location = RotateLocation;
+			decimal RotateMaximum = new decimal(new Int32[] { 3600, 0, 0, 0 });
+			this.TemplateParam_CollectionPresentation_Thumbnail_Rotate_value.Maximum = RotateMaximum;
 			this.TemplateParam_CollectionPresentation_Thumbnail_Rotate_value.Name = "TemplateParam_CollectionPresentation_Thumbnail_Rotate_value";
-			Size size14 = new Size(59, 20);
-			this.TemplateParam_CollectionPresentation_Thumbnail_Rotate_value.Size = size14;
+			Size RotateSize = new Size(59, 20);
+			this.TemplateParam_CollectionPresentation_Thumbnail_Rotate_value.Size = RotateSize;
 			this.TemplateParam_CollectionPresentation_Thumbnail_Rotate_value.TabIndex = 2;
-			decimal num6 = new decimal(new Int32[] { 1, 0, 0, 0 });
-			this.TemplateParam_CollectionPresentation_Thumbnail_Rotate_value.Value = num6;
+			decimal RotateValue = new decimal(new Int32[] { 1, 0, 0, 0 });
+			this.TemplateParam_CollectionPresentation_Thumbnail_Rotate_value.Value = RotateValue;
 			this.TemplateParam_CollectionPresentation_Thumbnail_Rotate_value.ValueChanged += new EventHandler(this.Param_Value_Changed);
 			this.TemplateParam_CollectionPresentation_Thumbnail_Scale_value.DecimalPlaces = 2;
 			this.TemplateParam_CollectionPresentation_Thumbnail_Scale_value.Enabled = false;
-			decimal num7 = new decimal(new Int32[] { 1, 0, 0, 65536 });
-			this.TemplateParam_CollectionPresentation_Thumbnail_Scale_value.Increment = num7;
-			Point point15 = new Point(66, 28);
-			this.TemplateParam_CollectionPresentation_Thumbnail_Scale_value.Location = point15;
+			decimal ScaleIncrement = new decimal(new Int32[] { 1, 0, 0, 65536 });
+			this.TemplateParam_CollectionPresentation_Thumbnail_Scale_value.Increment = ScaleIncrement;
+			Point ScaleLocation = new Point(66, 28);
+			this.TemplateParam_CollectionPresentation_Thumbnail_Scale_value.Location = ScaleLocation;
 			this.TemplateParam_CollectionPresentation_Thumbnail_Scale_value.Name = "TemplateParam_CollectionPresentation_Thumbnail_Scale_value";
-			Size size15 = new Size(61, 20);
-			this.TemplateParam_CollectionPresentation_Thumbnail_Scale_value.Size = size15;
+			Size ScaleSize = new Size(61, 20);
+			this.TemplateParam_CollectionPresentation_Thumbnail_Scale_value.Size = ScaleSize;
 			this.TemplateParam_CollectionPresentation_Thumbnail_Scale_value.TabIndex = 2;
-			decimal num8 = new decimal(new Int32[] { 1, 0, 0, 0 });
-			this.TemplateParam_CollectionPresentation_Thumbnail_Scale_value.Value = num8;
+			decimal ScaleValue = new decimal(new Int32[] { 1, 0, 0, 0 });
+			this.TemplateParam_CollectionPresentation_Thumbnail_Scale_value.Value = ScaleValue;
 			this.TemplateParam_CollectionPresentation_Thumbnail_Scale_value.ValueChanged += new EventHandler(this.Param_Value_Changed);
 			this.label23.AutoSize = true;
-			Point point16 = new Point(240, 30);
-			this.label23.Location = point16;
+			Point OpacityLabelLocation = new Point(240, 30);
+			this.label23.Location = OpacityLabelLocation;
 			this.label23.Name = "label23";
-			Size size16 = new Size(86, 13);
-			this.label23.Size = size16;
+			Size OpacityLabelSize = new Size(86, 13);
+			this.label23.Size = OpacityLabelSize;
 			this.label23.TabIndex = 0;
 			this.label23.Text = "Przeźroczystość:";
 			this.label24.AutoSize = true;
-			Point point17 = new Point(133, 30);
-			this.label24.Location = point17;
+			Point RotateLabelLocation = new Point(133, 30);
+			this.label24.Location = RotateLabelLocation;
 			this.label24.Name = "label24";
-			Size size17 = new Size(36, 13);
-			this.label24.Size = size17;
+			Size RotateLabelSize = new Size(36, 13);
+			this.label24.Size = RotateLabelSize;
 			this.label24.TabIndex = 0;
 			this.label24.Text = "Obrót:";
 			this.label25.AutoSize = true;
-			Point point18 = new Point(23, 30);
-			this.label25.Location = point18;
+			Point ScaleLabelLocation = new Point(23, 30);
+			this.label25.Location = ScaleLabelLocation;
 			this.label25.Name = "label25";
-			Size size18 = new Size(37, 13);
-			this.label25.Size = size18;
+			Size ScaleLabelSize = new Size(37, 13);
+			this.label25.Size = ScaleLabelSize;
 			this.label25.TabIndex = 0;
 			this.label25.Text = "Skala:";
 			this.groupBox6.Controls.Add(this.groupBox7);
@@ -604,20 +604,20 @@ namespace AllePomocnik2
 			this.groupBox6.Controls.Add(this.label13);
 			this.groupBox6.Controls.Add(this.label14);
 			this.groupBox6.Controls.Add(this.label15);
-			Point point19 = new Point(3, 199);
-			this.groupBox6.Location = point19;
+			Point HoverEffectsGroupLocation = new Point(3, 199);
+			this.groupBox6.Location = HoverEffectsGroupLocation;
 			this.groupBox6.Name = "groupBox6";
-			Size size19 = new Size(640, 190);
-			this.groupBox6.Size = size19;
+			Size HoverEffectsGroupSize = new Size(640, 190);
+			this.groupBox6.Size = HoverEffectsGroupSize;
 			this.groupBox6.TabIndex = 12;
 			this.groupBox6.TabStop = false;
 			this.groupBox6.Text = "Efekty miniaturki - po najechaniu myszką";
 			this.groupBox7.Controls.Add(this.TemplateParam_CollectionPresentation_Thumbnail_hover_Shadow_value);
-			Point point20 = new Point(20, 54);
-			this.groupBox7.Location = point20;
+			Point HoverShadowGroupLocation = new Point(20, 54);
+			this.groupBox7.Location = HoverShadowGroupLocation;
 			this.groupBox7.Name = "groupBox7";
-			Size size20 = new Size(600, 55);
-			this.groupBox7.Size = size20;
+			Size HoverShadowGroupSize = new Size(600, 55);
+			this.groupBox7.Size = HoverShadowGroupSize;
 			this.groupBox7.TabIndex = 12;
 			this.groupBox7.TabStop = false;
 			this.groupBox7.Text = "Cień";
@@ -625,35 +625,35 @@ namespace AllePomocnik2
 			this.TemplateParam_CollectionPresentation_Thumbnail_hover_Shadow_value.AutoSize = true;
 			this.TemplateParam_CollectionPresentation_Thumbnail_hover_Shadow_value.Controls.Add(this.hover_Control_Color);
 			this.TemplateParam_CollectionPresentation_Thumbnail_hover_Shadow_value.Controls.Add(this.hover_ralvoRia_Control_Color1);
-			Point point21 = new Point(6, 19);
-			this.TemplateParam_CollectionPresentation_Thumbnail_hover_Shadow_value.Location = point21;
+			Point HoverShadowLocation = new Point(6, 19);
+			this.TemplateParam_CollectionPresentation_Thumbnail_hover_Shadow_value.Location = HoverShadowLocation;
 			this.TemplateParam_CollectionPresentation_Thumbnail_hover_Shadow_value.Name = "TemplateParam_CollectionPresentation_Thumbnail_hover_Shadow_value";
-			Size size21 = new Size(587, 32);
-			this.TemplateParam_CollectionPresentation_Thumbnail_hover_Shadow_value.Size = size21;
+			Size HoverShadowSize = new Size(587, 32);
+			this.TemplateParam_CollectionPresentation_Thumbnail_hover_Shadow_value.Size = HoverShadowSize;
 			this.TemplateParam_CollectionPresentation_Thumbnail_hover_Shadow_value.TabIndex = 9;
 			this.TemplateParam_CollectionPresentation_Thumbnail_hover_Shadow_value.ValueChanged += new EventHandler(this.Param_Value_Changed);
 			this.hover_Control_Color.AutoScroll = true;
 			this.hover_Control_Color.AutoSize = true;
-			Color black1 = Color.Black;
-			this.hover_Control_Color.ColorValue = black1;
-			Point point22 = new Point(341, 0);
-			this.hover_Control_Color.Location = point22;
+			Color HoverShadowColorValue = Color.Black;
+			this.hover_Control_Color.ColorValue = HoverShadowColorValue;
+			Point HoverShadowColorLocation = new Point(341, 0);
+			this.hover_Control_Color.Location = HoverShadowColorLocation;
 			this.hover_Control_Color.Name = "hover_Control_Color";
 			this.hover_Control_Color.Show_RGB_Control = false;
-			Size size22 = new Size(242, 29);
-			this.hover_Control_Color.Size = size22;
+			Size HoverShadowColorSize = new Size(242, 29);
+			this.hover_Control_Color.Size = HoverShadowColorSize;
 			this.hover_Control_Color.TabIndex = 8;
 			this.hover_Control_Color.Transparency = false;
 			this.hover_ralvoRia_Control_Color1.AutoScroll = true;
 			this.hover_ralvoRia_Control_Color1.AutoSize = true;
-			Color color2 = Color.Black;
-			this.hover_ralvoRia_Control_Color1.ColorValue = color2;
-			Point point23 = new Point(341, 0);
-			this.hover_ralvoRia_Control_Color1.Location = point23;
+			Color HoverSecondShadowColorValue = Color.Black;
+			this.hover_ralvoRia_Control_Color1.ColorValue = HoverSecondShadowColorValue;
+			Point HoverSecondShadowColorLocation = new Point(341, 0);
+			this.hover_ralvoRia_Control_Color1.Location = HoverSecondShadowColorLocation;
 			this.hover_ralvoRia_Control_Color1.Name = "hover_ralvoRia_Control_Color1";
 			this.hover_ralvoRia_Control_Color1.Show_RGB_Control = false;
-			Size size23 = new Size(242, 29);
-			this.hover_ralvoRia_Control_Color1.Size = size23;
+			Size HoverSecondShadowColorSize = new Size(242, 29);
+			this.hover_ralvoRia_Control_Color1.Size = HoverSecondShadowColorSize;
 			this.hover_ralvoRia_Control_Color1.TabIndex = 8;
 			this.hover_ralvoRia_Control_Color1.Transparency = false;
 			this.groupBox2.Controls.Add(this.TemplateParam_CollectionPresentation_Thumbnail_hover_BorderColor_value);
@@ -662,141 +662,141 @@ namespace AllePomocnik2
 			this.groupBox2.Controls.Add(this.label17);
 			this.groupBox2.Controls.Add(this.label19);
 			this.groupBox2.Controls.Add(this.label20);
-			Point point24 = new Point(20, 115);
-			this.groupBox2.Location = point24;
+			Point HoverBorderGroupLocation = new Point(20, 115);
+			this.groupBox2.Location = HoverBorderGroupLocation;
 			this.groupBox2.Name = "groupBox2";
-			Size size24 = new Size(600, 55);
-			this.groupBox2.Size = size24;
+			Size HoverBorderGroupSize = new Size(600, 55);
+			this.groupBox2.Size = HoverBorderGroupSize;
 			this.groupBox2.TabIndex = 11;
 			this.groupBox2.TabStop = false;
 			this.groupBox2.Text = "Obramowanie";
 			this.TemplateParam_CollectionPresentation_Thumbnail_hover_BorderColor_value.AutoScroll = true;
 			this.TemplateParam_CollectionPresentation_Thumbnail_hover_BorderColor_value.AutoSize = true;
-			Color color3 = Color.FromArgb(255, 0, 0);
-			this.TemplateParam_CollectionPresentation_Thumbnail_hover_BorderColor_value.ColorValue = color3;
-			Point point25 = new Point(268, 14);
-			this.TemplateParam_CollectionPresentation_Thumbnail_hover_BorderColor_value.Location = point25;
+			Color HoverBorderColorValue = Color.FromArgb(255, 0, 0);
+			this.TemplateParam_CollectionPresentation_Thumbnail_hover_BorderColor_value.ColorValue = HoverBorderColorValue;
+			Point HoverBorderColorLocation = new Point(268, 14);
+			this.TemplateParam_CollectionPresentation_Thumbnail_hover_BorderColor_value.Location = HoverBorderColorLocation;
 			this.TemplateParam_CollectionPresentation_Thumbnail_hover_BorderColor_value.Name = "TemplateParam_CollectionPresentation_Thumbnail_hover_BorderColor_value";
 			this.TemplateParam_CollectionPresentation_Thumbnail_hover_BorderColor_value.Show_RGB_Control = false;
-			Size size25 = new Size(251, 29);
-			this.TemplateParam_CollectionPresentation_Thumbnail_hover_BorderColor_value.Size = size25;
+			Size HoverBorderColorSize = new Size(251, 29);
+			this.TemplateParam_CollectionPresentation_Thumbnail_hover_BorderColor_value.Size = HoverBorderColorSize;
 			this.TemplateParam_CollectionPresentation_Thumbnail_hover_BorderColor_value.TabIndex = 3;
 			this.TemplateParam_CollectionPresentation_Thumbnail_hover_BorderColor_value.Transparency = false;
 			this.TemplateParam_CollectionPresentation_Thumbnail_hover_BorderColor_value.ColorChanged += new EventHandler(this.Param_Value_Changed);
 			this.TemplateParam_CollectionPresentation_Thumbnail_hover_BorderRound_value.Enabled = false;
-			Point point26 = new Point(187, 19);
-			this.TemplateParam_CollectionPresentation_Thumbnail_hover_BorderRound_value.Location = point26;
+			Point HoverBorderRoundLocation = new Point(187, 19);
+			this.TemplateParam_CollectionPresentation_Thumbnail_hover_BorderRound_value.Location = HoverBorderRoundLocation;
 			this.TemplateParam_CollectionPresentation_Thumbnail_hover_BorderRound_value.Name = "TemplateParam_CollectionPresentation_Thumbnail_hover_BorderRound_value";
-			Size size26 = new Size(35, 20);
-			this.TemplateParam_CollectionPresentation_Thumbnail_hover_BorderRound_value.Size = size26;
+			Size HoverBorderRoundSize = new Size(35, 20);
+			this.TemplateParam_CollectionPresentation_Thumbnail_hover_BorderRound_value.Size = HoverBorderRoundSize;
 			this.TemplateParam_CollectionPresentation_Thumbnail_hover_BorderRound_value.TabIndex = 2;
-			decimal num9 = new decimal(new Int32[] { 1, 0, 0, 0 });
-			this.TemplateParam_CollectionPresentation_Thumbnail_hover_BorderRound_value.Value = num9;
+			decimal HoverBorderRoundValue = new decimal(new Int32[] { 1, 0, 0, 0 });
+			this.TemplateParam_CollectionPresentation_Thumbnail_hover_BorderRound_value.Value = HoverBorderRoundValue;
 			this.TemplateParam_CollectionPresentation_Thumbnail_hover_BorderRound_value.ValueChanged += new EventHandler(this.Param_Value_Changed);
 			this.TemplateParam_CollectionPresentation_Thumbnail_hover_BorderSize_value.Enabled = false;
-			Point point27 = new Point(68, 19);
-			this.TemplateParam_CollectionPresentation_Thumbnail_hover_BorderSize_value.Location = point27;
+			Point HoverBorderSizeLocation = new Point(68, 19);
+			this.TemplateParam_CollectionPresentation_Thumbnail_hover_BorderSize_value.Location = HoverBorderSizeLocation;
 			this.TemplateParam_CollectionPresentation_Thumbnail_hover_BorderSize_value.Name = "TemplateParam_CollectionPresentation_Thumbnail_hover_BorderSize_value";
-			Size size27 = new Size(35, 20);
-			this.TemplateParam_CollectionPresentation_Thumbnail_hover_BorderSize_value.Size = size27;
+			Size HoverBorderSizeFieldSize = new Size(35, 20);
+			this.TemplateParam_CollectionPresentation_Thumbnail_hover_BorderSize_value.Size = HoverBorderSizeFieldSize;
 			this.TemplateParam_CollectionPresentation_Thumbnail_hover_BorderSize_value.TabIndex = 2;
-			decimal num10 = new decimal(new Int32[] { 1, 0, 0, 0 });
-			this.TemplateParam_CollectionPresentation_Thumbnail_hover_BorderSize_value.Value = num10;
+			decimal HoverBorderSizeValue = new decimal(new Int32[] { 1, 0, 0, 0 });
+			this.TemplateParam_CollectionPresentation_Thumbnail_hover_BorderSize_value.Value = HoverBorderSizeValue;
 			this.TemplateParam_CollectionPresentation_Thumbnail_hover_BorderSize_value.ValueChanged += new EventHandler(this.Param_Value_Changed);
 			this.label17.AutoSize = true;
-			Point point28 = new Point(228, 21);
-			this.label17.Location = point28;
+			Point HoverBorderColorLabelLocation = new Point(228, 21);
+			this.label17.Location = HoverBorderColorLabelLocation;
 			this.label17.Name = "label17";
-			Size size28 = new Size(34, 13);
-			this.label17.Size = size28;
+			Size HoverBorderColorLabelSize = new Size(34, 13);
+			this.label17.Size = HoverBorderColorLabelSize;
 			this.label17.TabIndex = 0;
 			this.label17.Text = "Kolor:";
 			this.label19.AutoSize = true;
-			Point point29 = new Point(109, 21);
-			this.label19.Location = point29;
+			Point HoverBorderRoundLabelLocation = new Point(109, 21);
+			this.label19.Location = HoverBorderRoundLabelLocation;
 			this.label19.Name = "label19";
-			Size size29 = new Size(72, 13);
-			this.label19.Size = size29;
+			Size HoverBorderRoundLabelSize = new Size(72, 13);
+			this.label19.Size = HoverBorderRoundLabelSize;
 			this.label19.TabIndex = 0;
 			this.label19.Text = "Zaokrąglenie:";
 			this.label20.AutoSize = true;
-			Point point30 = new Point(11, 21);
-			this.label20.Location = point30;
+			Point HoverBorderSizeLabelLocation = new Point(11, 21);
+			this.label20.Location = HoverBorderSizeLabelLocation;
 			this.label20.Name = "label20";
-			Size size30 = new Size(48, 13);
-			this.label20.Size = size30;
+			Size HoverBorderSizeLabelSize = new Size(48, 13);
+			this.label20.Size = HoverBorderSizeLabelSize;
 			this.label20.TabIndex = 0;
 			this.label20.Text = "Rozmiar:";
 			this.TemplateParam_CollectionPresentation_Thumbnail_hover_Opacity_value.DecimalPlaces = 2;
 			this.TemplateParam_CollectionPresentation_Thumbnail_hover_Opacity_value.Enabled = false;
-			decimal num11 = new decimal(new Int32[] { 1, 0, 0, 65536 });
-			this.TemplateParam_CollectionPresentation_Thumbnail_hover_Opacity_value.Increment = num11;
-			Point point31 = new Point(328, 28);
-			this.TemplateParam_CollectionPresentation_Thumbnail_hover_Opacity_value.Location = point31;
-			decimal num12 = new decimal(new Int32[] { 1, 0, 0, 0 });
-			this.TemplateParam_CollectionPresentation_Thumbnail_hover_Opacity_value.Maximum = num12;
+			decimal HoverOpacityIncrement = new decimal(new Int32[] { 1, 0, 0, 65536 });
+			this.TemplateParam_CollectionPresentation_Thumbnail_hover_Opacity_value.Increment = HoverOpacityIncrement;
+			Point HoverOpacityLocation = new Point(328, 28);
+			this.TemplateParam_CollectionPresentation_Thumbnail_hover_Opacity_value.Location = HoverOpacityLocation;
+			decimal HoverOpacityMaximum = new decimal(new Int32[] { 1, 0, 0, 0 });
+			this.TemplateParam_CollectionPresentation_Thumbnail_hover_Opacity_value.Maximum = HoverOpacityMaximum;
 			this.TemplateParam_CollectionPresentation_Thumbnail_hover_Opacity_value.Name = "TemplateParam_CollectionPresentation_Thumbnail_hover_Opacity_value";
-			Size size31 = new Size(49, 20);
-			this.TemplateParam_CollectionPresentation_Thumbnail_hover_Opacity_value.Size = size31;
+			Size HoverOpacitySize = new Size(49, 20);
+			this.TemplateParam_CollectionPresentation_Thumbnail_hover_Opacity_value.Size = HoverOpacitySize;
 			this.TemplateParam_CollectionPresentation_Thumbnail_hover_Opacity_value.TabIndex = 2;
-			decimal num13 = new decimal(new Int32[] { 1, 0, 0, 0 });
-			this.TemplateParam_CollectionPresentation_Thumbnail_hover_Opacity_value.Value = num13;
+			decimal HoverOpacityValue = new decimal(new Int32[] { 1, 0, 0, 0 });
+			this.TemplateParam_CollectionPresentation_Thumbnail_hover_Opacity_value.Value = HoverOpacityValue;
 			this.TemplateParam_CollectionPresentation_Thumbnail_hover_Opacity_value.ValueChanged += new EventHandler(this.Param_Value_Changed);
 			this.TemplateParam_CollectionPresentation_Thumbnail_hover_Rotate_value.Enabled = false;
-			Point point32 = new Point(175, 28);
-			this.TemplateParam_CollectionPresentation_Thumbnail_hover_Rotate_value.Location = point32;
-			decimal num14 = new decimal(new Int32[] { 3600, 0, 0, 0 });
-			this.TemplateParam_CollectionPresentation_Thumbnail_hover_Rotate_value.Maximum = num14;
+			Point HoverRotateLocation = new Point(175, 28);
+			this.TemplateParam_CollectionPresentation_Thumbnail_hover_Rotate_value.Location = HoverRotateLocation;
+			decimal HoverRotateMaximum = new decimal(new Int32[] { 3600, 0, 0, 0 });
+			this.TemplateParam_CollectionPresentation_Thumbnail_hover_Rotate_value.Maximum = HoverRotateMaximum;
 			this.TemplateParam_CollectionPresentation_Thumbnail_hover_Rotate_value.Name = "TemplateParam_CollectionPresentation_Thumbnail_hover_Rotate_value";
-			Size size32 = new Size(59, 20);
-			this.TemplateParam_CollectionPresentation_Thumbnail_hover_Rotate_value.Size = size32;
+			Size HoverRotateSize = new Size(59, 20);
+			this.TemplateParam_CollectionPresentation_Thumbnail_hover_Rotate_value.Size = HoverRotateSize;
 			this.TemplateParam_CollectionPresentation_Thumbnail_hover_Rotate_value.TabIndex = 2;
-			decimal num15 = new decimal(new Int32[] { 1, 0, 0, 0 });
-			this.TemplateParam_CollectionPresentation_Thumbnail_hover_Rotate_value.Value = num15;
+			decimal HoverRotateValue = new decimal(new Int32[] { 1, 0, 0, 0 });
+			this.TemplateParam_CollectionPresentation_Thumbnail_hover_Rotate_value.Value = HoverRotateValue;
 			this.TemplateParam_CollectionPresentation_Thumbnail_hover_Rotate_value.ValueChanged += new EventHandler(this.Param_Value_Changed);
 			this.TemplateParam_CollectionPresentation_Thumbnail_hover_Scale_value.DecimalPlaces = 2;
 			this.TemplateParam_CollectionPresentation_Thumbnail_hover_Scale_value.Enabled = false;
-			decimal num16 = new decimal(new Int32[] { 1, 0, 0, 65536 });
-			this.TemplateParam_CollectionPresentation_Thumbnail_hover_Scale_value.Increment = num16;
-			Point point33 = new Point(66, 28);
-			this.TemplateParam_CollectionPresentation_Thumbnail_hover_Scale_value.Location = point33;
+			decimal HoverScaleIncrement = new decimal(new Int32[] { 1, 0, 0, 65536 });
+			this.TemplateParam_CollectionPresentation_Thumbnail_hover_Scale_value.Increment = HoverScaleIncrement;
+			Point HoverScaleLocation = new Point(66, 28);
+			this.TemplateParam_CollectionPresentation_Thumbnail_hover_Scale_value.Location = HoverScaleLocation;
 			this.TemplateParam_CollectionPresentation_Thumbnail_hover_Scale_value.Name = "TemplateParam_CollectionPresentation_Thumbnail_hover_Scale_value";
-			Size size33 = new Size(61, 20);
-			this.TemplateParam_CollectionPresentation_Thumbnail_hover_Scale_value.Size = size33;
+			Size HoverScaleSize = new Size(61, 20);
+			this.TemplateParam_CollectionPresentation_Thumbnail_hover_Scale_value.Size = HoverScaleSize;
 			this.TemplateParam_CollectionPresentation_Thumbnail_hover_Scale_value.TabIndex = 2;
-			decimal num17 = new decimal(new Int32[] { 1, 0, 0, 0 });
-			this.TemplateParam_CollectionPresentation_Thumbnail_hover_Scale_value.Value = num17;
+			decimal HoverScaleValue = new decimal(new Int32[] { 1, 0, 0, 0 });
+			this.TemplateParam_CollectionPresentation_Thumbnail_hover_Scale_value.Value = HoverScaleValue;
 			this.TemplateParam_CollectionPresentation_Thumbnail_hover_Scale_value.ValueChanged += new EventHandler(this.Param_Value_Changed);
 			this.label13.AutoSize = true;
-			Point point34 = new Point(240, 30);
-			this.label13.Location = point34;
+			Point HoverOpacityLabelLocation = new Point(240, 30);
+			this.label13.Location = HoverOpacityLabelLocation;
 			this.label13.Name = "label13";
-			Size size34 = new Size(86, 13);
-			this.label13.Size = size34;
+			Size HoverOpacityLabelSize = new Size(86, 13);
+			this.label13.Size = HoverOpacityLabelSize;
 			this.label13.TabIndex = 0;
 			this.label13.Text = "Przeźroczystość:";
 			this.label14.AutoSize = true;
-			Point point35 = new Point(133, 30);
-			this.label14.Location = point35;
+			Point HoverRotateLabelLocation = new Point(133, 30);
+			this.label14.Location = HoverRotateLabelLocation;
 			this.label14.Name = "label14";
-			Size size35 = new Size(36, 13);
-			this.label14.Size = size35;
+			Size HoverRotateLabelSize = new Size(36, 13);
+			this.label14.Size = HoverRotateLabelSize;
 			this.label14.TabIndex = 0;
 			this.label14.Text = "Obrót:";
 			this.label15.AutoSize = true;
-			Point point36 = new Point(23, 30);
-			this.label15.Location = point36;
+			Point HoverScaleLabelLocation = new Point(23, 30);
+			this.label15.Location = HoverScaleLabelLocation;
 			this.label15.Name = "label15";
-			Size size36 = new Size(37, 13);
-			this.label15.Size = size36;
+			Size HoverScaleLabelSize = new Size(37, 13);
+			this.label15.Size = HoverScaleLabelSize;
 			this.label15.TabIndex = 0;
 			this.label15.Text = "Skala:";
 			base.AutoSize = true;
 			this.AutoSizeMode = AutoSizeMode.GrowAndShrink;
 			base.Controls.Add(this.flowLayoutPanel1);
 			base.Name = "RALVORIA_CollectionPresentation_Control_Params";
-			Size size37 = new Size(662, 398);
-			base.Size = size37;
+			Size ControlSize = new Size(662, 398);
+			base.Size = ControlSize;
 			this.flowLayoutPanel1.ResumeLayout(false);
 			this.groupBox8.ResumeLayout(false);
 			this.groupBox8.PerformLayout();
