@@ -35,7 +35,7 @@ namespace AllePomocnik2 {
         /// tooltip made.
         /// </summary>
         public Form_Templates_Auction_Edit_Additional_Param(IContainer container) {
-            bool flag2 = false;
+            bool Constructed = false;
             try {
                 container.Add(this);
                 
@@ -45,9 +45,9 @@ namespace AllePomocnik2 {
                 AdditionalSellForms = new List<AdditionalSellForm_Item>();
                 this.toolTip = new GC_ToolTip();
                 this.toolTip.AutomaticDelay = 5000;
-                flag2 = true;
+                Constructed = true;
             } finally {
-                if (flag2)
+                if (Constructed)
                 {
 
                 } else {
@@ -57,16 +57,16 @@ namespace AllePomocnik2 {
         }
 
         public Form_Templates_Auction_Edit_Additional_Param() {
-            bool flag2 = false;
+            bool Constructed = false;
             try {
                 this.InitializeComponent();
                 AdditionalSellForms = new List<AdditionalSellForm_Item>();
                 this.toolTip = new GC_ToolTip();
                 this.toolTip.AutomaticDelay = 5000;
                 this.SetSaved(true);
-                flag2 = true;
+                Constructed = true;
             } finally {
-                if (flag2)
+                if (Constructed)
                 {
 
                 } else {
@@ -90,7 +90,7 @@ namespace AllePomocnik2 {
                 AdditionalSellForm_Item item;
                 // Vertical position of the next row. It starts at 20 and grows by each control's
                 // height plus 17, so a 20-high text box moves the next row from 20 to 57.
-                int num3 = 20;
+                int rowTop = 20;
 
                 foreach (SellFormType type in FormsType) {
                     // A repeat of a parameter already on the panel adds no new row. Only its
@@ -126,7 +126,7 @@ namespace AllePomocnik2 {
                             this.Controls.Add(label);
 
                             item.formType_Label.AutoSize = true;
-                            item.formType_Label.Location = new Point(20, num3);
+                            item.formType_Label.Location = new Point(20, rowTop);
                             item.formType_Label.Size = new Size(100, 20);
                             item.formType_Label.TabIndex = 0;
                             item.formType_Label.Name = type.sellFormTitle;
@@ -148,13 +148,13 @@ namespace AllePomocnik2 {
                             // item is added to the list either way, with or without a control.
                             if (this.CreateAllegroControl(type, item)) {
                                 this.Controls.Add(item.formType_Control);
-                                item.formType_Control.Location = new Point(200, num3);
+                                item.formType_Control.Location = new Point(200, rowTop);
                                 item.formType_Control.Visible = true;
                                 item.formType_Control.Show();
 
                                 // Rows are stacked by the real control height, so tall radio and
                                 // checkbox panels push later rows down.
-                                num3 = item.formType_Control.Size.Height + num3 + 0x11;
+                                rowTop = item.formType_Control.Size.Height + rowTop + 0x11;
                             }
 
                             // The read and write passes walk this list in order, so its order
@@ -174,52 +174,52 @@ namespace AllePomocnik2 {
         /// </summary>
         public void WriteToForm(RALVORIA_TemplateAuction TemplateAuction) {
             if (TemplateAuction != null) {
-                foreach (var item2 in this.AdditionalSellForms) {
-                    if ((item2 != null) && 
-                        (item2.formType != null)) {
-                        pl_allegrowebapi.FieldsValue valuable = TemplateAuction.FindField(item2.formType.sellFormId);
+                foreach (var item in this.AdditionalSellForms) {
+                    if ((item != null) && 
+                        (item.formType != null)) {
+                        pl_allegrowebapi.FieldsValue field = TemplateAuction.FindField(item.formType.sellFormId);
 
-                        if ((valuable != null)) {
+                        if ((field != null)) {
                             // The stored value's slot depends on the field kind: fvalueString for
                             // text, fvalueInt for whole numbers, lists and bitmasks, fvalueFloat
                             // for decimals.
-                            switch ((AllegroSoap_VarietyType)item2.formType.sellFormType) {
+                            switch ((AllegroSoap_VarietyType)item.formType.sellFormType) {
                                 case AllegroSoap_VarietyType.Gen_String:
                                     // A text-kind field whose result type is an integer was built
                                     // as a NumericUpDown, so it takes the integer slot.
-                                    if ((SellFormResType)item2.formType.sellFormResType != SellFormResType.Gen_Number_Int) {
-                                        item2.formType_Control.Text = valuable.fvalueString;
+                                    if ((SellFormResType)item.formType.sellFormResType != SellFormResType.Gen_Number_Int) {
+                                        item.formType_Control.Text = field.fvalueString;
                                     } else {
-                                        NumericUpDown @decimal = (NumericUpDown)item2.formType_Control;
-                                        decimal num2 = valuable.fvalueInt;
+                                        NumericUpDown upDown = (NumericUpDown)item.formType_Control;
+                                        decimal value = field.fvalueInt;
 
 
                                         // A value outside the control's Minimum..Maximum range is
                                         // clamped to it.
-                                        Module1.GC_SafeSetValue(@decimal, (int)num2);
+                                        Module1.GC_SafeSetValue(upDown, (int)value);
                                     }
                                     break;
 
                                 case AllegroSoap_VarietyType.Gen_Number_Int: {
-                                    NumericUpDown down2 = (NumericUpDown)item2.formType_Control;
-                                    decimal num3 = valuable.fvalueInt;
-                                    Module1.GC_SafeSetValue(down2, (int)num3);
+                                    NumericUpDown upDown = (NumericUpDown)item.formType_Control;
+                                    decimal value = field.fvalueInt;
+                                    Module1.GC_SafeSetValue(upDown, (int)value);
                                 }
                                     break;
 
                                 case AllegroSoap_VarietyType.Gen_Number_Float: {
-                                    NumericUpDown down = (NumericUpDown)item2.formType_Control;
-                                    decimal num = (decimal)valuable.fvalueFloat;
-                                    Module1.GC_SafeSetValue(down, (float)num);
+                                    NumericUpDown upDown = (NumericUpDown)item.formType_Control;
+                                    decimal value = (decimal)field.fvalueFloat;
+                                    Module1.GC_SafeSetValue(upDown, (float)value);
                                 }
                                     break;
 
                                 case AllegroSoap_VarietyType.Select_SinglePosition:
                                     // The combo box is matched by the option's integer value, not
                                     // its position. With no match, the current selection stays.
-                                    foreach (GC_Item_Pair item3 in ((System.Windows.Forms.ComboBox)item2.formType_Control).Items) {
-                                        if ((item3 != null) && (item3.Value_Int == valuable.fvalueInt)) {
-                                            ((System.Windows.Forms.ComboBox)item2.formType_Control).SelectedItem = item3;
+                                    foreach (GC_Item_Pair option in ((System.Windows.Forms.ComboBox)item.formType_Control).Items) {
+                                        if ((option != null) && (option.Value_Int == field.fvalueInt)) {
+                                            ((System.Windows.Forms.ComboBox)item.formType_Control).SelectedItem = option;
                                             break;
                                         }
                                     }
@@ -228,14 +228,14 @@ namespace AllePomocnik2 {
                                 // The integer is a bitmask over the options in list order: bit 0
                                 // is the first button, bit 1 the second, and so on.
                                 case AllegroSoap_VarietyType.Radio_SinglePosition: {
-                                    GC_Bits32_Num num4 = new GC_Bits32_Num();
-                                    uint mask = (uint)valuable.fvalueInt;
-                                    num4.Mask = mask;
-                                    if (item2.formType_Controls_List != null) {
-                                        uint num5 = 1;
-                                        foreach (RadioButton item4 in item2.formType_Controls_List) {
-                                            item4.Checked = (num4.Mask & num5) > 0;
-                                            num5 = num5 << 1;
+                                    GC_Bits32_Num bits = new GC_Bits32_Num();
+                                    uint mask = (uint)field.fvalueInt;
+                                    bits.Mask = mask;
+                                    if (item.formType_Controls_List != null) {
+                                        uint bit = 1;
+                                        foreach (RadioButton button in item.formType_Controls_List) {
+                                            button.Checked = (bits.Mask & bit) > 0;
+                                            bit = bit << 1;
                                         }
                                     }
 
@@ -245,20 +245,20 @@ namespace AllePomocnik2 {
                                 // Same bitmask as the radio case. A value of 5 (binary 101) checks
                                 // the first and third boxes.
                                 case AllegroSoap_VarietyType.CheckBox_MultiPosition: {
-                                    GC_Bits32_Num num = new GC_Bits32_Num();
-                                    uint num6 = (uint)valuable.fvalueInt;
-                                    num.Mask = num6;
-                                    if (item2.formType_Controls_List != null) {
-                                        uint num7 = 1;
-                                        foreach (CheckBox box2 in item2.formType_Controls_List) {
-                                            box2.Checked = (num.Mask & num7) > 0;
-                                            num7 = num7 << 1;
+                                    GC_Bits32_Num bits = new GC_Bits32_Num();
+                                    uint mask = (uint)field.fvalueInt;
+                                    bits.Mask = mask;
+                                    if (item.formType_Controls_List != null) {
+                                        uint bit = 1;
+                                        foreach (CheckBox box in item.formType_Controls_List) {
+                                            box.Checked = (bits.Mask & bit) > 0;
+                                            bit = bit << 1;
                                         }
                                     }
                                     // Variant quantities are applied after the boxes are checked,
                                     // because only checked boxes look up a quantity.
-                                    if (GC_AllegroSOAP_Client.HasVariants(item2.formType)) {
-                                        this.WriteToForm_Variant(TemplateAuction, item2);
+                                    if (GC_AllegroSOAP_Client.HasVariants(item.formType)) {
+                                        this.WriteToForm_Variant(TemplateAuction, item);
                                     }
                                 }
                                 break;
@@ -285,21 +285,21 @@ namespace AllePomocnik2 {
                 for (int i = 0; i < item.formType_ControlsVariant_List.Count; i++) {
                     try {
                         System.Windows.Forms.CheckBox box = (System.Windows.Forms.CheckBox)item.formType_Controls_List[i];
-                        System.Windows.Forms.NumericUpDown down = (System.Windows.Forms.NumericUpDown)item.formType_ControlsVariant_List[i];
+                        System.Windows.Forms.NumericUpDown quantityField = (System.Windows.Forms.NumericUpDown)item.formType_ControlsVariant_List[i];
                         // Only boxes already checked by the bitmask are visited. A checked box
                         // with no stored variant, or a quantity of 0 or less, is unchecked.
                         if (box.Checked) {
                             // The quantity field's Tag holds the option's integer value, which is
                             // also the key for the template's variant.
-                            int param = (int)down.Tag;
+                            int param = (int)quantityField.Tag;
                             pl_allegrowebapi.VariantStruct variant = TemplateAuction.FindVariant(param);
                             if ((variant != null) && (variant.quantities != null)) {
                                 pl_allegrowebapi.VariantQuantityStruct[] quantities = variant.quantities;
                                 // Only the first quantity entry of a variant is used.
                                 if (quantities[0].quantity > 0L) {
                                     box.Checked = true;
-                                    decimal num2 = quantities[0].quantity;
-                                    down.Value = num2;
+                                    decimal quantity = quantities[0].quantity;
+                                    quantityField.Value = quantity;
                                 } else {
                                     box.Checked = false;
                                 }
@@ -329,8 +329,8 @@ namespace AllePomocnik2 {
                                         TemplateAuction.SetField(item.formType.sellFormId, item.formType_Control.Text);
                                     } else if ((item.formType_Control.Text != null) && (item.formType_Control.Text.Length > 0)) {
                                         // The cast to int drops any fractional part.
-                                        int item3 = (int)((NumericUpDown)item.formType_Control).Value;
-                                        TemplateAuction.SetField(item.formType.sellFormId, item3);
+                                        int value = (int)((NumericUpDown)item.formType_Control).Value;
+                                        TemplateAuction.SetField(item.formType.sellFormId, value);
                                     } else {
                                         TemplateAuction.RemoveField(item.formType.sellFormId);
                                     }
@@ -338,8 +338,8 @@ namespace AllePomocnik2 {
 
                                 case AllegroSoap_VarietyType.Gen_Number_Int:
                                     if ((item.formType_Control.Text != null) && (item.formType_Control.Text.Length > 0)) {
-                                        int item2 = (int)((NumericUpDown)item.formType_Control).Value;
-                                        TemplateAuction.SetField(item.formType.sellFormId, item2);
+                                        int value = (int)((NumericUpDown)item.formType_Control).Value;
+                                        TemplateAuction.SetField(item.formType.sellFormId, value);
                                     } else {
                                         TemplateAuction.RemoveField(item.formType.sellFormId);
                                     }
@@ -347,10 +347,10 @@ namespace AllePomocnik2 {
 
                                 case AllegroSoap_VarietyType.Gen_Number_Float:
                                     if ((item.formType_Control.Text != null) && (item.formType_Control.Text.Length > 0)) {
-                                        decimal num = ((NumericUpDown)item.formType_Control).Value;
+                                        decimal value = ((NumericUpDown)item.formType_Control).Value;
                                         // The decimal is narrowed to float, so values with many
                                         // digits lose precision.
-                                        TemplateAuction.SetField(item.formType.sellFormId, (float)num);
+                                        TemplateAuction.SetField(item.formType.sellFormId, (float)value);
                                     } else {
                                         TemplateAuction.RemoveField(item.formType.sellFormId);
                                     }
@@ -370,38 +370,38 @@ namespace AllePomocnik2 {
                                 // Rebuilds the bitmask from the buttons in list order. This is the
                                 // reverse of WriteToForm.
                                 case AllegroSoap_VarietyType.Radio_SinglePosition: {
-                                    GC_Bits32_Num num3 = new GC_Bits32_Num();
-                                    num3.Mask = 0;
+                                    GC_Bits32_Num bits = new GC_Bits32_Num();
+                                    bits.Mask = 0;
                                     if (item.formType_Controls_List != null) {
-                                        uint num4 = 1;
-                                        foreach (RadioButton item4 in item.formType_Controls_List) {
-                                            if (item4.Checked) {
-                                                num3.Mask |= num4;
+                                        uint bit = 1;
+                                        foreach (RadioButton button in item.formType_Controls_List) {
+                                            if (button.Checked) {
+                                                bits.Mask |= bit;
                                             }
-                                            num4 = num4 << 1;
+                                            bit = bit << 1;
                                         }
 
                                         // The mask is written even when no button is checked, so
                                         // it is stored as 0.
-                                        TemplateAuction.SetField(item.formType.sellFormId, (int)num3.Mask);
+                                        TemplateAuction.SetField(item.formType.sellFormId, (int)bits.Mask);
                                     }
 
                                     break;
                                 }
 
                                 case AllegroSoap_VarietyType.CheckBox_MultiPosition: {
-                                    GC_Bits32_Num num = new GC_Bits32_Num();
-                                    num.Mask = 0;
+                                    GC_Bits32_Num bits = new GC_Bits32_Num();
+                                    bits.Mask = 0;
                                     if (item.formType_Controls_List != null) {
-                                        uint num2 = 1;
+                                        uint bit = 1;
                                         foreach (CheckBox box in item.formType_Controls_List) {
                                             if (box.Checked) {
-                                                num.Mask |= num2;
+                                                bits.Mask |= bit;
                                             }
-                                            num2 = num2 << 1;
+                                            bit = bit << 1;
                                         }
 
-                                        TemplateAuction.SetField(item.formType.sellFormId, (int)num.Mask);
+                                        TemplateAuction.SetField(item.formType.sellFormId, (int)bits.Mask);
                                     }
 
                                     // Runs after the mask is written, and clears and refills the
@@ -440,24 +440,24 @@ namespace AllePomocnik2 {
                     for (int i = 0; i < item.formType_ControlsVariant_List.Count; i++) {
                         try {
                             System.Windows.Forms.CheckBox box = (System.Windows.Forms.CheckBox)item.formType_Controls_List[i];
-                            System.Windows.Forms.NumericUpDown down = (System.Windows.Forms.NumericUpDown)item.formType_ControlsVariant_List[i];
+                            System.Windows.Forms.NumericUpDown quantityField = (System.Windows.Forms.NumericUpDown)item.formType_ControlsVariant_List[i];
                             if (box.Checked) {
-                                pl_allegrowebapi.VariantStruct struct2 = new pl_allegrowebapi.VariantStruct();
+                                pl_allegrowebapi.VariantStruct variant = new pl_allegrowebapi.VariantStruct();
 
-                                struct2.fid = item.formType.sellFormId;
-                                struct2.quantities = new pl_allegrowebapi.VariantQuantityStruct[1];
+                                variant.fid = item.formType.sellFormId;
+                                variant.quantities = new pl_allegrowebapi.VariantQuantityStruct[1];
 
-                                pl_allegrowebapi.VariantQuantityStruct struct3 = new pl_allegrowebapi.VariantQuantityStruct();
+                                pl_allegrowebapi.VariantQuantityStruct variantQuantity = new pl_allegrowebapi.VariantQuantityStruct();
                                 // Each variant stores the option's integer value as its mask,
                                 // together with one quantity.
-                                struct3.mask = list[i].Value_Int;
+                                variantQuantity.mask = list[i].Value_Int;
 
-                                int num2 = (int)down.Value;
-                                struct3.quantity = num2;
+                                int quantity = (int)quantityField.Value;
+                                variantQuantity.quantity = quantity;
 
-                                struct2.quantities[0] = struct3;
+                                variant.quantities[0] = variantQuantity;
 
-                                TemplateAuction.Allegro_VariantStruct.Add(struct2);
+                                TemplateAuction.Allegro_VariantStruct.Add(variant);
                             }
                         } catch (Exception) {
                         }
@@ -486,22 +486,22 @@ namespace AllePomocnik2 {
         public int Get_VariantsSumQuantity() {
             AdditionalSellForm_Item aSFI_Variants = this.ASFI_Variants;
             if ((aSFI_Variants != null) && (aSFI_Variants.formType_Controls_List != null)) {
-                int num2 = 0;
+                int sum = 0;
 
                 for (int i = 0; i < this.ASFI_Variants.formType_Controls_List.Count; i++) {
                     try {
                         System.Windows.Forms.CheckBox box = (System.Windows.Forms.CheckBox)this.ASFI_Variants.formType_Controls_List[i];
-                        System.Windows.Forms.NumericUpDown down = (System.Windows.Forms.NumericUpDown)this.ASFI_Variants.formType_ControlsVariant_List[i];
+                        System.Windows.Forms.NumericUpDown quantityField = (System.Windows.Forms.NumericUpDown)this.ASFI_Variants.formType_ControlsVariant_List[i];
                         if (box.Checked) {
                             // The quantity field's maximum is 10000, so each term is at most
                             // 10000.
-                            num2 += (int)down.Value;
+                            sum += (int)quantityField.Value;
                         }
                     } catch (Exception) {
                     }
                 }
 
-                return num2;
+                return sum;
             }
 
             return -1;
@@ -525,8 +525,6 @@ namespace AllePomocnik2 {
         /// Returns the first item with a matching sellFormParamId, or null.
         /// </summary>
         private AdditionalSellForm_Item Find_AdditionalSellForm_Item_ParamID(int ParamID) {
-            AdditionalSellForm_Item item6;
-
             List<AdditionalSellForm_Item> addSF = this.AdditionalSellForms;
             if (addSF == null) {
                 return null;
@@ -537,10 +535,9 @@ namespace AllePomocnik2 {
                     continue;
                 }
 
-                SellFormType s = item.formType;
-                if ((s != null) && (s.sellFormParamId == ParamID)) {
-                    item6 = item;
-                    return item6;
+                SellFormType formType = item.formType;
+                if ((formType != null) && (formType.sellFormParamId == ParamID)) {
+                    return item;
                 }
             }
 
@@ -552,8 +549,6 @@ namespace AllePomocnik2 {
         /// is, the child list that a parent combo box drives.
         /// </summary>
         private AdditionalSellForm_Item Find_AdditionalSellForm_Item_ParentID(int ParentID) {
-            AdditionalSellForm_Item item2;
-
             List<AdditionalSellForm_Item> addSF = this.AdditionalSellForms;
             if (addSF == null) {
                 return null;
@@ -568,8 +563,7 @@ namespace AllePomocnik2 {
                 if (list != null) {
                     foreach (SellFormType type in list) {
                         if ((type != null) && (type.sellFormParentId == ParentID)) {
-                            item2 = item;
-                            return item2;
+                            return item;
                         }
                     }
                 }
@@ -611,20 +605,20 @@ namespace AllePomocnik2 {
                     control.Visible = false;
                     this.Controls.Remove(item.formType_Control);
 
-                    System.IDisposable idisposable = item.formType_Control;
-                    if (idisposable != null) {
-                        idisposable.Dispose();
+                    System.IDisposable disposableControl = item.formType_Control;
+                    if (disposableControl != null) {
+                        disposableControl.Dispose();
                     }
                 }
 
-                Label label2 = item.formType_Label;
-                if (label2 != null) {
-                    label2.Visible = false;
+                Label label = item.formType_Label;
+                if (label != null) {
+                    label.Visible = false;
                     this.Controls.Remove(item.formType_Label);
 
-                    System.IDisposable idisposable2 = item.formType_Label;
-                    if (idisposable2 != null) {
-                        idisposable2.Dispose();
+                    System.IDisposable disposableLabel = item.formType_Label;
+                    if (disposableLabel != null) {
+                        disposableLabel.Dispose();
                     }
                 }
             }
@@ -635,8 +629,8 @@ namespace AllePomocnik2 {
         private bool CreateAllegroControl(SellFormType FormType, AdditionalSellForm_Item itemForm) {
             // Upper limit for the variant quantity fields.
             const int MaxNumericVal = 10000;
-            int num1 = 0;
-            int num2 = MaxNumericVal;
+            int defaultLimit = 0;
+            int maxQuantity = MaxNumericVal;
             if (FormType == null) {
                 return false;
             }
@@ -656,10 +650,10 @@ namespace AllePomocnik2 {
                         control = new NumericUpDown();
 
                         control.Size = new Size(100, 20);
-                        ((NumericUpDown)control).Minimum = Module1.GC_StringToDecimal(FormType.sellMinValue, (decimal)num1);
-                        ((NumericUpDown)control).Maximum = Module1.GC_StringToDecimal(FormType.sellMaxValue, (decimal)num1);
+                        ((NumericUpDown)control).Minimum = Module1.GC_StringToDecimal(FormType.sellMinValue, defaultLimit);
+                        ((NumericUpDown)control).Maximum = Module1.GC_StringToDecimal(FormType.sellMaxValue, defaultLimit);
 
-                        if (((NumericUpDown)control).Maximum == num1) { ((NumericUpDown)control).Maximum = decimal.MaxValue; }
+                        if (((NumericUpDown)control).Maximum == defaultLimit) { ((NumericUpDown)control).Maximum = decimal.MaxValue; }
                         // Blanked so the field reads as empty until the user types, which
                         // ReadFromForm treats as "remove field".
                         control.Text = "";
@@ -682,10 +676,10 @@ namespace AllePomocnik2 {
                 case AllegroSoap_VarietyType.Gen_Number_Int:
                     control = new NumericUpDown();
                     control.Size = new Size(100, 0x14);
-                    ((NumericUpDown)control).Minimum = Module1.GC_StringToDecimal(FormType.sellMinValue, (decimal)num1);
-                    ((NumericUpDown)control).Maximum = Module1.GC_StringToDecimal(FormType.sellMaxValue, (decimal)num1);
+                    ((NumericUpDown)control).Minimum = Module1.GC_StringToDecimal(FormType.sellMinValue, defaultLimit);
+                    ((NumericUpDown)control).Maximum = Module1.GC_StringToDecimal(FormType.sellMaxValue, defaultLimit);
 
-                    if (((NumericUpDown)control).Maximum == num1) { ((NumericUpDown)control).Maximum = decimal.MaxValue; }
+                    if (((NumericUpDown)control).Maximum == defaultLimit) { ((NumericUpDown)control).Maximum = decimal.MaxValue; }
 
                     control.Text = "";
 
@@ -702,10 +696,10 @@ namespace AllePomocnik2 {
                     control = new NumericUpDown();
                     control.Size = new Size(100, 20);
                     ((NumericUpDown)control).DecimalPlaces = 2;
-                    ((NumericUpDown)control).Minimum = Module1.GC_StringToDecimal(FormType.sellMinValue, (decimal)num1);
-                    ((NumericUpDown)control).Maximum = Module1.GC_StringToDecimal(FormType.sellMaxValue, (decimal)num1);
+                    ((NumericUpDown)control).Minimum = Module1.GC_StringToDecimal(FormType.sellMinValue, defaultLimit);
+                    ((NumericUpDown)control).Maximum = Module1.GC_StringToDecimal(FormType.sellMaxValue, defaultLimit);
 
-                    if (((NumericUpDown)control).Maximum == num1) { ((NumericUpDown)control).Maximum = decimal.MaxValue; }
+                    if (((NumericUpDown)control).Maximum == defaultLimit) { ((NumericUpDown)control).Maximum = decimal.MaxValue; }
 
                     control.Text = "";
 
@@ -752,12 +746,12 @@ namespace AllePomocnik2 {
 
                                 itemForm.formType_Controls_List = new List<Control>();
 
-                                int num4 = 20;
+                                int pos_y = 20;
                                 foreach (GC_Item_Pair item in list) {
                                     RadioButton button = new RadioButton();
                                     button.Text = item.Name;
                                     button.Tag = FormType.sellFormId.ToString();
-                                    button.Location = new Point(0, num4);
+                                    button.Location = new Point(0, pos_y);
                                     button.Size = new Size(200, 20);
 
                                     button.MouseHover += new EventHandler(this.ToolTip_MouseHover);
@@ -766,7 +760,7 @@ namespace AllePomocnik2 {
                                     control.Controls.Add(button);
                                     itemForm.formType_Controls_List.Add(button);
 
-                                    num4 += 30;
+                                    pos_y += 30;
                                 }
                             }
                         }
@@ -813,20 +807,20 @@ namespace AllePomocnik2 {
                                         // The quantity field sits inside the checkbox's area, to
                                         // the right of the text. It stays disabled until its box
                                         // is checked.
-                                        NumericUpDown down = new NumericUpDown();
+                                        NumericUpDown quantityField = new NumericUpDown();
 
-                                        down.Tag = item.Value_Int;
+                                        quantityField.Tag = item.Value_Int;
 
-                                        down.Location = new Point(120, 0);
-                                        down.Size = new Size(80, 20);
-                                        down.Maximum = (decimal)num2;
-                                        down.Enabled = false;
+                                        quantityField.Location = new Point(120, 0);
+                                        quantityField.Size = new Size(80, 20);
+                                        quantityField.Maximum = maxQuantity;
+                                        quantityField.Enabled = false;
 
-                                        down.ValueChanged += new EventHandler(this.NumericUpDownVariant_AdditionalSellForms_CheckedChanged);
+                                        quantityField.ValueChanged += new EventHandler(this.NumericUpDownVariant_AdditionalSellForms_CheckedChanged);
 
-                                        box.Controls.Add(down);
+                                        box.Controls.Add(quantityField);
 
-                                        itemForm.formType_ControlsVariant_List.Add(down);
+                                        itemForm.formType_ControlsVariant_List.Add(quantityField);
 
                                         Label label = new Label();
                                         // Polish UI label next to the quantity field.
@@ -881,10 +875,10 @@ namespace AllePomocnik2 {
                     if (pair != null) {
                         // The child item's form type is replaced with the variant chosen by the
                         // parent's value. A null result leaves the child list empty.
-                        SellFormType type2 = this.Find_SellFormType_ParentValue(itemAFI.formType_List, pair.Value);
-                        itemAFI.formType = type2;
+                        SellFormType childType = this.Find_SellFormType_ParentValue(itemAFI.formType_List, pair.Value);
+                        itemAFI.formType = childType;
 
-                        List<GC_Item_Pair> list = GC_AllegroSOAP.Get_SellFormType_Options(type2);
+                        List<GC_Item_Pair> list = GC_AllegroSOAP.Get_SellFormType_Options(childType);
                         if ((list != null) && (list.Count > 0)) {
                             ((ComboBox)itemAFI.formType_Control).Items.AddRange(list.ToArray());
                             if (((ComboBox)itemAFI.formType_Control).Items.Count > 0) {
