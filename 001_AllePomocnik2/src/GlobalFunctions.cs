@@ -314,20 +314,20 @@ internal static partial class Module1
             fileStream = new FileStream(fileName, FileMode.Open);
             // Only the last 500000 bytes of the log are returned. A log of 800000 bytes is read
             // from offset 300000. An empty file returns null.
-            int num = (int)fileStream.Length;
-            if (num > 500000)
+            int bytesToRead = (int)fileStream.Length;
+            if (bytesToRead > 500000)
             {
-                num = 500000;
+                bytesToRead = 500000;
                 fileStream.Seek(-500000L, SeekOrigin.End);
             }
-            else if (num <= 0)
+            else if (bytesToRead <= 0)
             {
                 return null;
             }
-            byte[] array = new byte[num];
+            byte[] array = new byte[bytesToRead];
             // A single Read may return fewer bytes than requested. The array still has the full
             // length, so any unread tail stays zero.
-            if (fileStream.Read(array, 0, num) <= 0)
+            if (fileStream.Read(array, 0, bytesToRead) <= 0)
             {
                 return null;
             }
@@ -552,14 +552,14 @@ internal static partial class Module1
             while (enumerator.MoveNext())
             {
                 T current = enumerator.Current;
-                int num = 0;
-                int num2 = array.Length - 1;
-                while (num <= num2)
+                int columnIndex = 0;
+                int lastColumnIndex = array.Length - 1;
+                while (columnIndex <= lastColumnIndex)
                 {
-                    array[num] = properties[num].GetValue(current);
+                    array[columnIndex] = properties[columnIndex].GetValue(current);
                     checked
                     {
-                        num++;
+                        columnIndex++;
                     }
                 }
                 result.Rows.Add(array);
@@ -720,21 +720,21 @@ internal static partial class Module1
         {
             return 0;
         }
-        int num = 0;
-        int num2 = 0;
+        int cellIndex = 0;
+        int colSpanTotal = 0;
         // The total is the sum of the colSpan values in the given row, not the number of cells.
         // For example, cells with spans 1, 2 and 1 give 4.
         for (IHTMLElementCollection cells = hTMLTableRow.cells; cells != null; cells = hTMLTableRow.cells)
         {
-            IHTMLTableCell hTMLTableCell = (IHTMLTableCell)cells.item(num, num);
+            IHTMLTableCell hTMLTableCell = (IHTMLTableCell)cells.item(cellIndex, cellIndex);
             if (hTMLTableCell == null)
             {
                 break;
             }
-            num2 = checked(hTMLTableCell.colSpan + num2);
-            num++;
+            colSpanTotal = checked(hTMLTableCell.colSpan + colSpanTotal);
+            cellIndex++;
         }
-        return num2;
+        return colSpanTotal;
     }
 
     internal static int GetTableRowCount(IHTMLTable table)
@@ -767,14 +767,14 @@ internal static partial class Module1
         {
             return false;
         }
-        int num = 0;
+        int rowIndex = 0;
         IHTMLTableRow hTMLTableRow;
         // The loop moves from row to row until item returns null, so every row loses the cell at
         // the same index.
-        for (hTMLTableRow = (IHTMLTableRow)rows.item(0, 0); hTMLTableRow != null; hTMLTableRow = (IHTMLTableRow)rows.item(num, num))
+        for (hTMLTableRow = (IHTMLTableRow)rows.item(0, 0); hTMLTableRow != null; hTMLTableRow = (IHTMLTableRow)rows.item(rowIndex, rowIndex))
         {
             hTMLTableRow.deleteCell(index);
-            num++;
+            rowIndex++;
         }
         return true;
     }
@@ -795,16 +795,16 @@ internal static partial class Module1
         {
             return false;
         }
-        int num = 0;
+        int rowIndex = 0;
         IHTMLTableRow hTMLTableRow;
-        for (hTMLTableRow = (IHTMLTableRow)rows.item(0, 0); hTMLTableRow != null; hTMLTableRow = (IHTMLTableRow)rows.item(num, num))
+        for (hTMLTableRow = (IHTMLTableRow)rows.item(0, 0); hTMLTableRow != null; hTMLTableRow = (IHTMLTableRow)rows.item(rowIndex, rowIndex))
         {
             // Inserting stops at the first row that fails, but the method still returns true.
             if ((IHTMLTableCell)hTMLTableRow.insertCell(index) == null)
             {
                 break;
             }
-            num++;
+            rowIndex++;
         }
         return true;
     }
@@ -900,33 +900,33 @@ internal static partial class Module1
             return true;
         }
         string value = HtmlElement.tagName;
-        int num = -1;
-        // BODY, STYLE and IMG keep num at -1, so they never get a width of their own and never
+        int innerWidth = -1;
+        // BODY, STYLE and IMG keep innerWidth at -1, so they never get a width of their own and never
         // narrow the limit passed to their children.
         if (value != "BODY" && value != "STYLE" && value != "IMG")
         {
-            num = FindHtmlElement_MaxWidth(HtmlElement);
-            if (ApplyTo_All && !AppyTo_ChildOnlny && num > MaxWidth)
+            innerWidth = FindHtmlElement_MaxWidth(HtmlElement);
+            if (ApplyTo_All && !AppyTo_ChildOnlny && innerWidth > MaxWidth)
             {
-                int num2 = MaxWidth;
+                int newWidth = MaxWidth;
                 try
                 {
                     // The new width is MaxWidth minus the left and right margins in px. For
                     // example, MaxWidth 600 with margins of 10px and 20px gives 570. A margin that
                     // does not parse as a plain integer leaves that side unsubtracted.
-                    num2 = MaxWidth - int.Parse(GC_HtmlCss.GetStyleValue_MarginLeft_String(HtmlElement).Replace("px", ""));
+                    newWidth = MaxWidth - int.Parse(GC_HtmlCss.GetStyleValue_MarginLeft_String(HtmlElement).Replace("px", ""));
                 }
                 catch (Exception)
                 {
                 }
                 try
                 {
-                    num2 = num2 - int.Parse(GC_HtmlCss.GetStyleValue_MarginRight_String(HtmlElement).Replace("px", ""));
+                    newWidth = newWidth - int.Parse(GC_HtmlCss.GetStyleValue_MarginRight_String(HtmlElement).Replace("px", ""));
                 }
                 catch (Exception)
                 {
                 }
-                GC_HtmlCss.SetStyleValue_Width(HtmlElement, num2);
+                GC_HtmlCss.SetStyleValue_Width(HtmlElement, newWidth);
             }
         }
         IHTMLElementCollection iHTMLElementCollection = (IHTMLElementCollection)HtmlElement.children;
@@ -943,36 +943,36 @@ internal static partial class Module1
                         // inner width. For example, an inner width of 450 with MaxWidth 600 gives
                         // 450. MaxWidth itself is overwritten, so the narrowed value also applies
                         // to later siblings in this loop.
-                        if (num > 0)
+                        if (innerWidth > 0)
                         {
-                            int num3;
-                            if (num >= MaxWidth)
+                            int narrowedMaxWidth;
+                            if (innerWidth >= MaxWidth)
                             {
-                                num3 = MaxWidth;
+                                narrowedMaxWidth = MaxWidth;
                             }
                             else
                             {
-                                num3 = num;
+                                narrowedMaxWidth = innerWidth;
                             }
-                            MaxWidth = num3;
+                            MaxWidth = narrowedMaxWidth;
                         }
                         SetMaxImageSize((IHTMLImgElement)iHTMLElement, MaxWidth);
                     }
                 }
                 else
                 {
-                    if (num > 0)
+                    if (innerWidth > 0)
                     {
-                        int num4;
-                        if (num >= MaxWidth)
+                        int narrowedMaxWidth;
+                        if (innerWidth >= MaxWidth)
                         {
-                            num4 = MaxWidth;
+                            narrowedMaxWidth = MaxWidth;
                         }
                         else
                         {
-                            num4 = num;
+                            narrowedMaxWidth = innerWidth;
                         }
-                        MaxWidth = num4;
+                        MaxWidth = narrowedMaxWidth;
                     }
                     // Children are always visited with AppyTo_ChildOnlny=false, so the child-only
                     // flag affects only the element passed in at the top level.
@@ -993,21 +993,21 @@ internal static partial class Module1
         string value = InHtmlParentElement.tagName;
         if (value != "BODY" && value != "STYLE")
         {
-            int num = FindHtmlElement_MaxWidth(InHtmlParentElement);
+            int innerWidth = FindHtmlElement_MaxWidth(InHtmlParentElement);
             // An inner width of 0 or less means no width was found, and the incoming limit is
             // kept.
-            if (num > 0)
+            if (innerWidth > 0)
             {
-                int num2;
-                if (num >= MaxWidth)
+                int narrowedMaxWidth;
+                if (innerWidth >= MaxWidth)
                 {
-                    num2 = MaxWidth;
+                    narrowedMaxWidth = MaxWidth;
                 }
                 else
                 {
-                    num2 = num;
+                    narrowedMaxWidth = innerWidth;
                 }
-                MaxWidth = num2;
+                MaxWidth = narrowedMaxWidth;
             }
         }
         IHTMLElementCollection iHTMLElementCollection = (IHTMLElementCollection)InHtmlParentElement.children;
@@ -1039,7 +1039,7 @@ internal static partial class Module1
         _ = ((IHTMLElement2)ImgElement).currentStyle;
         IHTMLStyle style = ((IHTMLElement)ImgElement).style;
         int width = ImgElement.width;
-        int num = ImgElement.height;
+        int height = ImgElement.height;
         if (style != null)
         {
             try
@@ -1053,7 +1053,7 @@ internal static partial class Module1
             }
             try
             {
-                num = int.Parse(((string)style.height).Replace("px", ""));
+                height = int.Parse(((string)style.height).Replace("px", ""));
             }
             catch (Exception)
             {
@@ -1064,16 +1064,16 @@ internal static partial class Module1
             // The height is scaled by the same ratio as the width to keep the aspect ratio. For
             // example, 1000x500 with MaxWidth 600 gives a ratio of 0.6 and a size of 600x300.
             // Images already within the limit are left untouched.
-            float num2 = (float)((double)MaxWidth / (double)width);
+            float ratio = (float)((double)MaxWidth / width);
             ImgElement.width = MaxWidth;
-            double num3 = (double)num * (double)num2;
-            ImgElement.height = (int)num3;
+            double newHeight = (double)height * ratio;
+            ImgElement.height = (int)newHeight;
             if (style != null)
             {
                 // The inline style is updated as well, because a style width would otherwise still
                 // override the new attributes.
-                style.width = (object)MaxWidth;
-                style.height = (object)(float)num3;
+                style.width = MaxWidth;
+                style.height = (float)newHeight;
             }
         }
         return true;
@@ -1436,15 +1436,14 @@ internal static partial class Module1
         IHTMLElementCollection iHTMLElementCollection = (IHTMLElementCollection)HtmlElement.children;
         if (iHTMLElementCollection != null)
         {
-            int num = iHTMLElementCollection.length - 1;
             // Walks the children from last to first because a deleted child shifts the indices of
             // the ones after it. Children are cleared before the parent is tested, so a parent
             // left empty by this pass is removed in the same call.
-            for (int num2 = num; num2 >= 0; num2--)
+            for (int childIndex = iHTMLElementCollection.length - 1; childIndex >= 0; childIndex--)
             {
                 try
                 {
-                    ClearEmptyElements((IHTMLElement)iHTMLElementCollection.item(num2, null));
+                    ClearEmptyElements((IHTMLElement)iHTMLElementCollection.item(childIndex, null));
                 }
                 catch (Exception)
                 {
@@ -1558,18 +1557,18 @@ internal static partial class Module1
         string value = "<BODY>";
         try
         {
-            int num = HtmlCode.IndexOf(value, StringComparison.CurrentCultureIgnoreCase);
-            if (num >= 0)
+            int bodyStart = HtmlCode.IndexOf(value, StringComparison.CurrentCultureIgnoreCase);
+            if (bodyStart >= 0)
             {
-                num = value.Length + num;
+                bodyStart = value.Length + bodyStart;
                 // Only a bare "<BODY>" tag is found. When the body tag has attributes, nothing is
                 // cut from the start.
-                HtmlCode = HtmlCode.Remove(0, num);
+                HtmlCode = HtmlCode.Remove(0, bodyStart);
             }
-            int num2 = HtmlCode.LastIndexOf("</BODY>", StringComparison.CurrentCultureIgnoreCase);
-            // When there is no "</BODY>", num2 is -1 and Remove throws. The exception is
+            int bodyEnd = HtmlCode.LastIndexOf("</BODY>", StringComparison.CurrentCultureIgnoreCase);
+            // When there is no "</BODY>", bodyEnd is -1 and Remove throws. The exception is
             // swallowed, so the text is returned with only the opening part removed.
-            HtmlCode = HtmlCode.Remove(num2);
+            HtmlCode = HtmlCode.Remove(bodyEnd);
         }
         catch (Exception)
         {
@@ -1632,7 +1631,7 @@ internal static partial class Module1
                 IHTMLStyleSheet iHTMLStyleSheet = (IHTMLStyleSheet)iHTMLStyleSheetsCollection.item(ref index);
                 if (iHTMLStyleSheet != null)
                 {
-                    bool flag = false;
+                    bool isInsideBody = false;
                     if (iHTMLStyleSheet.owningElement != null && iHTMLStyleSheet.owningElement.parentElement != null)
                     {
                         // A style sheet counts as inside the body when its owning element's parent
@@ -1640,18 +1639,16 @@ internal static partial class Module1
                         // counts as outside.
                         if (iHTMLStyleSheet.owningElement.parentElement.tagName.CompareTo("HEAD") != 0)
                         {
-                            flag = true;
+                            isInsideBody = true;
                         }
                     }
-                    if (InsideBody && flag)
+                    if (InsideBody && isInsideBody)
                     {
-                        string text2 = text;
-                        text = text2 + GetStyles_To_OuterHtml(iHTMLStyleSheet);
+                        text = text + GetStyles_To_OuterHtml(iHTMLStyleSheet);
                     }
-                    else if (OutsideBody && !flag)
+                    else if (OutsideBody && !isInsideBody)
                     {
-                        string text3 = text;
-                        text = text3 + GetStyles_To_OuterHtml(iHTMLStyleSheet);
+                        text = text + GetStyles_To_OuterHtml(iHTMLStyleSheet);
                     }
                     else
                     {
