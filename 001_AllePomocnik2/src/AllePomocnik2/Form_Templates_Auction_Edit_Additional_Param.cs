@@ -35,7 +35,7 @@ namespace AllePomocnik2 {
         /// tooltip made.
         /// </summary>
         public Form_Templates_Auction_Edit_Additional_Param(IContainer container) {
-            bool Constructed = false;
+            bool Initialized = false;
             try {
                 container.Add(this);
                 
@@ -45,9 +45,9 @@ namespace AllePomocnik2 {
                 AdditionalSellForms = new List<AdditionalSellForm_Item>();
                 this.toolTip = new GC_ToolTip();
                 this.toolTip.AutomaticDelay = 5000;
-                Constructed = true;
+                Initialized = true;
             } finally {
-                if (Constructed)
+                if (Initialized)
                 {
 
                 } else {
@@ -57,16 +57,16 @@ namespace AllePomocnik2 {
         }
 
         public Form_Templates_Auction_Edit_Additional_Param() {
-            bool Constructed = false;
+            bool Initialized = false;
             try {
                 this.InitializeComponent();
                 AdditionalSellForms = new List<AdditionalSellForm_Item>();
                 this.toolTip = new GC_ToolTip();
                 this.toolTip.AutomaticDelay = 5000;
                 this.SetSaved(true);
-                Constructed = true;
+                Initialized = true;
             } finally {
-                if (Constructed)
+                if (Initialized)
                 {
 
                 } else {

@@ -37,13 +37,13 @@ namespace AllePomocnik2 {
         /// controls are not left alive.
         /// </summary>
         public Form_Templates_ProductDescription() {
-            bool flag = false;
+            bool Initialized = false;
             try {
                 this.InitializeComponent();
                 this.Init();
-                flag = true;
+                Initialized = true;
             } finally {
-                if (!flag) {
+                if (!Initialized) {
                     base.Dispose(true);
                 }
             }
@@ -129,18 +129,18 @@ namespace AllePomocnik2 {
 
         public void Set_Settings(GC_Library_TPD_Settings Settings) {
             if (Settings != null) {
-                Int32 num = Settings.List_Width;
+                Int32 ListWidth = Settings.List_Width;
                 // Widths below the panel minimum are raised to it. A saved width of 40 with
                 // Panel1MinSize 60 becomes 60. Widths above the largest the container allows are
                 // lowered to it.
                 Int32 maxDistance = this.splitContainer_LibraryTPD.Width - this.splitContainer_LibraryTPD.Panel2MinSize - this.splitContainer_LibraryTPD.SplitterWidth;
-                if (num > maxDistance) {
-                    num = maxDistance;
+                if (ListWidth > maxDistance) {
+                    ListWidth = maxDistance;
                 }
-                if (num < this.splitContainer_LibraryTPD.Panel1MinSize) {
-                    num = this.splitContainer_LibraryTPD.Panel1MinSize;
+                if (ListWidth < this.splitContainer_LibraryTPD.Panel1MinSize) {
+                    ListWidth = this.splitContainer_LibraryTPD.Panel1MinSize;
                 }
-                this.splitContainer_LibraryTPD.SplitterDistance = num;
+                this.splitContainer_LibraryTPD.SplitterDistance = ListWidth;
                 this.View_Control.Preview_Scaling = Settings.Preview_Scaling;
             }
         }
