@@ -22,4 +22,4 @@ export ALLEPOMOCNIK_WEBAPI_SANDBOX_URL=http://127.0.0.1:18081/service.php
 export ALLEPOMOCNIK_YOUTUBE_API_URL=http://127.0.0.1:18089/youtube/v3/
 export PATH="$PWD/stubs/browser:$PATH"
 export MONO_IOMAP=all no_proxy=127.0.0.1
-mono 001_AllePomocnik2/bin/Debug/net48/AllePomocnik2.exe "$@"
+mono AllePomocnik2/bin/Debug/net48/AllePomocnik2.exe "$@"

@@ -1,4 +1,4 @@
-// Stand-in for the other halves of the MSHTML interop event sink helpers in 002_MSHTML/src (the
+// Stand-in for the other halves of the MSHTML interop event sink helpers in MSHTML/src (the
 // type-library importer's generated code): the cookie, one handler field per event and the source
 // interface that the select-element helper implements. Nothing else in the program uses them.
 using System;
