@@ -201,7 +201,7 @@ partial class GC_ImageTransform
 
             // The image is copied so that the file stream can be closed. Image.FromStream needs
             // its stream for as long as the image lives, so the copy does not lock the file.
-            Image image2 = CopyImage(image);
+            Image imageCopy = CopyImage(image);
 
             image.Dispose();
             image = null;
@@ -212,7 +212,7 @@ partial class GC_ImageTransform
 
             (ImageURI as IDisposable)?.Dispose();
 
-            return image2;
+            return imageCopy;
         }
         catch (Exception)
         {
@@ -867,9 +867,9 @@ partial class GC_ImageTransform
         try
         {
             MemoryStream ms = new MemoryStream(ImgBase);
-            Image image0 = Image.FromStream(ms);
-            Image image = CopyImage(image0);
-            image0.Dispose();
+            Image streamImage = Image.FromStream(ms);
+            Image image = CopyImage(streamImage);
+            streamImage.Dispose();
             ms.Close();
             ms.Dispose();
 

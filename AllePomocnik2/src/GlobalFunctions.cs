@@ -333,10 +333,10 @@ internal static partial class Module1
             }
             return array;
         }
-        catch (Exception e2)
+        catch (Exception ex)
         {
             // Failures are written back into the same log and the method returns null.
-            GC_Error_Log_SaveToLog(e, null, e2, null);
+            GC_Error_Log_SaveToLog(e, null, ex, null);
         }
         finally
         {
@@ -375,9 +375,9 @@ internal static partial class Module1
             // failure is logged and the method still returns true.
             System.IO.File.Delete(fileName);
         }
-        catch (Exception e2)
+        catch (Exception ex)
         {
-            GC_Error_Log_SaveToLog(e, null, e2, null);
+            GC_Error_Log_SaveToLog(e, null, ex, null);
         }
         return true;
     }
@@ -435,11 +435,11 @@ internal static partial class Module1
             return DefaultValue;
         }
         bool result;
-        decimal defaultValue2 = defaultValue;
+        decimal decimalDefaultValue = defaultValue;
         // Any number that truncates above zero is true. "0", "-1" and "0.7" (truncated to 0) do
         // not return false here; they fall through to bool.TryParse, and because that rejects
         // them, DefaultValue is returned.
-        if ((int)GC_StringToDecimal(str, defaultValue2) > 0)
+        if ((int)GC_StringToDecimal(str, decimalDefaultValue) > 0)
         {
             return true;
         }
@@ -580,24 +580,24 @@ internal static partial class Module1
         if (NumericControl != null)
         {
             decimal d;
-            decimal d2;
-            decimal d4;
-            decimal d3;
-            decimal d5 = NumericControl.Minimum;
+            decimal clampedToMaximum;
+            decimal maximum;
+            decimal clampedToMinimum;
+            decimal minimum = NumericControl.Minimum;
             // The value is clamped to Minimum..Maximum, so assigning it never throws
             // ArgumentOutOfRangeException.
-            if ((decimal)Value <= d5)
+            if ((decimal)Value <= minimum)
             {
-                d3 = NumericControl.Minimum;
-                NumericControl.Value = d3;
+                clampedToMinimum = NumericControl.Minimum;
+                NumericControl.Value = clampedToMinimum;
             }
             else
             {
-                d4 = NumericControl.Maximum;
-                if ((decimal)Value >= d4)
+                maximum = NumericControl.Maximum;
+                if ((decimal)Value >= maximum)
                 {
-                    d2 = NumericControl.Maximum;
-                    NumericControl.Value = d2;
+                    clampedToMaximum = NumericControl.Maximum;
+                    NumericControl.Value = clampedToMaximum;
                 }
                 else
                 {
@@ -613,24 +613,24 @@ internal static partial class Module1
         if (NumericControl != null)
         {
             decimal d;
-            decimal d2;
-            decimal d3;
-            decimal d4;
-            decimal d5 = NumericControl.Minimum;
+            decimal clampedToMaximum;
+            decimal maximum;
+            decimal clampedToMinimum;
+            decimal minimum = NumericControl.Minimum;
             // The bounds are compared as float, so the check runs at float precision. Only values
             // strictly inside the bounds are passed through as decimal.
-            if ((double)Value <= (double)(float)d5)
+            if ((double)Value <= (double)(float)minimum)
             {
-                d4 = NumericControl.Minimum;
-                NumericControl.Value = d4;
+                clampedToMinimum = NumericControl.Minimum;
+                NumericControl.Value = clampedToMinimum;
             }
             else
             {
-                d3 = NumericControl.Maximum;
-                if ((double)Value >= (double)(float)d3)
+                maximum = NumericControl.Maximum;
+                if ((double)Value >= (double)(float)maximum)
                 {
-                    d2 = NumericControl.Maximum;
-                    NumericControl.Value = d2;
+                    clampedToMaximum = NumericControl.Maximum;
+                    NumericControl.Value = clampedToMaximum;
                 }
                 else
                 {
@@ -653,8 +653,8 @@ internal static partial class Module1
                 Value = Value.Replace("px", "");
             }
             decimal d;
-            decimal defaultValue2 = defaultValue;
-            d = GC_StringToDecimal(Value, defaultValue2);
+            decimal decimalDefaultValue = defaultValue;
+            d = GC_StringToDecimal(Value, decimalDefaultValue);
             GC_SafeSetValue(NumericControl, (float)d);
         }
     }
@@ -690,10 +690,10 @@ internal static partial class Module1
                 array[0] = '.';
                 // Only the part before the first dot is parsed, so "11.0.9600" gives 11. Missing
                 // or unparsable text gives 0.
-                string[] array2 = text.Split(array);
-                if (array2 != null && array2.Length > 0)
+                string[] versionParts = text.Split(array);
+                if (versionParts != null && versionParts.Length > 0)
                 {
-                    int.TryParse((string)array2.GetValue(0), out result);
+                    int.TryParse((string)versionParts.GetValue(0), out result);
                 }
             }
             catch (Exception)
@@ -871,8 +871,8 @@ internal static partial class Module1
             try
             {
                 Uri uri = new Uri(FileName1);
-                Uri uri2 = new Uri(FileName2);
-                return uri == uri2;
+                Uri otherUri = new Uri(FileName2);
+                return uri == otherUri;
             }
             catch (Exception)
             {
@@ -1104,22 +1104,22 @@ internal static partial class Module1
                             // Matching is on whole class tokens split on single spaces and is
                             // case-sensitive. The search is depth-first, returns the first hit,
                             // and does not descend into STYLE elements.
-                            string[] array2 = iHTMLElement.className.Split(array);
-                            if (array2 != null)
+                            string[] classNames = iHTMLElement.className.Split(array);
+                            if (classNames != null)
                             {
-                                for (int j = 0; j < array2.Length; j++)
+                                for (int j = 0; j < classNames.Length; j++)
                                 {
-                                    if (ClassName.CompareTo(array2.GetValue(j).ToString()) == 0)
+                                    if (ClassName.CompareTo(classNames.GetValue(j).ToString()) == 0)
                                     {
                                         return iHTMLElement;
                                     }
                                 }
                             }
                         }
-                        IHTMLElement iHTMLElement2 = FindHtmlElement_Class(iHTMLElement, ClassName);
-                        if (iHTMLElement2 != null)
+                        IHTMLElement descendantMatch = FindHtmlElement_Class(iHTMLElement, ClassName);
+                        if (descendantMatch != null)
                         {
-                            return iHTMLElement2;
+                            return descendantMatch;
                         }
                     }
                 }
@@ -1154,10 +1154,10 @@ internal static partial class Module1
                         {
                             return htmlElement;
                         }
-                        HtmlElement htmlElement2 = FindHtmlElement_Class(htmlElement, ClassName);
-                        if (htmlElement2 != null)
+                        HtmlElement descendantMatch = FindHtmlElement_Class(htmlElement, ClassName);
+                        if (descendantMatch != null)
                         {
-                            return htmlElement2;
+                            return descendantMatch;
                         }
                     }
                 }
@@ -1214,10 +1214,10 @@ internal static partial class Module1
                         {
                             return iHTMLElement;
                         }
-                        IHTMLElement iHTMLElement2 = FindHtmlElement_Tag(iHTMLElement, TagName);
-                        if (iHTMLElement2 != null)
+                        IHTMLElement descendantMatch = FindHtmlElement_Tag(iHTMLElement, TagName);
+                        if (descendantMatch != null)
                         {
-                            return iHTMLElement2;
+                            return descendantMatch;
                         }
                     }
                 }
