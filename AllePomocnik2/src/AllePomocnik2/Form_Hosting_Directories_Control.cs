@@ -67,84 +67,84 @@ namespace AllePomocnik2
 		/// </summary>
 		public bool ListDirs()
 		{
-			bool result;
+			bool Listed;
 			if (this.treeView_Dirs.Nodes == null || this.treeView_Dirs.Nodes.Count <= 0)
 			{
-				result = false;
+				Listed = false;
 			}
 			else
 			{
-				TreeNode treeNode = this.treeView_Dirs.Nodes[0];
-				if (treeNode == null)
+				TreeNode RootNode = this.treeView_Dirs.Nodes[0];
+				if (RootNode == null)
 				{
-					result = false;
+					Listed = false;
 				}
 				else
 				{
 					// The selection is remembered by FullPath because clearing the child nodes
 					// drops the selected node; a rebuilt node with the same path is selected
 					// again.
-					string b = null;
+					string SelectedPath = null;
 					if (this.treeView_Dirs.SelectedNode != null)
 					{
-						b = this.treeView_Dirs.SelectedNode.FullPath;
+						SelectedPath = this.treeView_Dirs.SelectedNode.FullPath;
 					}
 					this.treeView_Dirs.BeginUpdate();
-					treeNode.Nodes.Clear();
+					RootNode.Nodes.Clear();
 					// Each entry is a slash-separated path; every prefix ending in "/" becomes a
 					// node key, so "a/b" yields keys "a/" and "a/b/", and Find locates parents
 					// already added.
-					ArrayList arrayList = this._Hosting.ListDirectories_With_SubDirs();
-					if (arrayList == null)
+					ArrayList DirPaths = this._Hosting.ListDirectories_With_SubDirs();
+					if (DirPaths == null)
 					{
 						this.treeView_Dirs.EndUpdate();
-						result = false;
+						Listed = false;
 					}
 					else
 					{
-						for (int i = 0; i < arrayList.Count; i++)
+						for (int i = 0; i < DirPaths.Count; i++)
 						{
-							string text = arrayList[i].ToString();
-							if (text != null && text != "." && text != "..")
+							string DirPath = DirPaths[i].ToString();
+							if (DirPath != null && DirPath != "." && DirPath != "..")
 							{
-								string[] array = text.Split(new char[]
+								string[] PathParts = DirPath.Split(new char[]
 								{
 									'/'
 								});
-								string text2 = null;
-								TreeNode treeNode2 = null;
-								if (array != null)
+								string WalkedPath = null;
+								TreeNode DirNode = null;
+								if (PathParts != null)
 								{
-									for (int j = 0; j < array.Length; j++)
+									for (int j = 0; j < PathParts.Length; j++)
 									{
-										string text3 = array[j];
-										text2 = text2 + text3 + "/";
+										string PathPart = PathParts[j];
+										WalkedPath = WalkedPath + PathPart + "/";
 										// Find searches the whole subtree under the root, so a
 										// prefix that was already created is reused instead of
 										// duplicated.
-										TreeNode[] array2 = treeNode.Nodes.Find(text2, true);
-										if (array2.Length == 0)
+										TreeNode[] FoundNodes = RootNode.Nodes.Find(WalkedPath, true);
+										if (FoundNodes.Length == 0)
 										{
-											if (treeNode2 == null)
+											if (DirNode == null)
 											{
-												treeNode2 = treeNode.Nodes.Add(text2, text3);
+												DirNode = RootNode.Nodes.Add(WalkedPath, PathPart);
 											}
 											else
 											{
-												treeNode2 = treeNode2.Nodes.Add(text2, text3);
+												DirNode = DirNode.Nodes.Add(WalkedPath, PathPart);
 											}
 										}
 										else
 										{
-											treeNode2 = array2[0];
+											DirNode = FoundNodes[0];
 										}
 									}
 								}
-								if (treeNode2 != null)
+								if (DirNode != null)
 								{
-									if (b != null && b == treeNode2.FullPath)
+									if (SelectedPath != null && SelectedPath == DirNode.FullPath)
 									{
-										this.treeView_Dirs.SelectedNode = treeNode2;
+										this.treeView_Dirs.SelectedNode = DirNode;
 									}
 								}
 							}
@@ -157,60 +157,60 @@ namespace AllePomocnik2
 							this.treeView_Dirs.SelectedNode = this.treeView_Dirs.Nodes[0];
 						}
 						this.treeView_Dirs.EndUpdate();
-						result = true;
+						Listed = true;
 					}
 				}
 			}
-			return result;
+			return Listed;
 		}
 
 		public string Get_Current_SubDir()
 		{
-			string result;
+			string SubDir;
 			if (this.treeView_Dirs.SelectedNode != null && this.treeView_Dirs.SelectedNode.FullPath != null)
 			{
-				string text = this.treeView_Dirs.SelectedNode.FullPath;
-				TreeNode treeNode = null;
+				string NodePath = this.treeView_Dirs.SelectedNode.FullPath;
+				TreeNode RootNode = null;
 				if (this.treeView_Dirs.Nodes != null && this.treeView_Dirs.Nodes.Count > 0)
 				{
-					treeNode = this.treeView_Dirs.Nodes[0];
+					RootNode = this.treeView_Dirs.Nodes[0];
 				}
-				if (treeNode != null && text.StartsWith(treeNode.Text))
+				if (RootNode != null && NodePath.StartsWith(RootNode.Text))
 				{
 					// The root node's display text is removed from the front of FullPath, leaving
 					// the part under the root; with the root selected this gives an empty string.
-					text = text.Replace(treeNode.Text, "");
+					NodePath = NodePath.Replace(RootNode.Text, "");
 				}
-				result = text;
+				SubDir = NodePath;
 			}
 			else
 			{
-				result = null;
+				SubDir = null;
 			}
-			return result;
+			return SubDir;
 		}
 
 		public bool CanDeleteCurrentSubDir()
 		{
-			bool result;
+			bool CanDelete;
 			// A node with children in the tree is never deletable; otherwise the answer depends on
 			// the hosting counts for the current directory both being zero.
 			if (this.treeView_Dirs.SelectedNode != null && this.treeView_Dirs.SelectedNode.Nodes != null && this.treeView_Dirs.SelectedNode.Nodes.Count > 0)
 			{
-				result = false;
+				CanDelete = false;
 			}
 			else
 			{
 				if (this._Hosting != null && this._Hosting.Get_Num_Directories() == 0 && this._Hosting.Get_Num_Files() == 0)
 				{
-					result = true;
+					CanDelete = true;
 				}
 				else
 				{
-					result = false;
+					CanDelete = false;
 				}
 			}
-			return result;
+			return CanDelete;
 		}
 
 		public event TreeViewEventHandler AfterSelect_Directories;
@@ -219,33 +219,33 @@ namespace AllePomocnik2
 		{
 			if (this._Hosting != null)
 			{
-				string text = this.Get_Current_SubDir();
-				Dialog_GetText dialog_GetText = new Dialog_GetText();
-				dialog_GetText.SetDialogTitle("Nowy katalog na koncie hostingowym");
-				dialog_GetText.SetDialogLabel("Podaj nazwę nowego katalogu \n" + text);
-				if (dialog_GetText.ShowDialog(this) == DialogResult.OK)
+				string SubDir = this.Get_Current_SubDir();
+				Dialog_GetText NameDialog = new Dialog_GetText();
+				NameDialog.SetDialogTitle("Nowy katalog na koncie hostingowym");
+				NameDialog.SetDialogLabel("Podaj nazwę nowego katalogu \n" + SubDir);
+				if (NameDialog.ShowDialog(this) == DialogResult.OK)
 				{
-					string text2 = dialog_GetText.GetText();
-					if (text2 != null)
+					string NewDirName = NameDialog.GetText();
+					if (NewDirName != null)
 					{
-						text2 = text2.Trim();
+						NewDirName = NewDirName.Trim();
 					}
 					// The name is accepted only if validation returns it unchanged, so any name
 					// the validator would alter is rejected with a message.
-					if (text2 != null && text2.Length > 0 && string.Compare(GC_Hosting_Client.ValidateServerFileName(text2, false), text2) == 0)
+					if (NewDirName != null && NewDirName.Length > 0 && string.Compare(GC_Hosting_Client.ValidateServerFileName(NewDirName, false), NewDirName) == 0)
 					{
-						text2 = text2.Trim();
-						if (text != null)
+						NewDirName = NewDirName.Trim();
+						if (SubDir != null)
 						{
 							// With nothing selected the new folder is created at the top;
 							// otherwise it is placed under the selected path.
-							text = Path.Combine(text, text2);
+							SubDir = Path.Combine(SubDir, NewDirName);
 						}
 						else
 						{
-							text = text2;
+							SubDir = NewDirName;
 						}
-						if (this._Hosting.CreateDir(text))
+						if (this._Hosting.CreateDir(SubDir))
 						{
 							this.ListDirs();
 						}
@@ -262,14 +262,14 @@ namespace AllePomocnik2
 		{
 			if (this._Hosting != null)
 			{
-				string text = this.Get_Current_SubDir();
+				string SubDir = this.Get_Current_SubDir();
 				// An empty result means the root is selected, so the account's top folder is never
 				// offered for deletion.
-				if (text != null && text.Length > 0)
+				if (SubDir != null && SubDir.Length > 0)
 				{
-					if (DialogResult.Yes == MessageBox.Show("Czy napewno chcesz usunąć katalog: \n" + text, "AllePomocnik", MessageBoxButtons.YesNo, MessageBoxIcon.Question))
+					if (DialogResult.Yes == MessageBox.Show("Czy napewno chcesz usunąć katalog: \n" + SubDir, "AllePomocnik", MessageBoxButtons.YesNo, MessageBoxIcon.Question))
 					{
-						if (this._Hosting.DeleteDir(text))
+						if (this._Hosting.DeleteDir(SubDir))
 						{
 							this.ListDirs();
 						}
@@ -280,7 +280,7 @@ namespace AllePomocnik2
 
 		private void InitializeComponent()
 		{
-			TreeNode treeNode = new TreeNode("Katalog główny konta hostingowego");
+			TreeNode RootNode = new TreeNode("Katalog główny konta hostingowego");
 			ComponentResourceManager resources = new ComponentResourceManager(typeof(Form_Hosting_Directories_Control));
 			this.panel_Container = new Panel();
 			this.treeView_Dirs = new TreeView();
@@ -305,11 +305,11 @@ namespace AllePomocnik2
 			this.treeView_Dirs.HideSelection = false;
 			this.treeView_Dirs.Location = new Point(0, 0);
 			this.treeView_Dirs.Name = "treeView_Dirs";
-			treeNode.Name = "Node_Root";
-			treeNode.Text = "Katalog główny konta hostingowego";
+			RootNode.Name = "Node_Root";
+			RootNode.Text = "Katalog główny konta hostingowego";
 			this.treeView_Dirs.Nodes.AddRange(new TreeNode[]
 			{
-				treeNode
+				RootNode
 			});
 			this.treeView_Dirs.Size = new Size(154, 248);
 			this.treeView_Dirs.TabIndex = 1;
