@@ -579,30 +579,24 @@ internal static partial class Module1
     {
         if (NumericControl != null)
         {
-            decimal d;
-            decimal clampedToMaximum;
             decimal maximum;
-            decimal clampedToMinimum;
             decimal minimum = NumericControl.Minimum;
             // The value is clamped to Minimum..Maximum, so assigning it never throws
             // ArgumentOutOfRangeException.
-            if ((decimal)Value <= minimum)
+            if (Value <= minimum)
             {
-                clampedToMinimum = NumericControl.Minimum;
-                NumericControl.Value = clampedToMinimum;
+                NumericControl.Value = NumericControl.Minimum;
             }
             else
             {
                 maximum = NumericControl.Maximum;
-                if ((decimal)Value >= maximum)
+                if (Value >= maximum)
                 {
-                    clampedToMaximum = NumericControl.Maximum;
-                    NumericControl.Value = clampedToMaximum;
+                    NumericControl.Value = NumericControl.Maximum;
                 }
                 else
                 {
-                    d = (decimal)Value;
-                    NumericControl.Value = d;
+                    NumericControl.Value = Value;
                 }
             }
         }
@@ -612,30 +606,24 @@ internal static partial class Module1
     {
         if (NumericControl != null)
         {
-            decimal d;
-            decimal clampedToMaximum;
             decimal maximum;
-            decimal clampedToMinimum;
             decimal minimum = NumericControl.Minimum;
             // The bounds are compared as float, so the check runs at float precision. Only values
             // strictly inside the bounds are passed through as decimal.
             if ((double)Value <= (double)(float)minimum)
             {
-                clampedToMinimum = NumericControl.Minimum;
-                NumericControl.Value = clampedToMinimum;
+                NumericControl.Value = NumericControl.Minimum;
             }
             else
             {
                 maximum = NumericControl.Maximum;
                 if ((double)Value >= (double)(float)maximum)
                 {
-                    clampedToMaximum = NumericControl.Maximum;
-                    NumericControl.Value = clampedToMaximum;
+                    NumericControl.Value = NumericControl.Maximum;
                 }
                 else
                 {
-                    d = (decimal)Value;
-                    NumericControl.Value = d;
+                    NumericControl.Value = (decimal)Value;
                 }
             }
         }
