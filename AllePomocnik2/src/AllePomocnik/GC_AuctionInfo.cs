@@ -384,17 +384,7 @@ namespace AllePomocnik
             GC_UserPanel copy = (GC_UserPanel)MemberwiseClone();
             if (DrawParams != null)
             {
-                copy.DrawParams = new GC_UserPanel_DrawParams
-                {
-                    BG_Color = DrawParams.BG_Color,
-                    Content_FontSize = DrawParams.Content_FontSize,
-                    Content_FontColor = DrawParams.Content_FontColor,
-                    Content_BG_Color = DrawParams.Content_BG_Color,
-                    Price_FontColor = DrawParams.Price_FontColor,
-                    Price_FontSize = DrawParams.Price_FontSize,
-                    TimeLeft_FontColor = DrawParams.TimeLeft_FontColor,
-                    TimeLeft_FontSize = DrawParams.TimeLeft_FontSize
-                };
+                copy.DrawParams = GC_Clone<GC_UserPanel_DrawParams>.Clone(DrawParams);
             }
             return copy;
         }
