@@ -162,6 +162,9 @@ namespace AllePomocnik2.Tests
 
             Assert.Equal(new[] { "aukcje" }, Client.ListDirectories("").Select(Item => Item.Name));
             Assert.Equal(new[] { Url, Second }, Client.ListFiles("aukcje").Select(Item => Item.HttpName).OrderBy(Name => Name.Length));
+            // Both kinds at once, files first, as the FTP clients list them.
+            Assert.Equal(VendorRoot("jan") + "foto.jpg", Client.UploadFile(Local, ""));
+            Assert.Equal(new[] { "foto.jpg", "aukcje" }, Client.List("", true, true).Select(Item => Item.Name));
 
             Assert.True(Client.DeleteFile_Url(Url));
             Assert.Equal(new[] { Second }, Client.ListFiles("aukcje").Select(Item => Item.HttpName));
@@ -249,6 +252,10 @@ namespace AllePomocnik2.Tests
             Gallery.Images = new[] { Local, "http://img.example/b.jpg" }.Select(Url => new GC_Gallery_Image { Image_Url = Url }).ToList();
             Gallery.Images[1].Thumb_Url_Online = "http://img.example/b_m.jpg";
 
+            // A thumbnail folder that cannot be made fails the call instead of throwing.
+            User.Gallery_Settings.Thumbs_Storage_Custom_Dir = Local;
+            Assert.False(User.CreateThumbs(Gallery, false));
+            User.Gallery_Settings.Thumbs_Storage_Custom_Dir = Temp;
             Assert.True(User.CreateThumbs(Gallery, false));
             Assert.Equal(new Size(100, 50), Image.FromFile(Gallery.Images[0].Thumb_Url_Local).Size);
             Assert.Equal(Path.Combine(Temp, "Wiosna"), Path.GetDirectoryName(Gallery.Images[0].Thumb_Url_Local));

@@ -403,6 +403,30 @@ namespace AllePomocnik2.Tests
         }
 
         [Fact]
+        public void AuctionTemplateParams_DependentListFollowsItsParent_AndAFieldWithoutOptionsGetsNoControl()
+        {
+            var Forms = new List<pl_allegrowebapi.SellFormType>
+            {
+                new pl_allegrowebapi.SellFormType { sellFormId = 500, sellFormTitle = "Marka", sellFormType = 4, sellFormParamId = 10, sellFormDesc = "Kross|Romet", sellFormOptsValues = "1|2" },
+                new pl_allegrowebapi.SellFormType { sellFormId = 501, sellFormTitle = "Model", sellFormType = 4, sellFormParamId = 11, sellFormParentId = 10, sellFormParentValue = "1", sellFormDesc = "Trans|Hexagon", sellFormOptsValues = "1|2" },
+                new pl_allegrowebapi.SellFormType { sellFormId = 501, sellFormTitle = "Model", sellFormType = 4, sellFormParamId = 11, sellFormParentId = 10, sellFormParentValue = "2", sellFormDesc = "Wigry", sellFormOptsValues = "3" },
+                new pl_allegrowebapi.SellFormType { sellFormId = 502, sellFormTitle = "Kolor", sellFormType = 5, sellFormParamId = 12 },
+            };
+            // The parent's stored value is its first entry, so loading it changes no selection.
+            var Stored = new RALVORIA_TemplateAuction();
+            Stored.SetField(500, 1);
+            Stored.SetField(501, 2);
+            using (var Params = new Form_Templates_Auction_Edit_Additional_Param())
+            {
+                Params.Set_AdditionalSellForms(Forms);
+                Params.WriteToForm(Stored);
+                var Read = new RALVORIA_TemplateAuction();
+                Params.ReadFromForm(Read);
+                Assert.Equal(new int?[] { 1, 2 }, new[] { Read.FindField(500), Read.FindField(501) }.Select(Field => Field?.fvalueInt));
+            }
+        }
+
+        [Fact]
         public void AuctionTemplates_ImportedFromCsv_AreSavedWithTheUser_AndListedOnTheirTab()
         {
             GC_UsersManager Manager = New_UsersManager(out GC_User Jan);

@@ -66,11 +66,13 @@ class GC_AP_Panel
 	
 	
 	// ******************** Internal *************** //
-	private static string AP_HTTP_URL_CreatePanel = Module1.GC_GetSetting("ALLEPOMOCNIK_URL_PANELCREATE", "http://panel-service.example/panelcreate.php");
-	private static string AP_HTTP_URL_ModifyPanel = Module1.GC_GetSetting("ALLEPOMOCNIK_URL_PANELUPDATE", "http://panel-service.example/panelupdate.php");
+	private static string AP_HTTP_URL_CreatePanel = Module1.GC_GetSetting("ALLEPOMOCNIK_URL_PANELCREATE", "https://panel-service.example/panelcreate.php");
+	private static string AP_HTTP_URL_ModifyPanel = Module1.GC_GetSetting("ALLEPOMOCNIK_URL_PANELUPDATE", "https://panel-service.example/panelupdate.php");
 	private static string AP_HTTP_URL_Redirect = "http://panel-service.example/redirect.php";
 	private static string AP_HTTP_URL_ShowPanelImg = "http://panel-service.example/showpanelimg.php";
-	private static string AP_HTTP_Pass = "YOUR_PANEL_SERVICE_PASSWORD";
+	// The service password is a setting so that it is not fixed in the program, and it goes
+	// only to the HTTPS addresses above.
+	private static string AP_HTTP_Pass = Module1.GC_GetSetting("ALLEPOMOCNIK_PANEL_PASSWORD", "YOUR_PANEL_SERVICE_PASSWORD");
 	
 	private string AllegroUserLogin;
 	private GC_UserPanel PanelInfo;

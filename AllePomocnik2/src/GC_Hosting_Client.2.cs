@@ -176,6 +176,19 @@ internal class GC_Hosting_Client_Http : GC_Hosting_Client
             return null;
         }
 
+        // The server answers one kind per request, so both kinds are two listings joined into
+        // one list, files first, as the FTP clients return them; each listing caches its own kind.
+        if (ListDir && ListFiles)
+        {
+            GC_List_Uniqe<GC_HostingItemInfo> Files_List = this.List(InSubDir, false, true);
+            GC_List_Uniqe<GC_HostingItemInfo> Dirs_List = (Files_List != null) ? this.List(InSubDir, true, false) : null;
+            if (Dirs_List == null) return null;
+
+            GC_List_Uniqe<GC_HostingItemInfo> Both_List = new GC_List_Uniqe<GC_HostingItemInfo>();
+            foreach (GC_HostingItemInfo Item in Files_List) Both_List.Add(Item);
+            foreach (GC_HostingItemInfo Item in Dirs_List) Both_List.Add(Item);
+            return Both_List;
+        }
 
         // Compare against the client's own SubDir before resolving the path: only a listing of
         // that root replaces the cached Files or Directories below, so listings of other folders
@@ -200,8 +213,7 @@ internal class GC_Hosting_Client_Http : GC_Hosting_Client
 
             case Enum_Hosting_ServerAccount.RALVORIA_User:
 
-                // When both ListFiles and ListDir are true, the directory request below overwrites
-                // this result, so only directories come back and the file request is wasted.
+                // Only one of the two flags is set here.
                 if (ListFiles) Result = RALVORIA_Server_Communication.Hosting_List(FullDirHttp, null, this.Login, this.Password);
 
                 if (ListDir) Result = RALVORIA_Server_Communication.Hosting_List(FullDirHttp, null, this.Login, this.Password, true);
@@ -227,15 +239,13 @@ internal class GC_Hosting_Client_Http : GC_Hosting_Client
 
         string ParamName = null;
 
-        // This order must match the requests above: ListDir wins when both flags are set, so the
-        // parameter name agrees with the response that was kept.
+        // The parameter name follows the one request that was made above.
         if (ListFiles) ParamName = RALVORIA_Server_Communication_Response.ParamsName.List_HTTP_File;
         if (ListDir) ParamName = RALVORIA_Server_Communication_Response.ParamsName.List_HTTP_Dir;
 
         GC_List_Uniqe<GC_HostingItemInfo> List = this.List_Process(null, Result.Params, ParamName, FullDirHttp);
 
-        // A root listing with both flags set is stored in Files even though it holds directory
-        // entries, because the ListFiles branch returns first.
+        // A root listing replaces the cached list of its own kind.
         if (Listing_SubDir_HTTPRoot)
         {
             if (ListFiles)

@@ -36,8 +36,7 @@ public class GC_HtmlCss_Base
             //Überprüfung ob Veränderung nötig
             string CurrentValue_String = ObjectToString(style.getAttribute(AttributeName, 0));
             // Skips setAttribute when the string form is unchanged, so the document is not changed
-            // for nothing. A non-string value always reads as null through ObjectToString and is
-            // always written.
+            // for nothing.
             if ((CurrentValue_String == null) || (CurrentValue_String != ObjectToString(AttributeValue)))
             {
                 //Änderung durchführen
@@ -170,6 +169,11 @@ public class GC_HtmlCss_Base
                     else
                     {
                         AttributeValue = Attribute.Value;
+                    }
+                    // A hover state with no value of its own is removed, not written as null.
+                    if (AttributeValue == null)
+                    {
+                        return RemoveStyleAttribute(style, AttributeName);
                     }
                     return SetStyleAttribute(style, Attribute.Name, AttributeValue);
                 }
@@ -454,9 +458,9 @@ public class GC_HtmlCss_Base
         {
             try
             {
-                // Only real strings pass. Numbers or other COM values become null here instead of
-                // being converted.
-                return (string)Obj;
+                // COM gives some values as numbers, such as a z-index, so they are written out the
+                // way CSS spells them.
+                return Convert.ToString(Obj, System.Globalization.CultureInfo.InvariantCulture);
             }
             catch (Exception ex)
             {

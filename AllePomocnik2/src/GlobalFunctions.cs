@@ -803,7 +803,7 @@ internal static partial class Module1
         {
             return null;
         }
-        WebBrowser webBrowser = new WebBrowser();
+        using WebBrowser webBrowser = new WebBrowser();
         webBrowser.Navigate("about:blank");
         webBrowser.DocumentText = "";
         IHTMLDocument2 iHTMLDocument = (IHTMLDocument2)webBrowser.Document.DomDocument;
@@ -1345,8 +1345,11 @@ internal static partial class Module1
         try
         {
             // Every child node is removed, including text nodes, not only elements. Any failure
-            // returns false.
-            IEnumerator enumerator = ((IHTMLDOMChildrenCollection)Parent.childNodes).GetEnumerator();
+            // returns false. childNodes is live, so the children are copied first: removing while
+            // walking the collection itself would skip every other node.
+            List<object> Children = new List<object>();
+            foreach (object Child in (IHTMLDOMChildrenCollection)Parent.childNodes) Children.Add(Child);
+            IEnumerator enumerator = Children.GetEnumerator();
             try
             {
                 while (enumerator.MoveNext())

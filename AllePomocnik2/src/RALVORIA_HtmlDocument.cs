@@ -29,7 +29,7 @@ public partial class RALVORIA_HtmlDocument : RALVORIA_HtmlDocument_Functions
 	{
 		// Handlers are detached from the old document before the swap and reattached to the new
 		// one, so events keep following the current document. DetachEvent clears the stored
-		// keydown and keypress fields, so all three are kept in locals first.
+		// fields, so all three are kept in locals first.
 		if (this._doc2 != _doc2)
 		{
 			var onkeydown = _eventHandler_onkeydown; var onkeypress = _eventHandler_onkeypress; var onclick = _eventHandler_onclick;
@@ -338,6 +338,9 @@ public partial class RALVORIA_HtmlDocument : RALVORIA_HtmlDocument_Functions
 
 	public bool DetachEvent(MSHTML.HTMLDocumentEvents2_onclickEventHandler eventHandler)
 	{
+		// As for keydown and keypress, a detached handler is not reattached by a later document swap.
+		_eventHandler_onclick = null;
+
 		if (_doc2 == null) { return false; }
 		if (eventHandler == null) { return false; }
 

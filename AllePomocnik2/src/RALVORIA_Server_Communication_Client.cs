@@ -78,12 +78,12 @@ internal partial class RALVORIA_Server_Communication_Client
         // Administracja
         //#######################################################################
         if((int)QueryID >= Admin_Query_ID_First && (int)QueryID <= Admin_Query_ID_Last)
-            return Module1.GC_GetSetting("ALLEPOMOCNIK_SERVER_ADMIN_URL", "http://service-host.example/service/QueryAdmin.php");
+            return Module1.GC_GetSetting("ALLEPOMOCNIK_SERVER_ADMIN_URL", "https://service-host.example/service/QueryAdmin.php");
 
         //#######################################################################
         // Użytkownik
         //#######################################################################
-        return Module1.GC_GetSetting("ALLEPOMOCNIK_SERVER_URL", "http://service-host.example/service/Query.php");
+        return Module1.GC_GetSetting("ALLEPOMOCNIK_SERVER_URL", "https://service-host.example/service/Query.php");
     }
 
 }

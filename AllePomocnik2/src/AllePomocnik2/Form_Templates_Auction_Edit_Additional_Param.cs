@@ -144,8 +144,9 @@ namespace AllePomocnik2 {
                             item.formType_Label.Visible = true;
                             item.formType_Label.Show();
 
-                            // CreateAllegroControl returns false only for a null form type. The
-                            // item is added to the list either way, with or without a control.
+                            // CreateAllegroControl returns false for a null form type and for a
+                            // kind it makes no control for. The item is added to the list either
+                            // way, with or without a control.
                             if (this.CreateAllegroControl(type, item)) {
                                 this.Controls.Add(item.formType_Control);
                                 item.formType_Control.Location = new Point(200, rowTop);
@@ -161,6 +162,15 @@ namespace AllePomocnik2 {
                             // matches the on-screen order.
                             this.AdditionalSellForms.Add(item);
                         }
+                    }
+                }
+
+                // A dependent list can be filled only once every row exists, so each list fills
+                // its dependents here from the entry it starts on; later changes go through the
+                // change handler.
+                foreach (AdditionalSellForm_Item added in this.AdditionalSellForms) {
+                    if (added.formType_Control is ComboBox) {
+                        this.Update_AdditionalSellForm_Child(added);
                     }
                 }
             } else {
@@ -716,8 +726,8 @@ namespace AllePomocnik2 {
                         control = new ComboBox();
                         control.Size = new Size(200, 20);
                         ((ComboBox)control).DropDownStyle = ComboBoxStyle.DropDownList;
-                        // A dependent list starts empty. Its options are filled in when the
-                        // parent's selection changes.
+                        // A dependent list starts empty. Its options are filled in from the
+                        // parent's selection once all rows exist, and again when it changes.
                         if (FormType.sellFormParentId <= 0) {
                             List<GC_Item_Pair> list = GC_AllegroSOAP.Get_SellFormType_Options(FormType);
                             if ((list != null) && (list.Count > 0)) {
@@ -852,7 +862,7 @@ namespace AllePomocnik2 {
             }
 
             this.ResumeLayout();
-            return true;
+            return control != null;
         }
 
         [return: MarshalAs(UnmanagedType.U1)]

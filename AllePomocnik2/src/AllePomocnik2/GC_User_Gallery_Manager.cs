@@ -504,6 +504,13 @@ namespace AllePomocnik2
                     continue;
                 }
 
+                // Without a folder that could be made there is nowhere to save this thumbnail.
+                if (ThumbDir == null)
+                {
+                    AllOk = false;
+                    continue;
+                }
+
                 // Uniknięcie nadpisania istniejącego pliku.
                 //
                 String Image_Url = Item.Get_Image_Url_Preffered_Local();

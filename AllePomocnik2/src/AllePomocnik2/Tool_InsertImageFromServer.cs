@@ -431,7 +431,9 @@ namespace AllePomocnik2
         {
             // Add only queues the file; its HttpUrl is filled only by a successful upload
             // in the dialog below, so an empty address afterwards means the upload failed
-            // and no variant is linked.
+            // and no variant is linked. As in Image_Replace, the queue is emptied first so that
+            // the dialog uploads only this file.
+            Hosting.ImageList.Clear();
             var new_image_HttpUrl = Hosting.Add(FileName, false);
             if (new_image_HttpUrl != null)
             {

@@ -44,8 +44,8 @@ namespace AllePomocnik_2.KompositPresentationLayer
         private List<T> originalListValue;
 
         /// <summary>
-        /// Holds no value in the shown code, so RemoveSortCore never gets past its first check and
-        /// a sort cannot be undone.
+        /// The items in load order with this list's filters, taken by every ApplySortCore and
+        /// dropped by RemoveSortCore, so it is set only while the list is sorted.
         /// </summary>
         [NonSerialized]
         [XmlIgnore]
@@ -367,6 +367,8 @@ namespace AllePomocnik_2.KompositPresentationLayer
             var comparer = new GC_Comparer<T>(prop, direction);
             // List.Sort is not stable, so rows with equal keys may swap places on each sort.
             items.Sort(comparer);
+            // Filters is shared, so unsortedItems filters as this list does when the sort is removed.
+            unsortedItems = new GC_SortableFiltered_BindingList<T>(new List<T>(this.originalListValue)) { Filters = this.Filters };
             sortPropertyValue = prop;
             sortDirectionValue = direction;
             isSortedValue = true;
@@ -398,8 +400,8 @@ namespace AllePomocnik_2.KompositPresentationLayer
                 // re-applying filters.
                 if (this.Filters != null && this.Filters.Count > 0)
                 {
-                    // This applies the filters of this list to unsortedItems, since ApplyFilters
-                    // ignores its argument.
+                    // This applies the filters of this list to unsortedItems, which shares them,
+                    // since ApplyFilters ignores its argument.
                     unsortedItems.ApplyFilters(this.Filters);
                     foreach (var unsorted in unsortedItems)
                     {
@@ -421,6 +423,7 @@ namespace AllePomocnik_2.KompositPresentationLayer
 
                 // Some cleanup and state setting.
                 isSortedValue = false;
+                unsortedItems = null;
                 // Events are turned back on before the Reset so the grid gets exactly one
                 // notification for the whole rebuild.
                 RaiseListChangedEvents = true;
@@ -449,14 +452,12 @@ namespace AllePomocnik_2.KompositPresentationLayer
         /// <remarks></remarks>
         public override void EndNew(int itemIndex)
         {
-            // base.EndNew runs only inside this branch, so on an unsorted list, or for index 0, a
-            // pending new row is never committed.
+            // The pending new row is committed first, while itemIndex still points at it, and only
+            // then sorted into place.
+            base.EndNew(itemIndex);
             if (this.IsSortedCore && itemIndex > 0 && itemIndex == this.Count - 1)
             {
-                // The sort runs before base.EndNew, so the new row may have moved and itemIndex
-                // may now point at another row.
                 ApplySortCore(sortPropertyValue, sortDirectionValue);
-                base.EndNew(itemIndex);
             }
         }
 
@@ -760,10 +761,16 @@ namespace AllePomocnik_2.KompositPresentationLayer
                                 Single.TryParse(filterParts.CompareValue.ToString(), out var temp_single);
                                 compVal = temp_single;
                             }
+                            else if (filterParts.CompareValue is string)
+                            {
+                                // Other types, such as decimal or DateTime, read the text with their
+                                // converter, as ParseFilter does; text it cannot read throws and the
+                                // row is dropped.
+                                compVal = (IComparable)TypeDescriptor.GetConverter(intermediateResult.GetType()).ConvertFromString((string)filterParts.CompareValue);
+                            }
 
-                            // Other value types keep CompareValue as is; a mismatch such as
-                            // decimal against double throws ArgumentException and the row is
-                            // dropped.
+                            // A mismatch such as decimal against double throws ArgumentException
+                            // and the row is dropped.
                             int intermediate = comparer.CompareTo(compVal);
                             if (filterParts.OperatorValue == FilterOperator.EqualTo && intermediate == 0)
                             {
@@ -777,10 +784,12 @@ namespace AllePomocnik_2.KompositPresentationLayer
                             {
                                 newList.Add(item);
                             }
+                            else if (filterParts.OperatorValue == FilterOperator.NOT_EqualTo && intermediate != 0)
+                            {
+                                newList.Add(item);
+                            }
                             else
                             {
-                                // NOT_EqualTo has no case here, so for properties that are not
-                                // strings it lets no row through.
                                 switch (filterParts.OperatorValue)
                                 {
                                     case FilterOperator.CONTAINS:
