@@ -165,12 +165,11 @@ namespace AllePomocnik2 {
                     }
                 }
 
-                // A dependent list can be filled only once every row exists, so each list fills
-                // its dependents here from the entry it starts on; later changes go through the
-                // change handler.
+                // A dependent list can be filled only once every row exists, so each list runs its
+                // change handler here for the entry it starts on, as later changes do.
                 foreach (AdditionalSellForm_Item added in this.AdditionalSellForms) {
                     if (added.formType_Control is ComboBox) {
-                        this.Update_AdditionalSellForm_Child(added);
+                        this.ComboBox_AdditionalSellForms_SelectedIndexChanged(added.formType_Control, EventArgs.Empty);
                     }
                 }
             } else {
